@@ -1,0 +1,30 @@
+using System;
+
+namespace DALSALOR.AccessPoint.RetailApp.Printer
+{
+    public enum JobStatus
+    {
+        DISCOVERY_STARTED,
+        DISCOVERY_FINISHED,
+        PRINT_STARTED,
+        PRINT_SUCCESS,
+        PRINT_ERROR,
+        PRINT_UNSUPPORTED_FORMAT
+    }
+
+    /// <summary>
+    /// Raises OnAlert for a print job status passed to StatusAlert.
+    /// </summary>
+    public interface IAlert
+    {
+        event AlertEventHandler OnAlert;
+
+        void StatusAlert(JobStatus status);
+    }
+
+
+    /// <summary>
+    /// Same signature as System.EventHandler, carrying only a plain EventArgs.
+    /// </summary>
+    public delegate void AlertEventHandler(object sender, EventArgs e);
+}

@@ -1,0 +1,110 @@
+namespace DALSALOR.AccessPoint.RetailApp.Utils
+{
+    #region Enums
+
+    /// <summary>
+    /// Carrier Account Status enum
+    /// </summary>
+    public enum CarrierAccountStatusEnum : int
+    {
+        /* Do not modify the values */
+        ACTIVE = 0,
+        /// <summary>
+        /// Values stay fixed because they are stored or exchanged as integers; renumbering would
+        /// change how existing data is read.
+        /// </summary>
+        INACTIVE = 1,
+        CANCELED = 2,
+        PENDING = 3,
+        INCOMPLETE = 4,
+        SUSPENDED = 5,
+        UNKNOWN = 6
+    }
+
+    /// <summary>
+    /// Shares the first three names of CartonSortType, which adds NONE and MIXED for cartons
+    /// without one sort or with several.
+    /// </summary>
+    public enum ColorCodeType
+    {
+        TTA_SORT,
+        TTA_SOFT,
+        TTS
+    }
+
+    public enum CloseBagAlertType
+    {
+        HARD_CLOSE_ALERT,
+        SOFT_CLOSE_ALERT,
+        NO_ALERT
+    }
+
+    public enum CartonSortType
+    {
+        TTA_SORT,
+        TTA_SOFT,
+        TTS,
+        NONE,
+        MIXED,
+    }
+
+    public enum AccessPointIndicatorTypeEnum
+    {
+        /// <summary>
+        /// Values are explicit, sparse codes, so they must not be renumbered.
+        /// </summary>
+        PayAtStoreIndicator = 12,
+        AcceptsMyChoiceIndicator = 14,
+        RejectsMyChoice = 914
+    }
+
+
+    /// <summary>
+    /// Barcode Type enum
+    /// </summary>
+    public enum BarcodeType
+    {
+        /* Do not modify the values */
+        Unknown = 0,
+        /// <summary>
+        /// Fixed integers, so append new types at the end rather than inserting them.
+        /// </summary>
+        TrackingNumber = 1,
+        ShippingTicketId = 2,
+        PreLabelPackageId = 3,
+        PpATNNumber = 4,
+        eATNNumber = 5,
+        INFONoticeBarcode = 6,
+        NotificationBarcode = 7
+    }
+
+    /// <summary>
+    /// Barcode Error Type enum
+    /// </summary>
+    public enum BarcodeErrorType
+    {
+        /// <summary>
+        /// No explicit values, so inserting a member shifts the numbers of the ones after it.
+        /// </summary>
+        InvalidBarcode,
+        DuplicateBarcode,
+        MultiPkgScan
+    }
+
+    /// <summary>
+    /// Carrier Type enum
+    /// </summary>
+    public enum CarrierType
+    {
+        /* Do not modify the values */
+        Unknown = 0,
+        /// <summary>
+        /// Fixed integers like the other enums marked not to modify; Unknown stays 0 as the
+        /// default.
+        /// </summary>
+        DALSALOR = 1,
+        Kiala = 2,
+        OTC = 3
+    }
+    #endregion
+}

@@ -1,0 +1,11 @@
+namespace DALSALOR.AccessPoint.RetailApp.Utils
+{
+   /// <summary>
+   /// No explicit values: RETURNS_EATN is 0 and RETURNS_CLOSE_BAG is 1.
+   /// </summary>
+   public enum ShipperMatchType
+    {
+      RETURNS_EATN,
+      RETURNS_CLOSE_BAG
+    }
+}

@@ -1,0 +1,710 @@
+using System;
+using System.Diagnostics;
+using System.ComponentModel;
+using System.Linq;
+using System.Threading;
+using Android.Content;
+using Android.OS;
+using Android.Runtime;
+using Android.Views;
+using Android.Widget;
+using ZXing.Mobile;
+using Android.App;
+using Android.Content.Res;
+using AndroidX.ViewPager.Widget;
+using DALSALOR.AccessPoint.RetailApp.Droid.Fragment;
+using DALSALOR.AccessPoint.RetailApp.Interface;
+using static DALSALOR.AccessPoint.RetailApp.Utils.Constant;
+using DALSALOR.AccessPoint.RetailApp.UIModels.PickupModels;
+using Android.Graphics;
+using DALSALOR.AccessPoint.RetailApp.AppResources;
+using AndroidX.RecyclerView.Widget;
+using AndroidX.Fragment.App;
+using DALSALOR.AccessPoint.RetailApp.Droid.Helpers;
+using AndroidX.Core.Content;
+using DALSALOR.AccessPoint.RetailApp.Droid.Activity.Base;
+using DALSALOR.AccessPoint.RetailApp.Droid.CustomControl;
+using DALSALOR.AccessPoint.RetailApp.Droid.Utils;
+using System.Threading.Tasks;
+using DALSALOR.AccessPoint.RetailApp.Utils;
+using Android.Media;
+using AndroidX.AppCompat.Widget;
+using Android.Preferences;
+using Android.Content.PM;
+using Xamarin.Essentials;
+using AndroidX.AppCompat.App;
+using DALSALOR.AccessPoint.RetailApp.Entity.service.Sync;
+using DALSALOR.AccessPoint.RetailApp.Services;
+using Microsoft.Practices.Unity;
+using DALSALOR.AccessPoint.RetailApp.Droid.Sync;
+
+namespace DALSALOR.AccessPoint.RetailApp.Droid.Activity
+{
+    public partial class HomeActivity : BaseActivity, ITakeAction, AndroidX.Fragment.App.FragmentManager.IOnBackStackChangedListener
+    {
+        #region Methods
+        public void PerformFullSync(Boolean isAuto)
+        {       
+            try
+            {
+                App.Container.Resolve<ILogger>().Log(LogLevel.INFO, "SyncLog: PerformFullSync ", isAuto ? "Automatic Sync" : "Manual Sync", LogNetworkStatus());
+                if (NetworkConnectivityHelper.IsConnected(this))
+                {
+                    var oSyncManager = App.Container.Resolve<ISyncManager>();
+                    {
+                        if (oSyncManager != null)
+                        {                       
+                            // The loaders are shown before the sync task starts, so each
+                            // completion branch below has to hide them or refresh the fragment.
+                            RunOnUiThread(() =>
+                            {
+                                ((IBaseFragment)SupportFragmentManager.FindFragmentByTag("DASHBOARD_FRAGMENT")).ShowLoader();
+                                if ((SupportFragmentManager.FindFragmentByTag("MANIFEST_LIST_FRAGMENT")) is ManifestListFragment fragment)
+                                    ((IBaseFragment)fragment).ShowLoader();
+                            });
+                            // The continuation runs on a thread-pool thread. Every fragment access
+                            // inside it is therefore posted back through RunOnUiThread.
+                            Task.Run(async () => await oSyncManager.PerformFullSync()).ContinueWith(
+                                (taskResult) =>
+                                {                                 
+                                    // If the sync task faulted, reading Result throws here. That
+                                    // exception is not caught inside this continuation, so no
+                                    // refresh happens and the loaders shown above stay visible.
+                                    var baseResponse = taskResult.Result;
+                                    // A null response leaves the loaders shown above visible,
+                                    // because neither branch runs.
+                                    if (baseResponse != null)
+                                    {                                      
+                                        if (baseResponse.IsSuccess)
+                                        {
+                                            RunOnUiThread(() =>
+                                            {
+                                                try
+                                                {
+                                                    App.Container.Resolve<ILogger>().Log(LogLevel.DEBUG, "FullSyncCompleted: PerformFullSync", isAuto ? "Automatic Sync" : "Manual Sync", LogNetworkStatus());
+                                                    /** Reload the active fragment on completion of Full sync**/
+                                                    ((IBaseFragment)SupportFragmentManager.FindFragmentByTag("DASHBOARD_FRAGMENT")).RefreshView(true);
+                                                    if ((SupportFragmentManager.FindFragmentByTag("MANIFEST_LIST_FRAGMENT")) is ManifestListFragment fragment)
+                                                        ((IBaseFragment)fragment).RefreshView(true);
+                                                }
+                                                catch (Exception e)
+                                                {
+                                                    App.Container.Resolve<ILogger>().Log(LogLevel.ERROR, e, "PerformFullSync");
+                                                }
+                                                finally
+                                                {
+                                                    ((IBaseFragment)SupportFragmentManager.FindFragmentByTag("DASHBOARD_FRAGMENT")).HideLoader();
+                                                    if ((SupportFragmentManager.FindFragmentByTag("MANIFEST_LIST_FRAGMENT")) is ManifestListFragment fragment)
+                                                        ((IBaseFragment)fragment).HideLoader();
+                                                }
+                                            });
+                                        }
+                                        else
+                                        {
+                                            RunOnUiThread(() =>
+                                            {
+                                                try
+                                                {
+                                                    var dashboardFragment = SupportFragmentManager.FindFragmentByTag("DASHBOARD_FRAGMENT");
+                                                    if (dashboardFragment != null)
+                                                    {
+                                                        ((DashboardFragment)dashboardFragment).RefreshView(true, true);
+                                                    }
+                                                    if ((SupportFragmentManager.FindFragmentByTag("MANIFEST_LIST_FRAGMENT")) is ManifestListFragment manifestFragment)
+                                                        ((IBaseFragment)manifestFragment).RefreshView(true);
+                                                }
+                                                catch (Exception e)
+                                                {
+                                                    // Loaders are hidden here only when the refresh
+                                                    // itself throws. Otherwise hiding the loader is left
+                                                    // to the dashboard's failure refresh.
+                                                    App.Container.Resolve<ILogger>().Log(LogLevel.ERROR, e, "PerformFullSync");
+                                                    (SupportFragmentManager.FindFragmentByTag("DASHBOARD_FRAGMENT") as IBaseFragment)?.HideLoader();
+                                                    if ((SupportFragmentManager.FindFragmentByTag("MANIFEST_LIST_FRAGMENT")) is ManifestListFragment fragment)
+                                                        (fragment as IBaseFragment)?.HideLoader();
+                                                }
+                                            });
+                                        }
+                                    }
+                                });
+                        }
+                    }
+                }
+                else
+                {
+                    // In C# "this" is never null inside an instance method, so the else branch
+                    // below cannot run.
+                    if (this != null)
+                    {
+                        String strSyncDisplayMsg = Resources.GetString(Resource.String.MobileAppSyncErrorMsg);
+                        // Automatic syncs show the general sync error text. Only a manual sync
+                        // tells the user that there is no internet connection.
+                        if (!isAuto)
+                        {
+                            strSyncDisplayMsg = Resources.GetString(Resource.String.ManualSyncNoInternetConnection);
+                        }
+                        var alertDialog = new CustomAlertDialog(this);
+                        alertDialog.SetupTitle(Resources.GetString(Resource.String.MobileAppSyncAlertTitle));
+                        alertDialog.SetupMessage(strSyncDisplayMsg);
+                        alertDialog.SetupPositiveButton(Resources.GetString(Resource.String.SettingsPopupBtnOk_Text),
+                            (sender, e) =>
+                            {            
+                                RunOnUiThread(() =>
+                                {
+                                    ((DashboardFragment)(SupportFragmentManager.FindFragmentByTag("DASHBOARD_FRAGMENT")))?.HandleNoNetworkConnection();
+                                });
+                            });
+                        alertDialog.Create();
+                        alertDialog.Show();
+                    }
+                    else
+                    {
+                        App.Container.Resolve<ILogger>().Log(LogLevel.DEBUG, "PerformFullSync", "SyncLog: Exception Caused on Activity null", "NetworkAvailable: " + IsNetworkAvailable().ToString());
+                    }
+                }
+            }
+            catch (Exception e)
+            {
+                App.Container.Resolve<ILogger>().Log(LogLevel.ERROR, e, "PerformFullSync", "Full Download Failed");
+            }
+            finally
+            {
+                LogApplicationMemoryDetails();
+            }
+        }
+
+        private string LogNetworkStatus()
+        {
+            return "NetworkAvailable: " + IsNetworkAvailable().ToString();
+        }
+
+        public void PerformIncrementalSync(Boolean isAuto, int intervalDelay)
+        {           
+            String syncType = "";
+           
+            // intervalDelay only affects the log label. It does not delay the sync.
+            if (intervalDelay > 0)
+                syncType = intervalDelay.ToString() + " minutes";
+            else
+                syncType = "Immediate";          
+            App.Container.Resolve<ILogger>().Log(LogLevel.INFO, "SyncLog: " + syncType + " Incremental Sync ", LogNetworkStatus());
+            try
+            {
+                if (NetworkConnectivityHelper.IsConnected(this))
+                {
+                    // The retry counter is cleared as soon as a connection is seen, before the
+                    // sync result is known. A failure therefore counts up from 1 again.
+                    IncrementalDelayCount = 0;
+                    var oSyncManager = App.Container.Resolve<ISyncManager>();
+                    {
+                        if (oSyncManager != null)
+                        {                     
+                            Task.Run(async () => await oSyncManager.PerformIncrementalSync()).ContinueWith(
+                                (taskResult) =>
+                                {
+                                    try
+                                    {
+                                        var baseResponse = taskResult.Result;
+                                        if (baseResponse != null)
+                                        {
+                                            if (baseResponse.IsSuccess)
+                                            {
+                                                IncrementalDelayCount = 0;
+                                                RunOnUiThread(() =>
+                                                {
+                                                    ((IBaseFragment)SupportFragmentManager.FindFragmentByTag("DASHBOARD_FRAGMENT")).RefreshView(true);
+                                                    if ((SupportFragmentManager.FindFragmentByTag("MANIFEST_LIST_FRAGMENT")) is ManifestListFragment fragment)
+                                                        ((IBaseFragment)fragment).RefreshView(true);
+                                                });                                
+                                            }
+                                            else
+                                            {
+                                                // The counter is shared by the offline path and the
+                                                // failure path. Only a successful sync or a new
+                                                // connected attempt brings it back to 0.
+                                                IncrementalDelayCount += 1;
+                                                RunOnUiThread(() =>
+                                                {
+                                                    try
+                                                    {
+                                                        var dashboardFragment = SupportFragmentManager.FindFragmentByTag("DASHBOARD_FRAGMENT");
+                                                        if (dashboardFragment != null)
+                                                        {
+                                                            ((DashboardFragment)dashboardFragment).RefreshView(true, true);
+                                                        }
+                                                        if ((SupportFragmentManager.FindFragmentByTag("MANIFEST_LIST_FRAGMENT")) is ManifestListFragment manifestFragment)
+                                                            ((IBaseFragment)manifestFragment).RefreshView(true);
+                                                    }
+                                                    catch (Exception e)
+                                                    {
+                                                        App.Container.Resolve<ILogger>().Log(LogLevel.ERROR, e, "PerformIncrementalSync");
+                                                        (SupportFragmentManager.FindFragmentByTag("DASHBOARD_FRAGMENT") as IBaseFragment)?.HideLoader();
+                                                        if ((SupportFragmentManager.FindFragmentByTag("MANIFEST_LIST_FRAGMENT")) is ManifestListFragment fragment)
+                                                            (fragment as IBaseFragment)?.HideLoader();
+                                                    }
+                                                });                                
+                                                // This line reads Errors[0] and Errors[1], so a
+                                                // failed response must carry at least two error
+                                                // entries. If it does not, the line throws and the
+                                                // outer catch schedules the retry instead.
+                                                App.Container.Resolve<ILogger>().Log(LogLevel.ERROR, "PerformIncrementalSync", "Incremental Sync Failed : Error Code: " + baseResponse.Errors[0].ToString() + " , Description: " + baseResponse.Errors[1].ToString());
+                                                if (IncrementalDelayCount <= 3)
+                                                {                                   
+                                                    // At most three failed incremental syncs in a row
+                                                    // are retried on the 15-minute retry timer with no
+                                                    // further checks. The fourth failure and later go to
+                                                    // the time-based branch below.
+                                                    initiateSyncTimer(m30MinNextIncrementalSyncRetryIn15Minutes, "INCREMENTAL_SYNC");                            
+                                                    App.Container.Resolve<ILogger>().Log(LogLevel.ERROR, "SyncLog: Retry Incremental Sync after 15 minutes: ", IncrementalDelayCount.ToString());
+                                                }
+                                                else
+                                                {                                   
+                                                    var oSyncContext = App.Container.Resolve<ISyncContext>();
+                                                    if (oSyncManager != null)
+                                                    {
+                                                        var lastFullSyncTime = oSyncManager.GetLastIncrementalSyncTime();
+                                                        if (lastFullSyncTime != null)
+                                                        {
+                                                            var millisec = ((DateTime)(DateTime.Now)).Subtract(lastFullSyncTime.Value).TotalMilliseconds;
+                                                            App.Container.Resolve<ILogger>().Log(LogLevel.ERROR, "SyncLog: Retry Incremental Sync after Incremental Sync (3  3) : " + millisec);
+                                                            // This is the same difference-modulo value that is
+                                                            // assigned on the next line. Example: 75 minutes
+                                                            // since the last incremental sync gives (75 - 30) %
+                                                            // 15 = 0, so any positive count is reset to 0. It is
+                                                            // also the only branch where the reconnect dialog
+                                                            // can be shown.
+                                                            if ((IncrementalDelayCount > ((millisec / 1000 / 60) - (m30MinNextIncrementalSyncRepeatTime / 1000 / 60)) % (m30MinNextIncrementalSyncRetryIn15Minutes / 1000 / 60)))
+                                                            {
+                                                                IncrementalDelayCount = (int)(((millisec / 1000 / 60) - (m30MinNextIncrementalSyncRepeatTime / 1000 / 60)) % (m30MinNextIncrementalSyncRetryIn15Minutes / 1000 / 60));
+                                                                var _utils = new NetworkHelper();
+                                                                if (_utils.IsAPMCThresholdLimitExceedsForSync())
+                                                                {
+                                                                    RunOnUiThread(() =>
+                                                                    {
+                                                                        ((DashboardFragment)(SupportFragmentManager.FindFragmentByTag("DASHBOARD_FRAGMENT")))?.HandleReconnectDialog();
+                                                                    });
+
+                                                                }
+                                                            }
+                                                            initiateSyncTimer(m30MinNextIncrementalSyncRetryIn15Minutes, "INCREMENTAL_SYNC");
+                                                        }
+                                                    }                                    
+                                                }
+                                            }
+                                        }
+                                    }
+                                    catch (Exception e)
+                                    {
+                                        RunOnUiThread(() =>
+                                        {
+                                            try
+                                            {
+                                                (SupportFragmentManager.FindFragmentByTag("DASHBOARD_FRAGMENT") as DashboardFragment)?.RefreshView(true, true);
+                                                if ((SupportFragmentManager.FindFragmentByTag("MANIFEST_LIST_FRAGMENT")) is ManifestListFragment fragment)
+                                                    ((IBaseFragment)fragment).RefreshView(true);
+                                            }
+                                            catch (Exception ex)
+                                            {
+                                                App.Container.Resolve<ILogger>().Log(LogLevel.ERROR, ex, "PerformIncrementalSync");
+                                                (SupportFragmentManager.FindFragmentByTag("DASHBOARD_FRAGMENT") as IBaseFragment)?.HideLoader();
+                                                if ((SupportFragmentManager.FindFragmentByTag("MANIFEST_LIST_FRAGMENT")) is ManifestListFragment fragment)
+                                                    (fragment as IBaseFragment)?.HideLoader();
+                                            }
+                                        });
+                                        App.Container.Resolve<ILogger>().Log(LogLevel.ERROR, e, "PerformIncrementalSync", "Incremental Sync Failed");
+                                        // Any exception in the result handling, including a
+                                        // faulted sync task surfacing through Result, still
+                                        // schedules a retry. This keeps the incremental cycle from
+                                        // stopping after a crash in the handler.
+                                        initiateSyncTimer(m30MinNextIncrementalSyncRetryIn15Minutes, "INCREMENTAL_SYNC");
+                                    }
+                                });
+
+                        }
+                    }
+                }
+                else
+                {
+                    App.Container.Resolve<ILogger>().Log(LogLevel.DEBUG, "SyncLog: Failed Incremental Sync and Init Retry, NetworkAvaialbilty: " + IsNetworkAvailable().ToString());
+                    var oSyncContext = App.Container.Resolve<ISyncManager>();
+                    double millisec = 0.0;
+                    if (oSyncContext != null)
+                    {
+                        var lastFullSyncTime = oSyncContext.GetLastIncrementalSyncTime();
+                        if (lastFullSyncTime != null)
+                        {
+                            millisec = ((DateTime)(DateTime.Now)).Subtract(lastFullSyncTime.Value).TotalMilliseconds;
+                        }
+                    }
+                    // Unlike the online branch, this comparison casts the result to int before
+                    // comparing. With no recorded incremental sync time, millisec stays 0, so with
+                    // the 30 and 15 minute constants the value is (0 - 30) % 15 = 0, and any
+                    // positive count resets to 0.
+                    if ((IncrementalDelayCount > (int)(((millisec / 1000 / 60) - (m30MinNextIncrementalSyncRepeatTime / 1000 / 60)) % (m30MinNextIncrementalSyncRetryIn15Minutes / 1000 / 60))))
+                    {
+                        IncrementalDelayCount = (int)(((millisec / 1000 / 60) - (m30MinNextIncrementalSyncRepeatTime / 1000 / 60)) % (m30MinNextIncrementalSyncRetryIn15Minutes / 1000 / 60));
+                        var _utils = new NetworkHelper();
+                        if (_utils.IsAPMCThresholdLimitExceedsForSync())
+                        {
+                            RunOnUiThread(() =>
+                            {
+                                ((DashboardFragment)(SupportFragmentManager.FindFragmentByTag("DASHBOARD_FRAGMENT")))?.HandleReconnectDialog();
+                            });
+
+                        }
+                    }
+
+                    // The offline path always schedules a retry, so incremental syncing keeps
+                    // trying until a connection comes back.
+                    initiateSyncTimer(m30MinNextIncrementalSyncRetryIn15Minutes, "INCREMENTAL_SYNC");
+                }
+            }
+            catch (Exception e)
+            {
+                App.Container.Resolve<ILogger>().Log(LogLevel.ERROR, e, "PerformIncrementalSync Failed");
+            }
+        }
+
+        public void SetCheckForAppUpdates(bool flag, string methodName)
+        {
+            App.Container.Resolve<ILogger>().Log(LogLevel.DEBUG, $"CheckLatestVersion is called with flag: {flag} and methodName: {methodName}.");
+            try
+            {
+                if (flag)
+                {
+                    bool isLatestVersionChecked = false;
+                    // The update check only runs when the fragment tagged "HOME_FRAGMENT" is
+                    // visible, and only on devices outside the listed device groups.
+                    var dashboardFragment = (SupportFragmentManager.FindFragmentByTag("HOME_FRAGMENT"));
+                    App.Container.Resolve<ILogger>().Log(LogLevel.DEBUG, $"CheckLatestVersion fragment is null = {dashboardFragment == null}");
+                    if (dashboardFragment != null)
+                    {
+                        App.Container.Resolve<ILogger>().Log(LogLevel.DEBUG, $"CheckLatestVersion fragment is Visible = {dashboardFragment.IsVisible}");
+                        if (dashboardFragment.IsVisible)
+                        {
+                            if (!(Utility.IsZalneRiaDevice || Utility.IsZebraTC26Device || Utility.IsZebraTC25Device || Utility.IsDeviceBelongsToBelretia()
+                                || Utility.IsDeviceBelongsToDrataLia() || Utility.IsDeviceBelongsEni() || Utility.IsDeviceBelongsToCasino() || Utility.IsDeviceBelongsEltetec()))
+                            {
+                                isLatestVersionChecked = true;
+                                // The version check is started without being awaited, so any
+                                // exception it throws is not caught by this method.
+                                new Task(async () =>
+                                {
+                                    await UtilityHelper.CheckLatestVersion(this, null);
+                                }).Start();
+                                var prefs = PreferenceManager.GetDefaultSharedPreferences(this);
+                                var editor = prefs.Edit();
+                                // Once a check has been started, the pending-check flag is cleared
+                                // so it does not run again.
+                                editor.PutBoolean("CheckForAppUpdate", false);
+                                editor.Apply();
+                                App.Container.Resolve<ILogger>().Log(LogLevel.DEBUG, "CheckLatestVersion on Play Store is called on HomeActivty SetCheck for AppUpdates");
+                            }
+                        }
+                    }
+                    App.Container.Resolve<ILogger>().Log(LogLevel.DEBUG, $"CheckLatestVersion isLatestVersionChecked = {isLatestVersionChecked}");
+                    // If no check ran, the pending flag is stored so a later call can try again. A
+                    // call with flag false changes nothing.
+                    if (!isLatestVersionChecked)
+                    {
+                        var prefs = PreferenceManager.GetDefaultSharedPreferences(this);
+                        var editor = prefs.Edit();
+                        editor.PutBoolean("CheckForAppUpdate", flag);
+                        editor.Apply();
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                App.Container.Resolve<ILogger>().Log(LogLevel.ERROR, ex, "Error in HomeActivity_SetCheckForAppUpdates");
+            }
+        }
+
+        public void ResetSync(Boolean isReset)
+        {
+            try
+            {
+                if (isReset)
+                {
+                    // Marking this as a new launch makes ValidateAndResetSync skip its
+                    // elapsed-time checks, because ResetSync has already handled the first sync
+                    // decisions for this launch.
+                    mIsNewLaunch = true;
+                    var oSyncManager = App.Container.Resolve<ISyncManager>();
+                    {
+                        if (oSyncManager != null)
+                        {
+                            var lastFullSyncTime = oSyncManager.GetLastFullSyncTime();
+                            if (lastFullSyncTime != null)
+                            {
+                                var currentTime = DateTime.Now;
+                                var millisec = ((DateTime)currentTime).Subtract(lastFullSyncTime.Value).TotalMilliseconds;
+                                // A last-sync time later than the current clock, for example after
+                                // the device clock was changed, gives a negative difference. It is
+                                // taken as an absolute value so the elapsed-time comparison still
+                                // works.
+                                if (millisec < 0)
+                                {
+                                    millisec = millisec * -1;
+                                }
+
+                                // Example: if the last full sync was 25 hours ago, that is more
+                                // than 24 hours, so a full sync runs now. If it was 10 hours ago,
+                                // the full-sync alarm is set for the remaining 14 hours and an
+                                // immediate incremental sync runs instead.
+                                if (millisec > m24HrNextFullSyncTime)
+                                {
+                                    App.Container.Resolve<ILogger>().Log(LogLevel.INFO, "SyncLog:Started Performing 24 hr download.");
+                                    // PerformFullSync returns once the background task is started,
+                                    // so the "Ended" log and the update check below run before the
+                                    // download has finished.
+                                    PerformFullSync(true);
+                                    App.Container.Resolve<ILogger>().Log(LogLevel.INFO, "SyncLog:Ended 24 hr download process successfully.");
+                                    SetCheckForAppUpdates(true, "PerformFullSync_ResetSync");
+                                }
+                                else
+                                {
+                                    initiateSyncTimer(m24HrNextFullSyncTime - (long)millisec, "FULL_SYNC");
+                                    PerformIncrementalSync(true, 0);
+                                }
+                            }
+                            else
+                            {
+                                // When no full sync has ever been recorded, a full sync runs as if
+                                // the user had started it. If the device is offline, this shows
+                                // the manual no-internet message.
+                                mFirstTimeSyncFlag = true;
+                                PerformFullSync(false);
+                            }
+                        }
+                    }
+                }
+                else
+                {
+                    // Without a reset, both timers restart at their full lengths from now: a
+                    // one-off full-sync alarm and a repeating incremental alarm.
+                    initiateSyncTimer(m24HrNextFullSyncTime, "FULL_SYNC");
+                    initiateRepeatSyncTimer(m30MinNextIncrementalSyncRepeatTime, "INCREMENTAL_SYNC");
+                }
+            }
+            catch (Exception e)
+            {
+                App.Container.Resolve<ILogger>().Log(LogLevel.FATAL, e, "resetSync Failed");
+            }
+        }
+
+        public void ValidateAndResetSync(Boolean isReset)
+        {
+            try
+            {
+                App.Container.Resolve<ILogger>().Log(LogLevel.DEBUG, "SyncLog: Invoked ValidateAndResetSync with :isreset:" + isReset.ToString(), "newlaunch: " + mIsNewLaunch.ToString(), LogNetworkStatus());
+                // The receiver delegate is created on demand, because alarms scheduled below need
+                // it in place to act when they fire.
+                if (OnSyncReceiveImpl == null)
+                    InitRefreshAction();
+                var oSyncManager = App.Container.Resolve<ISyncManager>();
+                {
+                    if (oSyncManager != null)
+                    {
+                        var lastIncrementalSyncTime = oSyncManager.GetLastIncrementalSyncTime();
+                        if (lastIncrementalSyncTime != null)
+                        {
+                            var currentTime = DateTime.Now;
+                            var millisec = ((DateTime)currentTime).Subtract(lastIncrementalSyncTime.Value).TotalMilliseconds;
+                            // Both elapsed-time checks are skipped for a new launch, leaving the
+                            // scheduling to ResetSync.
+                            if (!mIsNewLaunch)
+                            {
+                                if (millisec < 0)
+                                {
+                                    millisec = millisec * -1;
+                                }
+
+                                if (millisec > m30MinNextIncrementalSyncRepeatTime)
+                                {
+                                    App.Container.Resolve<ILogger>().Log(LogLevel.DEBUG, "SyncLog:ValidateAndResetSync Invoked Incremental Sync:isreset: " + isReset.ToString(), "newlaunch: " + mIsNewLaunch.ToString(), LogNetworkStatus());
+                                    // This blocks the calling thread for 2 seconds before checking
+                                    // whether a sync is already running. If this is called from
+                                    // the UI thread, the UI is frozen for that time.
+                                    Thread.Sleep(2000);
+                                    if (!App.Container.Resolve<ISyncManager>().IsSyncPerformingStatus)
+                                    {
+                                        PerformIncrementalSync(true, 0);
+                                    }
+                                    else
+                                    {
+                                        App.Container.Resolve<ILogger>().Log(LogLevel.DEBUG, "Sync already in progress. Cannot perform incremental download,");
+                                    }
+                                }
+                                else
+                                {
+                                    if (isReset)
+                                    {
+                                        App.Container.Resolve<ILogger>().Log(LogLevel.INFO, "SyncLog:Reset 30 minutes timer ", "newlaunch: " + mIsNewLaunch.ToString());
+                                        // Example: if the last incremental sync was 12 minutes
+                                        // ago, the alarm is set for the remaining 18 minutes of
+                                        // the 30-minute cycle. The timer is rescheduled only when
+                                        // a reset was asked for.
+                                        initiateSyncTimer((long)(m30MinNextIncrementalSyncRepeatTime - millisec), "INCREMENTAL_SYNC");
+                                    }
+                                }
+                            }
+                        }
+                        // Full-sync checking has its own try block, so a failure here does not
+                        // undo the incremental scheduling done above.
+                        try
+                        {
+                            var lastFullSyncTime = oSyncManager.GetLastFullSyncTime();
+                            if (lastFullSyncTime != null)
+                            {
+                                var currentTime = DateTime.Now;
+                                var millisec = ((DateTime)currentTime).Subtract(lastFullSyncTime.Value).TotalMilliseconds;
+                                if (!mIsNewLaunch)
+                                {
+                                    if (millisec < 0)
+                                    {
+                                        millisec = millisec * -1;
+                                    }
+                                    if (millisec > m24HrNextFullSyncTime)
+                                    {
+                                        App.Container.Resolve<ILogger>().Log(LogLevel.INFO, "SyncLog:Started Performing 24 hr download.", LogNetworkStatus());
+                                        if (!App.Container.Resolve<ISyncManager>().IsSyncPerformingStatus)
+                                        {
+                                            App.Container.Resolve<ILogger>().Log(LogLevel.INFO, "HomeActivity_ValidateAndResetSync SyncLog:Performing full sync is started.");
+                                            PerformFullSync(true);
+                                            App.Container.Resolve<ILogger>().Log(LogLevel.INFO, "HomeActivity_ValidateAndResetSync SyncLog:Performing full sync is completed.");
+                                            SetCheckForAppUpdates(true, "PerformFullSync_ValidateAndResetSync");
+                                        }
+                                        else
+                                        {
+                                            App.Container.Resolve<ILogger>().Log(LogLevel.DEBUG, "Sync already in progress. Cannot perform full download,");
+                                        }
+                                    }
+                                    else
+                                    {
+                                        if (isReset)
+                                        {
+                                            App.Container.Resolve<ILogger>().Log(LogLevel.INFO, "SyncLog:Reset full sync timer.");
+                                            // The full-sync alarm is set for whatever is left of
+                                            // the 24-hour window since the last full sync.
+                                            initiateSyncTimer((long)(m24HrNextFullSyncTime - millisec), "FULL_SYNC");
+                                        }
+                                    }
+                                }
+                            }
+                        }
+                        catch (Exception e)
+                        {
+                            App.Container.Resolve<ILogger>().Log(LogLevel.FATAL, e, "ValidateAndResetSync");
+                        }
+
+                    }
+                }
+
+            }
+            catch (Exception e)
+            {
+                App.Container.Resolve<ILogger>().Log(LogLevel.FATAL, e, "ValidateAndResetSync");
+            }
+        }
+
+        public void InitRefreshAction()
+        {
+            try
+            {
+                OnSyncReceiveImpl = (Context cont, Intent intent) =>
+                {
+                    App.Container.Resolve<ILogger>().Log(LogLevel.DEBUG, "SyncLog: Invoked InRefreshAction", LogNetworkStatus());
+                    if (intent != null)
+                    {
+                        App.Container.Resolve<ILogger>().Log(LogLevel.TRACE, "OnSyncReceiveImpl", intent.GetStringExtra(SYNC_TYPE_ID));                         
+                        if (this != null)
+                        {
+                            // Any sync type other than "FULL_SYNC", including a missing extra, is
+                            // handled as an incremental sync.
+                            if (intent.GetStringExtra(SYNC_TYPE_ID) == "FULL_SYNC")
+                            {
+                                App.Container.Resolve<ILogger>().Log(LogLevel.INFO, "HomeActivity_InitRefresh SyncLog:Performing full sync is started.");
+                                PerformFullSync(true);
+                                App.Container.Resolve<ILogger>().Log(LogLevel.INFO, "HomeActivity_InitRefresh SyncLog:Performing full sync is completed.");
+                                SetCheckForAppUpdates(true, "PerformFullSync_InitRefreshSync");
+                            }
+                            else
+                            {
+                                // below line is used to set the sync context to background.
+                                var oSyncContext = App.Container.Resolve<ISyncContext>();
+                                // Alarm-triggered incremental syncs run in the background sync
+                                // context. Full syncs do not change the context here.
+                                oSyncContext.SetContext(SyncContext.BackGround);
+                                // The interval extra holds the alarm delay in milliseconds, while
+                                // PerformIncrementalSync only uses it for its log label. If the
+                                // extra is missing it defaults to 0, which is logged as
+                                // "Immediate".
+                                int intervalDelay = intent.GetIntExtra(SYNC_INTERVEL_TYPE_ID, 0);
+                                PerformIncrementalSync(true, intervalDelay);
+                            }
+                        }
+                        else
+                        {
+                            App.Container.Resolve<ILogger>().Log(LogLevel.DEBUG, "SyncLog: Exception Caused on Activity null", "NetworkAvailable: " + IsNetworkAvailable().ToString());
+
+                        }
+                    }
+                };                
+            }
+            catch (Exception e)
+            {
+                App.Container.Resolve<ILogger>().Log(LogLevel.FATAL, e, "initRefreshAction Failed ");
+            }
+        }
+
+        public void initiateSyncTimer(long alertTimeInteval, String syncType)
+        {
+            try
+            {
+                App.Container.Resolve<ILogger>().Log(LogLevel.DEBUG, "SyncLog: Initializing Sync Timer " + (alertTimeInteval / 1000 / 60).ToString() + " for " + syncType);
+                if (OnSyncReceiveImpl == null)
+                    InitRefreshAction();
+                var oIntent = new Intent(this, typeof(AlarmReceiver));
+                oIntent.SetAction("com.dalsalor.accesspoint.alarmreceiver");
+                oIntent.PutExtra(SYNC_TYPE_ID, syncType);
+                // The interval is cast from long to int for the extra. With a 24-hour delay this
+                // is still well within the int range.
+                oIntent.PutExtra(SYNC_INTERVEL_TYPE_ID, (int)alertTimeInteval);
+                int requestCode = 7913;
+                if (syncType != "FULL_SYNC")
+                {
+                    requestCode = 7914;
+                }
+                CancelAlarmIfExists(requestCode, oIntent);                
+                // Request codes 7913 (full) and 7914 (incremental) keep one pending alarm per sync
+                // type, so the full and incremental alarms never replace each other. The cancel
+                // below then clears any earlier alarm of the same type before the new one is set.
+                if ((int)Android.OS.Build.VERSION.SdkInt >= 31)
+                {
+                    // Android 12 (API 31) and later require PendingIntent mutability to be stated
+                    // explicitly, so Mutable is added only on those versions.
+                    mPendingIntent = PendingIntent.GetBroadcast(this, requestCode, oIntent, Android.App.PendingIntentFlags.UpdateCurrent | PendingIntentFlags.Mutable);
+                }
+                else
+                {
+                    mPendingIntent = PendingIntent.GetBroadcast(this, requestCode, oIntent, Android.App.PendingIntentFlags.UpdateCurrent);
+                }
+                mAlarmManager = (AlarmManager)GetSystemService(AlarmService).JavaCast<AlarmManager>();
+                // ElapsedRealtime counts from boot and ignores changes to the wall clock. The
+                // alarm does not wake the device, so while it sleeps the sync is delayed until the
+                // next time it wakes.
+                mAlarmManager.Set(AlarmType.ElapsedRealtime, SystemClock.ElapsedRealtime() + alertTimeInteval, mPendingIntent);
+
+                // Initiate Sync after given delay from 'now'.
+
+                App.Container.Resolve<ILogger>().Log(LogLevel.INFO, "initiateSyncTimer", "SyncLog: Next " + syncType + " is scheduled at  " + Utility.GetCurrentDateTime().Add(TimeSpan.FromMilliseconds(alertTimeInteval)).ToString("dd/MMM/yyyy HH:mm"));
+            }
+            catch (Exception e)
+            {
+                App.Container.Resolve<ILogger>().Log(LogLevel.FATAL, e, "initiateSyncTimer Failed ");
+            }
+        }
+        #endregion
+    }
+}

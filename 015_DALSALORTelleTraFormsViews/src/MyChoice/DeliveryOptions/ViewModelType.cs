@@ -1,0 +1,8 @@
+namespace DALSALOR.TelleTra.Forms.Views.MyChoice.DeliveryOptions
+{
+    public enum ViewModelType
+    {
+        TrackingDetailsType,
+        PreferenceType
+    }
+}

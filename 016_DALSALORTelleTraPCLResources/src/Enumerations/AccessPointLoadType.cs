@@ -1,0 +1,12 @@
+namespace DALSALOR.TelleTra.PCL.Resources.Enumerations
+{
+    /// <summary>
+    /// NONE is last, so default(AccessPointLoadType) is SELECT_UAP, not NONE.
+    /// </summary>
+    public enum AccessPointLoadType
+    {
+        SELECT_UAP,
+        DISPLAY_UAP,
+        NONE
+    }
+}

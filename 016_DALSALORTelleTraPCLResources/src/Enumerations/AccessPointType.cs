@@ -1,0 +1,12 @@
+namespace DALSALOR.TelleTra.PCL.Resources.Enumerations
+{
+    public enum AccessPointType
+    {
+        /// <summary>
+        /// Implicit values: PREFERRED is 0. Inserting a member shifts any stored integers.
+        /// </summary>
+        PREFERRED,//DELIVERY_TO_LOCATION
+        ALTERNATE,//DENIED_PARKING, LEAVE_AT_DOOR
+        NONE
+    }
+}

@@ -1,0 +1,15 @@
+namespace DALSALOR.TelleTra.PCL.Resources.Enumerations
+{
+    /// <summary>
+    /// Holds Overall Home page Card Selection Types: Home Page Redesign - Ship Redesign Release.
+    /// </summary>
+    public enum HomePageTabSelectionType
+    {
+        /// <summary>
+        /// The values line up with HomePageCardType, from 0 to 2.
+        /// </summary>
+        Track_Tab,
+        Manage_Tab,
+        Outbound_Tab
+    }
+}

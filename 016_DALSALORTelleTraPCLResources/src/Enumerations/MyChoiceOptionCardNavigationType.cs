@@ -1,0 +1,15 @@
+namespace DALSALOR.TelleTra.PCL.Resources.Enumerations
+{
+    public enum MyChoiceOptionCardNavigationType
+    {
+        /// <summary>
+        /// NONE is 0, so an unset card has no navigation.
+        /// </summary>
+        NONE,
+        RETURN_MY_PACKAGE,
+        SEND_UPDATE,
+        CHANGE_MY_DELIVERY,
+        FOLLOW_MY_DELIVERY,
+        VIEW_LABEL_OPTIONS
+    }
+}

@@ -1,0 +1,16 @@
+namespace DALSALOR.TelleTra.PCL.Resources.Enumerations
+{
+    public enum NativeServiceResponse
+    {
+        /// <summary>
+        /// ShowLetsMeasure is 5 here but 12 in NativeServiceRequest.
+        /// </summary>
+        ScanResponse,
+        IdResponse,
+        LanribexResponse,
+        SendContactInfo,
+        SendPackageDimensions,
+        ShowLetsMeasure,
+        ShowImportNewContact
+    }
+}

@@ -1,0 +1,11 @@
+namespace DALSALOR.TelleTra.PCL.Resources.Enumerations
+{
+    public enum PageViewType
+    {
+        /// <summary>
+        /// Map is 0 and is the default view.
+        /// </summary>
+        Map,
+        List
+    }
+}

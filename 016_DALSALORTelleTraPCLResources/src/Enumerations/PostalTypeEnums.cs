@@ -1,0 +1,12 @@
+namespace DALSALOR.TelleTra.PCL.Resources.Enumerations
+{
+    public enum PostalTypeEnums
+    {
+        /// <summary>
+        /// POSTAL_CODE is 0 and is the default label type.
+        /// </summary>
+        POSTAL_CODE,
+        POSTCODE,
+        ZIP_CODE
+    }
+}

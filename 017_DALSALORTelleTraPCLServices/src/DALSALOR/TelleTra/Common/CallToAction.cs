@@ -1,0 +1,53 @@
+using DALSALOR.TelleTra.PCL.Resources.Enumerations;
+
+namespace DALSALOR.TelleTra.Common
+{
+    /// <summary>
+    /// Members rely on implicit numbering starting at 0; the trailing number comments equal the
+    /// values. Inserting or reordering members shifts every value after it.
+    /// </summary>
+    public enum CallToAction
+    {
+        NONE,
+        SHIPMENT_RELEASE,//1
+        LEAVE_AT,//2
+        MY_CHOICE_DELIVERY_CHANGE,//3
+        DELIVERY_CHANGE,//4
+        HOLD_AT_DALSALOR,//5
+        TRACK,//6
+        DELIVERY_ALERTS,//7
+        DELIVERY_PLANNER,//8
+        RESCHEDULE,//9
+        LEAVE_WITH_NEIGHBOR,//10
+        UPGRADE_SUREPOST,//11
+        DRIVER_INSTRUCTIONS,//12
+        LOGIN,//13
+        WIDGET_LOCATOR,//14
+        LIVECHAT,//15
+        FOLLOW_MY_DELIVERY,//16
+        TRACK_SHORTCUT_ACTION,//17
+        MANAGE_SHORTCUT_ACTION,//18
+        SHIP_SHORTCUT_ACTION,//19
+        FIND_LOCATIONS,//20
+        /// <summary>
+        /// Members from here on continue the sequence at 21, 22, 23 and 24.
+        /// </summary>
+        GET_DIRECTIONS,
+        SHIP_QUOTE,
+        SHIP_HISTORY,
+        SHIP_CREATE
+    }
+
+    public enum CallToActionType
+    {
+        NONE,
+        PACKAGE,
+        MYCHOICE_MEMBERSHIP
+    }
+
+    public enum MemberStatus {
+        NONE,
+        MEMBER,
+        NON_MEMBER
+    }
+}

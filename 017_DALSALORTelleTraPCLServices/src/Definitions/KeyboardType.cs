@@ -1,0 +1,16 @@
+namespace DALSALOR.TelleTra.PCL.Services.Definitions
+{
+    /// <summary>
+    /// Soft keyboard layouts that an IFieldData can request through its Keyboard property.
+    /// </summary>
+    public enum KeyboardType
+    {
+        Default,
+        Chat,
+        Email,
+        Numeric,
+        Telephone,
+        Text,
+        Url
+    }
+}

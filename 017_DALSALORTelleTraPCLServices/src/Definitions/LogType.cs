@@ -1,0 +1,14 @@
+namespace DALSALOR.TelleTra.PCL.Services.Definitions
+{
+    /// <summary>
+    /// Log severity levels, ordered from least to most severe.
+    /// </summary>
+    public enum LogType
+    {
+        DEBUG,
+        INFO,
+        WARNING,
+        ERROR,
+        FATAL
+    }
+}

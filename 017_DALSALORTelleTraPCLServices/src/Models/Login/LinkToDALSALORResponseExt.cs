@@ -1,0 +1,12 @@
+using DALSALOR.TelleTra.PCL.Services.Models.Response;
+
+namespace DALSALOR.TelleTra.PCL.Services.Models.Login
+{
+    /// <summary>
+    /// Envelope keyed by the reply root name.
+    /// </summary>
+    public class LinkToDALSALORResponseExt : WebServiceResponseExt
+    {
+        public LinkToDALSALORResponse LinkToDALSALORResponse { get; set; }
+    }
+}

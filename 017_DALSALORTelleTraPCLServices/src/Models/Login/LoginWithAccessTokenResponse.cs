@@ -1,0 +1,38 @@
+using DALSALOR.TelleTra.PCL.Services.Models.Common;
+
+namespace DALSALOR.TelleTra.PCL.Services.Models.Login
+{
+    /// <summary>
+    /// Returns SocialLoginResponseType, which differs from the password login reply type.
+    /// </summary>
+    public class LoginWithAccessTokenResponse
+    {
+        private ResponseType responseField;
+        private SocialLoginResponseType loginResponseField;
+
+        public ResponseType Response
+        {
+            get
+            {
+                return this.responseField;
+            }
+            set
+            {
+                this.responseField = value;
+            }
+        }
+
+        public SocialLoginResponseType LoginResponse
+        {
+            get
+            {
+                return this.loginResponseField;
+            }
+            set
+            {
+                this.loginResponseField = value;
+            }
+        }
+
+    }
+}

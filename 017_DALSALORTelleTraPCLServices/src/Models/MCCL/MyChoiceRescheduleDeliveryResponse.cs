@@ -1,0 +1,13 @@
+using Newtonsoft.Json;
+
+namespace DALSALOR.TelleTra.PCL.Services.Models.MCCL
+{
+    /// <summary>
+    /// The payload sits under the "response" key, not at the root.
+    /// </summary>
+    public class MyChoiceRescheduleDeliveryResponse
+    {
+        [JsonProperty("response")]
+        public RescheduleDeliveryResponse RescheduleDeliveryResponseObject { get; set; }
+    }
+}

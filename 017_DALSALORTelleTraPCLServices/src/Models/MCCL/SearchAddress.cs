@@ -1,0 +1,34 @@
+using Newtonsoft.Json;
+
+namespace DALSALOR.TelleTra.PCL.Services.Models.MCCL
+{
+    /// <summary>
+    /// Address search result. It has the same JSON shape as RedirectAddress.
+    /// </summary>
+    public class SearchAddress
+    {
+        [JsonProperty("imsAddrIdentifier")]
+        public string ImsAddrIdentifier { get; set; }
+
+        [JsonProperty("addressNickName")]
+        public string AddressNickName { get; set; }
+
+        [JsonProperty("addressInfo")]
+        public AddressInformation AddressInfo { get; set; }
+
+        [JsonProperty("nameOrCompanyName")]
+        public string NameOrCompanyName { get; set; }
+
+        [JsonProperty("contactName")]
+        public string ContactName { get; set; }
+
+        [JsonProperty("phoneNumber")]
+        public string PhoneNumber { get; set; }
+
+        [JsonProperty("phoneExt")]
+        public string PhoneExt { get; set; }
+
+        [JsonProperty("emailAddress")]
+        public string EmailAddress { get; set; }
+    }
+}

@@ -1,0 +1,43 @@
+using System.Xml.Serialization;
+using DALSALOR.TelleTra.PCL.Resources.Properties;
+
+namespace DALSALOR.TelleTra.PCL.Services.Models.Profile
+{
+	/// <summary>
+	/// Reply with the header and pickup preferences; the preferences are null when missing.
+	/// </summary>
+	public class ProfilePickupPreferencesResponse
+	{
+		private DALSALOR.TelleTra.PCL.Services.Models.Common.ResponseType responseField;
+
+		private PickupProfilePreferencesType pickupProfilePreferencesField;
+
+		/// <summary>
+		/// Element read from the Common namespace.
+		/// </summary>
+		[XmlElement(Namespace = "http://www.dalsalor.com/XMLSchema/XOLTWS/Common/v1.0")]
+		public DALSALOR.TelleTra.PCL.Services.Models.Common.ResponseType Response
+		{
+			get
+			{
+				return responseField;
+			}
+			set
+			{
+				responseField = value;
+			}
+		}
+
+		public PickupProfilePreferencesType PickupProfilePreferences
+		{
+			get
+			{
+				return pickupProfilePreferencesField;
+			}
+			set
+			{
+				pickupProfilePreferencesField = value;
+			}
+		}
+	}
+}

@@ -1,0 +1,30 @@
+using System.Xml.Serialization;
+using DALSALOR.TelleTra.PCL.Resources.Properties;
+using DALSALOR.TelleTra.PCL.Services.Models.Request;
+
+namespace DALSALOR.TelleTra.PCL.Services.Models.Profile
+{
+	/// <summary>
+	/// Header-only request that derives from WebServiceRequest, unlike the plain request classes.
+	/// </summary>
+	public class ProfileRetrieveAuthorizedAccountInfoRequest : WebServiceRequest
+	{
+		private DALSALOR.TelleTra.PCL.Services.Models.Common.RequestType requestField;
+
+		/// <summary>
+		/// Written under the Common namespace.
+		/// </summary>
+		[XmlElement(Namespace = "http://www.dalsalor.com/XMLSchema/XOLTWS/Common/v1.0")]
+		public DALSALOR.TelleTra.PCL.Services.Models.Common.RequestType Request
+		{
+			get
+			{
+				return requestField;
+			}
+			set
+			{
+				requestField = value;
+			}
+		}
+	}
+}

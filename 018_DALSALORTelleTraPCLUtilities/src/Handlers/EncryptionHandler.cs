@@ -1,0 +1,53 @@
+using DALSALOR.TelleTra.PCL.Resources.Constants;
+using System;
+using System.IO;
+using System.Security.Cryptography;
+
+namespace DALSALOR.TelleTra.PCL.Utilities.Handlers
+{
+    public static class EncryptionHandler
+    {
+        private const int keysize = 256;
+        public static string EncryptString(string plainText)
+        {
+            // added try-catch as rethrowing the exception wasn't going well
+            try
+            {
+                byte[] initVectorBytes = System.Text.Encoding.UTF8.GetBytes(AppConstants.INITVECTOR);
+                byte[] plainTextBytes = System.Text.Encoding.UTF8.GetBytes(plainText);
+                PasswordDeriveBytes password = new PasswordDeriveBytes(AppConstants.SECRET_KEY, null);
+                byte[] keyBytes = password.GetBytes(keysize / 8);
+                RijndaelManaged symmetricKey = new RijndaelManaged();
+                symmetricKey.Mode = CipherMode.CBC;
+                MemoryStream memoryStream = new MemoryStream();
+                CryptoStream cryptoStream = new CryptoStream(memoryStream, symmetricKey.CreateEncryptor(keyBytes, initVectorBytes), CryptoStreamMode.Write);
+                cryptoStream.Write(plainTextBytes, 0, plainTextBytes.Length);
+                cryptoStream.FlushFinalBlock();
+                byte[] cipherTextBytes = memoryStream.ToArray();
+                memoryStream.Close();
+                cryptoStream.Close();
+                return Convert.ToBase64String(cipherTextBytes);
+            }
+            catch
+            {
+                return plainText;
+            }
+        }
+        public static string DecryptString(string cipherText)
+        {
+            byte[] initVectorBytes = System.Text.Encoding.UTF8.GetBytes(AppConstants.INITVECTOR); ;
+            byte[] cipherTextBytes = Convert.FromBase64String(cipherText);
+            PasswordDeriveBytes password = new PasswordDeriveBytes(AppConstants.SECRET_KEY, null);
+            byte[] keyBytes = password.GetBytes(keysize / 8);
+            RijndaelManaged symmetricKey = new RijndaelManaged();
+            symmetricKey.Mode = CipherMode.CBC;
+            MemoryStream memoryStream = new MemoryStream(cipherTextBytes);
+            CryptoStream cryptoStream = new CryptoStream(memoryStream, symmetricKey.CreateDecryptor(keyBytes, initVectorBytes), CryptoStreamMode.Read);
+            byte[] plainTextBytes = new byte[cipherTextBytes.Length];
+            int decryptedByteCount = cryptoStream.Read(plainTextBytes, 0, plainTextBytes.Length);
+            memoryStream.Close();
+            cryptoStream.Close();
+            return System.Text.Encoding.UTF8.GetString(plainTextBytes, 0, decryptedByteCount);
+        }
+    }
+}

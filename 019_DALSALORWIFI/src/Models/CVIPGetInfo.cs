@@ -1,0 +1,7 @@
+namespace DALSALOR.WIFI.Models
+{
+    public class CVIPGetInfo
+    {
+        public string command { get; set; }
+    }
+}
