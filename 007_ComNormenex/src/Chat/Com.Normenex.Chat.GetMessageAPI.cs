@@ -93,7 +93,7 @@ namespace Com.Normenex.Chat {
 		/// </summary>
 		protected GetMessageAPI (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
-		public static new GetMessageAPI? Instance {
+		public static new unsafe GetMessageAPI? Instance {
 			[Register ("getInstance", "()Lcom/normenex/chat/GetMessageAPI;", "")]
 			get {
 				// The Java getInstance result is wrapped. If Java returns null, so does this

@@ -17,7 +17,6 @@ using Android.Runtime;
 using Java.Interop;
 using Java.IO;
 using Com.Normenex.Listener;
-using Com.Normenex.Chat.Entities;
 using Com.Normenex.Chat.Responses;
 using Org.Json;
 

@@ -4,7 +4,6 @@ using System.Text;
 
 using Android.Runtime;
 using Com.Normenex.Chat.Interfaces;
-using Com.Normenex.Connect.Common;
 using Java.Lang;
 using static Com.Normenex.Chat.GalvolorMessaging;
 

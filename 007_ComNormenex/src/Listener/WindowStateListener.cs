@@ -3,40 +3,6 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace Com.Normenex.Listener {
-	// Metadata.xml XPath interface reference: path="/api/package[@name='com.normenex.Listener']/interface[@name='WindowStateListener']"
-	[Register ("com/normenex/Listener/WindowStateListener", DoNotGenerateAcw=true)]
-	interface IWindowStateListener : IJavaObject
-	{
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.normenex.Listener']/interface[@name='WindowStateListener']/method[@name='onAssigned' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-		[Register ("onAssigned", "(Ljava/lang/String;)V", "GetOnAssigned_Ljava_lang_String_Handler:Com.Normenex.Listener.IWindowStateListenerInvoker, ")]
-		void OnAssigned (string p0);
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.normenex.Listener']/interface[@name='WindowStateListener']/method[@name='onClosed' and count(parameter)=0]"
-		[Register ("onClosed", "()V", "GetOnClosedHandler:Com.Normenex.Listener.IWindowStateListenerInvoker, ")]
-		void OnClosed ();
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.normenex.Listener']/interface[@name='WindowStateListener']/method[@name='onConversationResolved' and count(parameter)=0]"
-		[Register ("onConversationResolved", "()V", "GetOnConversationResolvedHandler:Com.Normenex.Listener.IWindowStateListenerInvoker, ")]
-		void OnConversationResolved ();
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.normenex.Listener']/interface[@name='WindowStateListener']/method[@name='onEngagementCreated' and count(parameter)=0]"
-		[Register ("onEngagementCreated", "()V", "GetOnEngagementCreatedHandler:Com.Normenex.Listener.IWindowStateListenerInvoker, ")]
-		void OnEngagementCreated ();
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.normenex.Listener']/interface[@name='WindowStateListener']/method[@name='onEngagementEnded' and count(parameter)=0]"
-		[Register ("onEngagementEnded", "()V", "GetOnEngagementEndedHandler:Com.Normenex.Listener.IWindowStateListenerInvoker, ")]
-		void OnEngagementEnded ();
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.normenex.Listener']/interface[@name='WindowStateListener']/method[@name='onError' and count(parameter)=1 and parameter[1][@type='com.normenex.chat.constants.MessagingErrorState']]"
-		[Register ("onError", "(Lcom/normenex/chat/constants/MessagingErrorState;)V", "GetOnError_Lcom_normenex_chat_constants_MessagingErrorState_Handler:Com.Normenex.Listener.IWindowStateListenerInvoker, ")]
-		void OnError (global::Com.Normenex.Chat.Constants.MessagingErrorState p0);
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.normenex.Listener']/interface[@name='WindowStateListener']/method[@name='onMinimized' and count(parameter)=0]"
-		[Register ("onMinimized", "()V", "GetOnMinimizedHandler:Com.Normenex.Listener.IWindowStateListenerInvoker, ")]
-		void OnMinimized ();
-	}
-
 	/// <summary>
 	/// Wraps a Java object that implements WindowStateListener so managed code can call its methods
 	/// through JNI.

@@ -3,16 +3,6 @@ using System.Text;
 using Android.Runtime;
 
 namespace Com.Normenex.Chat.Interfaces {
-	partial interface IGalvolorEngagementInitialMessage {
-		/// <summary>
-		/// Each step of the builder returns the next step's interface, so the Java calls must be
-		/// chained in this order: initial message, then engagement builder.
-		/// </summary>
-		[global::Android.Runtime.Register ("initialMessage", "(Ljava/lang/String;)Lcom/normenex/chat/interfaces/GalvolorEngagement$EngagementBuilder;", "GetInitialMessage_Ljava_lang_String_Handler", ApiSince=31)]
-		Com.Normenex.Chat.Interfaces.IGalvolorEngagementEngagementBuilder InitialMessage (string? p0);
-
-	}
-
 	[global::Android.Runtime.Register ("com/normenex/chat/interfaces/GalvolorEngagement$InitialMessage", DoNotGenerateAcw=true)]
 	internal class IGalvolorEngagementInitialMessageInvoker : global::Java.Lang.Object, IGalvolorEngagementInitialMessage {
 		/// <summary>

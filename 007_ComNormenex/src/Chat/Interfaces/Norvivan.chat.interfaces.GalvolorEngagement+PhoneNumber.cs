@@ -3,16 +3,6 @@ using System.Text;
 using Android.Runtime;
 
 namespace Com.Normenex.Chat.Interfaces {
-	partial interface IGalvolorEngagementPhoneNumber {
-		/// <summary>
-		/// The phone number step returns the site ID step, keeping the builder order fixed at
-		/// compile time.
-		/// </summary>
-		[global::Android.Runtime.Register ("phoneNumber", "(Ljava/lang/String;)Lcom/normenex/chat/interfaces/GalvolorEngagement$SiteID;", "GetPhoneNumber_Ljava_lang_String_Handler", ApiSince=31)]
-		Com.Normenex.Chat.Interfaces.IGalvolorEngagementSiteID PhoneNumber (string? p0);
-
-	}
-
 	[global::Android.Runtime.Register ("com/normenex/chat/interfaces/GalvolorEngagement$PhoneNumber", DoNotGenerateAcw=true)]
 	internal class IGalvolorEngagementPhoneNumberInvoker : global::Java.Lang.Object, IGalvolorEngagementPhoneNumber {
 		static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("com/normenex/chat/interfaces/GalvolorEngagement$PhoneNumber", typeof (IGalvolorEngagementPhoneNumberInvoker));

@@ -3,15 +3,6 @@ using System.Text;
 using Android.Runtime;
 
 namespace Com.Normenex.Chat.Interfaces {
-	partial interface IGalvolorEngagementSiteID {
-		/// <summary>
-		/// The site ID step returns the business unit ID step, the next stage of the chain.
-		/// </summary>
-		[global::Android.Runtime.Register ("siteID", "(Ljava/lang/String;)Lcom/normenex/chat/interfaces/GalvolorEngagement$BusinessUnitID;", "GetSiteID_Ljava_lang_String_Handler", ApiSince=31)]
-		Com.Normenex.Chat.Interfaces.IGalvolorEngagementBusinessUnitID SiteID (string? p0);
-
-	}
-
 	[global::Android.Runtime.Register ("com/normenex/chat/interfaces/GalvolorEngagement$SiteID", DoNotGenerateAcw=true)]
 	internal class IGalvolorEngagementSiteIDInvoker : global::Java.Lang.Object, IGalvolorEngagementSiteID {
 		static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("com/normenex/chat/interfaces/GalvolorEngagement$SiteID", typeof (IGalvolorEngagementSiteIDInvoker));

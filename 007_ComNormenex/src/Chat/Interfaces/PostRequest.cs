@@ -10,7 +10,7 @@ namespace Com.Normenex.Chat.Interfaces {
 	/// </summary>
 	/// <java-name>com/normenex/chat/interfaces/PostRequest</java-name>
 	[global::Android.Runtime.Register ("com/normenex/chat/interfaces/PostRequest", DoNotGenerateAcw=true)]
-	public abstract class PostRequest : global::Com.Normenex.Chat.ElneRo {
+	public abstract class PostRequest : global::Com.Normenex.Chat.Interfaces.ElneRo {
 		/// <summary>
 		/// The JNI class name given here must match the Java class exactly, because every method
 		/// and field lookup below resolves against it.

@@ -3,20 +3,6 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace Com.Normenex.Chatui.Bubble {
-	// Metadata.xml XPath interface reference: path="/api/package[@name='com.normenex.chatui.bubble']/interface[@name='OnCustomerMessage']"
-	[Register ("com/normenex/chatui/bubble/OnCustomerMessage", "", "Com.Normenex.Chatui.Bubble.IOnCustomerMessageInvoker")]
-	public partial interface IOnCustomerMessage : IJavaObject, IJavaPeerable {
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.normenex.chatui.bubble']/interface[@name='OnCustomerMessage']/method[@name='onInfoCmd' and count(parameter)=0]"
-		[Register ("onInfoCmd", "()V", "GetOnInfoCmdHandler:Com.Normenex.Chatui.Bubble.IOnCustomerMessageInvoker, Normenex.Android")]
-		void OnInfoCmd ();
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.normenex.chatui.bubble']/interface[@name='OnCustomerMessage']/method[@name='onNewMessage' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-		[Register ("onNewMessage", "(Ljava/lang/String;)V", "GetOnNewMessage_Ljava_lang_String_Handler:Com.Normenex.Chatui.Bubble.IOnCustomerMessageInvoker, Normenex.Android")]
-		void OnNewMessage (string p0);
-
-	}
-
 	/// <summary>
 	/// Wraps a Java object that implements the interface so managed code can call it;
 	/// DoNotGenerateAcw means no Java class is emitted for this type.

@@ -86,7 +86,7 @@ namespace Com.Cynovik
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.cynovik']/class[@name='BuildConfig']/constructor[@name='BuildConfig' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public BuildConfig () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe BuildConfig () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// When the runtime activates this object for an existing Java instance, the handle is
 			// already set. In that case no second Java object may be created.
@@ -147,7 +147,7 @@ namespace Com.Cynovik.Digital
 		}
 
 		[Register (".ctor", "()V", "")]
-		public ClientCallbackUtils () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe ClientCallbackUtils () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;
@@ -332,7 +332,7 @@ namespace Com.Cynovik.Digital
 		}
 
 		[Register (".ctor", "()V", "")]
-		public DecoderUtils () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe DecoderUtils () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;

@@ -137,12 +137,7 @@ namespace Com.Torvarel.Collect.Listeners
 
 	}
 
-	[Register ("com/torvarel/collect/listeners/DateUpdateListener", DoNotGenerateAcw=true)]
 	public partial interface IDateUpdateListener : global::Com.Torvarel.Collect.Listeners.ICollectUpdateListener {
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.torvarel.collect.listeners']/interface[@name='DateUpdateListener']/method[@name='onDateUpdate' and count(parameter)=2 and parameter[1][@type='com.torvarel.collect.attribute.DateAttribute'] and parameter[2][@type='com.torvarel.collect.attribute.DateAttribute']]"
-		[Register ("onDateUpdate", "(Lcom/torvarel/collect/attribute/DateAttribute;Lcom/torvarel/collect/attribute/DateAttribute;)V", "GetOnDateUpdate_Lcom_torvarel_collect_attribute_DateAttribute_Lcom_torvarel_collect_attribute_DateAttribute_Handler:Com.Torvarel.Collect.Listeners.IDateUpdateListenerInvoker, LanbeRex.Droid")] 
-		void OnDateUpdate (global::Com.Torvarel.Collect.Attribute.DateAttribute p0, global::Com.Torvarel.Collect.Attribute.DateAttribute p1);
 	}
 
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.torvarel.collect.listeners']/interface[@name='FlagUpdateListener']"
@@ -226,12 +221,7 @@ namespace Com.Torvarel.Collect.Listeners
 
 	}
 
-	[Register ("com/torvarel/collect/listeners/FlagUpdateListener", DoNotGenerateAcw=true)]
 	public partial interface IFlagUpdateListener : global::Com.Torvarel.Collect.Listeners.ICollectUpdateListener {
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.torvarel.collect.listeners']/interface[@name='FlagUpdateListener']/method[@name='onFlagUpdate' and count(parameter)=2 and parameter[1][@type='com.torvarel.collect.attribute.FlagAttribute'] and parameter[2][@type='com.torvarel.collect.attribute.FlagAttribute']]"
-		[Register ("onFlagUpdate", "(Lcom/torvarel/collect/attribute/FlagAttribute;Lcom/torvarel/collect/attribute/FlagAttribute;)V", "GetOnFlagUpdate_Lcom_torvarel_collect_attribute_FlagAttribute_Lcom_torvarel_collect_attribute_FlagAttribute_Handler:Com.Torvarel.Collect.Listeners.IFlagUpdateListenerInvoker, LanbeRex.Droid")] 
-		void OnFlagUpdate (global::Com.Torvarel.Collect.Attribute.FlagAttribute p0, global::Com.Torvarel.Collect.Attribute.FlagAttribute p1);
 	}
 
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.torvarel.collect.listeners']/interface[@name='OnMetricUpdateListener']"
@@ -316,12 +306,7 @@ namespace Com.Torvarel.Collect.Listeners
 
 	}
 
-	[Register ("com/torvarel/collect/listeners/OnMetricUpdateListener", DoNotGenerateAcw=true)]
 	public partial interface IOnMetricUpdateListener : global::Com.Torvarel.Collect.Listeners.ICollectUpdateListener {
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.torvarel.collect.listeners']/interface[@name='OnMetricUpdateListener']/method[@name='onMetricUpdate' and count(parameter)=2 and parameter[1][@type='com.torvarel.collect.attribute.MetricAttribute'] and parameter[2][@type='com.torvarel.collect.attribute.MetricAttribute']]"
-		[Register ("onMetricUpdate", "(Lcom/torvarel/collect/attribute/MetricAttribute;Lcom/torvarel/collect/attribute/MetricAttribute;)V", "GetOnMetricUpdate_Lcom_torvarel_collect_attribute_MetricAttribute_Lcom_torvarel_collect_attribute_MetricAttribute_Handler:Com.Torvarel.Collect.Listeners.IOnMetricUpdateListenerInvoker, LanbeRex.Droid")] 
-		void OnMetricUpdate (global::Com.Torvarel.Collect.Attribute.MetricAttribute p0, global::Com.Torvarel.Collect.Attribute.MetricAttribute p1);
 	}
 
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.torvarel.collect.listeners']/interface[@name='PropertyUpdateListener']"
@@ -406,12 +391,7 @@ namespace Com.Torvarel.Collect.Listeners
 
 	}
 
-	[Register ("com/torvarel/collect/listeners/PropertyUpdateListener", DoNotGenerateAcw=true)]
 	public partial interface IPropertyUpdateListener : global::Com.Torvarel.Collect.Listeners.ICollectUpdateListener {
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.torvarel.collect.listeners']/interface[@name='PropertyUpdateListener']/method[@name='onPropertyUpdate' and count(parameter)=2 and parameter[1][@type='com.torvarel.collect.attribute.PropertyAttribute'] and parameter[2][@type='com.torvarel.collect.attribute.PropertyAttribute']]"
-		[Register ("onPropertyUpdate", "(Lcom/torvarel/collect/attribute/PropertyAttribute;Lcom/torvarel/collect/attribute/PropertyAttribute;)V", "GetOnPropertyUpdate_Lcom_torvarel_collect_attribute_PropertyAttribute_Lcom_torvarel_collect_attribute_PropertyAttribute_Handler:Com.Torvarel.Collect.Listeners.IPropertyUpdateListenerInvoker, LanbeRex.Droid")] 
-		void OnPropertyUpdate (global::Com.Torvarel.Collect.Attribute.PropertyAttribute p0, global::Com.Torvarel.Collect.Attribute.PropertyAttribute p1);
 	}
 
 }

@@ -1,18 +1,13 @@
 using System;
 using Android.Runtime;
+using Java.Interop;
 using Com.Torvarel.Internal.Listeners;
 using Com.Torvarel.Collect.Attribute;
 
 namespace Com.Torvarel.Collect.Listeners
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.torvarel.collect.listeners']/interface[@name='AudienceUpdateListener']"
-	[Register ("com/torvarel/collect/listeners/AudienceUpdateListener", "", "Com.Torvarel.Collect.Listeners.IAudienceUpdateListenerInvoker")]
 	public partial interface IAudienceUpdateListener : IJavaObject, ICollectUpdateListener, IJavaPeerable {
-		/// <summary>
-		/// Receives the audience state on either side of an update; both arguments come through as
-		/// wrapped Java peers, and the shown code never checks them for null.
-		/// </summary>
-		void OnAudienceUpdate (AudienceAttribute p0, AudienceAttribute p1);
 	}
 
 	[global::Android.Runtime.Register ("com/torvarel/collect/listeners/AudienceUpdateListener", DoNotGenerateAcw=true)]

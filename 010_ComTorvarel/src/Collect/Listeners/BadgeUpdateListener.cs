@@ -1,18 +1,13 @@
 using System;
 using Android.Runtime;
+using Java.Interop;
 using Com.Torvarel.Internal.Listeners;
 using Com.Torvarel.Collect.Attribute;
 
 namespace Com.Torvarel.Collect.Listeners
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.torvarel.collect.listeners']/interface[@name='BadgeUpdateListener']"
-	[Register ("com/torvarel/collect/listeners/BadgeUpdateListener", "", "Com.Torvarel.Collect.Listeners.IBadgeUpdateListenerInvoker")]
 	public partial interface IBadgeUpdateListener : IJavaObject, ICollectUpdateListener, IJavaPeerable {
-		/// <summary>
-		/// Same contract as the audience listener, but carrying BadgeAttribute values from before
-		/// and after a change.
-		/// </summary>
-		void OnBadgeUpdate (BadgeAttribute p0, BadgeAttribute p1);
 	}
 
 	[global::Android.Runtime.Register ("com/torvarel/collect/listeners/BadgeUpdateListener", DoNotGenerateAcw=true)]

@@ -1,5 +1,6 @@
 using System;
 using Android.Runtime;
+using Java.Interop;
 using Com.Torvarel.Internal.Listeners;
 
 namespace Com.Torvarel.Collect.Listeners

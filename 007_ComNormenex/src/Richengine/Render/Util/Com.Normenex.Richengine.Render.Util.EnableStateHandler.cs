@@ -39,7 +39,7 @@ namespace Com.Normenex.Richengine.Render.Util {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.normenex.richengine.render.util']/class[@name='EnableStateHandler']/constructor[@name='EnableStateHandler' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public EnableStateHandler ()
+		public unsafe EnableStateHandler ()
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A derived type may already have a Java instance by the time this runs; in that case
@@ -253,7 +253,7 @@ namespace Com.Normenex.Richengine.Render.Util {
 						ref weak_implementor_SetOnSubmitEvent,
 						global::Com.Normenex.Richengine.Render.Util.EnableStateHandler.IOnEnabledStateListenerImplementor.__IsEmpty,
 						__v => SetOnSubmitEvent (null),
-						(__v, __h) => __h.OnEnabledStateHandler -= value
+						__h => __h.OnEnabledStateHandler -= value
 				);
 			}
 		}
@@ -274,7 +274,7 @@ namespace Com.Normenex.Richengine.Render.Util {
 						ref weak_implementor_SetOnSubmitEvent,
 						global::Com.Normenex.Richengine.Render.Util.EnableStateHandler.IOnEnabledStateListenerImplementor.__IsEmpty,
 						__v => SetOnSubmitEvent (null),
-						(__v, __h) => __h.OnForceDisableHandler -= value
+						__h => __h.OnForceDisableHandler -= value
 				);
 			}
 		}

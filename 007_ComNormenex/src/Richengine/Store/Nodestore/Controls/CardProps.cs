@@ -1593,7 +1593,7 @@ namespace Com.Normenex.Richengine.Store.Nodestore.Controls
 
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.normenex.richengine.store.nodestore.controls']/class[@name='CardProps.Context']"
 		[global::Android.Runtime.Register ("com/normenex/richengine/store/nodestore/controls/CardProps$Context", DoNotGenerateAcw=true)]
-		public sealed class Context : global::Com.Normenex.Richengine.Store.Nodestore.Controls.PropsBase.BaseContext {
+		public sealed class Context : global::Com.Normenex.Richengine.Store.Nodestore.Controls.BaseContext {
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.normenex.richengine.store.nodestore.controls']/class[@name='CardProps.Context']/field[@name='BODY_TEXT_COLOR']"
 			[Register ("BODY_TEXT_COLOR")]

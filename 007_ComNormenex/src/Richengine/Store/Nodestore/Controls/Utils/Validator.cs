@@ -443,17 +443,17 @@ namespace Com.Normenex.Richengine.Store.Nodestore.Controls.Utils
 			var __this = Java.Lang.Object.GetObject<Validator>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// The Java list is wrapped without copying or taking ownership; its items stay live
 			// Java objects.
-			var items = global::Android.Runtime.JavaList<global::Com.Normenex.Richengine.Store.Nodestore.Controls.Utils.CheckBoxProps.Item>.FromJniHandle(native_items, JniHandleOwnership.DoNotTransfer)!;
+			var items = global::Android.Runtime.JavaList<global::Com.Normenex.Richengine.Store.Nodestore.Controls.CheckBoxProps.Item>.FromJniHandle(native_items, JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.ToLocalJniHandle(__this.RunValidation(items));
 		}
 
 		[global::Android.Runtime.Register("runValidation", "(Ljava/util/ArrayList;)Lcom/normenex/richengine/store/nodestore/controls/utils/ValidationResult;", "GetRunValidation_Ljava_util_ArrayList_Handler")]
-		public virtual unsafe global::Com.Normenex.Richengine.Store.Nodestore.Controls.Utils.ValidationResult? RunValidation(global::System.Collections.Generic.IList<global::Com.Normenex.Richengine.Store.Nodestore.Controls.Utils.CheckBoxProps.Item>? items)
+		public virtual unsafe global::Com.Normenex.Richengine.Store.Nodestore.Controls.Utils.ValidationResult? RunValidation(global::System.Collections.Generic.IList<global::Com.Normenex.Richengine.Store.Nodestore.Controls.CheckBoxProps.Item>? items)
 		{
 			const string __id = "runValidation.(Ljava/util/ArrayList;)Lcom/normenex/richengine/store/nodestore/controls/utils/ValidationResult;";
 			// Makes a fresh Java list from the managed items, or zero for null, which has to be
 			// freed after the call.
-			IntPtr native_items = global::Android.Runtime.JavaList<global::Com.Normenex.Richengine.Store.Nodestore.Controls.Utils.CheckBoxProps.Item>.ToLocalJniHandle(items);
+			IntPtr native_items = global::Android.Runtime.JavaList<global::Com.Normenex.Richengine.Store.Nodestore.Controls.CheckBoxProps.Item>.ToLocalJniHandle(items);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue[1];
 				__args[0] = new JniArgumentValue(native_items);

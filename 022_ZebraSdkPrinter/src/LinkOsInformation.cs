@@ -1,0 +1,27 @@
+using System;
+using Android.Runtime;
+
+namespace Zebra.Sdk.Printer {
+
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.zebra.sdk.printer']/class[@name='LinkOsInformation']"
+	[global::Android.Runtime.Register ("com/zebra/sdk/printer/LinkOsInformation", DoNotGenerateAcw=true)]
+	public partial class LinkOsInformation : global::Java.Lang.Object {
+
+		internal static new IntPtr java_class_handle;
+		internal static new IntPtr class_ref {
+			get {
+				return JNIEnv.FindClass ("com/zebra/sdk/printer/LinkOsInformation", ref java_class_handle);
+			}
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (LinkOsInformation); }
+		}
+
+		protected LinkOsInformation (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}
