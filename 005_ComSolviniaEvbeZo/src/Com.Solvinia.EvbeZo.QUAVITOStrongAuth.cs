@@ -751,7 +751,7 @@ namespace Com.Solvinia.EvbeZo
 #pragma warning restore 0169
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.solvinia.EvbeZo']/class[@name='QUAVITOStrongAuth.AuthenticationCallback']/method[@name='getRequestCode' and count(parameter)=0]"
-			public virtual int RequestCode {
+			public virtual unsafe int RequestCode {
 				[Register ("getRequestCode", "()I", "GetGetRequestCodeHandler")]
 				get {
 					// When a managed subclass overrides RequestCode and calls base, the dispatch

@@ -136,14 +136,14 @@ namespace IxdaZa.Android.Api
             // A null Java string arrives as null despite the non-null assertion. The override is
             // called with it as is.
             string socialProvider = JNIEnv.GetString(native_socialProvider, JniHandleOwnership.DoNotTransfer)!;
-            IxdaZa.Android.Api.LanribexLoginCallback lanribexLoginCallback = global::Java.Lang.Object.GetObject<IxdaZa.Android.Api.LanribexLoginCallback>(native_lanribexLoginCallback, JniHandleOwnership.DoNotTransfer)!;
+            IxdaZa.Android.LanribexLoginCallback lanribexLoginCallback = global::Java.Lang.Object.GetObject<IxdaZa.Android.LanribexLoginCallback>(native_lanribexLoginCallback, JniHandleOwnership.DoNotTransfer)!;
             // Virtual dispatch sends this call to the managed override, not back into Java.
             __this.AddConnection(socialProvider, lanribexLoginCallback);
         }
 #pragma warning restore 0169
 
         [global::Android.Runtime.Register("addConnection", "(Ljava/lang/String;Lcom/lanribex/android/sdk/LanribexLoginCallback;)V", "GetAddConnection_Ljava_lang_String_Lcom_lanribex_android_sdk_LanribexLoginCallback_Handler")]
-        public virtual unsafe void AddConnection(string socialProvider, IxdaZa.Android.Api.LanribexLoginCallback lanribexLoginCallback)
+        public virtual unsafe void AddConnection(string socialProvider, IxdaZa.Android.LanribexLoginCallback lanribexLoginCallback)
         {
             // The managed string is copied into a new Java string. Its local reference is freed in
             // the finally block whether or not the call throws.
@@ -186,14 +186,14 @@ namespace IxdaZa.Android.Api
             // The Java Map is wrapped without copying, so the managed dictionary reads through to
             // the Java map.
             global::System.Collections.Generic.IDictionary<string, global::Java.Lang.Object>? @params = global::Android.Runtime.JavaDictionary<string, global::Java.Lang.Object>.FromJniHandle(native__params, JniHandleOwnership.DoNotTransfer);
-            IxdaZa.Android.Api.LanribexLoginCallback lanribexLoginCallback = global::Java.Lang.Object.GetObject<IxdaZa.Android.Api.LanribexLoginCallback>(native_lanribexLoginCallback, JniHandleOwnership.DoNotTransfer)!;
+            IxdaZa.Android.LanribexLoginCallback lanribexLoginCallback = global::Java.Lang.Object.GetObject<IxdaZa.Android.LanribexLoginCallback>(native_lanribexLoginCallback, JniHandleOwnership.DoNotTransfer)!;
             // A null Java map yields null, which is passed on despite the non-null assertion.
             __this.FinalizeRegistration(@params!, lanribexLoginCallback);
         }
 #pragma warning restore 0169
 
         [global::Android.Runtime.Register("finalizeRegistration", "(Ljava/util/Map;Lcom/lanribex/android/sdk/LanribexLoginCallback;)V", "GetFinalizeRegistration_Ljava_util_Map_Lcom_lanribex_android_sdk_LanribexLoginCallback_Handler")]
-        public virtual unsafe void FinalizeRegistration(global::System.Collections.Generic.IDictionary<string, global::Java.Lang.Object> @params, IxdaZa.Android.Api.LanribexLoginCallback lanribexLoginCallback)
+        public virtual unsafe void FinalizeRegistration(global::System.Collections.Generic.IDictionary<string, global::Java.Lang.Object> @params, IxdaZa.Android.LanribexLoginCallback lanribexLoginCallback)
         {
             // The dictionary is converted to a local Java Map reference, which is released in the
             // finally block.
@@ -228,13 +228,13 @@ namespace IxdaZa.Android.Api
         {
             var __this = global::Java.Lang.Object.GetObject<IxdaZa.Android.Api.BusinessApiService>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
             global::System.Collections.Generic.IDictionary<string, global::Java.Lang.Object>? @params = global::Android.Runtime.JavaDictionary<string, global::Java.Lang.Object>.FromJniHandle(native__params, JniHandleOwnership.DoNotTransfer);
-            IxdaZa.Android.Api.LanribexCallback callback = global::Java.Lang.Object.GetObject<IxdaZa.Android.Api.LanribexCallback>(native__callback, JniHandleOwnership.DoNotTransfer)!;
+            IxdaZa.Android.LanribexCallback callback = global::Java.Lang.Object.GetObject<IxdaZa.Android.LanribexCallback>(native__callback, JniHandleOwnership.DoNotTransfer)!;
             __this.ForgotPassword(@params!, callback);
         }
 #pragma warning restore 0169
 
         [global::Android.Runtime.Register("forgotPassword", "(Ljava/util/Map;Lcom/lanribex/android/sdk/LanribexCallback;)V", "GetForgotPassword_Ljava_util_Map_Lcom_lanribex_android_sdk_LanribexCallback_Handler")]
-        public virtual unsafe void ForgotPassword(global::System.Collections.Generic.IDictionary<string, global::Java.Lang.Object> @params, IxdaZa.Android.Api.LanribexCallback callback)
+        public virtual unsafe void ForgotPassword(global::System.Collections.Generic.IDictionary<string, global::Java.Lang.Object> @params, IxdaZa.Android.LanribexCallback callback)
         {
             // The parameters become a Java Map that lives only for the duration of this call.
             IntPtr native__params = global::Android.Runtime.JavaDictionary<string, global::Java.Lang.Object>.ToLocalJniHandle(@params);
@@ -269,7 +269,7 @@ namespace IxdaZa.Android.Api
         static void n_GetAccount_Lcom_lanribex_android_sdk_LanribexCallback_(IntPtr jnienv, IntPtr native__this, IntPtr native_lanribexCallback)
         {
             var __this = global::Java.Lang.Object.GetObject<IxdaZa.Android.Api.BusinessApiService>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-            IxdaZa.Android.Api.LanribexCallback lanribexCallback = global::Java.Lang.Object.GetObject<IxdaZa.Android.Api.LanribexCallback>(native_lanribexCallback, JniHandleOwnership.DoNotTransfer)!;
+            IxdaZa.Android.LanribexCallback lanribexCallback = global::Java.Lang.Object.GetObject<IxdaZa.Android.LanribexCallback>(native_lanribexCallback, JniHandleOwnership.DoNotTransfer)!;
             __this.GetAccount(lanribexCallback);
         }
 #pragma warning restore 0169
@@ -277,7 +277,7 @@ namespace IxdaZa.Android.Api
         // Java allows three getAccount overloads, and each one needs its own signature string and
         // handler name.
         [global::Android.Runtime.Register("getAccount", "(Lcom/lanribex/android/sdk/LanribexCallback;)V", "GetGetAccount_Lcom_lanribex_android_sdk_LanribexCallback_Handler")]
-        public virtual unsafe void GetAccount(IxdaZa.Android.Api.LanribexCallback lanribexCallback)
+        public virtual unsafe void GetAccount(IxdaZa.Android.LanribexCallback lanribexCallback)
         {
             try
             {
@@ -309,7 +309,7 @@ namespace IxdaZa.Android.Api
             // made in the override would never reach Java.
             string[]? include = (string[]?)JNIEnv.GetArray(native_include, JniHandleOwnership.DoNotTransfer, typeof(string));
             string[]? profileExtraFields = (string[]?)JNIEnv.GetArray(native_profileExtraFields, JniHandleOwnership.DoNotTransfer, typeof(string));
-            IxdaZa.Android.Api.LanribexCallback lanribexCallback = global::Java.Lang.Object.GetObject<IxdaZa.Android.Api.LanribexCallback>(native_lanribexCallback, JniHandleOwnership.DoNotTransfer)!;
+            IxdaZa.Android.LanribexCallback lanribexCallback = global::Java.Lang.Object.GetObject<IxdaZa.Android.LanribexCallback>(native_lanribexCallback, JniHandleOwnership.DoNotTransfer)!;
             // The arrays are handed to the managed override, and its changes are then copied back
             // into the Java arrays. A Java caller that reads its arrays after the call sees the
             // managed edits.
@@ -323,7 +323,7 @@ namespace IxdaZa.Android.Api
 #pragma warning restore 0169
 
         [global::Android.Runtime.Register("getAccount", "([Ljava/lang/String;[Ljava/lang/String;Lcom/lanribex/android/sdk/LanribexCallback;)V", "GetGetAccount_arrayLjava_lang_String_arrayLjava_lang_String_Lcom_lanribex_android_sdk_LanribexCallback_Handler")]
-        public virtual unsafe void GetAccount(string[] include, string[] profileExtraFields, IxdaZa.Android.Api.LanribexCallback lanribexCallback)
+        public virtual unsafe void GetAccount(string[] include, string[] profileExtraFields, IxdaZa.Android.LanribexCallback lanribexCallback)
         {
             // Each call builds a new Java array with a copy of the strings. Edits made in Java
             // reach the managed array only through the copy-back in the finally block.
@@ -374,14 +374,14 @@ namespace IxdaZa.Android.Api
         {
             var __this = global::Java.Lang.Object.GetObject<IxdaZa.Android.Api.BusinessApiService>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
             global::System.Collections.Generic.IDictionary<string, global::Java.Lang.Object>? @params = global::Android.Runtime.JavaDictionary<string, global::Java.Lang.Object>.FromJniHandle(native__params, JniHandleOwnership.DoNotTransfer);
-            IxdaZa.Android.Api.LanribexCallback lanribexCallback = global::Java.Lang.Object.GetObject<IxdaZa.Android.Api.LanribexCallback>(native_lanribexCallback, JniHandleOwnership.DoNotTransfer)!;
+            IxdaZa.Android.LanribexCallback lanribexCallback = global::Java.Lang.Object.GetObject<IxdaZa.Android.LanribexCallback>(native_lanribexCallback, JniHandleOwnership.DoNotTransfer)!;
             __this.GetAccount(@params!, lanribexCallback);
         }
 #pragma warning restore 0169
 
         // This getAccount overload takes its parameters as a map rather than as arrays.
         [global::Android.Runtime.Register("getAccount", "(Ljava/util/Map;Lcom/lanribex/android/sdk/LanribexCallback;)V", "GetGetAccount_Ljava_util_Map_Lcom_lanribex_android_sdk_LanribexCallback_Handler")]
-        public virtual unsafe void GetAccount(global::System.Collections.Generic.IDictionary<string, global::Java.Lang.Object> @params, IxdaZa.Android.Api.LanribexCallback lanribexCallback)
+        public virtual unsafe void GetAccount(global::System.Collections.Generic.IDictionary<string, global::Java.Lang.Object> @params, IxdaZa.Android.LanribexCallback lanribexCallback)
         {
             IntPtr native__params = global::Android.Runtime.JavaDictionary<string, global::Java.Lang.Object>.ToLocalJniHandle(@params);
             try
@@ -413,13 +413,13 @@ namespace IxdaZa.Android.Api
         {
             var __this = global::Java.Lang.Object.GetObject<IxdaZa.Android.Api.BusinessApiService>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
             string regToken = JNIEnv.GetString(native_regToken, JniHandleOwnership.DoNotTransfer)!;
-            IxdaZa.Android.Api.LanribexCallback callback = global::Java.Lang.Object.GetObject<IxdaZa.Android.Api.LanribexCallback>(native__callback, JniHandleOwnership.DoNotTransfer)!;
+            IxdaZa.Android.LanribexCallback callback = global::Java.Lang.Object.GetObject<IxdaZa.Android.LanribexCallback>(native__callback, JniHandleOwnership.DoNotTransfer)!;
             __this.GetConflictingAccounts(regToken, callback);
         }
 #pragma warning restore 0169
 
         [global::Android.Runtime.Register("getConflictingAccounts", "(Ljava/lang/String;Lcom/lanribex/android/sdk/LanribexCallback;)V", "GetGetConflictingAccounts_Ljava_lang_String_Lcom_lanribex_android_sdk_LanribexCallback_Handler")]
-        public virtual unsafe void GetConflictingAccounts(string regToken, IxdaZa.Android.Api.LanribexCallback callback)
+        public virtual unsafe void GetConflictingAccounts(string regToken, IxdaZa.Android.LanribexCallback callback)
         {
             // A null regToken turns into a null Java string reference.
             IntPtr native_regToken = JNIEnv.NewString(regToken);
@@ -451,13 +451,13 @@ namespace IxdaZa.Android.Api
         {
             var __this = global::Java.Lang.Object.GetObject<IxdaZa.Android.Api.BusinessApiService>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
             string regToken = JNIEnv.GetString(native_regToken, JniHandleOwnership.DoNotTransfer)!;
-            IxdaZa.Android.Api.LanribexCallback callback = global::Java.Lang.Object.GetObject<IxdaZa.Android.Api.LanribexCallback>(native__callback, JniHandleOwnership.DoNotTransfer)!;
+            IxdaZa.Android.LanribexCallback callback = global::Java.Lang.Object.GetObject<IxdaZa.Android.LanribexCallback>(native__callback, JniHandleOwnership.DoNotTransfer)!;
             __this.GetTFAProviders(regToken, callback);
         }
 #pragma warning restore 0169
 
         [global::Android.Runtime.Register("getTFAProviders", "(Ljava/lang/String;Lcom/lanribex/android/sdk/LanribexCallback;)V", "GetGetTFAProviders_Ljava_lang_String_Lcom_lanribex_android_sdk_LanribexCallback_Handler")]
-        public virtual unsafe void GetTFAProviders(string regToken, IxdaZa.Android.Api.LanribexCallback callback)
+        public virtual unsafe void GetTFAProviders(string regToken, IxdaZa.Android.LanribexCallback callback)
         {
             // The string is copied to Java and released after the call returns.
             IntPtr native_regToken = JNIEnv.NewString(regToken);
@@ -491,13 +491,13 @@ namespace IxdaZa.Android.Api
             var __this = global::Java.Lang.Object.GetObject<IxdaZa.Android.Api.BusinessApiService>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
             string socialProvider = JNIEnv.GetString(native_socialProvider, JniHandleOwnership.DoNotTransfer)!;
             global::System.Collections.Generic.IDictionary<string, global::Java.Lang.Object>? @params = global::Android.Runtime.JavaDictionary<string, global::Java.Lang.Object>.FromJniHandle(native__params, JniHandleOwnership.DoNotTransfer);
-            IxdaZa.Android.Api.LanribexLoginCallback lanribexLoginCallback = global::Java.Lang.Object.GetObject<IxdaZa.Android.Api.LanribexLoginCallback>(native_lanribexLoginCallback, JniHandleOwnership.DoNotTransfer)!;
+            IxdaZa.Android.LanribexLoginCallback lanribexLoginCallback = global::Java.Lang.Object.GetObject<IxdaZa.Android.LanribexLoginCallback>(native_lanribexLoginCallback, JniHandleOwnership.DoNotTransfer)!;
             __this.Login(socialProvider, @params!, lanribexLoginCallback);
         }
 #pragma warning restore 0169
 
         [global::Android.Runtime.Register("login", "(Ljava/lang/String;Ljava/util/Map;Lcom/lanribex/android/sdk/LanribexLoginCallback;)V", "GetLogin_Ljava_lang_String_Ljava_util_Map_Lcom_lanribex_android_sdk_LanribexLoginCallback_Handler")]
-        public virtual unsafe void Login([global::Android.Runtime.StringDef(Type = "", Fields = new[] { "" , "" , "" , "" , "" , "" , "" , "" , "" , "" , "" , "" , "" , "" , "" , "" , "" , "" , "" , "" , "" , "" , "" , "" , "" , "" , "" , "" , "" , "" })]string socialProvider, global::System.Collections.Generic.IDictionary<string, global::Java.Lang.Object> @params, IxdaZa.Android.Api.LanribexLoginCallback lanribexLoginCallback)
+        public virtual unsafe void Login([global::Android.Runtime.StringDef(Type = "", Fields = new[] { "" , "" , "" , "" , "" , "" , "" , "" , "" , "" , "" , "" , "" , "" , "" , "" , "" , "" , "" , "" , "" , "" , "" , "" , "" , "" , "" , "" , "" , "" })]string socialProvider, global::System.Collections.Generic.IDictionary<string, global::Java.Lang.Object> @params, IxdaZa.Android.LanribexLoginCallback lanribexLoginCallback)
         {
             // The string and the map are each converted to their own local reference, and both are
             // freed in the finally block.
@@ -535,13 +535,13 @@ namespace IxdaZa.Android.Api
         {
             var __this = global::Java.Lang.Object.GetObject<IxdaZa.Android.Api.BusinessApiService>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
             global::System.Collections.Generic.IDictionary<string, global::Java.Lang.Object>? @params = global::Android.Runtime.JavaDictionary<string, global::Java.Lang.Object>.FromJniHandle(native__params, JniHandleOwnership.DoNotTransfer);
-            IxdaZa.Android.Api.LanribexLoginCallback lanribexLoginCallback = global::Java.Lang.Object.GetObject<IxdaZa.Android.Api.LanribexLoginCallback>(native_lanribexLoginCallback, JniHandleOwnership.DoNotTransfer)!;
+            IxdaZa.Android.LanribexLoginCallback lanribexLoginCallback = global::Java.Lang.Object.GetObject<IxdaZa.Android.LanribexLoginCallback>(native_lanribexLoginCallback, JniHandleOwnership.DoNotTransfer)!;
             __this.Login(@params!, lanribexLoginCallback);
         }
 #pragma warning restore 0169
 
         [global::Android.Runtime.Register("login", "(Ljava/util/Map;Lcom/lanribex/android/sdk/LanribexLoginCallback;)V", "GetLogin_Ljava_util_Map_Lcom_lanribex_android_sdk_LanribexLoginCallback_Handler")]
-        public virtual unsafe void Login(global::System.Collections.Generic.IDictionary<string, global::Java.Lang.Object> @params, IxdaZa.Android.Api.LanribexLoginCallback lanribexLoginCallback)
+        public virtual unsafe void Login(global::System.Collections.Generic.IDictionary<string, global::Java.Lang.Object> @params, IxdaZa.Android.LanribexLoginCallback lanribexLoginCallback)
         {
             // The parameters become a local Java Map for this call only.
             IntPtr native__params = global::Android.Runtime.JavaDictionary<string, global::Java.Lang.Object>.ToLocalJniHandle(@params);
@@ -574,13 +574,13 @@ namespace IxdaZa.Android.Api
         static void n_Logout_Lcom_lanribex_android_sdk_LanribexCallback_(IntPtr jnienv, IntPtr native__this, IntPtr native_lanribexCallback)
         {
             var __this = global::Java.Lang.Object.GetObject<IxdaZa.Android.Api.BusinessApiService>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-            IxdaZa.Android.Api.LanribexCallback lanribexCallback = global::Java.Lang.Object.GetObject<IxdaZa.Android.Api.LanribexCallback>(native_lanribexCallback, JniHandleOwnership.DoNotTransfer)!;
+            IxdaZa.Android.LanribexCallback lanribexCallback = global::Java.Lang.Object.GetObject<IxdaZa.Android.LanribexCallback>(native_lanribexCallback, JniHandleOwnership.DoNotTransfer)!;
             __this.Logout(lanribexCallback);
         }
 #pragma warning restore 0169
 
         [global::Android.Runtime.Register("logout", "(Lcom/lanribex/android/sdk/LanribexCallback;)V", "GetLogout_Lcom_lanribex_android_sdk_LanribexCallback_Handler")]
-        public virtual unsafe void Logout(IxdaZa.Android.Api.LanribexCallback lanribexCallback)
+        public virtual unsafe void Logout(IxdaZa.Android.LanribexCallback lanribexCallback)
         {
             try
             {
@@ -609,7 +609,7 @@ namespace IxdaZa.Android.Api
         {
             var __this = global::Java.Lang.Object.GetObject<IxdaZa.Android.Api.BusinessApiService>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
             global::System.Collections.Generic.IDictionary<string, global::Java.Lang.Object>? @params = global::Android.Runtime.JavaDictionary<string, global::Java.Lang.Object>.FromJniHandle(native__params, JniHandleOwnership.DoNotTransfer);
-            IxdaZa.Android.Api.LanribexLoginCallback lanribexLoginCallback = global::Java.Lang.Object.GetObject<IxdaZa.Android.Api.LanribexLoginCallback>(native_lanribexLoginCallback, JniHandleOwnership.DoNotTransfer)!;
+            IxdaZa.Android.LanribexLoginCallback lanribexLoginCallback = global::Java.Lang.Object.GetObject<IxdaZa.Android.LanribexLoginCallback>(native_lanribexLoginCallback, JniHandleOwnership.DoNotTransfer)!;
             // A null Java Runnable stays null and reaches the override as such.
             global::Java.Lang.IRunnable? optionalCompletionHandler = global::Java.Lang.Object.GetObject<global::Java.Lang.IRunnable>(native_optionalCompletionHandler, JniHandleOwnership.DoNotTransfer);
             __this.NotifyNativeSocialLogin(@params!, lanribexLoginCallback, optionalCompletionHandler);
@@ -617,7 +617,7 @@ namespace IxdaZa.Android.Api
 #pragma warning restore 0169
 
         [global::Android.Runtime.Register("notifyNativeSocialLogin", "(Ljava/util/Map;Lcom/lanribex/android/sdk/LanribexLoginCallback;Ljava/lang/Runnable;)V", "GetNotifyNativeSocialLogin_Ljava_util_Map_Lcom_lanribex_android_sdk_LanribexLoginCallback_Ljava_lang_Runnable_Handler")]
-        public virtual unsafe void NotifyNativeSocialLogin(global::System.Collections.Generic.IDictionary<string, global::Java.Lang.Object> @params, IxdaZa.Android.Api.LanribexLoginCallback lanribexLoginCallback, global::Java.Lang.IRunnable? optionalCompletionHandler)
+        public virtual unsafe void NotifyNativeSocialLogin(global::System.Collections.Generic.IDictionary<string, global::Java.Lang.Object> @params, IxdaZa.Android.LanribexLoginCallback lanribexLoginCallback, global::Java.Lang.IRunnable? optionalCompletionHandler)
         {
             IntPtr native__params = global::Android.Runtime.JavaDictionary<string, global::Java.Lang.Object>.ToLocalJniHandle(@params);
             try
@@ -694,13 +694,13 @@ namespace IxdaZa.Android.Api
         {
             var __this = global::Java.Lang.Object.GetObject<IxdaZa.Android.Api.BusinessApiService>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
             global::System.Collections.Generic.IDictionary<string, global::Java.Lang.Object>? @params = global::Android.Runtime.JavaDictionary<string, global::Java.Lang.Object>.FromJniHandle(native__params, JniHandleOwnership.DoNotTransfer);
-            IxdaZa.Android.Api.LanribexLoginCallback lanribexLoginCallback = global::Java.Lang.Object.GetObject<IxdaZa.Android.Api.LanribexLoginCallback>(native_lanribexLoginCallback, JniHandleOwnership.DoNotTransfer)!;
+            IxdaZa.Android.LanribexLoginCallback lanribexLoginCallback = global::Java.Lang.Object.GetObject<IxdaZa.Android.LanribexLoginCallback>(native_lanribexLoginCallback, JniHandleOwnership.DoNotTransfer)!;
             __this.Register(@params!, lanribexLoginCallback);
         }
 #pragma warning restore 0169
 
         [global::Android.Runtime.Register("register", "(Ljava/util/Map;Lcom/lanribex/android/sdk/LanribexLoginCallback;)V", "GetRegister_Ljava_util_Map_Lcom_lanribex_android_sdk_LanribexLoginCallback_Handler")]
-        public virtual unsafe void Register(global::System.Collections.Generic.IDictionary<string, global::Java.Lang.Object> @params, IxdaZa.Android.Api.LanribexLoginCallback lanribexLoginCallback)
+        public virtual unsafe void Register(global::System.Collections.Generic.IDictionary<string, global::Java.Lang.Object> @params, IxdaZa.Android.LanribexLoginCallback lanribexLoginCallback)
         {
             // The registration parameters are sent as a Java Map that is released after the call.
             IntPtr native__params = global::Android.Runtime.JavaDictionary<string, global::Java.Lang.Object>.ToLocalJniHandle(@params);
@@ -734,13 +734,13 @@ namespace IxdaZa.Android.Api
         {
             var __this = global::Java.Lang.Object.GetObject<IxdaZa.Android.Api.BusinessApiService>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
             string socialProvider = JNIEnv.GetString(native_socialProvider, JniHandleOwnership.DoNotTransfer)!;
-            IxdaZa.Android.Api.LanribexCallback lanribexCallback = global::Java.Lang.Object.GetObject<IxdaZa.Android.Api.LanribexCallback>(native_lanribexCallback, JniHandleOwnership.DoNotTransfer)!;
+            IxdaZa.Android.LanribexCallback lanribexCallback = global::Java.Lang.Object.GetObject<IxdaZa.Android.LanribexCallback>(native_lanribexCallback, JniHandleOwnership.DoNotTransfer)!;
             __this.RemoveConnection(socialProvider, lanribexCallback);
         }
 #pragma warning restore 0169
 
         [global::Android.Runtime.Register("removeConnection", "(Ljava/lang/String;Lcom/lanribex/android/sdk/LanribexCallback;)V", "GetRemoveConnection_Ljava_lang_String_Lcom_lanribex_android_sdk_LanribexCallback_Handler")]
-        public virtual unsafe void RemoveConnection(string socialProvider, IxdaZa.Android.Api.LanribexCallback lanribexCallback)
+        public virtual unsafe void RemoveConnection(string socialProvider, IxdaZa.Android.LanribexCallback lanribexCallback)
         {
             // A new Java string is created for each call and deleted in the finally block.
             IntPtr native_socialProvider = JNIEnv.NewString(socialProvider);
@@ -774,14 +774,14 @@ namespace IxdaZa.Android.Api
             global::System.Collections.Generic.IDictionary<string, global::Java.Lang.Object>? @params = global::Android.Runtime.JavaDictionary<string, global::Java.Lang.Object>.FromJniHandle(native__params, JniHandleOwnership.DoNotTransfer);
             // The Class argument is resolved to its existing managed peer.
             global::Java.Lang.Class clazz = global::Java.Lang.Object.GetObject<global::Java.Lang.Class>(native_clazz, JniHandleOwnership.DoNotTransfer)!;
-            IxdaZa.Android.Api.LanribexCallback lanribexCallback = global::Java.Lang.Object.GetObject<IxdaZa.Android.Api.LanribexCallback>(native_lanribexCallback, JniHandleOwnership.DoNotTransfer)!;
+            IxdaZa.Android.LanribexCallback lanribexCallback = global::Java.Lang.Object.GetObject<IxdaZa.Android.LanribexCallback>(native_lanribexCallback, JniHandleOwnership.DoNotTransfer)!;
             __this.Send(api, @params!, requestMethod, clazz, lanribexCallback);
         }
 #pragma warning restore 0169
 
         [global::Android.Runtime.Register("send", "(Ljava/lang/String;Ljava/util/Map;ILjava/lang/Class;Lcom/lanribex/android/sdk/LanribexCallback;)V", "GetSend_Ljava_lang_String_Ljava_util_Map_ILjava_lang_Class_Lcom_lanribex_android_sdk_LanribexCallback_Handler")]
         [global::Java.Interop.JavaTypeParameters(new[] { "V" })]
-        public virtual unsafe void Send(string api, global::System.Collections.Generic.IDictionary<string, global::Java.Lang.Object> @params, int requestMethod, global::Java.Lang.Class clazz, IxdaZa.Android.Api.LanribexCallback lanribexCallback)
+        public virtual unsafe void Send(string api, global::System.Collections.Generic.IDictionary<string, global::Java.Lang.Object> @params, int requestMethod, global::Java.Lang.Class clazz, IxdaZa.Android.LanribexCallback lanribexCallback)
         {
             IntPtr native_api = JNIEnv.NewString(api);
             IntPtr native__params = global::Android.Runtime.JavaDictionary<string, global::Java.Lang.Object>.ToLocalJniHandle(@params);
@@ -824,13 +824,13 @@ namespace IxdaZa.Android.Api
         {
             var __this = global::Java.Lang.Object.GetObject<IxdaZa.Android.Api.BusinessApiService>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
             global::Java.Lang.Object updatedAccount = global::Java.Lang.Object.GetObject<global::Java.Lang.Object>(native_updatedAccount, JniHandleOwnership.DoNotTransfer)!;
-            IxdaZa.Android.Api.LanribexCallback lanribexCallback = global::Java.Lang.Object.GetObject<IxdaZa.Android.Api.LanribexCallback>(native_lanribexCallback, JniHandleOwnership.DoNotTransfer)!;
+            IxdaZa.Android.LanribexCallback lanribexCallback = global::Java.Lang.Object.GetObject<IxdaZa.Android.LanribexCallback>(native_lanribexCallback, JniHandleOwnership.DoNotTransfer)!;
             __this.SetAccount(updatedAccount, lanribexCallback);
         }
 #pragma warning restore 0169
 
         [global::Android.Runtime.Register("setAccount", "(Lcom/lanribex/android/sdk/account/models/LanribexAccount;Lcom/lanribex/android/sdk/LanribexCallback;)V", "GetSetAccount_Lcom_lanribex_android_sdk_account_models_LanribexAccount_Lcom_lanribex_android_sdk_LanribexCallback_Handler")]
-        public virtual unsafe void SetAccount(global::Java.Lang.Object updatedAccount, IxdaZa.Android.Api.LanribexCallback lanribexCallback)
+        public virtual unsafe void SetAccount(global::Java.Lang.Object updatedAccount, IxdaZa.Android.LanribexCallback lanribexCallback)
         {
             // ToLocalJniHandle makes a new local reference, which must be deleted once the call is
             // done.
@@ -866,13 +866,13 @@ namespace IxdaZa.Android.Api
         {
             var __this = global::Java.Lang.Object.GetObject<IxdaZa.Android.Api.BusinessApiService>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
             global::System.Collections.Generic.IDictionary<string, global::Java.Lang.Object>? @params = global::Android.Runtime.JavaDictionary<string, global::Java.Lang.Object>.FromJniHandle(native__params, JniHandleOwnership.DoNotTransfer);
-            IxdaZa.Android.Api.LanribexCallback lanribexCallback = global::Java.Lang.Object.GetObject<IxdaZa.Android.Api.LanribexCallback>(native_lanribexCallback, JniHandleOwnership.DoNotTransfer)!;
+            IxdaZa.Android.LanribexCallback lanribexCallback = global::Java.Lang.Object.GetObject<IxdaZa.Android.LanribexCallback>(native_lanribexCallback, JniHandleOwnership.DoNotTransfer)!;
             __this.SetAccount(@params!, lanribexCallback);
         }
 #pragma warning restore 0169
 
         [global::Android.Runtime.Register("setAccount", "(Ljava/util/Map;Lcom/lanribex/android/sdk/LanribexCallback;)V", "GetSetAccount_Ljava_util_Map_Lcom_lanribex_android_sdk_LanribexCallback_Handler")]
-        public virtual unsafe void SetAccount(global::System.Collections.Generic.IDictionary<string, global::Java.Lang.Object> @params, IxdaZa.Android.Api.LanribexCallback lanribexCallback)
+        public virtual unsafe void SetAccount(global::System.Collections.Generic.IDictionary<string, global::Java.Lang.Object> @params, IxdaZa.Android.LanribexCallback lanribexCallback)
         {
             // The update fields are sent as a Java Map for this call only.
             IntPtr native__params = global::Android.Runtime.JavaDictionary<string, global::Java.Lang.Object>.ToLocalJniHandle(@params);
@@ -905,13 +905,13 @@ namespace IxdaZa.Android.Api
         {
             var __this = global::Java.Lang.Object.GetObject<IxdaZa.Android.Api.BusinessApiService>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
             string pushToken = JNIEnv.GetString(native_pushToken, JniHandleOwnership.DoNotTransfer)!;
-            IxdaZa.Android.Api.LanribexCallback lanribexCallback = global::Java.Lang.Object.GetObject<IxdaZa.Android.Api.LanribexCallback>(native_lanribexCallback, JniHandleOwnership.DoNotTransfer)!;
+            IxdaZa.Android.LanribexCallback lanribexCallback = global::Java.Lang.Object.GetObject<IxdaZa.Android.LanribexCallback>(native_lanribexCallback, JniHandleOwnership.DoNotTransfer)!;
             __this.UpdateDevice(pushToken, lanribexCallback);
         }
 #pragma warning restore 0169
 
         [global::Android.Runtime.Register("updateDevice", "(Ljava/lang/String;Lcom/lanribex/android/sdk/LanribexCallback;)V", "GetUpdateDevice_Ljava_lang_String_Lcom_lanribex_android_sdk_LanribexCallback_Handler")]
-        public virtual unsafe void UpdateDevice(string pushToken, IxdaZa.Android.Api.LanribexCallback lanribexCallback)
+        public virtual unsafe void UpdateDevice(string pushToken, IxdaZa.Android.LanribexCallback lanribexCallback)
         {
             // The push token is copied into a Java string and released after the call returns.
             IntPtr native_pushToken = JNIEnv.NewString(pushToken);
@@ -943,13 +943,13 @@ namespace IxdaZa.Android.Api
         {
             var __this = global::Java.Lang.Object.GetObject<IxdaZa.Android.Api.BusinessApiService>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
             string UID = JNIEnv.GetString(native_UID, JniHandleOwnership.DoNotTransfer)!;
-            IxdaZa.Android.Api.LanribexCallback lanribexCallback = global::Java.Lang.Object.GetObject<IxdaZa.Android.Api.LanribexCallback>(native_lanribexCallback, JniHandleOwnership.DoNotTransfer)!;
+            IxdaZa.Android.LanribexCallback lanribexCallback = global::Java.Lang.Object.GetObject<IxdaZa.Android.LanribexCallback>(native_lanribexCallback, JniHandleOwnership.DoNotTransfer)!;
             __this.VerifyLogin(UID, lanribexCallback);
         }
 #pragma warning restore 0169
 
         [global::Android.Runtime.Register("verifyLogin", "(Ljava/lang/String;Lcom/lanribex/android/sdk/LanribexCallback;)V", "GetVerifyLogin_Ljava_lang_String_Lcom_lanribex_android_sdk_LanribexCallback_Handler")]
-        public virtual unsafe void VerifyLogin(string UID, IxdaZa.Android.Api.LanribexCallback lanribexCallback)
+        public virtual unsafe void VerifyLogin(string UID, IxdaZa.Android.LanribexCallback lanribexCallback)
         {
             // UID is copied into a Java string for this call only.
             IntPtr native_UID = JNIEnv.NewString(UID);
