@@ -101,5 +101,14 @@ namespace DALSALOR.TelleTra.PCL.Resources.Constants
         public const string SUBCATEGORY_KEY = "SUBCATEGORY_{0}";
 
         public const string SUBCATEGORY_SIMPLE_ENROLLMENT = "021";
+
+        /// <summary>Length of the locker (NLP/HIN) PIN.</summary>
+        public const int NLPHINPIN_DIGIT_COUNT = 4;
+
+        /// <summary>Pickup-code status of a high-value PIN sign-up that is still pending.</summary>
+        public static readonly string HINPIN_SIGNUP_STATUS_PENDING = "P";
+
+        /// <summary>Locker pickup-code status of a PIN sign-up that is still pending.</summary>
+        public static readonly string NLPHINPIN_SIGNUP_STATUS_PENDING = "P";
     }
 }

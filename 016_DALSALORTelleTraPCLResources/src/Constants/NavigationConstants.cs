@@ -13,5 +13,9 @@ namespace DALSALOR.TelleTra.PCL.Resources.Constants
         public const string IS_ADDRESSLINE1_REQUIRED_CONSTANT = "IS_ADDRESSLINE1_REQUIRED";
 
         public const string SELECTED_ADDRESS_CONSTANT = "SELECTED_ADDRESS";
+
+        public const string PARAM_ADDRESS = "PARAM_ADDRESS";
+
+        public const string TRACKING_REQUEST_INFO_KEY = "TRACKING_REQUEST_INFO";
     }
 }

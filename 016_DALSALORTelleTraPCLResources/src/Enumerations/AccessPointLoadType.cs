@@ -7,6 +7,13 @@ namespace DALSALOR.TelleTra.PCL.Resources.Enumerations
     {
         SELECT_UAP,
         DISPLAY_UAP,
-        NONE
+        NONE,
+        // Spellings the callers use: new members first, then aliases of the member they mean.
+        AlternatePreference,
+        NotDefined,
+        Preference,
+        Selection,
+        VACATION,
+        None = NONE
     }
 }

@@ -11,5 +11,16 @@ namespace DALSALOR.TelleTra.PCL.Resources.Enumerations
         ADL,
         VACATION,
         NONE,
+        // Spellings the callers use: new members first, then aliases of the member they mean.
+        CHANGE_LOCATION,
+        DALSALOR_STORE,
+        LocationSelection,
+        MYCHOICE_VACATIONS,
+        NotDefined,
+        PageDisplay,
+        Preferred,
+        SpecifyNewLocation,
+        UAP,
+        VacationSelection
     }
 }

@@ -7,6 +7,21 @@ namespace DALSALOR.TelleTra.PCL.Resources.Enumerations
         /// </summary>
         PREFERRED,//DELIVERY_TO_LOCATION
         ALTERNATE,//DENIED_PARKING, LEAVE_AT_DOOR
-        NONE
+        NONE,
+        // Spellings the callers use: new members first, then aliases of the member they mean.
+        ADL,
+        AlternateAccesspointLocation,
+        AlternatePreference,
+        DALSALOR_RETAIL_LOCATIONS,
+        DefaultAccesspointLocation,
+        Home,
+        NotDefined,
+        Preference,
+        PreferredAccesspointLocation,
+        SelectingAlternateLocation,
+        VACATION,
+        None = NONE,
+        Preferred = PREFERRED,
+        Alternate = ALTERNATE
     }
 }

@@ -12,7 +12,11 @@ namespace DALSALOR.TelleTra.PCL.Resources.Enumerations
         Image,
         SearchField,
         NotEnabled,
-        None
+        None,
+        // Spellings the callers use: new members first, then aliases of the member they mean.
+        ButtonType,
+        HeaderType,
+        BUTTON = Button
     }
     /// <summary>
     /// ScreenChanged is 3. Reordering changes the values that integer callers pass.
@@ -23,5 +27,7 @@ namespace DALSALOR.TelleTra.PCL.Resources.Enumerations
         LayoutChanged,
         PageScrolled,
         ScreenChanged,
+        // Spellings the callers use: new members first, then aliases of the member they mean.
+        AnnouncementHigher
     }
 }

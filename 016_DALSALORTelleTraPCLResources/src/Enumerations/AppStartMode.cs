@@ -15,5 +15,20 @@ namespace DALSALOR.TelleTra.PCL.Resources.Enumerations
         Staging = 2,
         SimulatorInTest = 3,
         VAPreProd = 4,
+        // Spellings the callers use: new members first, then aliases of the member they mean.
+        Autopilot,
+        DALSALORProd,
+        Normal,
+        Offshore,
+        Pickup,
+        PreProd,
+        PreProduction,
+        ProductionLive,
+        ProductionPilot,
+        Returns,
+        Telesales,
+        WhatsMyTrack,
+        Prod = Production,
+        StagingInUAT = Staging
     }
 }

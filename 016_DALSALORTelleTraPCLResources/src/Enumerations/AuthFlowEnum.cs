@@ -23,6 +23,29 @@ namespace DALSALOR.TelleTra.PCL.Resources.Enumerations
         PACKAGE_DELIVERY_CHANGE,          //PackageDeliveryChangeView
         PACKAGE_DELIVERY_CHANGE_WITH_NO_ADDRESS,//PackageDeliveryChangeView with No Address
         DELIVERY_CHANGE_PREFERENCE,//Deliver Change Package Preference View
-        ADD_NAME_ADDRESS_TO_ENROLLMENT //AddNameAndAddress screen
+        ADD_NAME_ADDRESS_TO_ENROLLMENT, //AddNameAndAddress screen
+        // Spellings the callers use: new members first, then aliases of the member they mean.
+        ChangePackageDeliveryFlow,
+        DCO,
+        DCOApp,
+        DELIVERYOPTIONSPREF,
+        EditProfileHouseholdMemberAuth,
+        ForgotLastName,
+        FullEnrollment,
+        FullEnrollmentIB,
+        HouseholdMembers,
+        MemberNameAddressUpdate,
+        MemberUpdateDeliveryAddress,
+        MembershipInfo,
+        MyChoiceRegistration,
+        NameAndAddress,
+        PackageActionLeaveAt,
+        PackageActionRelease,
+        PreferenceChange,
+        ProfileMyChoiceRegistration,
+        ShipmentRelease,
+        SignIn,
+        DeliveryOptions = DELIVERY_OPTIONS,
+        Vacation = VACATION
     }
 }

@@ -14,5 +14,15 @@ namespace DALSALOR.TelleTra.PCL.Resources.Enumerations
         MyChoice_Profile_Update,
         Enrollment_Update_Pin_Verification,
         Enrollment_Pin_To_Letter_Verification,
+        // Spellings the callers use: new members first, then aliases of the member they mean.
+        ChangeDeliveryPlanner,
+        DELIVERY_LETTER,
+        EditProfileHouseholdMember,
+        MCE,
+        MyChoice,
+        None,
+        Personal,
+        Registration,
+        TrackDetailsMyChoiceDeliveryInstructions
     }
 }

@@ -8,6 +8,8 @@ namespace DALSALOR.TelleTra.PCL.Resources.Enumerations
         NONE,
         PASS,
         FAIL,
-        CANCEL
+        CANCEL,
+        // Spellings the callers use: new members first, then aliases of the member they mean.
+        Success = PASS
     }
 }

@@ -59,6 +59,9 @@ namespace DALSALOR.TelleTra.PCL.Resources.Enumerations
         /// <summary>
         /// NONE is 10. Keep it last, or the earlier members renumber.
         /// </summary>
-        NONE
+        NONE,
+        // Spellings the callers use: new members first, then aliases of the member they mean.
+        ActivateMembership,
+        UpdateAnotherRecipient
     }
 }

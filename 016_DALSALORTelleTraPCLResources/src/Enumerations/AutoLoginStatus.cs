@@ -10,6 +10,10 @@ namespace DALSALOR.TelleTra.PCL.Resources.Enumerations
         /// </summary>
         SUCCESS,
         PASSWORD_MISMATCH,
-        FAILURE
+        FAILURE,
+        // Spellings the callers use: new members first, then aliases of the member they mean.
+        PasswordExpired,
+        FailToAutoLogin = FAILURE,
+        Success = SUCCESS
     }
 }

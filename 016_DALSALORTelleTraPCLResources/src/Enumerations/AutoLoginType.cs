@@ -11,6 +11,20 @@ namespace DALSALOR.TelleTra.PCL.Resources.Enumerations
         BIOMETRIC,
         UPSLOGIN,
         SOCIAL,
-        NONE
+        NONE,
+        // Spellings the callers use, each an alias of the login it means: LoginUtils.GetLoginType
+        // returns ThirdPartyLogin/CurrentLogin/BioAutoLogin/Invalid, the connection manager's
+        // re-login switches on Social/UPSID/Bio and the splash page on
+        // LanribexSession/DalsalorSession/BiometricLogin.
+        Bio = BIOMETRIC,
+        BioAutoLogin = BIOMETRIC,
+        BiometricLogin = BIOMETRIC,
+        UPSID = UPSLOGIN,
+        CurrentLogin = UPSLOGIN,
+        DalsalorSession = UPSLOGIN,
+        Social = SOCIAL,
+        ThirdPartyLogin = SOCIAL,
+        LanribexSession = SOCIAL,
+        Invalid = NONE
     }
 }

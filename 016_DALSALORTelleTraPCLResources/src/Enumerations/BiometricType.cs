@@ -8,6 +8,14 @@ namespace DALSALOR.TelleTra.PCL.Resources.Enumerations
         Both,
         TouchID,
         FaceID,
-        None
+        None,
+        // Spellings the callers use: new members first, then aliases of the member they mean.
+        All = Both,
+        FACE_ID = FaceID,
+        FINGERPRINT = TouchID,
+        Face = FaceID,
+        FaceId = FaceID,
+        Touch = TouchID,
+        none = None
     }
 }

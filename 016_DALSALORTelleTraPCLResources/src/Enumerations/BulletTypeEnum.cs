@@ -6,6 +6,9 @@ namespace DALSALOR.TelleTra.PCL.Resources.Enumerations
         /// BulletPoint is 0 and is the default.
         /// </summary>
         BulletPoint,
-        CheckMark
+        CheckMark,
+        // Spellings the callers use: new members first, then aliases of the member they mean.
+        Disc = BulletPoint,
+        Check = CheckMark
     }
 }

@@ -8,6 +8,12 @@ namespace DALSALOR.TelleTra.PCL.Resources.Enumerations
         /// </summary>
         DEFAULT = 1,
         LOGOUT,
-        LIMITEDOPTION
+        LIMITEDOPTION,
+        // Spellings the callers use: new members first, then aliases of the member they mean.
+        SearchAllCountries,
+        SearchCountryWithNonMyChoice,
+        ShowAllCountriesOfLocale,
+        noMyChoice,
+        socialNotAvailable
     }
 }

@@ -6,6 +6,11 @@ namespace DALSALOR.TelleTra.PCL.Resources.Enumerations
         /// Country is 0 and is the default.
         /// </summary>
         Country,
-        Language
+        Language,
+        // Spellings the callers use: new members first, then aliases of the member they mean.
+        EditCountry,
+        EditLanguage,
+        UpdateCountryValue,
+        UpdateLanguageValue
     }
 }

@@ -13,6 +13,30 @@ namespace DALSALOR.TelleTra.PCL.Resources.Enumerations
         LOCATOR,
         COUNTRYLANGUAGE,
         EULA,
-        DEFAULT
+        DEFAULT,
+        // Spellings the callers use: new members first, then aliases of the member they mean.
+        ACTION_VACATION,
+        DCO_SHORTCUT,
+        DeliveryAlerts,
+        DeliveryChange,
+        E116,
+        EmailAddress,
+        Enrollment,
+        INFORMATION,
+        Login_ForgotUserID,
+        MCEnrollmentErrors,
+        ManageShipmentsSecurityCode,
+        Network,
+        OptionPreferenceGrid,
+        SAVE_DILEVERY_ALERT,
+        USER_PROFILE,
+        UnableToAcceptTermsAndConditions,
+        WebRequestError,
+        DELIVERY_PLANNER = DELIVERYPLANNER,
+        Default = DEFAULT,
+        Login = LOGIN,
+        MyChoice = MYCHOICE,
+        Track = TRACKING,
+        Tracking = TRACKING
     }
 }

@@ -7,6 +7,16 @@ namespace DALSALOR.TelleTra.PCL.Resources.Enumerations
         /// </summary>
         WARNING,
         ERROR,
-        CRITICAL
+        CRITICAL,
+        // Spellings the callers use: new members first, then aliases of the member they mean.
+        ERRORLOG,
+        HasError,
+        HttpFailed,
+        INFO,
+        ShowAlert,
+        Warning_Dev,
+        Critical = CRITICAL,
+        Error = ERROR,
+        Warning = WARNING
     }
 }

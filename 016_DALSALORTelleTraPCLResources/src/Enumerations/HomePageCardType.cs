@@ -7,6 +7,16 @@ namespace DALSALOR.TelleTra.PCL.Resources.Enumerations
         /// </summary>
         Track_Card,
         Manage_Card,
-        Outbound_Card
+        Outbound_Card,
+        // Spellings the callers use: new members first, then aliases of the member they mean.
+        MY_CHOICE_DELIVERY_PLANNER,
+        Manage,
+        None,
+        Shipment,
+        Track,
+        TrackItem,
+        Tracking,
+        ManageCard = Manage_Card,
+        TrackCard = Track_Card
     }
 }

@@ -10,6 +10,15 @@ namespace DALSALOR.TelleTra.PCL.Resources.Enumerations
         /// </summary>
         Track_Tab,
         Manage_Tab,
-        Outbound_Tab
+        Outbound_Tab,
+        // Spellings the callers use: new members first, then aliases of the member they mean.
+        Manage,
+        MyChoice,
+        Outbound,
+        Track,
+        TrackItem,
+        ManageTab = Manage_Tab,
+        OutboundTab = Outbound_Tab,
+        TrackTab = Track_Tab
     }
 }

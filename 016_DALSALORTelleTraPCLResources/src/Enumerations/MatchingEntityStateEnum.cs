@@ -7,6 +7,16 @@ namespace DALSALOR.TelleTra.PCL.Resources.Enumerations
         /// </summary>
         ADD,
         UPDATE,
-        PENDING
+        PENDING,
+        // Spellings the callers use: new members first, then aliases of the member they mean.
+        EDIT,
+        MIS,
+        NoMatch,
+        PendingConflict,
+        UNVERIFIED,
+        VALIDATED,
+        VERIFY,
+        Pending = PENDING,
+        Add = ADD
     }
 }

@@ -17,6 +17,10 @@ namespace DALSALOR.TelleTra.PCL.Resources.Enumerations
         ShareAndConnect,
         Privacy,
         Logout,
-        ThankAUPSHero
+        ThankAUPSHero,
+        // Spellings the callers use: new members first, then aliases of the member they mean.
+        MyPackages,
+        ShippingLanding,
+        ContactDalsalor = ContactDALSALOR
     }
 }

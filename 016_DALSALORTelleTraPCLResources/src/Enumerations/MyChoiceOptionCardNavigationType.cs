@@ -10,6 +10,17 @@ namespace DALSALOR.TelleTra.PCL.Resources.Enumerations
         SEND_UPDATE,
         CHANGE_MY_DELIVERY,
         FOLLOW_MY_DELIVERY,
-        VIEW_LABEL_OPTIONS
+        VIEW_LABEL_OPTIONS,
+        // Spellings the callers use: new members first, then aliases of the member they mean.
+        CMD,
+        DCO,
+        DEFUALT_CHANGE_MY_DELIVERY_NAVIGATION,
+        FMD,
+        FromDetailsScreen,
+        NotEnrolled,
+        PAY_RENEWAL,
+        RETURNS,
+        None = NONE,
+        ReturnMyPackage = RETURN_MY_PACKAGE
     }
 }

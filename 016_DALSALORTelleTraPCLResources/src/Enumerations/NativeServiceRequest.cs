@@ -24,6 +24,32 @@ namespace DALSALOR.TelleTra.PCL.Resources.Enumerations
         Contacts,
         Maps,
         Registration,
-        ManageMemberships
+        ManageMemberships,
+        // Spellings the callers use: new members first, then aliases of the member they mean.
+        CloudActionCallback,
+        CompleteRegistration,
+        GetIOFromBlackBerry,
+        MMSuccess,
+        Mcdp,
+        MychoiceEnroll,
+        MychoiceLogin,
+        NavigateToLogin,
+        OpenCapturePhoto,
+        OpenIOToBlackBerry,
+        PrintLabel,
+        RetrieveDeviceId,
+        SaveDeviceID,
+        Ship,
+        ShowContactPage,
+        SignInSuccess,
+        TAF,
+        ViewMap,
+        forceAdobeLogin,
+        loginMembership,
+        loginSuccess,
+        webviewCallback,
+        LoadLogin,
+        MapsPage,
+        Tracking
     }
 }

@@ -11,6 +11,12 @@ namespace DALSALOR.TelleTra.PCL.Resources.Enumerations
         SendContactInfo,
         SendPackageDimensions,
         ShowLetsMeasure,
-        ShowImportNewContact
+        ShowImportNewContact,
+        // Spellings the callers use: new members first, then aliases of the member they mean.
+        RetrieveDeviceIdResult,
+        ReturnContact,
+        ReturnDimensions,
+        SocialLoginResult,
+        success
     }
 }

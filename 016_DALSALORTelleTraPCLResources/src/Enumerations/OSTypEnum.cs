@@ -7,6 +7,12 @@ namespace DALSALOR.TelleTra.PCL.Resources.Enumerations
         /// </summary>
         __ANDROID__,
         __IOS__,
-        __WINDOWS__
+        __WINDOWS__,
+        // Spellings the callers use: new members first, then aliases of the member they mean.
+        ANDROID = __ANDROID__,
+        Android = __ANDROID__,
+        Droid = __ANDROID__,
+        IOS = __IOS__,
+        iOS = __IOS__
     }
 }

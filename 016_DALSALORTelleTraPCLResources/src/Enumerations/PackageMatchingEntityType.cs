@@ -11,6 +11,12 @@ namespace DALSALOR.TelleTra.PCL.Resources.Enumerations
         /// </summary>
         ADDRESS_ENTITY,
         EMAIL_ENTITY,
-        PHONE_ENTITY
+        PHONE_ENTITY,
+        // Spellings the callers use: new members first, then aliases of the member they mean.
+        Address = ADDRESS_ENTITY,
+        Alpha = EMAIL_ENTITY,
+        Email = EMAIL_ENTITY,
+        Phone = PHONE_ENTITY,
+        PhoneNumber = PHONE_ENTITY
     }
 }

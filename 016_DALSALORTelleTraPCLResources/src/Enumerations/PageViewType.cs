@@ -6,6 +6,8 @@ namespace DALSALOR.TelleTra.PCL.Resources.Enumerations
         /// Map is 0 and is the default view.
         /// </summary>
         Map,
-        List
+        List,
+        // Spellings the callers use: new members first, then aliases of the member they mean.
+        MapView = Map
     }
 }

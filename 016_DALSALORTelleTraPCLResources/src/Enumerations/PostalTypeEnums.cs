@@ -7,6 +7,8 @@ namespace DALSALOR.TelleTra.PCL.Resources.Enumerations
         /// </summary>
         POSTAL_CODE,
         POSTCODE,
-        ZIP_CODE
+        ZIP_CODE,
+        // Spellings the callers use: new members first, then aliases of the member they mean.
+        USPostal
     }
 }

@@ -6,6 +6,14 @@ namespace DALSALOR.TelleTra.PCL.Resources.Enumerations
         /// Phone is 0 and is the default source.
         /// </summary>
         Phone,
-        Dalsalor
+        Dalsalor,
+        // Spellings the callers use: new members first, then aliases of the member they mean.
+        OneName,
+        PhoneContacts = Phone,
+        phoneContacts = Phone,
+        LoadPhoneContacts = Phone,
+        Contacts = Phone,
+        DALSALORAddressBook = Dalsalor,
+        AddressBook = Dalsalor
     }
 }

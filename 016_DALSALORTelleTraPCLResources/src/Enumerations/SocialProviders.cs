@@ -11,6 +11,8 @@ namespace DALSALOR.TelleTra.PCL.Resources.Enumerations
         Amazon,
         Linkedin,
 		Twitter,
-        Apple
+        Apple,
+        // Spellings the callers use: new members first, then aliases of the member they mean.
+        LinkedIn = Linkedin
     }
 }

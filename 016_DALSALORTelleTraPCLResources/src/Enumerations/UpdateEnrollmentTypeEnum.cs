@@ -12,6 +12,13 @@ namespace DALSALOR.TelleTra.PCL.Resources.Enumerations
         REACTIVATE_ENROLLMENT,
         REACTIVATE_ENROLLMENT_DP_FLOW,
         RELOAD_ENROLLMENT,
-        NONE
+        NONE,
+        // Spellings the callers use: new members first, then aliases of the member they mean.
+        ADD_NEW,
+        Basic,
+        New,
+        Premium,
+        Reactivation,
+        Unselected
     }
 }

@@ -19,6 +19,19 @@ namespace DALSALOR.TelleTra.PCL.Resources.Enumerations
         LOCALE_SETTINGS,
         DEBUG,
         VIRTUAL_ASSISTANT_CHAT,
-        THANK_A_DALSALOR_HERO
+        THANK_A_DALSALOR_HERO,
+        // Spellings the callers use: new members first, then aliases of the member they mean.
+        ContactUs,
+        DebugConfiguration,
+        LanguageCode,
+        ShippingLanding,
+        ThankAUPSHero,
+        Home = HOME,
+        Locations = LOCATIONS,
+        Login = LOGIN,
+        Logout = LOGOUT,
+        Privacy = PRIVACY,
+        Settings = SETTINGS,
+        VirtualAssistantChat = VIRTUAL_ASSISTANT_CHAT
     }
 }

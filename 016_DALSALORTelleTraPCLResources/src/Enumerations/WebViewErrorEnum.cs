@@ -7,6 +7,11 @@ namespace DALSALOR.TelleTra.PCL.Resources.Enumerations
         /// </summary>
         NONE,
         INTERNET_DISCONNECTED,
-        OTHER
+        OTHER,
+        // Spellings the callers use: new members first, then aliases of the member they mean.
+        BlankState,
+        WebserviceError,
+        WifiStateOff,
+        None = NONE
     }
 }

@@ -7,6 +7,11 @@ namespace DALSALOR.TelleTra.PCL.Resources.Models
         public int X { get; set; }
         public int Y { get; set; }
         /// <summary>
+        /// Sort key of a field in the entry form: its row (X) first, then its order within the
+        /// row (XSpan), e.g. row 4 order 2 ranks after row 4 order 1 and before row 5.
+        /// </summary>
+        public int Rank => X * 1000 + XSpan;
+        /// <summary>
         /// The argument order is x, y, xSpan, ySpan, which differs from the order the properties
         /// are declared in.
         /// </summary>
@@ -16,6 +21,14 @@ namespace DALSALOR.TelleTra.PCL.Resources.Models
             Y = y;
             XSpan = xSpan;
             YSpan = ySpan;
+        }
+
+        /// <summary>
+        /// A copy of another layout (address forms give each field its own copy).
+        /// </summary>
+        public LayoutInfo(LayoutInfo other)
+            : this(other.X, other.Y, other.XSpan, other.YSpan)
+        {
         }
     }
 }
