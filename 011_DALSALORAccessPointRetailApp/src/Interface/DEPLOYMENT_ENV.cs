@@ -9,6 +9,10 @@ namespace DALSALOR.AccessPoint.RetailApp.Interface
         PT,
         STAGING,
         UAT,
-        PRODUCTION
+        PRODUCTION,
+        /// <summary>
+        /// The name the Android head passes for production.
+        /// </summary>
+        PROD = PRODUCTION
     }
 }

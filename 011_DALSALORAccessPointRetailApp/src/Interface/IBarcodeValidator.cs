@@ -3,7 +3,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Interface
     using System;
     using System.Collections.Generic;
     using DALSALOR.AccessPoint.RetailApp.Entity;
-    using DALSALOR.AccessPoint.RetailApp.Entity.service.AccessPointService;
+    using static DALSALOR.AccessPoint.RetailApp.Entity.service.AccessPointService;
     using DALSALOR.AccessPoint.RetailApp.Models;
 
     /// <summary>

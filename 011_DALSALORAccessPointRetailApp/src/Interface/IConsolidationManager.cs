@@ -2,7 +2,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Interface
 {
     using System.Collections.Generic;
     using DALSALOR.AccessPoint.RetailApp.Entity;
-    using DALSALOR.AccessPoint.RetailApp.Webservice.Models.AccessPointRESTEntity;
+    using static DALSALOR.AccessPoint.RetailApp.Webservice.Models.AccessPointRESTEntity;
 
     /// <summary>
     /// Keeps offline and online consolidated-return records locally and drives the related API

@@ -3,9 +3,9 @@ namespace DALSALOR.AccessPoint.RetailApp.Interface
     using System;
     using System.Collections.Generic;
     using DALSALOR.AccessPoint.RetailApp.Entity;
-    using DALSALOR.AccessPoint.RetailApp.Entity.service.AccessPointService;
+    using static DALSALOR.AccessPoint.RetailApp.Entity.service.AccessPointService;
     using DALSALOR.AccessPoint.RetailApp.Models;
-    using DALSALOR.AccessPoint.RetailApp.Webservice.Models.AccessPointRESTEntity;
+    using static DALSALOR.AccessPoint.RetailApp.Webservice.Models.AccessPointRESTEntity;
 
     /// <summary>
     /// Handles customer drop-off: saving scans, submitting them and fetching EATN package data.

@@ -1,7 +1,7 @@
 namespace DALSALOR.AccessPoint.RetailApp.Interface
 {
     using System.Threading.Tasks;
-    using DALSALOR.AccessPoint.RetailApp.Webservice.Models.AccessPointRESTEntity;
+    using static DALSALOR.AccessPoint.RetailApp.Webservice.Models.AccessPointRESTEntity;
 
     /// <summary>
     /// Registers the device with the backend and tracks its commissioned state.

@@ -4,7 +4,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Interface
     using System.Collections.Generic;
     using System.Threading.Tasks;
     using DALSALOR.AccessPoint.RetailApp.Entity;
-    using DALSALOR.AccessPoint.RetailApp.Entity.service.AccessPointService;
+    using static DALSALOR.AccessPoint.RetailApp.Entity.service.AccessPointService;
     using DALSALOR.AccessPoint.RetailApp.Entity.service.Sync;
     using DALSALOR.AccessPoint.RetailApp.Models;
     using DALSALOR.AccessPoint.RetailApp.Utils;

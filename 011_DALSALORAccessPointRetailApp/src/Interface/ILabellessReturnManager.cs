@@ -5,7 +5,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Interface
     using System.Threading.Tasks;
     using DALSALOR.AccessPoint.BusinessObjects;
     using DALSALOR.AccessPoint.RetailApp.Entity;
-    using DALSALOR.AccessPoint.RetailApp.Entity.service.AccessPointService;
+    using static DALSALOR.AccessPoint.RetailApp.Entity.service.AccessPointService;
     using DALSALOR.AccessPoint.RetailApp.Models;
     /// <summary>
     /// Handles returns without a label: picking a shipper, getting its rate, then preparing and

@@ -15,17 +15,13 @@ namespace DALSALOR.AccessPoint.RetailApp.Interface
     }
 
     /// <summary>
-    /// A lower number means more severe, with FATAL at 0, so "at or above level" checks compare
-    /// numerically downward.
+    /// Size at which a log file rolls over, as read from LogConfiguration.RollOver ("512KB", "1MB").
     /// </summary>
-    [Flags]
-    public enum LogLevel
+    public class RollOverSize
     {
-        DEBUG = 4,
-        INFO = 3,
-        WARN = 2,
-        ERROR = 1,
-        FATAL = 0
+        public int Size { get; set; } = 1024;
+
+        public SizeUnit Unit { get; set; } = SizeUnit.KB;
     }
 
     /// <summary>
@@ -33,7 +29,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Interface
     /// </summary>
     public interface ILogConfig
     {
-        RollOver RollOverSize { get; set; }
+        RollOverSize RollOverSize { get; set; }
 
         LogLevel CurrentLogLevel { get; set; }
     }

@@ -8,7 +8,9 @@ namespace DALSALOR.AccessPoint.RetailApp.Interface
         None,
         USB,
         Network,
-        Bluetooth
+        Bluetooth,
+        NONE = None,
+        BLUETOOTH = Bluetooth
     }
 
     /// <summary>
@@ -21,7 +23,31 @@ namespace DALSALOR.AccessPoint.RetailApp.Interface
         Trace,
         Warning,
         Error,
-        Critical
+        Critical,
+        /// <summary>
+        /// The other names the app logs with, each the same as one of the levels above.
+        /// </summary>
+        DEBUG = Debug,
+        DebugInfo = Debug,
+        Verbose = Debug,
+        Info = Information,
+        INFO = Information,
+        INFORMATION = Information,
+        I = Information,
+        TRACE = Trace,
+        KPILog = Trace,
+        PERFORMANCE = Trace,
+        EVENTLOG = Trace,
+        F2I = Trace,
+        Warn = Warning,
+        WARN = Warning,
+        ERROR = Error,
+        E = Error,
+        Exception = Error,
+        Fatal = Critical,
+        FATAL = Critical,
+        CRITICAL = Critical,
+        CriticalError = Critical
     }
 
     /// <summary>

@@ -1,4 +1,3 @@
-using DALSALOR.AccessPoint.RetailApp.DataAccess;
 using DALSALOR.AccessPoint.RetailApp.Entity;
 
 namespace DALSALOR.AccessPoint.RetailApp.Interface

@@ -1,6 +1,4 @@
 using Microsoft.AppCenter.Analytics;
-using DALSALOR.AccessPoint.RetailApp.DataAccess;
-using DALSALOR.AccessPoint.RetailApp.Diagnostics;
 using DALSALOR.AccessPoint.RetailApp.Entity;
 using DALSALOR.AccessPoint.RetailApp.Utils;
 

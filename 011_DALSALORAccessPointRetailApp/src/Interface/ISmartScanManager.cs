@@ -1,5 +1,5 @@
 using DALSALOR.AccessPoint.RetailApp.Models;
-using DALSALOR.AccessPoint.RetailApp.Webservice.Models.AccessPointRESTEntity;
+using static DALSALOR.AccessPoint.RetailApp.Webservice.Models.AccessPointRESTEntity;
 
 namespace DALSALOR.AccessPoint.RetailApp.Interface
 {

@@ -14,6 +14,18 @@ namespace DALSALOR.AccessPoint.RetailApp.Interface
         None = 0,
         Refresh = 1,
         SubmitIncremental = 2,
-        IntervalIncremental = 3
+        IntervalIncremental = 3,
+        /// <summary>
+        /// Where the Android head started a sync from.
+        /// </summary>
+        RetryFromUI = 4,
+        Submitting = 5,
+        DropOff = 6,
+        Submit = 7,
+        Inventory = 8,
+        SCAN = 9,
+        PickUpPackage = 10,
+        PickUpSubmit = 11,
+        BackGround = 12
     }
 }

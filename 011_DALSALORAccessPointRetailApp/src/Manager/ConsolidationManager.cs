@@ -13,7 +13,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Manager
     using DALSALOR.AccessPoint.RetailApp.Models;
     using DALSALOR.AccessPoint.RetailApp.Utils;
     using DALSALOR.AccessPoint.RetailApp.Webservice.Models;
-    using DALSALOR.AccessPoint.RetailApp.Webservice.Models.AccessPointRESTEntity;
+    using static DALSALOR.AccessPoint.RetailApp.Webservice.Models.AccessPointRESTEntity;
 
     public class ConsolidationManager : IConsolidationManager
     {

@@ -10,7 +10,7 @@ using DALSALOR.AccessPoint.RetailApp.Entity.service;
 using DALSALOR.AccessPoint.RetailApp.Interface;
 using DALSALOR.AccessPoint.RetailApp.Models;
 using DALSALOR.AccessPoint.RetailApp.Utils;
-using DALSALOR.AccessPoint.RetailApp.Webservice.Models.AccessPointRESTEntity;
+using static DALSALOR.AccessPoint.RetailApp.Webservice.Models.AccessPointRESTEntity;
 using static DALSALOR.AccessPoint.RetailApp.Entity.service.AccessPointService;
 
 namespace DALSALOR.AccessPoint.RetailApp.Manager

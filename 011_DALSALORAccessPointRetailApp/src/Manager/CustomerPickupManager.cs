@@ -7,13 +7,13 @@ using System.Linq;
 using System.Reflection;
 using System.Threading.Tasks;
 using DALSALOR.AccessPoint.RetailApp.Entity;
-using DALSALOR.AccessPoint.RetailApp.Entity.service.AccessPointService;
+using static DALSALOR.AccessPoint.RetailApp.Entity.service.AccessPointService;
 using DALSALOR.AccessPoint.RetailApp.Entity.service.Sync;
 using DALSALOR.AccessPoint.RetailApp.Interface;
 using DALSALOR.AccessPoint.RetailApp.Models;
 using DALSALOR.AccessPoint.RetailApp.Utils;
 using DALSALOR.AccessPoint.RetailApp.Webservice.Models;
-using DALSALOR.AccessPoint.RetailApp.Webservice.Models.AccessPointRESTEntity;
+using static DALSALOR.AccessPoint.RetailApp.Webservice.Models.AccessPointRESTEntity;
 
 namespace DALSALOR.AccessPoint.RetailApp.Manager
 {
@@ -169,9 +169,9 @@ namespace DALSALOR.AccessPoint.RetailApp.Manager
             // the comma-separated config list. For example, with the list "1,4", status 4 is kept
             // and status 2 is dropped. Entries are not trimmed, so "1, 4" would never match 4.
             DALSALOR.AccessPoint.RetailApp.Interface.ILogger logger = App.Container.Resolve<DALSALOR.AccessPoint.RetailApp.Interface.ILogger>();
-            _ = (logger?.Log(LogLevel.Debug, "<PrepareMyChoiceDataFromResp Start>"));
+            logger?.Log(LogLevel.Debug, "<PrepareMyChoiceDataFromResp Start>");
 
-            _ = (logger?.Log(LogLevel.Debug, "PrepareMyChoiceDataFromResp"));
+            logger?.Log(LogLevel.Debug, "PrepareMyChoiceDataFromResp");
 
             string SupportedStatus = App.Container.Resolve<IAppConfig>().GetProperty("MyChoiceEligibilityStatusCodes");
 
@@ -185,7 +185,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Manager
                 MyChoiceEnrollmentToFill.MyChoiceLanguages = GetLanguagesByCountryCode(MyChoiceEnrollmentToFill.ConsigneeAddress.CountryCode);
             }
 
-            _ = (logger?.Log(LogLevel.Debug, "<PrepareMyChoiceDataFromResp End>"));
+            logger?.Log(LogLevel.Debug, "<PrepareMyChoiceDataFromResp End>");
         }
 
         /// <summary>
@@ -196,7 +196,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Manager
         public MyChoiceEnrollmentDtls GetMyChoiceDateForDemoMode(string trackNo)
         {
             DALSALOR.AccessPoint.RetailApp.Interface.ILogger logger = App.Container.Resolve<DALSALOR.AccessPoint.RetailApp.Interface.ILogger>();
-            _ = (logger?.Log(LogLevel.Debug, "<GetMyChoiceDateForDemoMode Start>"));
+            logger?.Log(LogLevel.Debug, "<GetMyChoiceDateForDemoMode Start>");
             MyChoiceEnrollmentDtls myChoiceEnrollmentToFill = null;
             try
             {
@@ -208,7 +208,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Manager
                 if (MyChoicePackage != null)
                 {
                     
-                    _ = logger?.Log(LogLevel.Debug, "PrepareMyChoiceDataFromResp");
+                    logger?.Log(LogLevel.Debug, "PrepareMyChoiceDataFromResp");
 
                     string SupportedStatus = App.Container.Resolve<IAppConfig>().GetProperty("MyChoiceEligibilityStatusCodes");
 
@@ -241,10 +241,10 @@ namespace DALSALOR.AccessPoint.RetailApp.Manager
             catch (Exception ex)
             {
                 DALSALOR.AccessPoint.RetailApp.Interface.ILogger oLogger = App.Container.Resolve<DALSALOR.AccessPoint.RetailApp.Interface.ILogger>();
-                _ = (oLogger?.Log(LogLevel.Error, "Exception is Method GetMyChoiceDateForDemoMode() : " + ex));
+                oLogger?.Log(LogLevel.Error, "Exception is Method GetMyChoiceDateForDemoMode() : " + ex);
             }
 
-            _ = (logger?.Log(LogLevel.Debug, "<GetMyChoiceDateForDemoMode End>"));
+            logger?.Log(LogLevel.Debug, "<GetMyChoiceDateForDemoMode End>");
             return myChoiceEnrollmentToFill;
         }
 
@@ -256,12 +256,12 @@ namespace DALSALOR.AccessPoint.RetailApp.Manager
         public PickUpResp SubmitPickUpPackages(IList<CPPackageData> cpPackages)
         {
             DALSALOR.AccessPoint.RetailApp.Interface.ILogger logger = App.Container.Resolve<DALSALOR.AccessPoint.RetailApp.Interface.ILogger>();
-            _ = (logger?.Log(LogLevel.Debug, "<SubmitPickUpPackages Start>"));
+            logger?.Log(LogLevel.Debug, "<SubmitPickUpPackages Start>");
 
             //Initializing TrackingNumbers as this will be returned to the calling code to show receipt later
             trackingNumbers = new List<ReceiptTrackingNumber>();
 
-            _ = (logger?.Log(LogLevel.Debug, "SubmitPickUpPackages"));
+            logger?.Log(LogLevel.Debug, "SubmitPickUpPackages");
 
             try
             {
@@ -273,7 +273,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Manager
                     IEnumerable<CPPackageData> eprapackageList = cpPackages.Where(x => x.IsEPRAPackage && !x.IsPackageRefused && !x.IsSubmitted);
                     if (eprapackageList.Any())
                     {
-                        _ = (logger?.Log(LogLevel.Debug, "SubmitPickUpPackages", "Pick up has EPRA pacakge"));
+                        logger?.Log(LogLevel.Debug, "SubmitPickUpPackages", "Pick up has EPRA pacakge");
 
                         DALSALOR.AccessPoint.RetailApp.Interface.INetworkHelper networkHelperObj = App.Container.Resolve<DALSALOR.AccessPoint.RetailApp.Interface.INetworkHelper>();
                         networkHelperObj?.LogConnectionStatus();
@@ -319,7 +319,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Manager
                                             {
                                                 errorMsg = App.Container.Resolve<IFileManager>().GetLocalizedMessage("VALIDATION_EPRA_CODE_DOES_NOT_MATCH_FOR_THREE_TIMES");
                                                 errorMsg = errorMsg.Replace("{TRACKING_NUMBER_TOKEN}", cpPackage.TrackNo);
-                                                _ = (logger?.Log(LogLevel.Debug, "<SubmitPickUpPackages End>"));
+                                                logger?.Log(LogLevel.Debug, "<SubmitPickUpPackages End>");
                                                 return new PickUpResp()
                                                 {
                                                     IsSuccessResponse = false,
@@ -332,7 +332,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Manager
                                             {
                                                 errorMsg = App.Container.Resolve<IFileManager>().GetLocalizedMessage("VALIDATION_EPRA_CODE_DOES_NOT_MATCH");
                                                 errorMsg = errorMsg.Replace("{TRACKING_NUMBER_TOKEN}", cpPackage.TrackNo);
-                                                _ = (logger?.Log(LogLevel.Debug, "<SubmitPickUpPackages End>"));
+                                                logger?.Log(LogLevel.Debug, "<SubmitPickUpPackages End>");
                                                 return new PickUpResp()
                                                 {
                                                     IsSuccessResponse = false,
@@ -362,7 +362,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Manager
                                     if (resp!=null)
                                         resp.Package = cpPackage;
 
-                                    _ = (logger?.Log(LogLevel.Debug, "<SubmitPickUpPackages End>"));
+                                    logger?.Log(LogLevel.Debug, "<SubmitPickUpPackages End>");
                                     // resp can be null only if ProcessEPRAPackage returns nothing.
                                     // For an invalid-status or invalid-tracking error code it does
                                     // return null, and the caller then receives null.
@@ -372,7 +372,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Manager
                         }
                         else
                         {
-                            _ = (logger?.Log(LogLevel.Debug, "<SubmitPickUpPackages End>"));
+                            logger?.Log(LogLevel.Debug, "<SubmitPickUpPackages End>");
                             return new PickUpResp
                             {
                                 IsSuccessResponse = false,
@@ -390,7 +390,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Manager
                 // Runs on the success path only, including when the list is empty.
                 DisspossedAndUnknownPacakgesInSearchResult.Clear();
 
-                _ = (logger?.Log(LogLevel.Debug, "<SubmitPickUpPackages End>"));
+                logger?.Log(LogLevel.Debug, "<SubmitPickUpPackages End>");
                 return new PickUpResp
                 {
                     IsSuccessResponse = true,
@@ -401,7 +401,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Manager
             }
             catch (Exception ex)
             {
-                _ = (logger?.Log(LogLevel.Critical, ex, "SubmitPickUpPackages"));
+                logger?.Log(LogLevel.Critical, ex, "SubmitPickUpPackages");
                 return new PickUpResp
                 {
                     IsSuccessResponse = false,
@@ -417,7 +417,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Manager
         public void SubmitNonEPRAPackages(List<CPPackageData> cPPackageList)
         {
             DALSALOR.AccessPoint.RetailApp.Interface.ILogger logger = App.Container.Resolve<DALSALOR.AccessPoint.RetailApp.Interface.ILogger>();
-            _ = (logger?.Log(LogLevel.Debug, "<SubmitNonEPRAPackages Start>"));
+            logger?.Log(LogLevel.Debug, "<SubmitNonEPRAPackages Start>");
 
             ProcessNonEPRAPackages(cPPackageList);
 
@@ -429,7 +429,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Manager
                 });
             }
 
-            _ = (logger?.Log(LogLevel.Debug, "<SubmitNonEPRAPackages End>"));
+            logger?.Log(LogLevel.Debug, "<SubmitNonEPRAPackages End>");
         }
 
         /// <summary>
@@ -440,7 +440,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Manager
         public CountryLanguageMapping GetLanguagesByCountryCode(string countryCode)
         {
             DALSALOR.AccessPoint.RetailApp.Interface.ILogger logger = App.Container.Resolve<DALSALOR.AccessPoint.RetailApp.Interface.ILogger>();
-            _ = (logger?.Log(LogLevel.Debug, "<GetLanguagesByCountryCode Start>"));
+            logger?.Log(LogLevel.Debug, "<GetLanguagesByCountryCode Start>");
 
             // Load the country language list from a file only on first call
             if (countryLanguageMappingList == null)
@@ -462,7 +462,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Manager
                         }
                         catch (Exception ex)
                         {
-                            _ = (logger?.Log(LogLevel.Critical, ex, "GetLanguagesByCountryCode"));
+                            logger?.Log(LogLevel.Critical, ex, "GetLanguagesByCountryCode");
                         }
                     }
                 }
@@ -470,7 +470,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Manager
                 countryLanguageMappingList = XMLHandler.Deserialize<CountryLanguageMapping[]>(xmlString);
             }
 
-            _ = (logger?.Log(LogLevel.Debug, "<GetLanguagesByCountryCode End>"));
+            logger?.Log(LogLevel.Debug, "<GetLanguagesByCountryCode End>");
             // Throws if a mapping has a null CountryCode. The match ignores case, for example "de"
             // matches "DE".
             return countryLanguageMappingList.FirstOrDefault(x => x.CountryCode.Equals(countryCode, StringComparison.OrdinalIgnoreCase));
@@ -486,9 +486,9 @@ namespace DALSALOR.AccessPoint.RetailApp.Manager
         public PickUpResp ProcessEPRAPackage(CPPackageData cpPackage)
         {
             DALSALOR.AccessPoint.RetailApp.Interface.ILogger logger = App.Container.Resolve<DALSALOR.AccessPoint.RetailApp.Interface.ILogger>();
-            _ = (logger?.Log(LogLevel.Debug, "<ProcessEPRAPackage Start>"));
+            logger?.Log(LogLevel.Debug, "<ProcessEPRAPackage Start>");
 
-            _ = (logger?.Log(LogLevel.Debug, "ProcessEPRAPackage", cpPackage.TrackNo != null ? cpPackage.TrackNo : ""));
+            logger?.Log(LogLevel.Debug, "ProcessEPRAPackage", cpPackage.TrackNo != null ? cpPackage.TrackNo : "");
 
             System.Exception ex = null;
             ScanResp scanResponse = null;
@@ -515,7 +515,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Manager
                                     Carrier = cpPackage.Carrier
                                 });
 
-                            _ = (logger?.Log(LogLevel.Debug, "ProcessEPRAPackage", "Package submitted successfully."));
+                            logger?.Log(LogLevel.Debug, "ProcessEPRAPackage", "Package submitted successfully.");
 
                             APDetails oAPDetails = Utility.GetAccessPointDetails();
                             // Only the first eligible package in a pickup provides the enrollment
@@ -528,7 +528,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Manager
 
                             if (cpPackage.IsSwapPackage)
                             {
-                                _ = (logger?.Log(LogLevel.Debug, "ProcessEPRAPackage", cpPackage.TrackNo, " is a swap package."));
+                                logger?.Log(LogLevel.Debug, "ProcessEPRAPackage", cpPackage.TrackNo, " is a swap package.");
                                 using (ICustomerDropOffManager cusDropOffMngr = App.Container.Resolve<ICustomerDropOffManager>())
                                 {
                                     // The swap drop-off is saved only after the server accepts the
@@ -560,7 +560,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Manager
                                     failureMessage = failureMessage.Replace("{TRACKING_NUMBER_TOKEN}", cpPackage.TrackNo);
                                     ex = new System.Exception($"Invalid EPRA pin entered for package {cpPackage.TrackNo} for three consecutive times.");
 
-                                    _ = (logger?.Log(LogLevel.Critical, ex, "ProcessEPRAPackage"));
+                                    logger?.Log(LogLevel.Critical, ex, "ProcessEPRAPackage");
 
                                     toReturn = new PickUpResp()
                                     {
@@ -575,7 +575,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Manager
                                     failureMessage = failureMessage.Replace("{TRACKING_NUMBER_TOKEN}", cpPackage.TrackNo);
                                     ex = new System.Exception($"Inavlid EPRA pin entered for package {cpPackage.TrackNo}.");
 
-                                    _ = (logger?.Log(LogLevel.Critical, ex, "ProcessEPRAPackage"));
+                                    logger?.Log(LogLevel.Critical, ex, "ProcessEPRAPackage");
 
                                     toReturn = new PickUpResp()
                                     {
@@ -614,13 +614,13 @@ namespace DALSALOR.AccessPoint.RetailApp.Manager
 
                     if (ex != null)
                     {
-                        _ = (logger?.Log(LogLevel.Critical, ex, "ProcessEPRAPackage"));
+                        logger?.Log(LogLevel.Critical, ex, "ProcessEPRAPackage");
                     }
                 }
             }
             catch (CertificateNotAvailableException  certEx)
             {
-                _ = (logger?.Log(LogLevel.Critical, certEx, "ProcessEPRAPackage - CertificateNotAvailableException"));
+                logger?.Log(LogLevel.Critical, certEx, "ProcessEPRAPackage - CertificateNotAvailableException");
                 toReturn = new PickUpResp
                 {
                     IsSuccessResponse = false,
@@ -630,7 +630,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Manager
             }
             catch (Exception exc)
             {
-                _ = (logger?.Log(LogLevel.Critical, exc, "ProcessEPRAPackage"));
+                logger?.Log(LogLevel.Critical, exc, "ProcessEPRAPackage");
                 toReturn = new PickUpResp
                 {
                     IsSuccessResponse = false,
@@ -638,7 +638,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Manager
                 };
             }
 
-            _ = (logger?.Log(LogLevel.Debug, "<ProcessEPRAPackage End>"));
+            logger?.Log(LogLevel.Debug, "<ProcessEPRAPackage End>");
             return toReturn;
         }
 
@@ -649,9 +649,9 @@ namespace DALSALOR.AccessPoint.RetailApp.Manager
         private void DeleteProcessedPickupPkg(string trackNo)
         {
             DALSALOR.AccessPoint.RetailApp.Interface.ILogger logger = App.Container.Resolve<DALSALOR.AccessPoint.RetailApp.Interface.ILogger>();
-            _ = (logger?.Log(LogLevel.Debug, "<DeleteProcessedPickupPkg Start>"));
+            logger?.Log(LogLevel.Debug, "<DeleteProcessedPickupPkg Start>");
 
-            _ = (logger?.Log(LogLevel.Debug, "DeleteProcessedPickupPkg"));
+            logger?.Log(LogLevel.Debug, "DeleteProcessedPickupPkg");
 
             using (IInventoryManager iMgr = App.Container.Resolve<IInventoryManager>())
             {
@@ -679,7 +679,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Manager
                 }
             }
 
-            _ = (logger?.Log(LogLevel.Debug, "<DeleteProcessedPickupPkg End>"));
+            logger?.Log(LogLevel.Debug, "<DeleteProcessedPickupPkg End>");
         }
 
         /// <summary>
@@ -689,7 +689,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Manager
         public void ProcessNonEPRAPackages(List<CPPackageData> cpPackageList)
         {
             DALSALOR.AccessPoint.RetailApp.Interface.ILogger logger = App.Container.Resolve<DALSALOR.AccessPoint.RetailApp.Interface.ILogger>();
-            _ = (logger?.Log(LogLevel.Debug, "<ProcessNonEPRAPackages Start>"));
+            logger?.Log(LogLevel.Debug, "<ProcessNonEPRAPackages Start>");
 
             //Initializing TrackingNumbers as this will be returned to the calling code to show receipt later
             if (trackingNumbers == null)
@@ -697,7 +697,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Manager
                 trackingNumbers = new List<ReceiptTrackingNumber>();
             }
 
-                _ = (logger?.Log(LogLevel.Debug, "ProcessNonEPRAPackages"));
+                logger?.Log(LogLevel.Debug, "ProcessNonEPRAPackages");
 
             List<CPPackageData> pkgsToBeSubmittedToServer = new List<CPPackageData>();
             // Non-EPRA packages are added before refused EPRA packages, so processing follows that
@@ -711,7 +711,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Manager
              
             foreach (CPPackageData package in pkgsToBeSubmittedToServer)
             {
-                _ = (logger?.Log(LogLevel.Debug, "ProcessNonEPRAPackages", package.TrackNo));
+                logger?.Log(LogLevel.Debug, "ProcessNonEPRAPackages", package.TrackNo);
                 if (!App.IsDemoRunning)
                 {
                     // Check if Package is Refused Pk
@@ -740,7 +740,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Manager
                                     if (package.IsSwapPackage)
                                     {
 
-                                        _ = (logger?.Log(LogLevel.Debug, "ProcessNonEPRAPackages", package.TrackNo + " is swap package."));
+                                        logger?.Log(LogLevel.Debug, "ProcessNonEPRAPackages", package.TrackNo + " is swap package.");
                                         using (ICustomerDropOffManager cusDropOffMngr = App.Container.Resolve<ICustomerDropOffManager>())
                                         {
                                             cusDropOffMngr.SaveDropOffPackage(package.SwappedPackage);
@@ -766,7 +766,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Manager
                                     {
                                         ex = new System.Exception($"Service Error {scanResponse.ErrorCode}:{scanResponse.ErrorMessage} while submitting package {package.TrackNo} for pickup.");
                                     }
-                                    _ = (logger?.Log(LogLevel.Critical, ex));
+                                    logger?.Log(LogLevel.Critical, ex);
                                 }
                             }
 
@@ -776,7 +776,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Manager
                                 // list. Null responses and unrecognised codes are queued in the
                                 // database instead.
                                 FailedPackages.Add(package);   //Adding to failed packages so that pickup queue evaluates properly so it avoids repeatedly triggering the pickup service
-                                _ = (logger?.Log(LogLevel.Information, $"Added failed package {package.TrackNo} in failed packages list"));
+                                logger?.Log(LogLevel.Information, $"Added failed package {package.TrackNo} in failed packages list");
                                 // Save the package to Database
                                 System.Exception ex = null;
                                 // A null response is queued for sync and also stays in
@@ -784,7 +784,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Manager
                                 if (scanResponse == null)
                                 {
                                     ex = new System.Exception($"Package {package.TrackNo} not submitted and scan response received null");
-                                    _ = (logger?.Log(LogLevel.Information, $"Saving Packages to DB as scan response is null"));
+                                    logger?.Log(LogLevel.Information, $"Saving Packages to DB as scan response is null");
                                     SavePickupPackagesToDatabase(package);
                                 }
                                 else
@@ -818,26 +818,26 @@ namespace DALSALOR.AccessPoint.RetailApp.Manager
                                     }
                                     else
                                     {
-                                        _ = (logger?.Log(LogLevel.Information, $"Saving Packages to DB as package is not getting submitted from UI thread"));
+                                        logger?.Log(LogLevel.Information, $"Saving Packages to DB as package is not getting submitted from UI thread");
                                         SavePickupPackagesToDatabase(package);
                                         // An unrecognised error code is treated as success once
                                         // queued, so the package comes back out of FailedPackages.
                                         FailedPackages.Remove(package);
-                                        _ = (logger?.Log(LogLevel.Information, $"Remove the package{package.TrackNo} from failed list and treat as success package"));
+                                        logger?.Log(LogLevel.Information, $"Remove the package{package.TrackNo} from failed list and treat as success package");
                                     }
                                 }
-                                _ = (logger?.Log(LogLevel.Critical, ex));
+                                logger?.Log(LogLevel.Critical, ex);
                             }
                         }
                         else
                         {
-                            _ = (logger?.Log(LogLevel.Information, $"Saving Packages to DB due to network connection issue"));
+                            logger?.Log(LogLevel.Information, $"Saving Packages to DB due to network connection issue");
                             SavePickupPackagesToDatabase(package);
                         }
                     }
                     else
                     {
-                        _ = (logger?.Log(LogLevel.Information, $"Saving Packages to DB as it is a refused package"));
+                        logger?.Log(LogLevel.Information, $"Saving Packages to DB as it is a refused package");
                         SavePickupPackagesToDatabase(package);
                     }
                 }
@@ -879,14 +879,14 @@ namespace DALSALOR.AccessPoint.RetailApp.Manager
                                     Carrier = package.Carrier
                                 });
 
-                            _ = (logger?.Log(LogLevel.Debug, "Running demo mode. Delete the tracking id."));
+                            logger?.Log(LogLevel.Debug, "Running demo mode. Delete the tracking id.");
                             DeleteProcessedPickupPkg(package.TrackNo);
                         }
                     }
                 }
             }
 
-            _ = (logger?.Log(LogLevel.Debug, "<ProcessNonEPRAPackages End>"));
+            logger?.Log(LogLevel.Debug, "<ProcessNonEPRAPackages End>");
         }
 
         /// <summary>
@@ -896,9 +896,9 @@ namespace DALSALOR.AccessPoint.RetailApp.Manager
         private void SavePickupPackagesToDatabase(CPPackageData cpPackage)
         {
             DALSALOR.AccessPoint.RetailApp.Interface.ILogger logger = App.Container.Resolve<DALSALOR.AccessPoint.RetailApp.Interface.ILogger>();
-            _ = (logger?.Log(LogLevel.Debug, "<SavePickupPackagesToDatabase Start>"));
+            logger?.Log(LogLevel.Debug, "<SavePickupPackagesToDatabase Start>");
 
-            _ = (logger?.Log(LogLevel.Debug, "SavePickupPackagesToDatabase"));
+            logger?.Log(LogLevel.Debug, "SavePickupPackagesToDatabase");
 
             CustomerPickup pickupRecord = new CustomerPickup()
             {
@@ -924,7 +924,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Manager
 
                 saveState = pickupRecordHandler.SaveItem(pickupRecord);
 
-                _ = (logger?.Log(LogLevel.Information, "SavePickupPackagesToDatabase", $"Stored in Database for customer pickup: {cpPackage.TrackNo}"));
+                logger?.Log(LogLevel.Information, "SavePickupPackagesToDatabase", $"Stored in Database for customer pickup: {cpPackage.TrackNo}");
 
             }
 
@@ -949,8 +949,8 @@ namespace DALSALOR.AccessPoint.RetailApp.Manager
                 }
                 catch (System.Exception ex)
                 {
-                    _ = (logger?.Log(LogLevel.Error, ex, "SavePickupPackagesToDatabase() -> PaymentsRecieved"));
-                    _ = (logger?.Log(LogLevel.Information, ex, "Exception Occurred for tracking number-> " + cpPackage.TrackNo));                }
+                    logger?.Log(LogLevel.Error, ex, "SavePickupPackagesToDatabase() -> PaymentsRecieved");
+                    logger?.Log(LogLevel.Information, ex, "Exception Occurred for tracking number-> " + cpPackage.TrackNo);                }
             }
 
             if (saveState > 0)
@@ -989,7 +989,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Manager
                 }
             }
 
-            _ = (logger?.Log(LogLevel.Debug, "<SavePickupPackagesToDatabase End>"));
+            logger?.Log(LogLevel.Debug, "<SavePickupPackagesToDatabase End>");
         }
 
         /// <summary>
@@ -1000,13 +1000,13 @@ namespace DALSALOR.AccessPoint.RetailApp.Manager
         public bool IsAllThePackagesForSameConsignee(IList<ScanDetails> scannedPackageList)
         {
             DALSALOR.AccessPoint.RetailApp.Interface.ILogger logger = App.Container.Resolve<DALSALOR.AccessPoint.RetailApp.Interface.ILogger>();
-            _ = (logger?.Log(LogLevel.Debug, "<IsAllThePackagesForSameConsignee Start>"));
+            logger?.Log(LogLevel.Debug, "<IsAllThePackagesForSameConsignee Start>");
             if (scannedPackageList != null && scannedPackageList.Count() > 1)
             {
-                _ = (logger?.Log(LogLevel.Debug, "<IsAllThePackagesForSameConsignee End>"));
+                logger?.Log(LogLevel.Debug, "<IsAllThePackagesForSameConsignee End>");
                 return scannedPackageList.Select(o => o.ConsigneeName).Distinct().Count() == 1;
             }
-            _ = (logger?.Log(LogLevel.Debug, "<IsAllThePackagesForSameConsignee End>"));
+            logger?.Log(LogLevel.Debug, "<IsAllThePackagesForSameConsignee End>");
             return true;
         }
 
@@ -1017,12 +1017,12 @@ namespace DALSALOR.AccessPoint.RetailApp.Manager
         public void DeletePaymentDue(string trackNo)
         {
             DALSALOR.AccessPoint.RetailApp.Interface.ILogger logger = App.Container.Resolve<DALSALOR.AccessPoint.RetailApp.Interface.ILogger>();
-            _ = (logger?.Log(LogLevel.Debug, "<DeletePaymentDue Start>"));
+            logger?.Log(LogLevel.Debug, "<DeletePaymentDue Start>");
 
-            _ = (logger?.Log(LogLevel.Debug, "DeletePaymentDue"));
+            logger?.Log(LogLevel.Debug, "DeletePaymentDue");
             Utility.DeletePaymentDue(trackNo);
 
-            _ = (logger?.Log(LogLevel.Debug, "<DeletePaymentDue End>"));
+            logger?.Log(LogLevel.Debug, "<DeletePaymentDue End>");
         }
 
         /// <summary>
@@ -1032,9 +1032,9 @@ namespace DALSALOR.AccessPoint.RetailApp.Manager
         public IEnumerable<PackageScanDtls> GetPickupPackagesForSync()
         {
             DALSALOR.AccessPoint.RetailApp.Interface.ILogger logger = App.Container.Resolve<DALSALOR.AccessPoint.RetailApp.Interface.ILogger>();
-            _ = (logger?.Log(LogLevel.Debug, "<GetPickupPackagesForSync Start>"));
+            logger?.Log(LogLevel.Debug, "<GetPickupPackagesForSync Start>");
 
-            _ = (logger?.Log(LogLevel.Debug, "GetPickupPackagesForSync"));
+            logger?.Log(LogLevel.Debug, "GetPickupPackagesForSync");
             List<PackageScanDtls> toReturnList = new List<PackageScanDtls>();
 
             try
@@ -1076,11 +1076,11 @@ namespace DALSALOR.AccessPoint.RetailApp.Manager
 
             catch (System.Exception ex)
             {
-                _ = (logger?.Log(LogLevel.Error, ex, "GetPickupPackagesForSync"));
+                logger?.Log(LogLevel.Error, ex, "GetPickupPackagesForSync");
                 throw ex;
             }
 
-            _ = (logger?.Log(LogLevel.Debug, "<GetPickupPackagesForSync End>"));
+            logger?.Log(LogLevel.Debug, "<GetPickupPackagesForSync End>");
             return toReturnList;
         }
 
@@ -1091,9 +1091,9 @@ namespace DALSALOR.AccessPoint.RetailApp.Manager
         public static IList<PackagePaymentReceivedInfo> GetPaymentsReceived(string trackNo)
         {
             DALSALOR.AccessPoint.RetailApp.Interface.ILogger logger = App.Container.Resolve<DALSALOR.AccessPoint.RetailApp.Interface.ILogger>();
-            _ = (logger?.Log(LogLevel.Debug, "<GetPaymentsReceived Start>"));
+            logger?.Log(LogLevel.Debug, "<GetPaymentsReceived Start>");
 
-            _ = (logger?.Log(LogLevel.Debug, "GetPaymentsReceived"));
+            logger?.Log(LogLevel.Debug, "GetPaymentsReceived");
             List<PackagePaymentReceivedInfo> toReturnList = new List<PackagePaymentReceivedInfo>();
 
             try
@@ -1123,11 +1123,11 @@ namespace DALSALOR.AccessPoint.RetailApp.Manager
 
             catch (System.Exception ex)
             {
-                _ = (logger?.Log(LogLevel.Error, ex, "GetPaymentsReceived"));
+                logger?.Log(LogLevel.Error, ex, "GetPaymentsReceived");
                 throw ex;
             }
 
-            _ = (logger?.Log(LogLevel.Debug, "<GetPaymentsReceived End>"));
+            logger?.Log(LogLevel.Debug, "<GetPaymentsReceived End>");
             return toReturnList;
         }
 
@@ -1138,7 +1138,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Manager
         public IList<MyChoiceEnrollmentDtls> GetMyChoiceEnrollmentsTosync()
         {
             DALSALOR.AccessPoint.RetailApp.Interface.ILogger logger = App.Container.Resolve<DALSALOR.AccessPoint.RetailApp.Interface.ILogger>();
-            _ = (logger?.Log(LogLevel.Debug, "<GetMyChoiceEnrollmentsTosync Start>"));
+            logger?.Log(LogLevel.Debug, "<GetMyChoiceEnrollmentsTosync Start>");
             List<MyChoiceEnrollmentDtls> toReturnList = new List<MyChoiceEnrollmentDtls>();
 
             try
@@ -1183,11 +1183,11 @@ namespace DALSALOR.AccessPoint.RetailApp.Manager
 
             catch (System.Exception ex)
             {
-                _ = (logger?.Log(LogLevel.Error, ex, "GetMyChoiceEnrollmentsTosync"));
+                logger?.Log(LogLevel.Error, ex, "GetMyChoiceEnrollmentsTosync");
                 throw ex;
             }
 
-            _ = (logger?.Log(LogLevel.Debug, "<GetMyChoiceEnrollmentsTosync End>"));
+            logger?.Log(LogLevel.Debug, "<GetMyChoiceEnrollmentsTosync End>");
             return toReturnList;
         }
 
@@ -1199,9 +1199,9 @@ namespace DALSALOR.AccessPoint.RetailApp.Manager
         public bool UploadMyChoiceData()
         {
             DALSALOR.AccessPoint.RetailApp.Interface.ILogger logger = App.Container.Resolve<DALSALOR.AccessPoint.RetailApp.Interface.ILogger>();
-            _ = (logger?.Log(LogLevel.Debug, $"<UploadMyChoiceData Start>"));
+            logger?.Log(LogLevel.Debug, $"<UploadMyChoiceData Start>");
 
-            _ = (logger?.Log(LogLevel.Debug, "UploadMyChoiceData"));
+            logger?.Log(LogLevel.Debug, "UploadMyChoiceData");
             bool toReturn = true;
 
             try
@@ -1218,7 +1218,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Manager
                     {
                         if(Utility.WhiteListErrors.AuthErrors.Any(x => x.Code.Equals(serviceResponse.ErrorCode)))
                         {
-                            _ = (logger?.Log(LogLevel.Warning, "UploadMyChoiceData :" +serviceResponse.ErrorCode));
+                            logger?.Log(LogLevel.Warning, "UploadMyChoiceData :" +serviceResponse.ErrorCode);
                         }
                     }
                 }
@@ -1226,11 +1226,11 @@ namespace DALSALOR.AccessPoint.RetailApp.Manager
 
             catch (Exception ex)
             {
-                _ = (logger?.Log(LogLevel.Critical, ex, "UploadMyChoiceData", "Failed to upload my choice data."));
+                logger?.Log(LogLevel.Critical, ex, "UploadMyChoiceData", "Failed to upload my choice data.");
                 toReturn = false;
             }
 
-            _ = (logger?.Log(LogLevel.Debug, $"<UploadMyChoiceData End>"));
+            logger?.Log(LogLevel.Debug, $"<UploadMyChoiceData End>");
             return toReturn;
         }
 
@@ -1242,9 +1242,9 @@ namespace DALSALOR.AccessPoint.RetailApp.Manager
         private int DeleteMyChoiceInfo(MyChoiceEnrollmentDtls myChoiceInfo)
         {
             DALSALOR.AccessPoint.RetailApp.Interface.ILogger logger = App.Container.Resolve<DALSALOR.AccessPoint.RetailApp.Interface.ILogger>();
-            _ = (logger?.Log(LogLevel.Debug, "<DeleteMyChoiceInfo Start>"));
+            logger?.Log(LogLevel.Debug, "<DeleteMyChoiceInfo Start>");
 
-            _ = (logger?.Log(LogLevel.Debug, "DeleteMyChoiceInfo"));
+            logger?.Log(LogLevel.Debug, "DeleteMyChoiceInfo");
             int returnCnt = 0;
 
             if (myChoiceInfo != null)
@@ -1259,7 +1259,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Manager
                 }
             }
 
-            _ = (logger?.Log(LogLevel.Debug, "<DeleteMyChoiceInfo End>"));
+            logger?.Log(LogLevel.Debug, "<DeleteMyChoiceInfo End>");
             return returnCnt;
         }
 
@@ -1270,7 +1270,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Manager
         public async Task<BaseResponse> MyChoiceEnrollment(MyChoiceEnrollmentDtls myChoiceInfo)
         {
             DALSALOR.AccessPoint.RetailApp.Interface.ILogger logger = App.Container.Resolve<DALSALOR.AccessPoint.RetailApp.Interface.ILogger>();
-            _ = (logger?.Log(LogLevel.Debug, "<MyChoiceEnrollment Start>"));
+            logger?.Log(LogLevel.Debug, "<MyChoiceEnrollment Start>");
             IRestServiceHandler _apiHandlerService= App.Container.Resolve<IRestServiceHandler>();
             BaseResponse result = null;
             AddressInformation MyChoiceAddress = null;
@@ -1343,11 +1343,11 @@ namespace DALSALOR.AccessPoint.RetailApp.Manager
                     if(_apiHandlerService != null)
                     {
                         string webAPIurl = App.Container.Resolve<IAppConfig>().GetAPIUrl("my_choice_enrollment");
-                        ApiResponseModel baseResponse = await _apiHandlerService.PostAsyncRequest<MyChoiceEnrollmentRequestRoot>(webAPIurl,Req,"MyChoiceEnrollment");
+                        ApiResponseModel baseResponse = await _apiHandlerService.PostAsyncRequest(webAPIurl,Req,"MyChoiceEnrollment");
                         
                         if (!baseResponse.HasErrors)
                         {
-                            _ = (logger?.Log(LogLevel.Debug, "MyChoiceEnrollment :REST Webservice Response body\n" + baseResponse.HttpResponseContent));
+                            logger?.Log(LogLevel.Debug, "MyChoiceEnrollment :REST Webservice Response body\n" + baseResponse.HttpResponseContent);
                             // Deserialized only to check that the body is valid JSON. Invalid JSON
                             // throws into the catch block, so the call counts as failed even after
                             // the server accepted it.
@@ -1368,7 +1368,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Manager
                 }
                 else
                 {
-                    _ = (logger?.Log(LogLevel.Critical, "MyChoiceEnrollment Netwrok  Error"));
+                    logger?.Log(LogLevel.Critical, "MyChoiceEnrollment Netwrok  Error");
                     result = new BaseResponse()
                     {
                         IsSuccessResponse = false,
@@ -1379,7 +1379,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Manager
             }
             catch (Exception e)
             {
-                _ = (logger?.Log(LogLevel.Error, "Exception in CustomerPickupManager.MyChoiceEnrollment(MyChoiceEnrollmentDtls) : " + e.Message));
+                logger?.Log(LogLevel.Error, "Exception in CustomerPickupManager.MyChoiceEnrollment(MyChoiceEnrollmentDtls) : " + e.Message);
                 result = new BaseResponse()
                 {
                     IsSuccessResponse = false,
@@ -1388,7 +1388,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Manager
                 };
             }
 
-            _ = (logger?.Log(LogLevel.Debug, "<MyChoiceEnrollment End>"));
+            logger?.Log(LogLevel.Debug, "<MyChoiceEnrollment End>");
             return result;
         }
 
@@ -1400,13 +1400,13 @@ namespace DALSALOR.AccessPoint.RetailApp.Manager
         public void DiscardCustomerPickupScan(PackageScanDtls packageDetails)
         {
             DALSALOR.AccessPoint.RetailApp.Interface.ILogger logger = App.Container.Resolve<DALSALOR.AccessPoint.RetailApp.Interface.ILogger>();
-            _ = (logger?.Log(LogLevel.Debug, "<DiscardCustomerPickupScan Start>"));
+            logger?.Log(LogLevel.Debug, "<DiscardCustomerPickupScan Start>");
 
             DeleteFromCustomerPickUpTable(packageDetails);
 
             DiscardInventoryTransaction(packageDetails);
 
-            _ = (logger?.Log(LogLevel.Debug, "<DiscardCustomerPickupScan End>"));
+            logger?.Log(LogLevel.Debug, "<DiscardCustomerPickupScan End>");
         }
 
         /// <summary>
@@ -1416,7 +1416,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Manager
         private int DeleteFromCustomerPickUpTable(PackageScanDtls packageDetails)
         {
             DALSALOR.AccessPoint.RetailApp.Interface.ILogger logger = App.Container.Resolve<DALSALOR.AccessPoint.RetailApp.Interface.ILogger>();
-            _ = (logger?.Log(LogLevel.Debug, "<DeleteFromCustomerPickUpTable Start>"));
+            logger?.Log(LogLevel.Debug, "<DeleteFromCustomerPickUpTable Start>");
 
             int returnCnt = 0;
 
@@ -1428,12 +1428,12 @@ namespace DALSALOR.AccessPoint.RetailApp.Manager
                     if (pickupRec != null)
                     {
                         returnCnt = pickupRepository.DeleteItem(pickupRec);
-                        _ = (logger?.Log(LogLevel.Debug, "Purging package from CustomerPickup table having tracking number - " + pickupRec.TrackNo + " and scan type code - " + pickupRec.ScanTypeCode));
+                        logger?.Log(LogLevel.Debug, "Purging package from CustomerPickup table having tracking number - " + pickupRec.TrackNo + " and scan type code - " + pickupRec.ScanTypeCode);
                     }
                 }
             }
 
-            _ = (logger?.Log(LogLevel.Debug, "<DeleteFromCustomerPickUpTable End>"));
+            logger?.Log(LogLevel.Debug, "<DeleteFromCustomerPickUpTable End>");
             return returnCnt;
         }
 
@@ -1447,7 +1447,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Manager
         public void DiscardInventoryTransaction(PackageScanDtls packageDetails)
         {
             DALSALOR.AccessPoint.RetailApp.Interface.ILogger logger = App.Container.Resolve<DALSALOR.AccessPoint.RetailApp.Interface.ILogger>();
-            _ = (logger?.Log(LogLevel.Debug, "<DiscardInventoryTransaction Start>"));
+            logger?.Log(LogLevel.Debug, "<DiscardInventoryTransaction Start>");
 
             if (packageDetails.Barcode != null && !string.IsNullOrEmpty(packageDetails.Barcode.Code))
             {
@@ -1459,7 +1459,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Manager
                 }
             }
 
-            _ = (logger?.Log(LogLevel.Debug, "<DiscardInventoryTransaction End>"));
+            logger?.Log(LogLevel.Debug, "<DiscardInventoryTransaction End>");
         }
 
         /// <summary>
@@ -1471,7 +1471,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Manager
         public int SaveMyChoiceEnrollmentDataToDB(MyChoiceEnrollmentDtls myChoiceEnrollmentToFill, MyChoiceEnrollment myChoiceDBObj)
         {
             DALSALOR.AccessPoint.RetailApp.Interface.ILogger logger = App.Container.Resolve<DALSALOR.AccessPoint.RetailApp.Interface.ILogger>();
-            _ = (logger?.Log(LogLevel.Debug, "<SaveMyChoiceEnrollmentDataToDB Start>"));
+            logger?.Log(LogLevel.Debug, "<SaveMyChoiceEnrollmentDataToDB Start>");
 
             Location latLocation = myChoiceEnrollmentToFill.ConsigneeAddress.Locations.FirstOrDefault(x => x.Type.Equals(GeoLocationType.GeoLatitude));
             Location lngLocation = myChoiceEnrollmentToFill.ConsigneeAddress.Locations.FirstOrDefault(x => x.Type.Equals(GeoLocationType.GeoLongitude));
@@ -1496,7 +1496,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Manager
 
             using (IBaseRepository<MyChoiceEnrollment> myChoiceRepo = App.Container.Resolve<IBaseRepository<MyChoiceEnrollment>>())
             {
-                _ = (logger?.Log(LogLevel.Debug, "<SaveMyChoiceEnrollmentDataToDB End>"));
+                logger?.Log(LogLevel.Debug, "<SaveMyChoiceEnrollmentDataToDB End>");
                 return myChoiceRepo.SaveItem(objToSave);
             }
         }
@@ -1508,14 +1508,14 @@ namespace DALSALOR.AccessPoint.RetailApp.Manager
         public async Task<bool> performIncrementSync()
         {
             DALSALOR.AccessPoint.RetailApp.Interface.ILogger logger = App.Container.Resolve<DALSALOR.AccessPoint.RetailApp.Interface.ILogger>();
-            _ = (logger?.Log(LogLevel.Debug, "<performIncrementSync Start>"));
-            _ = (logger?.Log(LogLevel.Debug, "performIncrementSync"));
+            logger?.Log(LogLevel.Debug, "<performIncrementSync Start>");
+            logger?.Log(LogLevel.Debug, "performIncrementSync");
 
             try
             {
                 if (App.IsDemoRunning)
                 {
-                    _ = (logger?.Log(LogLevel.Debug, "<performIncrementSync End>"));
+                    logger?.Log(LogLevel.Debug, "<performIncrementSync End>");
                     return true;
                 }
 
@@ -1526,17 +1526,17 @@ namespace DALSALOR.AccessPoint.RetailApp.Manager
                     using (ISyncManager oSyncManager = App.Container.Resolve<ISyncManager>())
                     {
                         DALSALOR.AccessPoint.RetailApp.Entity.service.Sync.BaseResponse result = await oSyncManager.PerformManualSync(false);
-                        _ = (logger?.Log(LogLevel.Debug, "<performIncrementSync End>"));
+                        logger?.Log(LogLevel.Debug, "<performIncrementSync End>");
                         return result.IsSuccessResponse;
                     }
                 }
 
-                _ = (logger?.Log(LogLevel.Debug, "<performIncrementSync End>"));
+                logger?.Log(LogLevel.Debug, "<performIncrementSync End>");
                 return false;
             }
             catch (Exception ex)
             {
-                _ = (logger?.Log(LogLevel.Critical, ex, "performIncrementSync"));
+                logger?.Log(LogLevel.Critical, ex, "performIncrementSync");
                 return false;
             }
         }
@@ -1550,7 +1550,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Manager
         {
 
             DALSALOR.AccessPoint.RetailApp.Interface.ILogger logger = App.Container.Resolve<DALSALOR.AccessPoint.RetailApp.Interface.ILogger>();
-            _ = (logger?.Log(LogLevel.Debug, "<GetMinAgeByCountryCode Start>"));
+            logger?.Log(LogLevel.Debug, "<GetMinAgeByCountryCode Start>");
 
             if (countryMinAgeMappingList == null)
             {
@@ -1577,7 +1577,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Manager
 
             CountryMinAgeMapping countryMinAgeObj = countryMinAgeMappingList.FirstOrDefault(x => x.CountryCode.Equals(Utility.GetAccessPointDetails().CountryCode, StringComparison.OrdinalIgnoreCase));
 
-            _ = (logger?.Log(LogLevel.Debug, "<GetMinAgeByCountryCode End>"));
+            logger?.Log(LogLevel.Debug, "<GetMinAgeByCountryCode End>");
             if (countryMinAgeObj == null)
             {
                 return 0;
@@ -1595,32 +1595,32 @@ namespace DALSALOR.AccessPoint.RetailApp.Manager
         public PackageDataScreens getScreenDetailsToNavigateForPackage(CPPackageData PackageData)
         {
             DALSALOR.AccessPoint.RetailApp.Interface.ILogger logger = App.Container.Resolve<DALSALOR.AccessPoint.RetailApp.Interface.ILogger>();
-            _ = (logger?.Log(LogLevel.Debug, "<getScreenDetailsToNavigateForPackage Start>"));
+            logger?.Log(LogLevel.Debug, "<getScreenDetailsToNavigateForPackage Start>");
 
             // Assumes DetectedCarriers is not null.
             if (!PackageData.IsPackageRefused && PackageData.DetectedCarriers.Count() > 1 && PackageData.Carrier == null)
             {
-                _ = (logger?.Log(LogLevel.Debug, "<getScreenDetailsToNavigateForPackage End>"));
+                logger?.Log(LogLevel.Debug, "<getScreenDetailsToNavigateForPackage End>");
                 return PackageDataScreens.CarrierDetermination;
             }
             else if ((!PackageData.IsPackageRefused && PackageData.IsDaoPackage && !PackageData.IsIdVerified) || !string.IsNullOrEmpty(PackageData.AdultSignatureIndicator) && !PackageData.IsAgeVerified)
             {
-                _ = (logger?.Log(LogLevel.Debug, "<getScreenDetailsToNavigateForPackage End>"));
+                logger?.Log(LogLevel.Debug, "<getScreenDetailsToNavigateForPackage End>");
                 return PackageDataScreens.AgeIDVerification;
             }
             else if (!PackageData.IsPackageRefused && PackageData.IsSwapPackage && PackageData.SwappedPackage == null)
             {
-                _ = (logger?.Log(LogLevel.Debug, "<getScreenDetailsToNavigateForPackage End>"));
+                logger?.Log(LogLevel.Debug, "<getScreenDetailsToNavigateForPackage End>");
                 return PackageDataScreens.SwapPackage;
             }
             else if (!PackageData.IsPackageRefused && (((PackageData.PaymentsDue != null && PackageData.PaymentsDue.Any()) && (PackageData.PaymentsReceived == null || PackageData.PaymentsReceived.Count() == 0)) || (PackageData.IsEPRAPackage && string.IsNullOrEmpty(PackageData.EPRAPin))))
             {
-                _ = (logger?.Log(LogLevel.Debug, "<getScreenDetailsToNavigateForPackage End>"));
+                logger?.Log(LogLevel.Debug, "<getScreenDetailsToNavigateForPackage End>");
                 return PackageDataScreens.Payment;
             }
             else
             {
-                _ = (logger?.Log(LogLevel.Debug, "<getScreenDetailsToNavigateForPackage End>"));
+                logger?.Log(LogLevel.Debug, "<getScreenDetailsToNavigateForPackage End>");
                 return PackageDataScreens.Unknown;
             }
         }
@@ -1632,9 +1632,9 @@ namespace DALSALOR.AccessPoint.RetailApp.Manager
         public void DeletePickupAndRefusalScan(PackageScanDtls packageDetails)
         {
             DALSALOR.AccessPoint.RetailApp.Interface.ILogger logger = App.Container.Resolve<DALSALOR.AccessPoint.RetailApp.Interface.ILogger>();
-            _ = (logger?.Log(LogLevel.Debug, "<DeletePickupAndRefusalScan Start>"));
+            logger?.Log(LogLevel.Debug, "<DeletePickupAndRefusalScan Start>");
 
-            _ = (logger?.Log(LogLevel.Debug, "DeletePickupAndRefusalScan"));
+            logger?.Log(LogLevel.Debug, "DeletePickupAndRefusalScan");
             try
             {
                 if (packageDetails != null)
@@ -1655,7 +1655,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Manager
                                         {
                                             if (PaymentsDueRepository.DeleteItem(recToDelete) > 0)
                                             {
-                                                _ = (logger?.Log(LogLevel.Debug, "Purging package from PaymentsDue table having tracking number - " + recToDelete.TrackNo));
+                                                logger?.Log(LogLevel.Debug, "Purging package from PaymentsDue table having tracking number - " + recToDelete.TrackNo);
                                                 using (IInventoryManager _MgrInventory = App.Container.Resolve<IInventoryManager>())
                                                 {
                                                     Inventory packageToPurge = _MgrInventory.GetPackageByTrackNo(packageDetails.Barcode.Code);
@@ -1664,7 +1664,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Manager
                                                     if (packageToPurge != null && !packageToPurge.SyncStatus)
                                                     {
                                                         _MgrInventory.DeletePackage(packageToPurge);
-                                                        _ = (logger?.Log(LogLevel.Debug, "Purging package from Inventory table having tracking number - " + packageToPurge.TrackNo + " and scan type code - " + packageToPurge.ScanTypeCode));
+                                                        logger?.Log(LogLevel.Debug, "Purging package from Inventory table having tracking number - " + packageToPurge.TrackNo + " and scan type code - " + packageToPurge.ScanTypeCode);
                                                     }
 
                                                     DeleteFromCustomerPickUpTable(packageDetails);
@@ -1687,7 +1687,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Manager
                                 if (packageToPurge != null && !packageToPurge.SyncStatus)
                                 {
                                     _MgrInventory.DeletePackage(packageToPurge);
-                                    _ = (logger?.Log(LogLevel.Debug, "Purging package from Inventory table having tracking number - " + packageToPurge.TrackNo + " and scan type code - " + packageToPurge.ScanTypeCode));
+                                    logger?.Log(LogLevel.Debug, "Purging package from Inventory table having tracking number - " + packageToPurge.TrackNo + " and scan type code - " + packageToPurge.ScanTypeCode);
                                 }
                             }
                         }
@@ -1696,11 +1696,11 @@ namespace DALSALOR.AccessPoint.RetailApp.Manager
             }
             catch (Exception exc)
             {
-                _ = (logger?.Log(LogLevel.Warning, exc, "DeletePickupAndRefusalScan"));
+                logger?.Log(LogLevel.Warning, exc, "DeletePickupAndRefusalScan");
                 // supress the error. dont prompt the user
             }
 
-            _ = (logger?.Log(LogLevel.Debug, "<DeletePickupAndRefusalScan End>"));
+            logger?.Log(LogLevel.Debug, "<DeletePickupAndRefusalScan End>");
         }
 
         /// <summary>
@@ -1711,7 +1711,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Manager
         public async Task<ScanResp> SubmitCancelScan(ScanDetails scanItem)
         {
             DALSALOR.AccessPoint.RetailApp.Interface.ILogger logger = App.Container.Resolve<DALSALOR.AccessPoint.RetailApp.Interface.ILogger>();
-            _ = (logger?.Log(LogLevel.Debug, "SubmitCancelScan"));
+            logger?.Log(LogLevel.Debug, "SubmitCancelScan");
             ScanResp scanResponse = null;
 
             if (App.IsDemoRunning)
@@ -1720,7 +1720,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Manager
                 {
                     IsSuccessResponse = true
                 };
-                _ = (logger?.Log(LogLevel.Debug, "<SubmitCancelScan End>"));
+                logger?.Log(LogLevel.Debug, "<SubmitCancelScan End>");
                 return scanResponse;
             }
 
@@ -1739,7 +1739,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Manager
                         {
                             if (!scanResponse.IsSuccessResponse)
                             {
-                                _ = (logger?.Log(LogLevel.Error, "SubmitCancelScan", "Error code: " + scanResponse.ErrorCode));
+                                logger?.Log(LogLevel.Error, "SubmitCancelScan", "Error code: " + scanResponse.ErrorCode);
                                 // Error codes for pre-label ATN scans are turned into user
                                 // messages. Codes outside the known lists keep the service
                                 // message.
@@ -1754,7 +1754,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Manager
                                     }
                                     else if (Utility.WhiteListErrors.ScanEvent.PpATNScanFailures.Error.Any(x => x.Code.Equals(scanResponse.ErrorCode)))
                                     {
-                                        _ = (logger?.Log(LogLevel.Error, "SubmitCancelScan", "Showing application error message"));
+                                        logger?.Log(LogLevel.Error, "SubmitCancelScan", "Showing application error message");
                                         scanResponse.ErrorMessage = Utility.GetApplicationExceptionMessage();
                                     }
                                     else if (Utility.WhiteListErrors.ScanEvent.Alerts.Any(x => x.Code.Equals(scanResponse.ErrorCode)))
@@ -1812,10 +1812,10 @@ namespace DALSALOR.AccessPoint.RetailApp.Manager
             }
             catch (System.Exception ex)
             {
-                _ = logger?.Log(LogLevel.Error, ex, "SubmitCancelScan");
+                logger?.Log(LogLevel.Error, ex, "SubmitCancelScan");
             }
 
-            _ = (logger?.Log(LogLevel.Debug, "<SubmitCancelScan End>"));
+            logger?.Log(LogLevel.Debug, "<SubmitCancelScan End>");
             return scanResponse;
         }
 
@@ -1829,7 +1829,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Manager
         public string AddTrackingNumberToScannedPackagesList(BarcodeBase barcode, List<Carrier> detectedCarriers, List<ScanDetails> scannedPackageList)
         {
             DALSALOR.AccessPoint.RetailApp.Interface.ILogger logger = App.Container.Resolve<DALSALOR.AccessPoint.RetailApp.Interface.ILogger>();
-            _ = (logger?.Log(LogLevel.Debug, "<AddTrackingNumberToScannedPackagesList Start>"));
+            logger?.Log(LogLevel.Debug, "<AddTrackingNumberToScannedPackagesList Start>");
 
             Inventory inventoryDBpackage = null;
             using (IInventoryManager inventoryMgr = App.Container.Resolve<IInventoryManager>())
@@ -1845,7 +1845,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Manager
                     // A null network helper is not treated as offline here.
                     if (networkHelperObj != null && !networkHelperObj.IsNetworkAvailable())
                     {
-                        _ = (logger?.Log(LogLevel.Debug, "<AddTrackingNumberToScannedPackagesList End>"));
+                        logger?.Log(LogLevel.Debug, "<AddTrackingNumberToScannedPackagesList End>");
                         return "VALIDATION_EPRA_TERMINAL_OFFLINE";
                     }
 
@@ -1858,7 +1858,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Manager
 
                     if (daoResp.IsDaoValid)
                     {
-                        _ = (logger?.Log(LogLevel.Debug, "<AddTrackingNumberToScannedPackagesList End>"));
+                        logger?.Log(LogLevel.Debug, "<AddTrackingNumberToScannedPackagesList End>");
                         return string.Empty;
 
                     }
@@ -1872,12 +1872,12 @@ namespace DALSALOR.AccessPoint.RetailApp.Manager
                         string daoPkgErrMsg = defaultDAOPackageMethod.Substring(0, defaultDAOPackageMethod.IndexOf(subString));
                         if (scannedPackageList.Count() > 0 && daoResp.LocalizedErrorMessage.Contains(daoPkgErrMsg))
                         {
-                            _ = (logger?.Log(LogLevel.Debug, "<AddTrackingNumberToScannedPackagesList End>"));
+                            logger?.Log(LogLevel.Debug, "<AddTrackingNumberToScannedPackagesList End>");
                             return "DAO_ERROR_DO_NOT_SCAN_PACKAGES_OF_OTHER_CUSTOMER";
                         }
                         else
                         {
-                            _ = (logger?.Log(LogLevel.Debug, "<AddTrackingNumberToScannedPackagesList End>"));
+                            logger?.Log(LogLevel.Debug, "<AddTrackingNumberToScannedPackagesList End>");
                             return daoResp.LocalizedErrorMessage;
                         }
                     }
@@ -1892,7 +1892,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Manager
         private Inventory getDaoPkgTrackingNo(List<ScanDetails> scannedPackageList)
         {
             DALSALOR.AccessPoint.RetailApp.Interface.ILogger logger = App.Container.Resolve<DALSALOR.AccessPoint.RetailApp.Interface.ILogger>();
-            _ = (logger?.Log(LogLevel.Debug, "<getDaoPkgTrackingNo Start>"));
+            logger?.Log(LogLevel.Debug, "<getDaoPkgTrackingNo Start>");
 
             using (IInventoryManager invenyManager = App.Container.Resolve<IInventoryManager>())
             {
@@ -1903,14 +1903,14 @@ namespace DALSALOR.AccessPoint.RetailApp.Manager
                         packageToAdd = invenyManager.GetPackageByTrackNo(scanItem.Barcode.Code);
                         if (packageToAdd != null && packageToAdd.IsDaoPackage)
                         {
-                            _ = (logger?.Log(LogLevel.Debug, "<getDaoPkgTrackingNo End>"));
+                            logger?.Log(LogLevel.Debug, "<getDaoPkgTrackingNo End>");
                             return packageToAdd;
                         }
                     }
                 }
             }
 
-            _ = (logger?.Log(LogLevel.Debug, "<getDaoPkgTrackingNo End>"));
+            logger?.Log(LogLevel.Debug, "<getDaoPkgTrackingNo End>");
             return null;
         }
 
@@ -1924,7 +1924,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Manager
             try
             {
                 DALSALOR.AccessPoint.RetailApp.Interface.ILogger logger = App.Container.Resolve<DALSALOR.AccessPoint.RetailApp.Interface.ILogger>();
-                _ = (logger?.Log(LogLevel.Debug, "<GetRealTimePackageDetails Start>"));
+                logger?.Log(LogLevel.Debug, "<GetRealTimePackageDetails Start>");
 
                 DALSALOR.AccessPoint.RetailApp.Interface.INetworkHelper networkHelperObj = App.Container.Resolve<DALSALOR.AccessPoint.RetailApp.Interface.INetworkHelper>();
                 networkHelperObj?.LogConnectionStatus();
@@ -2033,21 +2033,21 @@ namespace DALSALOR.AccessPoint.RetailApp.Manager
                             }
                         }
 
-                        _ = (logger?.Log(LogLevel.Debug, "<GetRealTimePackageDetails End>"));
+                        logger?.Log(LogLevel.Debug, "<GetRealTimePackageDetails End>");
                         return true;
                     }
 
-                    _ = (logger?.Log(LogLevel.Debug, "<GetRealTimePackageDetails End>"));
+                    logger?.Log(LogLevel.Debug, "<GetRealTimePackageDetails End>");
                     return false;
                 }
 
-                _ = (logger?.Log(LogLevel.Debug, "<GetRealTimePackageDetails End>"));
+                logger?.Log(LogLevel.Debug, "<GetRealTimePackageDetails End>");
                 return false;
             }
             catch (Exception ex)
             {
                 DALSALOR.AccessPoint.RetailApp.Interface.ILogger logger = App.Container.Resolve<DALSALOR.AccessPoint.RetailApp.Interface.ILogger>();
-                _ = (logger?.Log(LogLevel.Debug, ex, "CustomerPickupManager -> GetRealTimePackageDetails - Payments due not updated."));
+                logger?.Log(LogLevel.Debug, ex, "CustomerPickupManager -> GetRealTimePackageDetails - Payments due not updated.");
                 return false;
             }
         }

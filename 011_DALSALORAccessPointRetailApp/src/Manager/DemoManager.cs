@@ -10,10 +10,10 @@ using DALSALOR.AccessPoint.RetailApp.Entity;
 using DALSALOR.AccessPoint.RetailApp.Interface;
 using DALSALOR.AccessPoint.RetailApp.Models;
 using DALSALOR.AccessPoint.RetailApp.Utils;
-using DALSALOR.AccessPoint.RetailApp.Entity.service.AccessPointService;
+using static DALSALOR.AccessPoint.RetailApp.Entity.service.AccessPointService;
 using System.Globalization;
 using DALSALOR.AccessPoint.RetailApp.Webservice;
-using DALSALOR.AccessPoint.RetailApp.Webservice.Models.AccessPointRESTEntity;
+using static DALSALOR.AccessPoint.RetailApp.Webservice.Models.AccessPointRESTEntity;
 
 namespace DALSALOR.AccessPoint.RetailApp.Manager
 {
@@ -170,8 +170,8 @@ namespace DALSALOR.AccessPoint.RetailApp.Manager
 
                         /*Patch = {Address.Name}*/
                         viewpkg.Name = new NameType[2];
-                        viewpkg.Name[0] = new NameType { Value = pkg.ConsigneeName, Type = ((int)ConsigneeName.ConsigneeName).ToString("D2") };
-                        viewpkg.Name[1] = new NameType { Value = pkg.CompanyName, Type = ((int)ConsigneeName.CompanyName).ToString("D2") };
+                        viewpkg.Name[0] = new NameType { Value = pkg.ConsigneeName, Type = ((int)ePartnerType.ConsigneeName).ToString("D2") };
+                        viewpkg.Name[1] = new NameType { Value = pkg.CompanyName, Type = ((int)ePartnerType.ConsigneeCompanyName).ToString("D2") };
                         /*Patch = {OutboundInformation}*/
                         viewpkg.OutboundCarrierType = null;
 

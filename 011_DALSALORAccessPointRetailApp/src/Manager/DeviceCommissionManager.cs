@@ -7,7 +7,7 @@ using DALSALOR.AccessPoint.RetailApp.Entity;
 using DALSALOR.AccessPoint.RetailApp.Interface;
 using DALSALOR.AccessPoint.RetailApp.Utils;
 using DALSALOR.AccessPoint.RetailApp.Webservice.Models;
-using DALSALOR.AccessPoint.RetailApp.Webservice.Models.AccessPointRESTEntity;
+using static DALSALOR.AccessPoint.RetailApp.Webservice.Models.AccessPointRESTEntity;
 
 namespace DALSALOR.AccessPoint.RetailApp.Manager
 {

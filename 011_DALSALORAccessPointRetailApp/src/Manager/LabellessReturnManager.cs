@@ -7,12 +7,15 @@ using System.Threading.Tasks;
 using Microsoft.Practices.Unity;
 using DALSALOR.AccessPoint.BusinessObjects;
 using DALSALOR.AccessPoint.RetailApp.Entity;
-using DALSALOR.AccessPoint.RetailApp.Entity.service.AccessPointService;
+using static DALSALOR.AccessPoint.RetailApp.Entity.service.AccessPointService;
 using DALSALOR.AccessPoint.RetailApp.Interface;
 using DALSALOR.AccessPoint.RetailApp.Manager;
 using DALSALOR.AccessPoint.RetailApp.Models;
 using DALSALOR.AccessPoint.RetailApp.Utils;
-using DALSALOR.AccessPoint.RetailApp.Webservice.Models.AccessPointRESTEntity;
+using static DALSALOR.AccessPoint.RetailApp.Webservice.Models.AccessPointRESTEntity;
+using RateRequest = DALSALOR.AccessPoint.RetailApp.Webservice.Models.AccessPointRESTEntity.RateRequest;
+using RateResponse = DALSALOR.AccessPoint.RetailApp.Webservice.Models.AccessPointRESTEntity.RateResponse;
+using AccountInformation = DALSALOR.AccessPoint.RetailApp.Entity.AccountInformation;
 
 namespace DALSALOR.AccessPoint.RetailApp.Manager
 {
@@ -434,6 +437,22 @@ namespace DALSALOR.AccessPoint.RetailApp.Manager
                 TrackingNumbers = trackingNumbers
             };
         }
+        /// <summary>
+        /// The scan request for a labelless return, as SubmitLabellessReturnPackage sends it.
+        /// </summary>
+        public PackageScanDtls PrepareScanRequest(LabellessReturnDtls labellessReturnDtls)
+        {
+            return NewLabellessReturnScan(labellessReturnDtls);
+        }
+
+        /// <summary>
+        /// Validates the scanned code by the rules of its scan module, against the codes already scanned.
+        /// </summary>
+        public BarcodeValidationResp ValidateLabellessReturnPackage(BarcodeBase barcode, List<ScanDetails> scanList)
+        {
+            return App.Container.Resolve<IBarcodeValidator>().ValidateBarcode(barcode, scanList);
+        }
+
         #region DWS Functionality
 
         /// <summary>

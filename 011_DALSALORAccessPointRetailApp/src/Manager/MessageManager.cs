@@ -5,13 +5,15 @@ using System.Threading.Tasks;
 using Microsoft.Practices.Unity;
 using DALSALOR.AccessPoint.RetailApp.Entity;
 using DALSALOR.AccessPoint.RetailApp.Entity.service;
-using DALSALOR.AccessPoint.RetailApp.Entity.service.AccessPointService;
+using static DALSALOR.AccessPoint.RetailApp.Entity.service.AccessPointService;
 using DALSALOR.AccessPoint.RetailApp.Entity.service.Sync;
 using DALSALOR.AccessPoint.RetailApp.Interface;
 using DALSALOR.AccessPoint.RetailApp.Models;
 using DALSALOR.AccessPoint.RetailApp.Utils;
-using DALSALOR.AccessPoint.RetailApp.Webservice.Models.AccessPointRESTEntity;
+using static DALSALOR.AccessPoint.RetailApp.Webservice.Models.AccessPointRESTEntity;
 using MessageDetails = DALSALOR.AccessPoint.RetailApp.Webservice.Models.AccessPointRESTEntity.MessageDetails;
+using RetrieveMessagesResponse = DALSALOR.AccessPoint.RetailApp.Webservice.Models.AccessPointRESTEntity.RetrieveMessagesResponse;
+using RetrieveMessagesRequest = DALSALOR.AccessPoint.RetailApp.Webservice.Models.AccessPointRESTEntity.RetrieveMessagesRequest;
 
 namespace DALSALOR.AccessPoint.RetailApp.Manager
 {

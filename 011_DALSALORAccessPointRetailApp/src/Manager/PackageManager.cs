@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using DALSALOR.AccessPoint.RetailApp.Entity;
-using DALSALOR.AccessPoint.RetailApp.Entity.service.AccessPointService;
+using static DALSALOR.AccessPoint.RetailApp.Entity.service.AccessPointService;
 using DALSALOR.AccessPoint.RetailApp.Interface;
 using DALSALOR.AccessPoint.RetailApp.Models;
 using DALSALOR.AccessPoint.RetailApp.Utils;

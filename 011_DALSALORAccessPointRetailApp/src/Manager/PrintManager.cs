@@ -8,8 +8,6 @@ using Microsoft.Practices.Unity;
 using DALSALOR.AccessPoint.RetailApp.Entity;
 using DALSALOR.AccessPoint.RetailApp.Interface;
 using DALSALOR.AccessPoint.RetailApp.Utils;
-using DALSALOR.AccessPoint.RetailApp.WebServiceAccess;
-using WebServiceWrapper.APService;
 
 namespace DALSALOR.AccessPoint.RetailApp.Manager
 {

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using DALSALOR.AccessPoint.RetailApp.Entity;
-using DALSALOR.AccessPoint.RetailApp.Entity.service.AccessPointService;
+using static DALSALOR.AccessPoint.RetailApp.Entity.service.AccessPointService;
 using DALSALOR.AccessPoint.RetailApp.Interface;
 using DALSALOR.AccessPoint.RetailApp.Models;
 using DALSALOR.AccessPoint.RetailApp.Webservice.Models;
@@ -11,7 +11,9 @@ using System.Linq;
 using Newtonsoft.Json;
 using System;
 using System.Globalization;
-using DALSALOR.AccessPoint.RetailApp.Webservice.Models.AccessPointRESTEntity;
+using static DALSALOR.AccessPoint.RetailApp.Webservice.Models.AccessPointRESTEntity;
+using SearchPackageRequest = DALSALOR.AccessPoint.RetailApp.Webservice.Models.AccessPointRESTEntity.SearchPackageRequest;
+using SearchPackageResponse = DALSALOR.AccessPoint.RetailApp.Webservice.Models.AccessPointRESTEntity.SearchPackageResponse;
 
 namespace DALSALOR.AccessPoint.RetailApp.Manager
 {

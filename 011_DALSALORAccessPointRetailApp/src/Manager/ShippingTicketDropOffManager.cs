@@ -6,14 +6,16 @@ using System.IO;
 using System.Threading.Tasks;
 using Microsoft.Practices.Unity;
 using DALSALOR.AccessPoint.RetailApp.Entity;
-using DALSALOR.AccessPoint.RetailApp.Entity.service.AccessPointService;
+using static DALSALOR.AccessPoint.RetailApp.Entity.service.AccessPointService;
 using DALSALOR.AccessPoint.RetailApp.Interface;
 using DALSALOR.AccessPoint.RetailApp.Models;
 using DALSALOR.AccessPoint.RetailApp.Utils;
 using DALSALOR.AccessPoint.RetailApp.Webservice;
 using DALSALOR.AccessPoint.RetailApp.Webservice.Models;
 using Newtonsoft.Json;
-using DALSALOR.AccessPoint.RetailApp.Webservice.Models.AccessPointRESTEntity;
+using static DALSALOR.AccessPoint.RetailApp.Webservice.Models.AccessPointRESTEntity;
+using ReRateRequest = DALSALOR.AccessPoint.RetailApp.Webservice.Models.AccessPointRESTEntity.ReRateRequest;
+using ReRateResponse = DALSALOR.AccessPoint.RetailApp.Webservice.Models.AccessPointRESTEntity.ReRateResponse;
 
 namespace DALSALOR.AccessPoint.RetailApp.Manager
 {
@@ -479,7 +481,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Manager
             {
                 Currency = shippingTicketDtls.PaymentReceivedCurrency,
                 AmountsReceived = shippingTicketDtls.PaymentReceivedAmt,
-                AmountsReceivedType = (Convert.ToInt32(ScanType.ShippingTicketDropOff)).ToString("D2")  //Special Condition to check for shipping ticket drop off in PackgeController and need not be translated to XOLT AmountsReceivedType
+                AmountsReceivedType = (Convert.ToInt32(ScanModule.ShippingTicketDropOff)).ToString("D2")  //Special Condition to check for shipping ticket drop off in PackgeController and need not be translated to XOLT AmountsReceivedType
             });
 
             App.Container.Resolve<ILogger>().Log(LogLevel.Debug, "<NewPackageScan End>");

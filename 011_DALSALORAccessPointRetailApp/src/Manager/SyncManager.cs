@@ -12,14 +12,17 @@ using System.Xml.Serialization;
 using DALSALOR.AccessPoint.RetailApp.AppConfig;
 using DALSALOR.AccessPoint.RetailApp.Entity;
 using DALSALOR.AccessPoint.RetailApp.Entity.service;
-using DALSALOR.AccessPoint.RetailApp.Entity.service.AccessPointService;
+using static DALSALOR.AccessPoint.RetailApp.Entity.service.AccessPointService;
 using DALSALOR.AccessPoint.RetailApp.Entity.service.Sync;
 using DALSALOR.AccessPoint.RetailApp.Interface;
 using DALSALOR.AccessPoint.RetailApp.Models;
 using DALSALOR.AccessPoint.RetailApp.Utils;
 using DALSALOR.AccessPoint.RetailApp.Webservice.Models;
-using DALSALOR.AccessPoint.RetailApp.Webservice.Models.AccessPointRESTEntity;
+using static DALSALOR.AccessPoint.RetailApp.Webservice.Models.AccessPointRESTEntity;
 using Configuration = DALSALOR.AccessPoint.RetailApp.AppConfig.Configuration;
+using PackageVisibilityResponse = DALSALOR.AccessPoint.RetailApp.Webservice.Models.AccessPointRESTEntity.PackageVisibilityResponse;
+using PackageVisibilityRequest = DALSALOR.AccessPoint.RetailApp.Webservice.Models.AccessPointRESTEntity.PackageVisibilityRequest;
+using ViewAccessPointRequest = DALSALOR.AccessPoint.RetailApp.Webservice.Models.AccessPointRESTEntity.ViewAccessPointRequest;
 
 namespace DALSALOR.AccessPoint.RetailApp.Manager
 {
@@ -807,7 +810,8 @@ namespace DALSALOR.AccessPoint.RetailApp.Manager
             var settingsModel = Utility.GetSettings("LastFullDownloadTimestamp");
             if (settingsModel != null && !string.IsNullOrEmpty(settingsModel.Value))
             {
-                return DateTime.Parse(settingsModel.Value, CultureInfo.CurrentCulture);
+                // Download stores the time as ticks.
+                return new DateTime(long.Parse(settingsModel.Value, CultureInfo.InvariantCulture));
             }
             return null;
         }
@@ -1563,7 +1567,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Manager
                 if (mMetaDataProvider == null)
                     return;
 
-                var lstPackageType = mMetaDataProvider.FetchMetaDataItems().Where(x => x.MetaDataType == (int)MetaDataTypes.DeliverPackageType);
+                var lstPackageType = mMetaDataProvider.FetchMetaDataItems().Where(x => x.MetaDataType == (int)MetaDataType.DeliverPackageType);
 
                 if (packageDtls.ScanModule == ScanModule.PackagePickUp)
                 {

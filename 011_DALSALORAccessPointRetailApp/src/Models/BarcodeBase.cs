@@ -1,6 +1,5 @@
 using System;
 
-using DALSALOR.AccessPoint.RetailApp.Exceptions;
 using DALSALOR.AccessPoint.RetailApp.Entity;
 using DALSALOR.AccessPoint.RetailApp.Utils;
 using DALSALOR.AccessPoint.RetailApp.Interface;

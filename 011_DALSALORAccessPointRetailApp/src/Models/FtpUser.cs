@@ -22,5 +22,10 @@ namespace DALSALOR.AccessPoint.RetailApp.Models
 				return App.Container.Resolve<IAppConfig> ().GetProperty ("ftp_password");
 			}
 		}
+
+		/// <summary>
+		/// A key for key-based sign-in, when the upload uses one; none is set by the app config.
+		/// </summary>
+		public object PrivateKey { get; set; }
 	}
 }

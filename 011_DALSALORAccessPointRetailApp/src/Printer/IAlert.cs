@@ -9,7 +9,16 @@ namespace DALSALOR.AccessPoint.RetailApp.Printer
         PRINT_STARTED,
         PRINT_SUCCESS,
         PRINT_ERROR,
-        PRINT_UNSUPPORTED_FORMAT
+        PRINT_UNSUPPORTED_FORMAT,
+        /// <summary>
+        /// Printer search and printer state, as the Android head reports them.
+        /// </summary>
+        PRINTER_SEARCH,
+        Preparing,
+        DiscoveryCompleted,
+        PrintingCompleted,
+        LowBattery,
+        PaperError
     }
 
     /// <summary>

@@ -7,6 +7,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Utils
     public enum DropOffType
     {
         MOBILE_DROPOFF,
-        CONSOLIDATED_RETURN
+        CONSOLIDATED_RETURN,
+        SHIPPER_DROP_OFF
     }
 }

@@ -13,6 +13,13 @@ namespace DALSALOR.AccessPoint.RetailApp.Utils
 
         CertificateNotAvailable = 3,
 
-        NoNetwork = 4
+        NoNetwork = 4,
+        /// <summary>
+        /// Other names the Android head uses for the members above.
+        /// </summary>
+        EPRA_MXIMUM_LIMIT_REACH = EPRAFailureMaxLimitExceedsException,
+        MaxRetryAttempt = EPRAFailureMaxLimitExceedsException,
+        EPRA_MXIMUM_LIMIT_RETRY = EPRAFailureException,
+        OtherEPRAException = EPRAFailureException
     }
 }

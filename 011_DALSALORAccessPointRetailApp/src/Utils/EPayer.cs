@@ -6,6 +6,10 @@ namespace DALSALOR.AccessPoint.RetailApp.Utils
     public enum EPayer
     {
         Shipper = 1,
-        Customer = 2
+        Customer = 2,
+        None = 0,
+        Consignee = Customer,
+        Recipient = Customer,
+        DALSALORAccount = 3
     }
 }

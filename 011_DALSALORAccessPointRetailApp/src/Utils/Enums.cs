@@ -36,7 +36,15 @@ namespace DALSALOR.AccessPoint.RetailApp.Utils
     {
         HARD_CLOSE_ALERT,
         SOFT_CLOSE_ALERT,
-        NO_ALERT
+        NO_ALERT,
+        /// <summary>
+        /// The names the screens use: NONE, SOFT and HARD are the three alerts above; Manual is the
+        /// close the user asks for.
+        /// </summary>
+        NONE = NO_ALERT,
+        SOFT = SOFT_CLOSE_ALERT,
+        HARD = HARD_CLOSE_ALERT,
+        Manual
     }
 
     public enum CartonSortType
@@ -46,6 +54,14 @@ namespace DALSALOR.AccessPoint.RetailApp.Utils
         TTS,
         NONE,
         MIXED,
+        EATN,
+        Returns,
+        Manual,
+        SKUSort,
+        NEW_NODE,
+        MediumRed,
+        MediumGreen,
+        MediumBlue
     }
 
     public enum AccessPointIndicatorTypeEnum
@@ -75,7 +91,21 @@ namespace DALSALOR.AccessPoint.RetailApp.Utils
         PpATNNumber = 4,
         eATNNumber = 5,
         INFONoticeBarcode = 6,
-        NotificationBarcode = 7
+        NotificationBarcode = 7,
+        /// <summary>
+        /// Other names the Android head uses for the members above (same values, so the drop-off detection loop is unchanged).
+        /// </summary>
+        NONE = Unknown,
+        TRACKING = TrackingNumber,
+        Tracking = TrackingNumber,
+        TrackingNo = TrackingNumber,
+        ShippingTicket = ShippingTicketId,
+        SHIPPING_TICKET = ShippingTicketId,
+        ShippingTicketID = ShippingTicketId,
+        Prelabel = PreLabelPackageId,
+        PPATN = PpATNNumber,
+        EATN = eATNNumber,
+        Eatn = eATNNumber
     }
 
     /// <summary>
@@ -104,7 +134,18 @@ namespace DALSALOR.AccessPoint.RetailApp.Utils
         /// </summary>
         DALSALOR = 1,
         Kiala = 2,
-        OTC = 3
+        OTC = 3,
+        None = Unknown,
+        UNKNOWN = Unknown,
+        /// <summary>
+        /// A mail-service package (a code that is not a tracking number).
+        /// </summary>
+        DALSALORMail = 4,
+        /// <summary>
+        /// A package held by the access point itself.
+        /// </summary>
+        AccessPoint = 5,
+        Dalsalor = DALSALOR
     }
     #endregion
 }

@@ -5,13 +5,15 @@ using Microsoft.Practices.ObjectBuilder2;
 using Microsoft.Practices.Unity;
 using DALSALOR.AccessPoint.BusinessObjects;
 using DALSALOR.AccessPoint.RetailApp.Entity;
-using DALSALOR.AccessPoint.RetailApp.Entity.service.AccessPointService;
+using static DALSALOR.AccessPoint.RetailApp.Entity.service.AccessPointService;
 using DALSALOR.AccessPoint.RetailApp.Manager;
 using DALSALOR.AccessPoint.RetailApp.Models;
-using DALSALOR.AccessPoint.RetailApp.Webservice.Models.AccessPointRESTEntity;
+using static DALSALOR.AccessPoint.RetailApp.Webservice.Models.AccessPointRESTEntity;
 using DALSALOR.AccessPoint.RetailApp.Interface;
 using CarrierTrackingNoPattern = DALSALOR.AccessPoint.RetailApp.Entity.CarrierTrackingNoPattern;
+using AccountInformation = DALSALOR.AccessPoint.RetailApp.Entity.AccountInformation;
 using System.Globalization;
+using Location = DALSALOR.AccessPoint.RetailApp.Models.Location;
 namespace DALSALOR.AccessPoint.RetailApp.Utils
 {
     public static class ExtensionHelper
@@ -1312,7 +1314,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Utils
             {
                 var objInventory = new Inventory
                 {
-                    InventoryID = data.InventoryId,
+                    Id = data.InventoryId,
                     LastCollectionDate = data.LastCollectionDate,
                     TrackNo = data.TrackNo,
                     AdultSignatureIndicator = data.AdultSignatureIndicator,
@@ -1350,7 +1352,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Utils
         /// The consignee's personal name wins; the company name is used only when the personal name
         /// is absent or empty. Name must not be null.
         /// </summary>
-        private static string GetClaimantName(PackageDetailsType package)
+        internal static string GetClaimantName(PackageDetailsType package)
         {
             var consigneeName = string.Empty;
             if (package.Name.Any())
@@ -1370,7 +1372,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Utils
             return consigneeName;
         }
 
-        private static string GetShippertName(PackageDetailsType package)
+        internal static string GetShippertName(PackageDetailsType package)
         {
             var shipperName = string.Empty;
             if (package.Name.Any())

@@ -23,6 +23,24 @@ namespace DALSALOR.AccessPoint.RetailApp.Utils
 
         CancelScanType=9,
 
-        CarrierDeterminatorType=10
+        CarrierDeterminatorType=10,
+        Language = LocalizationLanguages,
+        RefusalReason = RefusalReasonType,
+        Country = CountryNames,
+        /// <summary>
+        /// Scan type entries: the carrier types enabled for a scan type code.
+        /// </summary>
+        ScanType = CarrierDeterminatorType,
+        Mode = 11,
+        Origin = 12,
+        DestinationStatusCode = 13,
+        ActivityCode = 14,
+        AccessMode = 15,
+        ApiActionType = 16,
+        /// <summary>
+        /// Package types shown for delivery.
+        /// </summary>
+        DeliverPackageType = 17,
+        InventoryScan = InventoryScanType
     }
 }

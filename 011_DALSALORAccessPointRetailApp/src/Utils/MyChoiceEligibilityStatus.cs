@@ -17,6 +17,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Utils
 
         Duplicate_Enrollment = 5,
 
-        Company_User = 6
+        Company_User = 6,
+        HHBAEligibility = 7
     }
 }

@@ -15,5 +15,12 @@ namespace DALSALOR.AccessPoint.RetailApp.Utils
         SwapPackage = 3,
 
         Payment = 4,
+        /// <summary>
+        /// Other names the Android head uses for the members above.
+        /// </summary>
+        None = Unknown,
+        Carrier = CarrierDetermination,
+        Verification = AgeIDVerification,
+        Swappackage = SwapPackage
     }
 }

@@ -14,6 +14,14 @@ namespace DALSALOR.AccessPoint.RetailApp.Utils
         READY_FOR_CONSIGNEE_PICKUP,
         DISPOSSESSIONS = 6,
         DROP_OFF = 8,
-        INVALID = 9
+        INVALID = 9,
+        /// <summary>
+        /// The status code of packages waiting for carrier pickup.
+        /// </summary>
+        PICKUP = READY_FOR_DALSALOR_PICKUP,
+        /// <summary>
+        /// The status code of packages in inventory, waiting for their consignee.
+        /// </summary>
+        INVENTORY = READY_FOR_CONSIGNEE_PICKUP
     }
 }

@@ -6,6 +6,15 @@ namespace DALSALOR.AccessPoint.RetailApp.Utils
    public enum ShipperMatchType
     {
       RETURNS_EATN,
-      RETURNS_CLOSE_BAG
+      RETURNS_CLOSE_BAG,
+      /// <summary>
+      /// A returns manager account (eATN packages and returns).
+      /// </summary>
+      RETURNS = RETURNS_EATN,
+      eAtnPackage = RETURNS_EATN,
+      /// <summary>
+      /// A consolidation bag account.
+      /// </summary>
+      ConsolidationBag = RETURNS_CLOSE_BAG
     }
 }

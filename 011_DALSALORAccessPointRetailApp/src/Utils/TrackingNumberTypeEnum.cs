@@ -6,6 +6,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Utils
     public enum TrackingNumberTypeEnum
     {
         TrackingNumber=1,
-        PrivateTrackingNumber=2
+        PrivateTrackingNumber=2,
+        DALSALORTrackingNumber = TrackingNumber
     }
 }

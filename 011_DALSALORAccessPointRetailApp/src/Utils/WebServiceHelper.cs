@@ -1,5 +1,5 @@
 using Microsoft.Practices.Unity;
-using DALSALOR.AccessPoint.RetailApp.Entity.service.AccessPointService;
+using static DALSALOR.AccessPoint.RetailApp.Entity.service.AccessPointService;
 using DALSALOR.AccessPoint.RetailApp.Interface;
 
 namespace DALSALOR.AccessPoint.RetailApp.Utils

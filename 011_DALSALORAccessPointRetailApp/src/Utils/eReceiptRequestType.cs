@@ -9,7 +9,12 @@ namespace DALSALOR.AccessPoint.RetailApp.Utils
              PRINT = 3,
              EMAIL = 5,
              SMS = 19,
-             LLP = 20
-
-         }
+             LLP = 20,
+        /// <summary>
+        /// Other names the Android head uses for the members above.
+        /// </summary>
+        print = PRINT,
+        email = EMAIL,
+        sms = SMS
+    }
      }

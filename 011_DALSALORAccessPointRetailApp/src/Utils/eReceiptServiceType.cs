@@ -6,6 +6,11 @@ namespace DALSALOR.AccessPoint.RetailApp.Utils
     public enum eReceiptServiceType
     {
         PICKUP = 5,
-        DROPOFF = 6
+        DROPOFF = 6,
+        /// <summary>
+        /// Other names the Android head uses for the members above.
+        /// </summary>
+        pickup = PICKUP,
+        dropoff = DROPOFF
     }
 }

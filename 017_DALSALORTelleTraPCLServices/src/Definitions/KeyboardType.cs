@@ -11,6 +11,10 @@ namespace DALSALOR.TelleTra.PCL.Services.Definitions
         Numeric,
         Telephone,
         Text,
-        Url
+        Url,
+        // Spellings the callers use, each the keyboard above that it means.
+        NumericTelephone = Telephone,
+        NumericAndDecimal = Numeric,
+        Alpha = Text
     }
 }

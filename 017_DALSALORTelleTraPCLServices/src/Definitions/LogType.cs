@@ -9,6 +9,9 @@ namespace DALSALOR.TelleTra.PCL.Services.Definitions
         INFO,
         WARNING,
         ERROR,
-        FATAL
+        FATAL,
+        Debug = DEBUG,
+        Info = INFO,
+        Error = ERROR
     }
 }

@@ -50,7 +50,7 @@ namespace DALSALOR.TelleTra.PCL.Services.Services
         /// Passes the extra data and error state along with the exception, for providers that
         /// record context.
         /// </summary>
-        public static void ReportException(Exception e, Dictionary<string, string> data, ErrorStateEnum errorState)
+        public static void ReportException(Exception e, Dictionary<string, string> data, ErrorStateEnum errorState = ErrorStateEnum.ERROR)
         {
             RegisteredService?.Report(e, data, errorState);
         }

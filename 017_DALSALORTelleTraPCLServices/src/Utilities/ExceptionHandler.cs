@@ -64,7 +64,7 @@ namespace DALSALOR.TelleTra.PCL.Services.Utilities
         (
             Exception exception,
             Dictionary<string, string> dataDictionary,
-            ErrorStateEnum errorState,
+            ErrorStateEnum errorState = ErrorStateEnum.ERROR,
             [CallerMemberName] string callerName = "",
             [CallerLineNumber] int callerLine = 0)
         {

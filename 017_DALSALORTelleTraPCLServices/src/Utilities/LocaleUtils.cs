@@ -18,6 +18,7 @@ namespace DALSALOR.TelleTra.PCL.Services.Utilities
     using DALSALOR.TelleTra.PCL.Services.Services;
 
     using Constants = DALSALOR.TelleTra.PCL.Resources.Constants;
+    using Locale = DALSALOR.TelleTra.PCL.Services.Models.Common.Locale;
 
     /// <summary>
     /// Locale Utils

@@ -9,7 +9,6 @@ using DALSALOR.TelleTra.PCL.Services.Models.DCO;
 using DALSALOR.TelleTra.PCL.Services.Models.PromotionContent;
 using DALSALOR.TelleTra.PCL.Services.Models.Tracking;
 using DALSALOR.TelleTra.PCL.Services.Services;
-using DALSALOR.TelleTra.PCL.Services.Services.Interfaces;
 using DALSALOR.TelleTra.PCL.Services.Utilities;
 using DALSALOR.TelleTra.PCL.Resources.Enumerations;
 using DALSALOR.TelleTra.PCL.Utilities.Handlers;
@@ -20,6 +19,7 @@ using static DALSALOR.TelleTra.PCL.Resources.Constants.AppConstants;
 using packProgress = System.Collections.Generic.List<DALSALOR.TelleTra.PCL.Services.Models.Tracking.PackageProgressDetails>;
 using CC = DALSALOR.TelleTra.PCL.Resources.Resx.AppStringResources;
 using ResWords = DALSALOR.TelleTra.PCL.Resources.Readers.ResourceReader;
+using AddressType = DALSALOR.TelleTra.PCL.Services.Models.Common.AddressType;
 
 namespace DALSALOR.TelleTra.PCL.Utilities.Extensions
 {
@@ -392,7 +392,7 @@ namespace DALSALOR.TelleTra.PCL.Utilities.Extensions
                 string.Compare(shipment.UpgradeStatus, "S") == 0;
         }
 
-        public static bool IsSurePostCode(string code)
+        public static bool IsSurePostCode(this string code)
         {
             return
                 string.Compare(code, "031") == 0 ||

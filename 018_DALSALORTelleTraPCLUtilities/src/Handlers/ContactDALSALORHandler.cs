@@ -7,7 +7,6 @@ namespace DALSALOR.TelleTra.PCL.Utilities.Handlers
     using DALSALOR.TelleTra.PCL.Services.Manager;
     using DALSALOR.TelleTra.PCL.Services.Models.Common;
     using DALSALOR.TelleTra.PCL.Services.Models.Common.ContactUs;
-    using DALSALOR.TelleTra.PCL.Services.Models.Enrollment.QueryEnrollment.Response;
     using DALSALOR.TelleTra.PCL.Services.Services;
     using DALSALOR.TelleTra.PCL.Services.Utilities;
     using DALSALOR.TelleTra.PCL.Utilities.HttpConnections;

@@ -13,6 +13,7 @@ using DALSALOR.TelleTra.PCL.Services.Services;
 using DALSALOR.TelleTra.PCL.Utilities.HttpConnections;
 using DALSALOR.TelleTra.PCL.Utilities.Utils;
 using DALSALOR.TelleTra.PCL.Services.Models.Profile;
+using ContactInfoType = DALSALOR.TelleTra.PCL.Services.Models.DCO.ContactInfoType;
 
 namespace DALSALOR.TelleTra.PCL.Utilities.Handlers
 {

@@ -44,7 +44,12 @@ namespace DALSALOR.TelleTra.PCL.Utilities.Handlers
             MemoryStream memoryStream = new MemoryStream(cipherTextBytes);
             CryptoStream cryptoStream = new CryptoStream(memoryStream, symmetricKey.CreateDecryptor(keyBytes, initVectorBytes), CryptoStreamMode.Read);
             byte[] plainTextBytes = new byte[cipherTextBytes.Length];
-            int decryptedByteCount = cryptoStream.Read(plainTextBytes, 0, plainTextBytes.Length);
+            // A single Read may return only part of the text, so read until the stream ends.
+            int decryptedByteCount = 0, read;
+            while ((read = cryptoStream.Read(plainTextBytes, decryptedByteCount, plainTextBytes.Length - decryptedByteCount)) > 0)
+            {
+                decryptedByteCount += read;
+            }
             memoryStream.Close();
             cryptoStream.Close();
             return System.Text.Encoding.UTF8.GetString(plainTextBytes, 0, decryptedByteCount);

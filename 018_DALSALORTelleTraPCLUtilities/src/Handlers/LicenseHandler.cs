@@ -57,7 +57,7 @@ namespace DALSALOR.TelleTra.PCL.Utilities.Handlers
 
             try
             {
-                string licenseRequest = XMLUtilities.convertToXML(AccessLicenseRequest(devKey));
+                string licenseRequest = XMLUtilities.convertToXML<AccessLicenseRequest>(AccessLicenseRequest(devKey));
                 
                 if (!string.IsNullOrWhiteSpace(licenseRequest))
                 {

@@ -12,7 +12,6 @@ using DALSALOR.TelleTra.PCL.Services.Models.Enrollment;
 using DALSALOR.TelleTra.PCL.Services.Models.Login;
 using DALSALOR.TelleTra.PCL.Services.Models.Request;
 using DALSALOR.TelleTra.PCL.Services.Services;
-using DALSALOR.TelleTra.PCL.Services.Services.OAuth.Interface;
 using DALSALOR.TelleTra.PCL.Services.Utilities;
 using DALSALOR.TelleTra.PCL.Utilities.HttpConnections;
 using DALSALOR.TelleTra.PCL.Utilities.Utils;

@@ -699,9 +699,9 @@ namespace DALSALOR.TelleTra.PCL.Utilities.HttpConnections
                 }
                 Logger.Info("JSON Start Time: " + DateTime.Now.ToString("T"));
                 var watch = Stopwatch.StartNew();
-                var request = new HttpRequestMessage(HttpMethod.Delete, uri);
-                request.Content = new StringContent(_body, Encoding.UTF8, "application/json");
-                var response = await retryPolicy().ExecuteAsync(async () => await httpClient.SendAsync(request));
+                // A request message can be sent only once, so each attempt builds its own.
+                var response = await retryPolicy().ExecuteAsync(async () => await httpClient.SendAsync(
+                    new HttpRequestMessage(HttpMethod.Delete, uri) { Content = new StringContent(_body, Encoding.UTF8, "application/json") }));
                 Logger.Info("JSON Elapsed Time: " + watch.ElapsedMilliseconds + "ms");
                 if (response == null)
                 {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using DALSALOR.TelleTra.PCL.Resources.Constants;
-using DALSALOR.TelleTra.PCL.Services.Login;
 using DALSALOR.TelleTra.PCL.Services.Models.Common.LocalStore;
 using DALSALOR.TelleTra.PCL.Services.Models.Login;
 using DALSALOR.TelleTra.PCL.Services.Models.Request;

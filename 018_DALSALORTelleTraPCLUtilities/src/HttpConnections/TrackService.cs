@@ -1,7 +1,6 @@
 using System.Threading.Tasks;
 using DALSALOR.TelleTra.PCL.Resources.Constants;
 using DALSALOR.TelleTra.PCL.Services.Models.Request;
-using DALSALOR.TelleTra.PCL.Services.Models.ShippingManager;
 using DALSALOR.TelleTra.PCL.Services.Models.TrackHistory;
 
 namespace DALSALOR.TelleTra.PCL.Utilities.HttpConnections

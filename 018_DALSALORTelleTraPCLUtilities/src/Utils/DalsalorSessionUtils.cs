@@ -14,6 +14,7 @@ using DALSALOR.TelleTra.PCL.Services.Models.Enrollment;
 using DALSALOR.TelleTra.PCL.Services.Models.DalsalorSession;
 using DALSALOR.TelleTra.PCL.Services.Services;
 using DALSALOR.TelleTra.PCL.Utilities.Handlers;
+using Locale = DALSALOR.TelleTra.PCL.Resources.Models.Locale;
 
 namespace DALSALOR.TelleTra.PCL.Utilities.Utils
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
-using DALSALOR.TelleTra.PCL.Resources.ApplicationTheme;
 using DALSALOR.TelleTra.PCL.Resources.Constants;
 using DALSALOR.TelleTra.PCL.Resources.Enumerations;
 using DALSALOR.TelleTra.PCL.Resources.Resx;
@@ -10,11 +9,9 @@ using DALSALOR.TelleTra.PCL.Services.Models.Common;
 using DALSALOR.TelleTra.PCL.Services.Models.Common.LocalStore;
 using DALSALOR.TelleTra.PCL.Services.Models.Locator;
 using DALSALOR.TelleTra.PCL.Services.Models.Login;
-using DALSALOR.TelleTra.PCL.Services.Models.Preference;
 using DALSALOR.TelleTra.PCL.Services.Services;
 using DALSALOR.TelleTra.PCL.Services.Utilities;
 using DALSALOR.TelleTra.PCL.Utilities.Handlers;
-using DALSALOR.TelleTra.PCL.Utilities.Interfaces;
 
 namespace DALSALOR.TelleTra.PCL.Utilities.Utils
 {

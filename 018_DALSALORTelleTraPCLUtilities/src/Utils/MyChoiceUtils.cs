@@ -13,6 +13,7 @@ using DALSALOR.TelleTra.PCL.Services.Models.Response;
 using DALSALOR.TelleTra.PCL.Services.Models.Tracking;
 using DALSALOR.TelleTra.PCL.Services.Services;
 using DALSALOR.TelleTra.PCL.Utilities.Handlers;
+using AddressType = DALSALOR.TelleTra.PCL.Services.Models.Common.AddressType;
 
 namespace DALSALOR.TelleTra.PCL.Utilities.Utils
 {

@@ -20,6 +20,7 @@ using DALSALOR.TelleTra.PCL.Services.Models.Tracking;
 using DALSALOR.TelleTra.PCL.Services.Utilities;
 using DALSALOR.TelleTra.PCL.Utilities.Extensions;
 using AddressType = DALSALOR.TelleTra.PCL.Services.Models.Common.AddressType;
+using Locale = DALSALOR.TelleTra.PCL.Resources.Models.Locale;
 
 
 namespace DALSALOR.TelleTra.PCL.Utilities.Utils

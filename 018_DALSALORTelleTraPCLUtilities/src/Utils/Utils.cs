@@ -895,7 +895,7 @@ namespace DALSALOR.TelleTra.PCL.Utilities.Utils
 
         #region return or space method
 
-        public static string EmptyString(String value)
+        public static string EmptyString(this String value)
         {
             if (!String.IsNullOrEmpty(value))
             {

@@ -74,8 +74,8 @@ namespace DALSALOR.WIFI.ViewModels
             set { SetProperty(ref receiveCount, value); }
         }
 
-        private readonly ImageSource imageGreen = ImageSource.FromResource("DALSALOR.WIFI.Resources.green_02.png", null);
-        private readonly ImageSource imageRed = ImageSource.FromResource("DALSALOR.WIFI.Resources.red_02.png", null);
+        private readonly ImageSource imageGreen = ImageSource.FromResource("DALSALOR.WIFI.Resources.green_02.png");
+        private readonly ImageSource imageRed = ImageSource.FromResource("DALSALOR.WIFI.Resources.red_02.png");
 
         private int disconnect = 0;
 

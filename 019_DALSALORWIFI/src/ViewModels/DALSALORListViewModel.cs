@@ -176,6 +176,7 @@ namespace DALSALOR.WIFI.ViewModels
                                 Index = MainService.ItemList[item.No].No,
                                 DeviceName = item.DeviceName,
                                 Status = item.Status,
+                                AlarmStatus = item.AlarmStatus,
                                 AlarmTitle = item.Status ? AlarmTitle : "Disconnection ",
                                 StatusColor = item.Status ? AlarmColor : Color.Orange,
                                 IP = item.IP,

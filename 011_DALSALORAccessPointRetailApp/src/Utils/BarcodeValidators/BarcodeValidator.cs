@@ -4,7 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using DALSALOR.AccessPoint.RetailApp.Entity;
-using DALSALOR.AccessPoint.RetailApp.Entity.service.AccessPointService;
+using static DALSALOR.AccessPoint.RetailApp.Entity.service.AccessPointService;
 using DALSALOR.AccessPoint.RetailApp.Interface;
 using DALSALOR.AccessPoint.RetailApp.Models;
 
@@ -381,7 +381,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Utils.BarcodeValidators
             bool isValid = true;
             if (barcode != null && !string.IsNullOrEmpty(barcode.Code))
             {
-                var validationResp = new PpATNNumberValidator().Validate(barcode);
+                var validationResp = new PpATNNumberValidator().Validate(barcode, null);
                 if (validationResp.IsValidBarcode)
                 {
                     // The entry at packageIndex is the slot being filled. Scanning the same code
@@ -455,7 +455,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Utils.BarcodeValidators
                         }
                     }
                 }
-                else if (new PpATNNumberValidator().Validate(new BarcodeBase(barcode.Code, ScanModule.ShippingTicketDropOff, BarcodeType.PpATNNumber)).IsValidBarcode)
+                else if (new PpATNNumberValidator().Validate(new BarcodeBase(barcode.Code, ScanModule.ShippingTicketDropOff, BarcodeType.PpATNNumber), null).IsValidBarcode)
                 {
                     var packageToValidate = shippingTicketDtls.PreLabelPackages.ElementAtOrDefault(packageIndex).Barcode;
 
@@ -755,7 +755,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Utils.BarcodeValidators
                 {
                     isValid = true;
                 }
-                else if (new PpATNNumberValidator().Validate(new BarcodeBase(barcode.Code, barcode.ScanModule, BarcodeType.PpATNNumber)).IsValidBarcode)
+                else if (new PpATNNumberValidator().Validate(new BarcodeBase(barcode.Code, barcode.ScanModule, BarcodeType.PpATNNumber), null).IsValidBarcode)
                 {
                     isValid = true;
                 }

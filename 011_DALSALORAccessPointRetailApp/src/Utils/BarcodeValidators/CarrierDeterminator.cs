@@ -26,7 +26,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Utils.BarcodeValidators
             if (configurator != null)
             {
                 carrierTypesSupportedByScanType = configurator.FetchMetaDataItems()
-                   .Where(x => x.MetaDataType == MetaDataType.ScanType && x.Code == scanTypeCode)
+                   .Where(x => x.MetaDataType == (int)MetaDataType.ScanType && x.Code == scanTypeCode)
                    .ToList();
             }
 

@@ -5,6 +5,7 @@ using DALSALOR.TelleTra.PCL.Services.Utilities;
 using System.Xml.Serialization;
 using DALSALOR.TelleTra.PCL.Resources.Enumerations;
 using DALSALOR.TelleTra.PCL.Services.Models.Tracking;
+using AddressType = DALSALOR.TelleTra.PCL.Services.Models.Common.AddressType;
 
 namespace DALSALOR.TelleTra.PCL.Services.Models.AddressBook
 {

@@ -8,6 +8,12 @@ namespace DALSALOR.TelleTra.PCL.Services.Models.Common
         None,
         AllCharacters,
         Sentences,
-        Words
+        Words,
+        // Spellings the callers use, each the option above that it means.
+        Off = None,
+        Characters = AllCharacters,
+        CapAllCharacters = AllCharacters,
+        Title = Words,
+        WordStarting = Words
     }
 }

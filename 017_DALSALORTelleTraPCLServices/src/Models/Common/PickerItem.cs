@@ -160,18 +160,25 @@ namespace DALSALOR.TelleTra.PCL.Services.Models.Common
         }
 
         /// <summary>
+        /// An item known only by its text.
+        /// </summary>
+        public PickerItem(string description) : this(null, description)
+        {
+        }
+
+        /// <summary>
         /// Simple construtor for a simple case
         /// </summary>
         /// <param name="uniqueID"></param>
-        /// <param name="displayText"></param>
+        /// <param name="displayedName"></param>
         /// <param name="item"></param>
-        public PickerItem(string uniqueID, string displayText, object item = null)
+        public PickerItem(string uniqueID, string displayedName, object item = null)
         {
             // The constructor writes fields directly, so it raises no PropertyChanged and doesn't
-            // trim displayText.
+            // trim displayedName.
             _uniqueID = uniqueID;
             // The accessibility text defaults to the display text.
-            _description = _accessibilityDescription = displayText;
+            _description = _accessibilityDescription = displayedName;
             _item = item;
         }
 

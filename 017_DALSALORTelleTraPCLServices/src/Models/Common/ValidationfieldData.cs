@@ -495,7 +495,7 @@ namespace DALSALOR.TelleTra.PCL.Services.Models.Common
     /// Typed view over the same stored value and tag; reading them casts, so an incompatible stored
     /// object throws InvalidCastException.
     /// </summary>
-    public class ValidationFieldData<TValueType, TTagType>:
+    public partial class ValidationFieldData<TValueType, TTagType>:
         ValidationFieldData,
         IValidationFieldData<TValueType, TTagType>
 

@@ -2,6 +2,7 @@ using System;
 using System.Xml.Serialization;
 using DALSALOR.TelleTra.PCL.Services.Models.Common;
 using DALSALOR.TelleTra.PCL.Services.Models.Tracking;
+using AddressType = DALSALOR.TelleTra.PCL.Services.Models.Common.AddressType;
 
 namespace DALSALOR.TelleTra.PCL.Services.Models.DCO
 {

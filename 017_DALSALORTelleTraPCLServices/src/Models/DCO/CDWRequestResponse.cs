@@ -3,6 +3,7 @@ namespace DALSALOR.TelleTra.PCL.Services.Models.DCO
     using System.Collections.Generic;
     using DALSALOR.TelleTra.PCL.Services.Definitions;
     using DALSALOR.TelleTra.PCL.Services.Models.Request;
+    using DALSALOR.TelleTra.PCL.Services.Models.Response;
     using DALSALOR.TelleTra.PCL.Services.Utilities;
     using Newtonsoft.Json;
     using System.Xml.Serialization;
@@ -659,7 +660,11 @@ namespace DALSALOR.TelleTra.PCL.Services.Models.DCO
         {
             DCO = 0,
             Enrollment,
-            SelectedAppLocale
+            SelectedAppLocale,
+            // Flows named by the screens, each with the phone rules of the flow above it belongs to.
+            DELIVERY_CHANGE = DCO,
+            ALTERNATE_ADDRESS_REQUESTER_ADDRESS = DCO,
+            Vacation = Enrollment
         }
 
         /// <summary>

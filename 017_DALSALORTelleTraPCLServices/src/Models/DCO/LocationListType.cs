@@ -6,6 +6,7 @@ using DALSALOR.TelleTra.PCL.Services.Models.Tracking;
 using DALSALOR.TelleTra.PCL.Services.Services;
 using DALSALOR.TelleTra.PCL.Services.Utilities;
 using System.Xml.Serialization;
+using AddressType = DALSALOR.TelleTra.PCL.Services.Models.Common.AddressType;
 
 #pragma warning disable 1591
 

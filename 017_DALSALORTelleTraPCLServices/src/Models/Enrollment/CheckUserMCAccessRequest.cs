@@ -5,7 +5,7 @@ using DALSALOR.TelleTra.PCL.Services.Models.Request;
 namespace DALSALOR.TelleTra.PCL.Services.Models.Enrollment
 {
     /// <remarks/>
-    public class CheckUserMCAccessRequest : WebServiceRequest
+    public partial class CheckUserMCAccessRequest : WebServiceRequest
     {
         /// <summary>
         /// Derives from WebServiceRequest; the header goes in the common namespace.

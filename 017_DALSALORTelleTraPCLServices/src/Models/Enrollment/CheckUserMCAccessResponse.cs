@@ -9,7 +9,7 @@ namespace DALSALOR.TelleTra.PCL.Services.Models.Enrollment
     using Newtonsoft.Json;
 
     /// <remarks/>
-    public class CheckUserMCAccessResponse
+    public partial class CheckUserMCAccessResponse
     {
         /// <summary>
         /// Carries the common response header in the common namespace.

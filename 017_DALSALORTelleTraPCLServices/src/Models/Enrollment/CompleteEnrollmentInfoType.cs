@@ -7,6 +7,7 @@ namespace DALSALOR.TelleTra.PCL.Services.Models.Enrollment
 {
     using Newtonsoft.Json;
     using DALSALOR.TelleTra.PCL.Services.Utilities;
+    using LocalStore = DALSALOR.TelleTra.PCL.Services.Models.Common.LocalStore;
 
     /// <remarks/>
     public class CompleteEnrollmentInfoType
@@ -153,6 +154,13 @@ namespace DALSALOR.TelleTra.PCL.Services.Models.Enrollment
                 this.houseHoldMembersField = value;
             }
         }
+
+        /// <summary>
+        /// Sign-up status of the high-value package pickup code and of the locker pickup code.
+        /// </summary>
+        public string HighValuePackagePickupCode { get; set; }
+
+        public string LockerPickupCd { get; set; }
 
         /// <remarks/>
         public MCEProfileAddressType DeliveryAddress

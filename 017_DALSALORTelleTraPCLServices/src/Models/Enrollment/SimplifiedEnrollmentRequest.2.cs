@@ -8,7 +8,7 @@ namespace DALSALOR.TelleTra.PCL.Services.Models.Enrollment
     /// Serialized request body for the simplified enrollment call; every flag is carried as a
     /// string, so the wire value is passed through unchanged and never parsed here.
     /// </summary>
-    public class SimplifiedEnrollmentRequest : Request.WebServiceRequest
+    public partial class SimplifiedEnrollmentRequest : Request.WebServiceRequest
     {
         /// <summary>
         /// Fully qualified because the string RequestType property below hides the common type name

@@ -11,13 +11,8 @@ namespace DALSALOR.TelleTra.PCL.Services.Models.Enrollment
     /// Carries the full change set for a simplified enrollment, including address, account and
     /// subscription data.
     /// </summary>
-    public class SimplifiedEnrollmentRequest : WebServiceRequest
+    public partial class SimplifiedEnrollmentRequest : WebServiceRequest
     {
-        [XmlElement(Namespace = "http://www.dalsalor.com/XMLSchema/XOLTWS/Common/v1.0")]
-        public RequestType Request { get; set; }
-
-        public MCELocaleType Locale { get; set; }
-
         public DeliveryAddressType DeliveryAddress { get; set; }
 
         public string AccountNumber { get; set; }

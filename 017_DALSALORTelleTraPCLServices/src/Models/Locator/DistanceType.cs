@@ -1,3 +1,4 @@
+using UnitOfMeasurementType = DALSALOR.TelleTra.PCL.Services.Models.Tracking.UnitOfMeasurementType;
 namespace DALSALOR.TelleTra.PCL.Services.Models.Locator
 {
    /// <summary>

@@ -1,3 +1,4 @@
+using UnitOfMeasurementType = DALSALOR.TelleTra.PCL.Services.Models.Tracking.UnitOfMeasurementType;
 using System.Collections.Generic;
 using System.Xml;
 using DALSALOR.TelleTra.PCL.Services.Models.Request;

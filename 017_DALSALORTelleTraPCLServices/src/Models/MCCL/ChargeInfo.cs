@@ -583,11 +583,11 @@ namespace DALSALOR.TelleTra.PCL.Services.Models.MCCL
         /// are skipped. Throws if DeliveryAlertsType is null or if a matching alert has a null
         /// DeliveryAddressValue.
         /// </summary>
-        public List<Services.Models.DCO.AlertDestinationObject> generateAlertsList()
+        public List<global::DALSALOR.TelleTra.PCL.Services.Models.DCO.AlertDestinationObject> generateAlertsList()
         {
              List<string> phones = new List<string>();
              string email = "";
-            List<Services.Models.DCO.AlertDestinationObject> alertsList = new List<Services.Models.DCO.AlertDestinationObject>();
+            List<global::DALSALOR.TelleTra.PCL.Services.Models.DCO.AlertDestinationObject> alertsList = new List<global::DALSALOR.TelleTra.PCL.Services.Models.DCO.AlertDestinationObject>();
             foreach (var alert in DeliveryAlertsType)
             {
                 // Once five phones are held, further "04" alerts skip this branch. However, the
@@ -599,7 +599,7 @@ namespace DALSALOR.TelleTra.PCL.Services.Models.MCCL
                     if (!phones.Contains(alert.DeliveryAddressValue.Trim()))
                     {
                         phones.Add(alert.DeliveryAddressValue.Trim());
-                        alertsList.Add(new Services.Models.DCO.AlertDestinationObject("04", alert.DeliveryAddressValue.Trim()));
+                        alertsList.Add(new global::DALSALOR.TelleTra.PCL.Services.Models.DCO.AlertDestinationObject("04", alert.DeliveryAddressValue.Trim()));
                     }
                 }
                 else if (alert?.MediaType != null && alert.MediaType.Equals("12"))
@@ -607,7 +607,7 @@ namespace DALSALOR.TelleTra.PCL.Services.Models.MCCL
                     // email keeps only the most recent value, but each e-mail alert still gets its
                     // own entry, so two identical addresses produce two destinations.
                     email = alert.DeliveryAddressValue.Trim();
-                    alertsList.Add(new Services.Models.DCO.AlertDestinationObject("12", email));
+                    alertsList.Add(new global::DALSALOR.TelleTra.PCL.Services.Models.DCO.AlertDestinationObject("12", email));
                 }
                 
                 // Stops the whole scan at the fifth distinct phone, so e-mail alerts that come

@@ -7,6 +7,8 @@ namespace DALSALOR.TelleTra.PCL.Services.Models.MCCL
     {
         ELIGIBLE,
         NOT_ELIGIBLE,
-        UNKNOWN
+        UNKNOWN,
+        YES = ELIGIBLE,
+        yes = ELIGIBLE
     };
 }

@@ -136,5 +136,7 @@ namespace DALSALOR.TelleTra.PCL.Services.Models.MYCWS
         public List<string> AuthenticationMethods { get; set; }
         public MCEUpdateInfoType UpdateInfo { get; set; }
         public MCEContactInfoTypeForRequest PrimaryName { get; set; }
+        public string HighValuePackagePickupCode { get; set; }
+        public string LockerPickupCd { get; set; }
     }
 }

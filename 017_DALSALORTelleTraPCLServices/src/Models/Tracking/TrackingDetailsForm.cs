@@ -4,6 +4,7 @@ using DALSALOR.TelleTra.PCL.Services.Models.MCCL;
 using DALSALOR.TelleTra.PCL.Services.Models.DCO;
 using DALSALOR.TelleTra.PCL.Resources.Enumerations;
 using DALSALOR.TelleTra.PCL.Services.Models.Common.LocalStore;
+using DeliveryAlertsEligibility = DALSALOR.TelleTra.PCL.Services.Models.MCCL.DeliveryAlertsEligibility;
 
 namespace DALSALOR.TelleTra.PCL.Services.Models.Tracking
 {

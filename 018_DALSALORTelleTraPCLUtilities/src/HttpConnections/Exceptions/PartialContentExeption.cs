@@ -40,7 +40,7 @@ namespace DALSALOR.TelleTra.PCL.Utilities.HttpConnections.Exceptions
         /// The inner exception is accepted but not passed to the base, so InnerException stays
         /// null.
         /// </summary>
-        public PartialContentExeption(HttpStatusCode code, string content, Type contentType, Exception inner)
+        public PartialContentExeption(HttpStatusCode code, string content, Type contentType, Exception inner = null)
         {
             HttpCode = code;
             Content = content;

@@ -43,7 +43,7 @@ namespace DALSALOR.TelleTra.PCL.Utilities.HttpConnections.Exceptions
         /// Message and inner exception stay at the base defaults. Content, code, type and fault are
         /// stored as given, and any of them may be null.
         /// </summary>
-        public ServiceAuthenticationException(HttpStatusCode code, string content, Type contentType, Fault fault)
+        public ServiceAuthenticationException(HttpStatusCode code, string content, Type contentType, Fault fault = null)
         {
             Content = content;
             HttpCode = code;

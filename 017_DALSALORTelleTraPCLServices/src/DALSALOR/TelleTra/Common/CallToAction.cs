@@ -35,19 +35,42 @@ namespace DALSALOR.TelleTra.Common
         GET_DIRECTIONS,
         SHIP_QUOTE,
         SHIP_HISTORY,
-        SHIP_CREATE
+        SHIP_CREATE,
+        // Names the callers use: new actions first, then the spellings of actions above.
+        Surepost,
+        UpdateDeliveryInstructions,
+        EInvite,
+        AlertPreferences,
+        DeliveryPreferences,
+        SAGAcceleratedEnrollment,
+        AccessPointsNearMe,
+        DETAILS,
+        VIEW_FUTURE_DELIVERY,
+        POP_D,
+        SUPPORT,
+        Reschedule = RESCHEDULE,
+        HoldDALSALOR = HOLD_AT_DALSALOR,
+        LeaveItWithNeighbor = LEAVE_WITH_NEIGHBOR,
+        UpgradeSurepost = UPGRADE_SUREPOST,
+        DeliveryChangeRequest = DELIVERY_CHANGE
     }
 
     public enum CallToActionType
     {
         NONE,
         PACKAGE,
-        MYCHOICE_MEMBERSHIP
+        MYCHOICE_MEMBERSHIP,
+        BILLP,
+        MANAGE_PREFERENCES,
+        TRACKING,
+        WEBVIEW
     }
 
     public enum MemberStatus {
         NONE,
         MEMBER,
-        NON_MEMBER
+        NON_MEMBER,
+        Member = MEMBER,
+        NonMember = NON_MEMBER
     }
 }
