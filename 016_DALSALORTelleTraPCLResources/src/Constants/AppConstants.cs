@@ -84,13 +84,17 @@ namespace DALSALOR.TelleTra.PCL.Resources.Constants
 
         public static readonly string TMID_VALUE = "tmid";
 
-        public static readonly string ENROLLMENT_NUMBER = "EnrollmentNumber";
+        public static readonly string ENROLLMENT_NUMBER = "ENROLLMENT_NUMBER";
 
-        public static readonly string ENTITY_STATE_ENUM = "EntityStateEnum";
+        public static readonly string ENTITY_STATE_ENUM = "ENTITY_STATE_ENUM";
 
-        public static readonly string MCE_ENTITY_TYPE = "MCEEntityType";
+        public static readonly string MCE_ENTITY_TYPE = "MCE_ENTITY_TYPE";
 
-        public static readonly string TRACKING_REQUEST_INFO_KEY = "TrackingRequestInfo";
+        public static readonly string ENROLLMENT_PAYMENT_MODE = "ENROLLMENT_PAYMENT_MODE";
+
+        public static readonly string UPDATE_SELECTED_ENROLLMENT = "UPDATE_SELECTED_ENROLLMENT";
+
+        public static readonly string TRACKING_REQUEST_INFO_KEY = "TRACKING_REQUEST_INFO_KEY";
 
         #endregion
 
@@ -106,7 +110,7 @@ namespace DALSALOR.TelleTra.PCL.Resources.Constants
 
         public static readonly string MOBILE_SHIP_TOKEN_COOKIE = "MOBILE_SHIP_TOKEN";
 
-        public static readonly string IV_SESSION_KEY = "IV_SESSION";
+        public static readonly string IV_SESSION_KEY = "IV_SESSION_KEY";
 
         public static readonly string DOAPP_SOLVINIA_SESSION_KEY = "DOAPP_SOLVINIA_SESSION";
 
@@ -290,7 +294,7 @@ namespace DALSALOR.TelleTra.PCL.Resources.Constants
 
         #endregion
 
-        #region Normenex chat SDK (stand-in in this build: ids stay empty)
+        #region Normenex chat SDK (stand-in in this build: ids stay empty, automation ids 0)
 
         public static readonly string NORMENEX_DATA_CENTER = "";
 
@@ -350,41 +354,41 @@ namespace DALSALOR.TelleTra.PCL.Resources.Constants
 
         public static readonly string NORMENEX_NETWORK_UNAVAILABLE_STRING = "Network unavailable";
 
-        public static readonly string NORMENEX_AUTO_ID_EN_US_CA_PROD = "";
+        public static readonly int NORMENEX_AUTO_ID_EN_US_CA_PROD = 0;
 
-        public static readonly string NORMENEX_AUTO_ID_EN_US_CA_PRE_PROD = "";
+        public static readonly int NORMENEX_AUTO_ID_EN_US_CA_PRE_PROD = 0;
 
-        public static readonly string NORMENEX_AUTO_ID_EN_UK_PROD = "";
+        public static readonly int NORMENEX_AUTO_ID_EN_UK_PROD = 0;
 
-        public static readonly string NORMENEX_AUTO_ID_EN_UK_PRE_PROD = "";
+        public static readonly int NORMENEX_AUTO_ID_EN_UK_PRE_PROD = 0;
 
-        public static readonly string NORMENEX_AUTO_ID_DE_DE_PROD = "";
+        public static readonly int NORMENEX_AUTO_ID_DE_DE_PROD = 0;
 
-        public static readonly string NORMENEX_AUTO_ID_DE_DE_PRE_PROD = "";
+        public static readonly int NORMENEX_AUTO_ID_DE_DE_PRE_PROD = 0;
 
-        public static readonly string NORMENEX_AUTO_ID_ES_ES_PROD = "";
+        public static readonly int NORMENEX_AUTO_ID_ES_ES_PROD = 0;
 
-        public static readonly string NORMENEX_AUTO_ID_ES_ES_PRE_PROD = "";
+        public static readonly int NORMENEX_AUTO_ID_ES_ES_PRE_PROD = 0;
 
-        public static readonly string NORMENEX_AUTO_ID_FR_CA_PROD = "";
+        public static readonly int NORMENEX_AUTO_ID_FR_CA_PROD = 0;
 
-        public static readonly string NORMENEX_AUTO_ID_FR_CA_PRE_PROD = "";
+        public static readonly int NORMENEX_AUTO_ID_FR_CA_PRE_PROD = 0;
 
-        public static readonly string NORMENEX_AUTO_ID_FR_FR_PROD = "";
+        public static readonly int NORMENEX_AUTO_ID_FR_FR_PROD = 0;
 
-        public static readonly string NORMENEX_AUTO_ID_FR_FR_PRE_PROD = "";
+        public static readonly int NORMENEX_AUTO_ID_FR_FR_PRE_PROD = 0;
 
-        public static readonly string NORMENEX_AUTO_ID_IT_IT_PROD = "";
+        public static readonly int NORMENEX_AUTO_ID_IT_IT_PROD = 0;
 
-        public static readonly string NORMENEX_AUTO_ID_IT_IT_PRE_PROD = "";
+        public static readonly int NORMENEX_AUTO_ID_IT_IT_PRE_PROD = 0;
 
-        public static readonly string NORMENEX_AUTO_ID_NL_NL_PROD = "";
+        public static readonly int NORMENEX_AUTO_ID_NL_NL_PROD = 0;
 
-        public static readonly string NORMENEX_AUTO_ID_NL_NL_PRE_PROD = "";
+        public static readonly int NORMENEX_AUTO_ID_NL_NL_PRE_PROD = 0;
 
-        public static readonly string NORMENEX_AUTO_ID_PL_PL_PROD = "";
+        public static readonly int NORMENEX_AUTO_ID_PL_PL_PROD = 0;
 
-        public static readonly string NORMENEX_AUTO_ID_PL_PL_PRE_PROD = "";
+        public static readonly int NORMENEX_AUTO_ID_PL_PL_PRE_PROD = 0;
 
         #endregion
 

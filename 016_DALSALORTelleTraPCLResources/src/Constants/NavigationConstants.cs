@@ -16,6 +16,6 @@ namespace DALSALOR.TelleTra.PCL.Resources.Constants
 
         public const string PARAM_ADDRESS = "PARAM_ADDRESS";
 
-        public const string TRACKING_REQUEST_INFO_KEY = "TRACKING_REQUEST_INFO";
+        public const string TRACKING_REQUEST_INFO_KEY = "TRACKING_REQUEST_INFO_KEY";
     }
 }

@@ -72,9 +72,10 @@ namespace DALSALOR.TelleTra.PCL.Resources.Constants
 
         public static readonly string MCCL_RESPONSE_SUCCESS = "000";
 
-        public static readonly string MCCL_DCO_INQUIRY_CODE = "DCO";
+        // One letter, as 015 DeliveryChangeRequestFactory sends the inquiry code: "C" in the DCR flow, "M" otherwise.
+        public const char MCCL_DCO_INQUIRY_CODE = 'M';
 
-        public static readonly string MCCL_DCR_INQUIRY_CODE = "DCR";
+        public const char MCCL_DCR_INQUIRY_CODE = 'C';
 
         public static readonly string INTERCEPT_TYPE_FUTURE_DELIVERY = "FD";
 

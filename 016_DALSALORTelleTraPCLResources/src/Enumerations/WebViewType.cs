@@ -50,6 +50,7 @@ namespace DALSALOR.TelleTra.PCL.Resources.Enumerations
         SHIPPING_HISTORY,
         SSO,
         Shipping,
+        ShippingLabel,
         SignUpMyChoice,
         mychoicetier
     }

@@ -59,7 +59,7 @@ namespace DALSALOR.TelleTra.PCL.Services.Services
         /// Reports an event with no exception attached. The data dictionary is handed over as it
         /// is.
         /// </summary>
-        public static void ReportEvent(string eventDescription, Dictionary<string, string> eventData)
+        public static void ReportEvent(string eventDescription, Dictionary<string, string> eventData = null)
         {
             RegisteredService?.ReportEvent(eventDescription, eventData);
         }

@@ -198,7 +198,7 @@ namespace DALSALOR.TelleTra.PCL.Services.Utilities
         /// </summary>
         /// <param name="selectedLocale">The selected locale.</param>
         /// <returns></returns>
-        public static string GetWebDomain(Locale selectedLocale)
+        public static string GetWebDomain(this Locale selectedLocale)
         {
             // Only the exact locale string "es_US" selects the Spanish domain; a null locale is
             // treated as non-Spanish.

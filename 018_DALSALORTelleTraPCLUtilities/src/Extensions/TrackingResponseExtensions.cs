@@ -31,8 +31,15 @@ namespace DALSALOR.TelleTra.PCL.Utilities.Extensions
     /// </summary>
     public static class TrackingResponseExtensions
     {
+        /// <summary>
+        /// The form for the app's current login state, built synchronously like the overload below.
+        /// </summary>
+        public static TrackingDetailsForm ToTrackingResult(this TrackResponse response)
+            => ToTrackingResult(response, LocalStore.AppValues.LoggedInState != Resources.Enumerations.LoginStateEnum.NONE);
+
+        // Named ...Async so that the callers' synchronous ToTrackingResult() above can be told apart.
         [Obsolete]
-        public static async Task<TrackingDetailsForm> ToTrackingResult(this TrackResponse response)
+        public static async Task<TrackingDetailsForm> ToTrackingResultAsync(this TrackResponse response)
         {
             TrackingDetailsForm tdForm = null;
 

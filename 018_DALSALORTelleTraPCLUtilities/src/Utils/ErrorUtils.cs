@@ -24,7 +24,7 @@ namespace DALSALOR.TelleTra.PCL.Utilities.Utils
         /// <summary>
         /// Only the first entry of errorDetails is read; any later entries are ignored.
         /// </summary>
-        public static async Task<string> GetErrorMessage(List<Services.Models.Common.ErrorDetail> errorDetails,
+        public static async Task<string> GetErrorMessage(this List<Services.Models.Common.ErrorDetail> errorDetails,
             ErrorArea errorArea = ErrorArea.Default, bool cannotSearchForMoreLocations = false,
             bool hasUserEnteredTrackingNumber = false)
         {

@@ -16,7 +16,7 @@ namespace DALSALOR.TelleTra.PCL.Utilities.Utils
         /// <summary>
         /// Reads the JSON text into a T. Despite the name this parses; it does not write JSON.
         /// </summary>
-        public static T ConvertToJson<T>(string json)
+        public static T ConvertToJson<T>(this string json)
         {
             return ConvertJsonToClass<T>(json);
         }

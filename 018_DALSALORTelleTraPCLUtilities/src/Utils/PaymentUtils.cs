@@ -619,7 +619,7 @@ namespace DALSALOR.TelleTra.PCL.Utilities.Utils
         /// Returns null when payment is not required, nothing is selected, or a lookup throws.
         /// Exceptions are passed to ExceptionHandler, not rethrown.
         /// </summary>
-        public static PaymentResponse GetSelectedPaymentData(PickerItem selectedItem, PaymentOptions paymentOptions, ProfilePaymentInfoType oneTimePaymentCardData, bool isPaymentRequired)
+        public static PaymentResponse GetSelectedPaymentData(PickerItem selectedItem, PaymentOptions paymentOptions, ProfilePaymentInfoType oneTimePaymentCardData, bool isPaymentRequired = true)
         {
             PaymentResponse paymentData = null;
 

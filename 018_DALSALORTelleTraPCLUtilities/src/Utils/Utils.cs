@@ -220,7 +220,7 @@ namespace DALSALOR.TelleTra.PCL.Utilities.Utils
         /// </summary>
         /// <param name="value">double value</param>
         /// <returns>bool</returns>
-        public static Boolean IsNotZeroCheck(string value)
+        public static Boolean IsNotZeroCheck(this string value)
         {
             return !IsZeroCheck(value);
         }
@@ -319,7 +319,7 @@ namespace DALSALOR.TelleTra.PCL.Utilities.Utils
         /// </summary>
         /// <param name="phoneNum">string</param>
         /// <returns>string</returns>
-        public static string RemovePhoneFormatting(string phoneNum)
+        public static string RemovePhoneFormatting(this string phoneNum)
         {
             if (!string.IsNullOrEmpty(phoneNum))
             {
@@ -388,7 +388,7 @@ namespace DALSALOR.TelleTra.PCL.Utilities.Utils
         /// </summary>
         /// <param name="trackResponse"></param>
         /// <returns></returns>
-        public static List<string> AddressOptionsEligibility(TrackingDetailsForm trackResponse){
+        public static List<string> AddressOptionsEligibility(this TrackingDetailsForm trackResponse){
             //order of first list element will dictate the order the options appear, if changes are needed
             if(trackResponse == null){
                 return null;
@@ -607,7 +607,7 @@ namespace DALSALOR.TelleTra.PCL.Utilities.Utils
 
         #region Email Address
 
-        public static Boolean IsValidEmailAddress(string email)
+        public static Boolean IsValidEmailAddress(this string email)
         {
             if (!string.IsNullOrEmpty(email))
             {
@@ -626,7 +626,7 @@ namespace DALSALOR.TelleTra.PCL.Utilities.Utils
         /// </summary>
         /// <param name="text">string</param>
         /// <returns>string</returns>
-        public static string FormatAmount(string text)
+        public static string FormatAmount(this string text)
         {
             double amount = 0;
             if (!string.IsNullOrEmpty(text))
@@ -701,7 +701,7 @@ namespace DALSALOR.TelleTra.PCL.Utilities.Utils
 
         #region  Address Format Handler
 
-        public static String FormatAddress(MCEProfileAddressType address, Boolean showCountry)
+        public static String FormatAddress(MCEProfileAddressType address, Boolean showCountry = true)
         {
             var allAddressLines = new List<string>();
             var addressString = new StringBuilder();
@@ -969,7 +969,7 @@ namespace DALSALOR.TelleTra.PCL.Utilities.Utils
 
         #region ConvertTime
 
-        public static string FormatEstimatedDeliveryDate(string estimatedDate)
+        public static string FormatEstimatedDeliveryDate(this string estimatedDate)
         {
             string estDeliveryDate = null;
             try
@@ -1170,7 +1170,7 @@ namespace DALSALOR.TelleTra.PCL.Utilities.Utils
         /// </summary>
         /// <param name="url"></param>
         /// <returns></returns>
-        public static string FormatToSecureUrl(string url)
+        public static string FormatToSecureUrl(this string url)
         {
             string url_ = url;
             if (!string.IsNullOrEmpty(url_))
@@ -1472,7 +1472,7 @@ namespace DALSALOR.TelleTra.PCL.Utilities.Utils
 		/// <param name="text">Original text to be modified</param>
         /// <param name="IsInAccessibilityMode">Value indicating whether the device is in accessibility mode or not.
         /// Changes are performed only if this value is set to 'true'</param>
-        public static string ChangeRequiredTextForVoiceOver(string text, Boolean IsInAccessibilityMode)
+        public static string ChangeRequiredTextForVoiceOver(this string text, Boolean IsInAccessibilityMode)
 		{
             // Null and empty both give an empty string.
             if (text == null || text == "")

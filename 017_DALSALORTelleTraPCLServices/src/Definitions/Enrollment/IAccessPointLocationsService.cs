@@ -3,7 +3,6 @@ using System.Threading.Tasks;
 using DALSALOR.TelleTra.PCL.Services.Models.Common;
 using DALSALOR.TelleTra.PCL.Services.Models.Enrollment;
 using DALSALOR.TelleTra.PCL.Resources.Enumerations;
-using GetLocationsResponseExt = DALSALOR.TelleTra.PCL.Services.Models.DCO.GetLocationsResponseExt;
 
 namespace DALSALOR.TelleTra.PCL.Services.Definitions.Enrollment
 {

@@ -41,8 +41,8 @@ namespace DALSALOR.TelleTra.PCL.Services.Models.Enrollment
     {
         public ResponseType Response { get; set; }
 
-        [JsonConverter(typeof(JsonWebServiceResponseConvert<string>))]
-        public List<string> SuffixNamesList { get; set; }
+        [JsonConverter(typeof(JsonWebServiceResponseConvert<SuffixNames>))]
+        public List<SuffixNames> SuffixNamesList { get; set; }
     }
 
     public class GetSuffixNamesResponseExt : WebServiceResponseExt
@@ -102,6 +102,14 @@ namespace DALSALOR.TelleTra.PCL.Services.Models.Enrollment
 
         [JsonConverter(typeof(JsonWebServiceResponseConvert<RetailLocationDetailsType>))]
         public List<RetailLocationDetailsType> RetailLocationDetails { get; set; }
+
+        /// <summary>
+        /// The details of the location with that id, or null.
+        /// </summary>
+        public RetailLocationDetailsType getLocationDetail(string locationId)
+        {
+            return RetailLocationDetails?.Find(x => x?.LocationID == locationId);
+        }
     }
 
     public class GetLocationDetailsResponseExt : WebServiceResponseExt

@@ -486,6 +486,13 @@ namespace DALSALOR.TelleTra.PCL.Services.Models.MCCL
     /// </summary>
     public class DeliveryAlertType
     {
+        // Alert types as DeliveryAlert.AlertType carries them (the numbering of DeliveryAlertTypeEnum).
+        public const int Day_Before = (int)global::DALSALOR.TelleTra.PCL.Resources.Enumerations.DeliveryAlertTypeEnum.DayBeforeDelivery;
+        public const int Day_Of = (int)global::DALSALOR.TelleTra.PCL.Resources.Enumerations.DeliveryAlertTypeEnum.DayOfDelivery;
+        public const int Delivery_schedule_update = (int)global::DALSALOR.TelleTra.PCL.Resources.Enumerations.DeliveryAlertTypeEnum.DeliveryDateChange;
+        public const int Package_delivered = (int)global::DALSALOR.TelleTra.PCL.Resources.Enumerations.DeliveryAlertTypeEnum.Delivered;
+        public const int Pickup_available = (int)global::DALSALOR.TelleTra.PCL.Resources.Enumerations.DeliveryAlertTypeEnum.ReadyForPickup;
+
         private List<DeliveryAlert> deliveryAlertType;
         public List<DeliveryAlert> DeliveryAlertsType
         {

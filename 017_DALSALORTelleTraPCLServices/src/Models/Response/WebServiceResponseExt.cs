@@ -45,7 +45,23 @@ namespace DALSALOR.TelleTra.PCL.Services.Models.Response
         /// </summary>
         public bool ContainsError(string code)
         {
-            return Fault?.detail?.Errors?.ErrorDetail?.Any(x => x?.PrimaryErrorCode?.Code == code) == true;
+            return ContainsError(Fault?.detail?.Errors, code);
+        }
+
+        /// <summary>
+        /// True when any error of the given list has the given primary code.
+        /// </summary>
+        public bool ContainsError(Errors errors, string code)
+        {
+            return errors?.ErrorDetail?.Any(x => x?.PrimaryErrorCode?.Code == code) == true;
+        }
+
+        /// <summary>
+        /// True when any alert of the given list has the given code.
+        /// </summary>
+        public bool ContainsAlert(System.Collections.Generic.List<CodeDescriptionType> alerts, string code)
+        {
+            return alerts?.Any(x => x?.Code == code) == true;
         }
     }
 }

@@ -48,9 +48,9 @@ namespace DALSALOR.TelleTra.PCL.Services.Models.Tracking
         /// <summary>
         /// Shallow copy: the clone shares the same AddressLine list.
         /// </summary>
-        public object Clone()
+        public LocationInfo Clone()
         { 
-            return this.MemberwiseClone();
+            return (LocationInfo)this.MemberwiseClone();
         }
         #endregion Function Clone
 

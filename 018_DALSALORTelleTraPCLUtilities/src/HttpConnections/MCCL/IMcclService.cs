@@ -10,7 +10,7 @@ namespace DALSALOR.TelleTra.PCL.Utilities.HttpConnections.MCCL
     public interface IMcclService
     {
         Task<MyChoiceReturnToSenderResponse> SubmitReturnToSenderAsync(MyChoiceReturnToSenderRequest request, Dictionary<string, string> headers, string endPointUrl);
-        Task<MyChoiceSubmitDeliveryInstructionsResponse> SubmitDeliveryInstructionsAsync(MyChoiceSubmitDeliveryInstructionsRequest deliveryInstructions, Dictionary<string, string> headers, string endPointUrl);
+        Task<MyChoiceSubmitDeliveryInstructionsResponse> SubmitDeliveryInstructionsAsync(MyChoiceSubmitDeliveryInstructionsRequest requestParameters, Dictionary<string, string> headers, string domain);
         Task<MyChoiceChargesResponse> SubmitMyChoiceChargesAsync(MyChoiceChargesRequest mcChargesRequest, Dictionary<string, string> headers, string endPointUrl);
         Task<MyChoiceDeliverToDalsalorRetailLocationResponse> SubmitDeliveryToDalsalorLocationAsync(MyChoiceDeliverToDalsalorRetailLocationRequest request, Dictionary<string, string> headers, string endPointUrl);
         Task<MyChoiceLeaveWithNeigborResponse> SubmitLeaveWithNeighborAsync(MyChoiceLeaveWithNeigborRequest request, Dictionary<string, string> headers, string endPointUrl);

@@ -43,9 +43,9 @@ namespace DALSALOR.TelleTra.PCL.Utilities.HttpConnections.MCCL
             return response;
         }
 
-        public async Task<MyChoiceSubmitDeliveryInstructionsResponse> SubmitDeliveryInstructionsAsync(MyChoiceSubmitDeliveryInstructionsRequest deliveryInstructions, Dictionary<string, string> headers, string endPointUrl)
+        public async Task<MyChoiceSubmitDeliveryInstructionsResponse> SubmitDeliveryInstructionsAsync(MyChoiceSubmitDeliveryInstructionsRequest requestParameters, Dictionary<string, string> headers, string domain)
         {
-            var response = await _request.PostAsync<MyChoiceSubmitDeliveryInstructionsResponse>(endPointUrl, deliveryInstructions,headers);
+            var response = await _request.PostAsync<MyChoiceSubmitDeliveryInstructionsResponse>(domain, requestParameters,headers);
             return response;
         }
 
