@@ -12,9 +12,11 @@ namespace Microsoft.AppCenter
 
         public static void Start(string appSecret, params Type[] services)
         {
+            // Without an app secret the SDK logs the fault and starts nothing (as the real one does).
             if (string.IsNullOrEmpty(appSecret))
             {
-                throw new ArgumentException("appSecret");
+                Trace.WriteLine("AppCenter: app secret may not be null or empty; not started");
+                return;
             }
             Configured = true;
             Trace.WriteLine("AppCenter started: " + string.Join(", ", services.Select(s => s.Name)));

@@ -6,6 +6,18 @@ namespace DALSALOR.AccessPoint.RetailApp.Entity
     /// </summary>
     public class MetaDataProvider : BaseModel
     {
+        public MetaDataProvider()
+        {
+        }
+
+        public MetaDataProvider(int metaDataId, int metaDataType, string code, string value)
+        {
+            MetaDataId = metaDataId;
+            MetaDataType = metaDataType;
+            Code = code;
+            Value = value;
+        }
+
         /// <summary>
         /// The entry's own number in its list (the country picker marks its placeholder with -1).
         /// </summary>

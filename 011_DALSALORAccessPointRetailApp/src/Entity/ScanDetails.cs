@@ -36,7 +36,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Entity
 
         public string AccountNo { get; set; }
 
-        public Address CustomerAddress { get; set; }
+        public string CustomerAddress { get; set; }
 
         public string PackageStatus { get; set; }
 
@@ -44,13 +44,21 @@ namespace DALSALOR.AccessPoint.RetailApp.Entity
 
         public string SpecialInstruction { get; set; }
 
-        public List<string> InventoryScanTypes { get; set; }
+        /// <summary>
+        /// The inventory scan types offered for the package.
+        /// </summary>
+        public List<MetaDataProvider> InventoryScanTypes { get; set; }
 
         public bool IsPackageUpdated { get; set; }
 
         public bool IsPaymentRequired { get; set; }
 
         public bool DoPrint { get; set; }
+
+        /// <summary>
+        /// The row a list screen shows the scan in.
+        /// </summary>
+        public int Tag { get; set; }
 
         /// <summary>
         /// For a consolidated return: the service's answer and label for the scanned package.

@@ -5,7 +5,8 @@ namespace DALSALOR.AccessPoint.RetailApp.Interface
     public enum DeviceAlertTypes
     {
         DateTimeMistmatch,
-        LowBattery
+        LowBattery,
+        PaperOut
     };
 
     /// <summary>

@@ -1,8 +1,8 @@
-namespace DALSALOR.AccessPoint.RetailApp.Entity
+namespace DALSALOR.AccessPoint.RetailApp.Models
 {
     using System;
     using System.Collections.Generic;
-    using DALSALOR.AccessPoint.RetailApp.Models;
+    using DALSALOR.AccessPoint.RetailApp.Entity;
 
     /// <summary>
     /// A package on the customer pickup screens: the inventory data of the package plus what the

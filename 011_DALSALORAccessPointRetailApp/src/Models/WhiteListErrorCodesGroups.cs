@@ -148,6 +148,15 @@ namespace DALSALOR.AccessPoint.RetailApp.Models
 
         [XmlAttribute]
         public string Message { get; set; }
+
+        /// <summary>
+        /// The same code and message under the names the scan screen reads.
+        /// </summary>
+        [XmlIgnore]
+        public string code => Code;
+
+        [XmlIgnore]
+        public string errorMessage => Message;
     }
 
 }

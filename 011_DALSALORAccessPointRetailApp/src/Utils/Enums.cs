@@ -105,7 +105,37 @@ namespace DALSALOR.AccessPoint.RetailApp.Utils
         Prelabel = PreLabelPackageId,
         PPATN = PpATNNumber,
         EATN = eATNNumber,
-        Eatn = eATNNumber
+        Eatn = eATNNumber,
+        /// <summary>
+        /// Kinds of code the scanners report that the access point does not validate itself
+        /// (symbologies and codes of other services); BarcodeValidator tries only the types above.
+        /// </summary>
+        DALSALOR = 8,
+        EATNPackage = 9,
+        PpatnPrelabel = 10,
+        NewShippingTicketID = 11,
+        RT_SHIPPING_TICKET = 12,
+        LabellessReturns = 13,
+        ConsolidatedReturn = 14,
+        Return = 15,
+        PackageId = 16,
+        Package = 17,
+        Pieces = 18,
+        Manual = 19,
+        Generic = 20,
+        HUMAN_READABLE_BARCODE = 21,
+        IMPB = 22,
+        AFNLF = 23,
+        UPSSUPod = 24,
+        ASCC = 25,
+        Tcn = 26,
+        InternationalAWBNo = 27,
+        HighDensity8 = 28,
+        GS1PS = 29,
+        GS1_128 = 30,
+        Code128 = 31,
+        PDF417 = 32,
+        QR = 33
     }
 
     /// <summary>

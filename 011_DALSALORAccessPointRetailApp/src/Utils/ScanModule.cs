@@ -51,8 +51,6 @@ namespace DALSALOR.AccessPoint.RetailApp.Utils
         Consolidation = ConsolidationNonConsolidationReturns,
         CONSOLIDATED_RETURNS = ConsolidationNonConsolidationReturns,
         ConsolidatedReturnsScanModule = ConsolidationNonConsolidationReturns,
-        RETURNS = ConsolidationNonConsolidationReturns,
-        ReturnsScanModule = ConsolidationNonConsolidationReturns,
         Void = VoidRMA,
         Inventory = 14,
         INVENTORY = Inventory,
@@ -78,6 +76,11 @@ namespace DALSALOR.AccessPoint.RetailApp.Utils
         CONSOLIDATED_RETURNS_REFUND = 33,
         PRE_ROUTESCAN = 34,
         PRE_SHIPPINGTICKET_ROUTESCAN = 35,
-        DALSALOR_CANCEL_DROP_OFF_ROUTESCAN = 36
+        DALSALOR_CANCEL_DROP_OFF_ROUTESCAN = 36,
+        /// <summary>
+        /// Returns scanned by the hardware scanner, apart from consolidated returns.
+        /// </summary>
+        RETURNS = 37,
+        ReturnsScanModule = RETURNS
     }
 }

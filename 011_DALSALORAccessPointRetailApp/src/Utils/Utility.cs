@@ -125,9 +125,13 @@ namespace DALSALOR.AccessPoint.RetailApp.Utils
             return App.Container.Resolve<IBaseRepository<APDetails>>().GetItems().FirstOrDefault();
         }
 
-        public static string GetAccessPointDetailsString()
+        /// <summary>
+        /// The access point profile as JSON, after the given notes.
+        /// </summary>
+        public static string GetAccessPointDetailsString(params string[] notes)
         {
-            return JsonConvert.SerializeObject(GetAccessPointDetails());
+            var details = JsonConvert.SerializeObject(GetAccessPointDetails());
+            return notes == null || notes.Length == 0 ? details : string.Join(" ", notes) + " " + details;
         }
 
         public static bool ISShelfLocationEnabledForAP()
@@ -144,12 +148,12 @@ namespace DALSALOR.AccessPoint.RetailApp.Utils
         /// <summary>
         /// Stores the value under the key, replacing the value stored before.
         /// </summary>
-        public static void SaveSettings(string value, string key)
+        public static int SaveSettings(string value, string key)
         {
             var repository = App.Container.Resolve<IBaseRepository<Settings>>();
             var setting = repository.GetItems().FirstOrDefault(x => x.Key == key) ?? new Settings { Key = key };
             setting.Value = value;
-            repository.SaveItem(setting);
+            return repository.SaveItem(setting);
         }
 
         /// <summary>

@@ -278,7 +278,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Utils
             return ReadList<ArrayOfCountryUOMMapping>("CountryUOMList.xml")?.CountryUOM?.FirstOrDefault(x => IsEqual(x.CountryCode, countryCode));
         }
 
-        public static string ConvertWeightDimensionUomForRest(string uom)
+        public static string ConvertWeightDimensionUomForRest(this string uom)
         {
             switch ((uom ?? string.Empty).ToUpperInvariant())
             {
@@ -289,7 +289,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Utils
             }
         }
 
-        public static string ConvertLengthDimensionUomForRest(string uom)
+        public static string ConvertLengthDimensionUomForRest(this string uom)
         {
             switch ((uom ?? string.Empty).ToUpperInvariant())
             {
@@ -327,7 +327,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Utils
             return string.IsNullOrEmpty(errorCode) ? errorMessage : errorMessage + " (" + errorCode + ")";
         }
 
-        public static string GetErrorMessage(GetPackageInfoResp response)
+        public static string GetErrorMessage(Entity.service.Sync.BaseResponse response)
         {
             return response != null && !string.IsNullOrEmpty(response.ErrorMessage) ? response.ErrorMessage : GetApplicationExceptionMessage();
         }

@@ -107,7 +107,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Utils.BarcodeValidators
                         else
                         {
                             //First, check if still unknown then go for string matching
-                            var barcodeTypes = Enum.GetValues(typeof(BarcodeType));
+                            var barcodeTypes = Enum.GetValues(typeof(BarcodeType)).Cast<BarcodeType>().Where(t => t <= BarcodeType.NotificationBarcode).Distinct().ToArray();
                             // Types are tried in enum declaration order and the first valid one
                             // wins, so reordering BarcodeType changes which kind a code is taken
                             // as. If none passes, validationResult holds the response for the last
@@ -159,7 +159,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Utils.BarcodeValidators
                             else
                             {
                                 //First, check if still unknown then go for string matching
-                                var barcodeTypes = Enum.GetValues(typeof(BarcodeType));
+                                var barcodeTypes = Enum.GetValues(typeof(BarcodeType)).Cast<BarcodeType>().Where(t => t <= BarcodeType.NotificationBarcode).Distinct().ToArray();
                                 foreach (BarcodeType barcodeType in barcodeTypes)
                                 {
                                     switch (barcodeType)
