@@ -15,7 +15,7 @@ namespace DALSALOR.TelleTra.Forms.Common.Navigation
         /// trackRequestInfo must not be null. The tracking number is copied as given, and
         /// ShipmentReleaseExists stays false.
         /// </summary>
-        public PackageDeliveryInstructionNavigationInfo(TrackRequestInfo trackRequestInfo, string leaveAtCode)
+        public PackageDeliveryInstructionNavigationInfo(TrackRequestInfo trackRequestInfo, string leaveAtCode = null)
         {
             TrackingNumber = trackRequestInfo.TrackingNumber;
             DriverInstructionCode = leaveAtCode;

@@ -58,3 +58,27 @@ namespace DALSALOR.TelleTra.Forms.Common.Resources
         }
     }
 }
+
+namespace DALSALOR.TelleTra.Forms.Common.Resources
+{
+    /// <summary>
+    /// Font presets per text type.
+    /// </summary>
+    public static class FontResources
+    {
+        /// <summary>
+        /// Header text takes the header font's name and size; sub text takes the default family
+        /// (no name) at the default size of 16.
+        /// </summary>
+        public static TextFont GetFont(DALSALOR.TelleTra.Forms.Common.UserControls.TextType textType)
+        {
+            switch (textType)
+            {
+                case DALSALOR.TelleTra.Forms.Common.UserControls.TextType.HeaderText:
+                    return TextFont.Create(Fonts.HeaderText.FontFamily, Fonts.HeaderText.FontSize);
+                default:
+                    return TextFont.Create();
+            }
+        }
+    }
+}

@@ -25,7 +25,7 @@ namespace DALSALOR.TelleTra.Forms.Common.UserControls
             return (DALSALOR.TelleTra.PCL.Resources.Enumerations.AccessibilityRole)view.GetValue(AccessibilityRoleProperty);
         }
 
-        public static void SetAccessibilityRole(BindableObject view, DALSALOR.TelleTra.PCL.Resources.Enumerations.AccessibilityRole value)
+        public static void SetAccessibilityRole(this BindableObject view, DALSALOR.TelleTra.PCL.Resources.Enumerations.AccessibilityRole value)
         {
             view.SetValue(AccessibilityRoleProperty, value);
         }
@@ -91,7 +91,7 @@ namespace DALSALOR.TelleTra.Forms.Common.UserControls
             /// This id must match the effect's resolution group and export name in the platform
             /// projects. Renaming either side means the effect no longer resolves.
             /// </summary>
-            public AccessibilityEffect() : base("DALSALOR.TelleTra.Effects.AccessibilityEffect")
+            public AccessibilityEffect() : base("DALSALOR.TelleTra.AccessibilityEffect")
             {
 
             }

@@ -24,6 +24,8 @@ using DALSALOR.TelleTra.PCL.Services.Models.Response;
 using DALSALOR.TelleTra.PCL.Services.Models.Tracking;
 using DALSALOR.TelleTra.PCL.Services.Utilities;
 using DALSALOR.TelleTra.PCL.Utilities.Utils;
+using Locale = DALSALOR.TelleTra.PCL.Services.Models.Common.Locale;
+using AddressType = DALSALOR.TelleTra.PCL.Services.Models.Tracking.AddressType;
 
 namespace DALSALOR.TelleTra.Forms.Common.Utils
 {
@@ -77,7 +79,7 @@ namespace DALSALOR.TelleTra.Forms.Common.Utils
             }
             return errorMessage;
         }
-        public static bool HasASRSet(TrackingDetailsForm detailsForm)
+        public static bool HasASRSet(this TrackingDetailsForm detailsForm)
         {
             return DriverReleaseExists(detailsForm) || ElectroncDeliveryNotificationExists(detailsForm);
         }
@@ -87,14 +89,14 @@ namespace DALSALOR.TelleTra.Forms.Common.Utils
         }
 
 
-        public static bool IsPackageReleaseOrEDNEligible(TrackingDetailsForm detailsForm)
+        public static bool IsPackageReleaseOrEDNEligible(this TrackingDetailsForm detailsForm)
         {
             return detailsForm?.MyChoiceResponse?.MyChoiceEligibility != null &&
                    (detailsForm.MyChoiceResponse.MyChoiceEligibility.GetSingleFeatureEligibility("PKGREL") ||
                    detailsForm.MyChoiceResponse.MyChoiceEligibility.GetSingleFeatureEligibility("EDN"));
         }
 
-        public static bool NeedAuthenticationForASR(TrackingDetailsForm detailsForm)
+        public static bool NeedAuthenticationForASR(this TrackingDetailsForm detailsForm)
         {
             // Authentication is needed when any of EDW, EDN or PKGREL asks for it.
             return detailsForm?.MyChoiceResponse?.MyChoiceEligibility != null &&
@@ -122,7 +124,7 @@ namespace DALSALOR.TelleTra.Forms.Common.Utils
             return String.Empty == detailsForm?.MyChoiceResponse?.DeliveryInstructions?.DriverReleaseExists;
         }
 
-        public static bool ElectroncDeliveryNotificationExists(TrackingDetailsForm detailsForm)
+        public static bool ElectroncDeliveryNotificationExists(this TrackingDetailsForm detailsForm)
         {
             // Same rule as the driver-release flag: only the empty string counts as present, and
             // null counts as absent.
@@ -376,7 +378,7 @@ namespace DALSALOR.TelleTra.Forms.Common.Utils
             };
         }
         public static SecurityCodePreferencesNavigationInfo SetupSecurityCodePrefNavigationInfo(
-            TrackingDetailsForm detailsForm,bool isPreferences,TrackRequestInfo trackReqInfo = null)
+            this TrackingDetailsForm detailsForm,bool isPreferences,TrackRequestInfo trackReqInfo = null)
         {
             return new SecurityCodePreferencesNavigationInfo()
             {

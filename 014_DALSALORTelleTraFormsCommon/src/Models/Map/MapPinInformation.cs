@@ -3,6 +3,7 @@ using DALSALOR.TelleTra.PCL.Services.Models.Common;
 using DALSALOR.TelleTra.PCL.Services.Models.Tracking;
 using Xamarin.Forms;
 using Xamarin.Forms.Maps;
+using AddressType = DALSALOR.TelleTra.PCL.Services.Models.Common.AddressType;
 
 namespace DALSALOR.TelleTra.Forms.Common.Models.Map
 {

@@ -7,6 +7,7 @@ using DALSALOR.TelleTra.PCL.Services.Models.MCCL;
 using DALSALOR.TelleTra.PCL.Services.Models.Request;
 using DALSALOR.TelleTra.PCL.Services.Models.Tracking;
 using Xamarin.Forms;
+using DeliveryAlertsType = DALSALOR.TelleTra.PCL.Services.Models.DCO.DeliveryAlertsType;
 
 namespace DALSALOR.TelleTra.Forms.Common.Utils.DC
 {

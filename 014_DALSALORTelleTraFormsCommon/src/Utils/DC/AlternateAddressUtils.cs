@@ -7,6 +7,9 @@ using DALSALOR.TelleTra.PCL.Services.Models.DCO;
 using DALSALOR.TelleTra.PCL.Services.Models.MCCL;
 using DALSALOR.TelleTra.PCL.Services.Models.Tracking;
 using DALSALOR.TelleTra.PCL.Utilities.Utils;
+using AddressType = DALSALOR.TelleTra.PCL.Services.Models.Common.AddressType;
+using ContactInfoType = DALSALOR.TelleTra.PCL.Services.Models.DCO.ContactInfoType;
+using InterceptChargeDetailType = DALSALOR.TelleTra.PCL.Services.Models.Tracking.InterceptChargeDetailType;
 
 namespace DALSALOR.TelleTra.Forms.Common.Utils.DC
 {

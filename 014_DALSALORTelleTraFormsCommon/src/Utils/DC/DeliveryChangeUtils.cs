@@ -12,8 +12,8 @@ using DALSALOR.TelleTra.PCL.Services.Models.DCO;
 using DALSALOR.TelleTra.PCL.Services.Models.MCCL;
 using DALSALOR.TelleTra.PCL.Services.Models.Profile;
 using DALSALOR.TelleTra.PCL.Services.Models.Tracking;
-using static DALSALOR.TelleTra.PCL.Resources.Enumerations.AppUtilitiesEnum;
 using static DALSALOR.TelleTra.PCL.Services.Models.DCO.ContactInfoType;
+using ContactInfoType = DALSALOR.TelleTra.PCL.Services.Models.DCO.ContactInfoType;
 
 namespace DALSALOR.TelleTra.Forms.Common.Utils.DC
 {

@@ -14,6 +14,8 @@ using DALSALOR.TelleTra.PCL.Utilities.Utils;
 using Xamarin.Forms;
 using FormattedString = DALSALOR.TelleTra.Forms.Common.UserControls.FormattedString;
 using Span = DALSALOR.TelleTra.Forms.Common.UserControls.Span;
+using AddressType = DALSALOR.TelleTra.PCL.Services.Models.Common.AddressType;
+using InterceptChargeDetailType = DALSALOR.TelleTra.PCL.Services.Models.Tracking.InterceptChargeDetailType;
 
 namespace DALSALOR.TelleTra.Forms.Common.Utils.DC
 {
@@ -264,7 +266,18 @@ namespace DALSALOR.TelleTra.Forms.Common.Utils.DC
             CANCEL_ANOTHER_ADDRESS_DELIVERY,
             CANCEL_LEAVE_WITH_NEIGHBOR,
             CANCEL_REDELIVERY,
-            NOT_FOUND
+            NOT_FOUND,
+            // Spellings the callers use, each the result above that it means. Nothing to cancel
+            // (NOT_FOUND) lets the new change go ahead.
+            StandardReschedule = CANCEL_RESCHEDULE_DELIVERY,
+            StandardRedirect = CANCEL_RETAIL_DELIVERY,
+            AlternateAddress = CANCEL_ANOTHER_ADDRESS_DELIVERY,
+            CancelAnotherAddress = CANCEL_ANOTHER_ADDRESS_DELIVERY,
+            MyChoiceLWN = CANCEL_LEAVE_WITH_NEIGHBOR,
+            CancelLeaveWithNeighbor = CANCEL_LEAVE_WITH_NEIGHBOR,
+            MyChoiceRedeliver = CANCEL_REDELIVERY,
+            CreateNew = NOT_FOUND,
+            SuccessfulCancellingCommit = NOT_FOUND
         }
 
         public enum Create
@@ -275,7 +288,19 @@ namespace DALSALOR.TelleTra.Forms.Common.Utils.DC
             CREATE_LEAVE_WITH_NEIGHBOR,
             CREATE_REDELIVERY,
             CREATE_RETURN_TO_SENDER,
-            NOT_FOUND
+            NOT_FOUND,
+            // Spellings the callers use, each the option above that it means.
+            Reschedule = CREATE_RESCHEDULE_DELIVERY,
+            RescheduleDelivery = CREATE_RESCHEDULE_DELIVERY,
+            Retail = CREATE_RETAIL_DELIVERY,
+            LocationPickup = CREATE_RETAIL_DELIVERY,
+            AddressToDeliver = CREATE_ANOTHER_ADDRESS_DELIVERY,
+            DeliverToAddress = CREATE_ANOTHER_ADDRESS_DELIVERY,
+            SendAnotherAddress = CREATE_ANOTHER_ADDRESS_DELIVERY,
+            LeaveWithNeighbor = CREATE_LEAVE_WITH_NEIGHBOR,
+            Redeliver = CREATE_REDELIVERY,
+            RedeliverToAddress = CREATE_REDELIVERY,
+            ReturnToSender = CREATE_RETURN_TO_SENDER
         }
 
         /// <summary>

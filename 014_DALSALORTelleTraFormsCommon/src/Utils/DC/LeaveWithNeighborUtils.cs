@@ -11,8 +11,9 @@ using DALSALOR.TelleTra.Forms.Common.Utils.DC;
 using AppResources = DALSALOR.TelleTra.PCL.Resources.Resx.AppStringResources;
 using ResourceReader = DALSALOR.TelleTra.PCL.Resources.Readers.ResourceReader;
 using Constants = DALSALOR.TelleTra.PCL.Resources.Constants.AppConstants;
-using ErrorCodes = DALSALOR.TelleTra.PCL.Services.Logging.ErrorCode;
+using ErrorCodes = DALSALOR.TelleTra.PCL.Services.Models.Common.ErrorCode;
 using WebServiceConstants = DALSALOR.TelleTra.PCL.Resources.Constants.WebServiceConstants;
+using AddressType = DALSALOR.TelleTra.PCL.Services.Models.Common.AddressType;
 
 namespace DALSALOR.TelleTra.Forms.Common.Utils.DC
 {

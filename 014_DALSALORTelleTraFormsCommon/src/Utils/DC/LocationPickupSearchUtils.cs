@@ -6,8 +6,9 @@ using DALSALOR.TelleTra.PCL.Services.Models.Tracking;
 using DALSALOR.TelleTra.PCL.Services.Services;
 using DALSALOR.TelleTra.PCL.Services.Utilities;
 using DALSALOR.TelleTra.Forms.Common.Utils.DC;
-using ErrorCodes = DALSALOR.TelleTra.PCL.Services.Logging.ErrorCode;
+using ErrorCodes = DALSALOR.TelleTra.PCL.Services.Models.Common.ErrorCode;
 using Xamarin.Essentials;
+using AddressType = DALSALOR.TelleTra.PCL.Services.Models.Common.AddressType;
 
 namespace DALSALOR.TelleTra.Forms.Common.Utils.DC
 {

@@ -7,6 +7,7 @@ using DALSALOR.TelleTra.PCL.Services.Models.DCO;
 using DALSALOR.TelleTra.PCL.Services.Models.MCCL;
 using DALSALOR.TelleTra.PCL.Services.Models.Profile;
 using DALSALOR.TelleTra.PCL.Services.Models.Tracking;
+using AddressType = DALSALOR.TelleTra.PCL.Services.Models.Common.AddressType;
 
 namespace DALSALOR.TelleTra.Forms.Common.Utils.DC
 {

@@ -21,6 +21,7 @@ using DALSALOR.TelleTra.PCL.Services.Models.Service;
 using DALSALOR.TelleTra.PCL.Services.Models.Tracking;
 using DALSALOR.TelleTra.PCL.Services.Utilities;
 using Xamarin.Forms.Maps;
+using AddressType = DALSALOR.TelleTra.PCL.Services.Models.Common.AddressType;
 
 namespace DALSALOR.TelleTra.Forms.Common.Utils.DC
 {

@@ -13,6 +13,7 @@ using DALSALOR.TelleTra.PCL.Services.Models.Profile;
 using DALSALOR.TelleTra.PCL.Services.Models.Tracking;
 using DALSALOR.TelleTra.PCL.Utilities.Utils;
 using static DALSALOR.TelleTra.PCL.Resources.Constants.WebServiceConstants;
+using Locale = DALSALOR.TelleTra.PCL.Services.Models.Common.Locale;
 
 namespace DALSALOR.TelleTra.Forms.Common.Utils.DC
 {
@@ -92,7 +93,7 @@ namespace DALSALOR.TelleTra.Forms.Common.Utils.DC
         /// On success ErrorCode still carries the status code, so callers can tell which success
         /// code came back.
         /// </summary>
-        public static async Task<McclResponseObject> GetMcclResponseStatus(MyChoiceConsolidatorResponse mcclResponse)
+        public static async Task<McclResponseObject> GetMcclResponseStatus(this MyChoiceConsolidatorResponse mcclResponse)
         {
             McclResponseObject responseObject = new McclResponseObject();
 

@@ -5,6 +5,7 @@ using DALSALOR.TelleTra.PCL.Services.Models.DCO;
 using DALSALOR.TelleTra.PCL.Services.Models.MCCL;
 using DALSALOR.TelleTra.PCL.Services.Models.Profile;
 using DALSALOR.TelleTra.PCL.Services.Models.Tracking;
+using ContactInfoType = DALSALOR.TelleTra.PCL.Services.Models.DCO.ContactInfoType;
 
 namespace DALSALOR.TelleTra.Forms.Common.Utils.DC
 {

@@ -11,6 +11,8 @@ using DALSALOR.TelleTra.PCL.Services.Models.Profile;
 using DALSALOR.TelleTra.PCL.Services.Models.Request;
 using DALSALOR.TelleTra.PCL.Utilities.Utils;
 using DALSALOR.TelleTra.PCL.Services.Models.Tracking;
+using ContactInfoType = DALSALOR.TelleTra.PCL.Services.Models.DCO.ContactInfoType;
+using ResponseType = DALSALOR.TelleTra.PCL.Services.Models.Common.ResponseType;
 
 namespace DALSALOR.TelleTra.Forms.Common.Utils.DC
 {

@@ -13,6 +13,7 @@ using DALSALOR.TelleTra.PCL.Services.Models.Enrollment;
 using DALSALOR.TelleTra.PCL.Services.Models.Request;
 using DALSALOR.TelleTra.PCL.Services.Utilities;
 using DALSALOR.TelleTra.PCL.Utilities.Utils;
+using Locale = DALSALOR.TelleTra.PCL.Services.Models.Common.Locale;
 namespace DALSALOR.TelleTra.Forms.Common.Utils.MyChoice
 {
     public class AlertUtils

@@ -18,7 +18,7 @@ namespace DALSALOR.TelleTra.Forms.Common.Utils.MyChoice
     /// Static helpers shared by the enrollment screens. They hold no state, so every method depends
     /// only on its arguments and on the resource and constant classes it reads.
     /// </summary>
-    public class MembershipInfoUtils
+    public static class MembershipInfoUtils
     {
         /// <summary>
         /// Determine if the suffix options are available
@@ -90,7 +90,7 @@ namespace DALSALOR.TelleTra.Forms.Common.Utils.MyChoice
         /// </summary>
         /// <returns>The contact info type to M.C.E contact info type.</returns>
         /// <param name="primaryContactInfo">Primary contact info.</param>
-        public static MCEContactInfoType ConvertContactInfoToMCEContactInfo(MCEContactInfoTypeForRequest primaryContactInfo)
+        public static MCEContactInfoType ConvertContactInfoToMCEContactInfo(this MCEContactInfoTypeForRequest primaryContactInfo)
         {
             if (primaryContactInfo != null)
             {
@@ -111,7 +111,7 @@ namespace DALSALOR.TelleTra.Forms.Common.Utils.MyChoice
         /// </summary>
         /// <returns>The M.C.E address type to profile address type.</returns>
         /// <param name="addressType">Address type.</param>
-        public static MCEProfileAddressType ConvertMCEAddressTypeToProfileAddressType(MCEAddressType addressType)
+        public static MCEProfileAddressType ConvertMCEAddressTypeToProfileAddressType(this MCEAddressType addressType)
         {
             if (addressType != null)
             {
@@ -168,7 +168,7 @@ namespace DALSALOR.TelleTra.Forms.Common.Utils.MyChoice
         /// </summary>
         /// <returns>The address type to profile address.</returns>
         /// <param name="commonAddress">Address type.</param>
-        public static MCEProfileAddressType ConvertAddressTypeToProfileAddress(AddressType commonAddress)
+        public static MCEProfileAddressType ConvertAddressTypeToProfileAddress(this AddressType commonAddress)
         {
             if (commonAddress != null)
             {
@@ -322,7 +322,7 @@ namespace DALSALOR.TelleTra.Forms.Common.Utils.MyChoice
         /// </summary>
         /// <returns><c>true</c> if this instance is pending enrollment the specified enrollmentInfoType; otherwise, <c>false</c>.</returns>
         /// <param name="enrollmentInfoType">Enrollment info type.</param>
-        public static bool IsPendingEnrollment(CompleteEnrollmentInfoType enrollmentInfoType)
+        public static bool IsPendingEnrollment(this CompleteEnrollmentInfoType enrollmentInfoType)
         {
 
             bool isPendingEnrollment = false;
@@ -378,7 +378,7 @@ namespace DALSALOR.TelleTra.Forms.Common.Utils.MyChoice
         /// </summary>
         /// <returns><c>true</c> if this instance is eligible to add house hold members the specified enrollmentInfoType; otherwise, <c>false</c>.</returns>
         /// <param name="enrollmentInfoType">Enrollment info type.</param>
-        public static bool IsEligibleToAddHouseHoldMembers(CompleteEnrollmentInfoType enrollmentInfoType)
+        public static bool IsEligibleToAddHouseHoldMembers(this CompleteEnrollmentInfoType enrollmentInfoType)
         {
             var houseHoldMembersList = enrollmentInfoType?.HouseHoldMembers;
             // Adding is allowed only with fewer than 10 members and no pending update. A null
@@ -398,7 +398,7 @@ namespace DALSALOR.TelleTra.Forms.Common.Utils.MyChoice
         /// </summary>
         /// <returns><c>true</c> if this instance is house hold members available the specified houseHoldMembersList; otherwise, <c>false</c>.</returns>
         /// <param name="houseHoldMembersList">House hold members list.</param>
-        public static bool IsHouseHoldMembersAvailable(List<MCEContactInfoType> houseHoldMembersList)
+        public static bool IsHouseHoldMembersAvailable(this List<MCEContactInfoType> houseHoldMembersList)
         {
             if (houseHoldMembersList == null || houseHoldMembersList.Count <= 0)
             {

@@ -67,12 +67,12 @@ namespace DALSALOR.TelleTra.Forms.Common.Utils.MyChoice
             };
         }
 
-        public static bool IsFullEnrollmentResponse(MCEnrollmentResponseExt responseExt)
+        public static bool IsFullEnrollmentResponse(this MCEnrollmentResponseExt responseExt)
         {
             return responseExt?.MCEnrollmentResponse?.EnrollmentInformation != null;
         }
 
-        public static bool IsFullEnrollmentResponse(MCEnrollmentResponse responseExt)
+        public static bool IsFullEnrollmentResponse(this MCEnrollmentResponse responseExt)
         {
             return responseExt?.EnrollmentInformation != null;
         }
@@ -107,7 +107,7 @@ namespace DALSALOR.TelleTra.Forms.Common.Utils.MyChoice
             };
         }
 
-        public static async Task<string> GetEnrollmentError(MCEnrollmentResponseExt responseExt)
+        public static async Task<string> GetEnrollmentError(this MCEnrollmentResponseExt responseExt)
         {
             string errorMessage = null;
 

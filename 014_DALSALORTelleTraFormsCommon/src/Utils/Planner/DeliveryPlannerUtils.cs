@@ -23,6 +23,8 @@ using DALSALOR.TelleTra.PCL.Services.Services;
 using DALSALOR.TelleTra.PCL.Services.Utilities;
 using DALSALOR.TelleTra.PCL.Utilities.Handlers;
 using DALSALOR.TelleTra.PCL.Utilities.Utils;
+using Shipment = DALSALOR.TelleTra.PCL.Services.Models.DeliveryPlanner.Shipment;
+using ShipmentType = DALSALOR.TelleTra.PCL.Services.Models.DeliveryPlanner.ShipmentType;
 
 namespace DALSALOR.TelleTra.Forms.Common.Utils.Planner
 {

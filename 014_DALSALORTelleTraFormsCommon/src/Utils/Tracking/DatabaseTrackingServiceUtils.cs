@@ -18,7 +18,7 @@ namespace DALSALOR.TelleTra.Forms.Common.Utils.Tracking
             if (trackResponseExt != null && !trackResponseExt.HasError)
             {
                 TrackResponse trackResponse = trackResponseExt.TrackResponse;
-                result = trackResponse?.ToTrackingResult();
+                result = trackResponse?.ToTrackingResult(LocalStore.AppValues.LoggedInState != PCL.Resources.Enumerations.LoginStateEnum.Anonymous);
             }
             return result;
         }

@@ -1,0 +1,26 @@
+using System;
+using Xamarin.Forms;
+
+namespace DALSALOR.TelleTra.Forms.Common.UserControls
+{
+    /// <summary>
+    /// Span whose font attributes are given as the string form of FontAttributes ("Bold",
+    /// "Italic", "Bold, Italic"); a string that names no attribute leaves the span unstyled.
+    /// </summary>
+    public class Span : Xamarin.Forms.Span
+    {
+        public new string FontAttributes
+        {
+            get => base.FontAttributes.ToString();
+            set => base.FontAttributes = Enum.TryParse(value, true, out Xamarin.Forms.FontAttributes attributes)
+                ? attributes : Xamarin.Forms.FontAttributes.None;
+        }
+    }
+
+    /// <summary>
+    /// Bindable object that a FormattedString can point back at through its Wrapper.
+    /// </summary>
+    public class BindableFormattedString : BindableObject
+    {
+    }
+}
