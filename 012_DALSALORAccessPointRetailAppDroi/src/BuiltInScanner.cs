@@ -8,30 +8,23 @@ using Android.OS;
 using Android.Runtime;
 using Android.Views;
 using Android.Widget;
-using ZXing.Net.Mobile.Android;
 using ZXing.Common;
 using System.Threading;
 using Android.Preferences;
 using System.IO;
 using Microsoft.Practices.Unity;
-using DALSALOR.AccessPoint.RetailApp.SOLMETORLib;
 using Android.Graphics;
-using ZXing.Mobile;
 using Microsoft.AppCenter.Crashes;
 using Android.Media;
 using DALSALOR.AccessPoint.RetailApp.Utils;
 using DALSALOR.AccessPoint.RetailApp.Entity;
 using DALSALOR.AccessPoint.RetailApp.Droid.Helpers;
 using DALSALOR.AccessPoint.RetailApp.Interface;
-using Android.App.Admin;
 using DALSALOR.AccessPoint.RetailApp.Droid.CustomControl;
-using DALSALOR.AccessPoint.RetailApp.Entity.service.AccessPointService;
-using Android.Icu.Util;
+using static DALSALOR.AccessPoint.RetailApp.Entity.service.AccessPointService;
 using DALSALOR.AccessPoint.RetailApp.Droid.Fragments;
 using System.Threading.Tasks;
-using DALSALOR.AccessPoint.RetailApp.Webservice.Models.AccessPointRESTEntity;
-using DALSALOR.AccessPoint.RetailApp.Constants;
-using DALSALOR.AccessPoint.RetailApp.Entity.ConsolidateReturn;
+using static DALSALOR.AccessPoint.RetailApp.Webservice.Models.AccessPointRESTEntity;
 
 namespace DALSALOR.AccessPoint.RetailApp.Droid
 {
@@ -976,7 +969,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid
 
                                                                 if (EATNPackageResp)
                                                                 {
-                                                                    var consolidationData = new ConsolidationPrintData { IsOffline = false, PackageInfoResp = mPackageInfoResp };
+                                                                    consolidationData = new ConsolidationPrintData { IsOffline = false, PackageInfoResp = mPackageInfoResp };
                                                                     AddScannedPackage(barcode, resp, mCurrentScanModule, consolidationData);
                                                                 }
                                                                 else

@@ -29,7 +29,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Interface
         /// Shared entry for all consolidate-return request types; the optional arguments only
         /// matter for the request types that use them.
         /// </summary>
-        ConsolidateReturnResponse TriggerConsolidateReturnAPICall(string requestType, string scanContent, string trackingNumber = null, bool isOverride = false, string rmaId = null, string sortType = null, bool IsDonotConsolidate = false, List<string> rmaIdList = null, int cartonWeight = 0, string uom = null,  CartonDimension dimension = null, string alternateTrackingNumber = null, int cartonId=0, bool printIndicator = false, bool  reprintIndicator = false);
+        ConsolidateReturnResponse TriggerConsolidateReturnAPICall(string requestType, string scanContent = null, string trackingNumber = null, bool isOverride = false, string rmaId = null, string sortType = null, bool IsDonotConsolidate = false, List<string> rmaIdList = null, int cartonWeight = 0, string uom = null,  CartonDimension dimension = null, string alternateTrackingNumber = null, int cartonId=0, bool printIndicator = false, bool  reprintIndicator = false, int? scanMethod = null);
 
         SendScanResponse TriggerSendScanAPICall(string tracking_Number, string scanEvent, string MobileBarcodeEatn = null, List<string> prelabelPPatnPkgs = null, Entity.service.AccessPointService.EATNPackageDtls eATNPackageDtls = null);
 

@@ -14,7 +14,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Interface
         /// Smart and regular search both return a list of matching inventory entries for the same
         /// barcode, type and carrier inputs.
         /// </summary>
-        Task<List<Inventory>> PerformSmartSearchAsync(string barcode, BarcodeType barcodeType, Carrier carrier);
+        Task<List<Inventory>> PerformSmartSearchAsync(string barcode, BarcodeType barcodeType, Carrier carrier = null);
 
         Task<List<Inventory>> PerformRegularSearchAsync(string barcode, BarcodeType barcodeType, Carrier carrier);
     }

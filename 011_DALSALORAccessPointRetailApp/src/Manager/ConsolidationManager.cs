@@ -187,7 +187,8 @@ namespace DALSALOR.AccessPoint.RetailApp.Manager
             string alternateTrackingNumber = null,
             int cartonId = 0,
             bool printIndicator = true,
-            bool reprintIndicator = false)
+            bool reprintIndicator = false,
+            int? scanMethod = null)
         {
             ApiResponseModel apiResponse = null;
             ConsolidateReturnResponse consolidateReturnResponse = null;
@@ -253,6 +254,12 @@ namespace DALSALOR.AccessPoint.RetailApp.Manager
                 else if (requestType.Equals(ConsolidatedReturnsAPITypes.VOID_RMA))
                 {
                     serverRequest = this.CreateVoidRMARequest(rmaId, sortType);
+                }
+
+                // How the package was entered (ConsolidatedScanMethod), sent only when the screen names it.
+                if (serverRequest != null)
+                {
+                    serverRequest.ScanMethod = scanMethod;
                 }
 
                 lock (_locker)

@@ -26,7 +26,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Manager
         private Carrier selectedCarrier;
 
         #region Public Method
-        public async Task<List<Inventory>> PerformSmartSearchAsync(string barcode, BarcodeType barcodeType, Carrier carrier)
+        public async Task<List<Inventory>> PerformSmartSearchAsync(string barcode, BarcodeType barcodeType, Carrier carrier = null)
         {
             var logger = App.Container.Resolve<ILogger>();
             logger.Log(LogLevel.Debug, "<PerformSmartSearchAsync Start>");

@@ -64,6 +64,14 @@ namespace DALSALOR.AccessPoint.RetailApp.Utils
         MediumBlue
     }
 
+    /// <summary>
+    /// How a consolidated return was entered, sent with its RMA calls as an integer.
+    /// </summary>
+    public enum ConsolidatedScanMethod
+    {
+        Manual
+    }
+
     public enum AccessPointIndicatorTypeEnum
     {
         /// <summary>

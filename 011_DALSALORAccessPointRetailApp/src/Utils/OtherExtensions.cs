@@ -72,7 +72,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Utils
             return string.Empty;
         }
 
-        public static string ToLocalizedNumberFormat(this decimal value, string format)
+        public static string ToLocalizedNumberFormat(this decimal value, string format = null)
         {
             NumberFormatInfo numberFormat = System.Globalization.CultureInfo.CurrentCulture.NumberFormat;
             // This applies only to specifiers without their own precision. For example, 1234.5m

@@ -91,6 +91,21 @@ namespace DALSALOR.AccessPoint.RetailApp.Utils
             return GetAccessPointDetails()?.ApId ?? GetAccessPointID();
         }
 
+        /// <summary>
+        /// The access point's address as one line: its filled address parts joined by commas.
+        /// </summary>
+        public static string GetAddress(APDetails apDetails)
+        {
+            var parts = new[] { apDetails.AddressLine1, apDetails.AddressLine2, apDetails.AddressLine3, apDetails.City,
+                apDetails.StateProvinceCode, apDetails.PrimaryPostalCode, apDetails.CountryCode };
+            return string.Join(", ", parts.Where(part => !string.IsNullOrWhiteSpace(part)).Select(part => part.Trim()));
+        }
+
+        public static string GetBusinessName(APDetails apDetails)
+        {
+            return apDetails.BusinessName ?? string.Empty;
+        }
+
         public static List<Settings> GetAllSettingsItems()
         {
             return App.Container.Resolve<ISettingsRepository>().GetAllSettingsValues();

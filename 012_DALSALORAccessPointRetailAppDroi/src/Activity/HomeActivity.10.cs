@@ -7,14 +7,11 @@ using Android.Content;
 using Android.Graphics;
 using Android.OS;
 using Android.Runtime;
-using Android.Telephony;
 using Android.Views;
 using Android.Widget;
 using Microsoft.Practices.Unity;
-using Plugin.LatestVersion;
 using Java.Lang;
 using DALSALOR.AccessPoint.RetailApp.Droid.Activity.Base;
-using DALSALOR.AccessPoint.RetailApp.Droid.Activity.Launcher;
 using DALSALOR.AccessPoint.RetailApp.Droid.CustomControl;
 using DALSALOR.AccessPoint.RetailApp.Droid.Fragments;
 using DALSALOR.AccessPoint.RetailApp.Droid.Fragments.ConsolidatedReturns;
@@ -23,9 +20,7 @@ using DALSALOR.AccessPoint.RetailApp.Droid.Utils;
 using DALSALOR.AccessPoint.RetailApp.Entity;
 using DALSALOR.AccessPoint.RetailApp.Interface;
 using DALSALOR.AccessPoint.RetailApp.Printer;
-using DALSALOR.AccessPoint.RetailApp.UIConstant;
 using DALSALOR.AccessPoint.RetailApp.Utils;
-using Environment = DALSALOR.AccessPoint.RetailApp.UIConstant.Environment;
 using System.Timers;
 
 

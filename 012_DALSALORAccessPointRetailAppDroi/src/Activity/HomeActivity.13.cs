@@ -4,15 +4,13 @@ using Android.Content;
 using Android.OS;
 using AndroidX.Fragment.App;
 using System;
-using DALSALOR.AccessPoint.Model.ThirdPartyCard;
 using DALSALOR.AccessPoint.RetailApp.Droid.CustomControl;
 using DALSALOR.AccessPoint.RetailApp.Droid.Fragments;
 using DALSALOR.AccessPoint.RetailApp.Droid.Fragments.ConsolidatedReturns;
 using DALSALOR.AccessPoint.RetailApp.Droid.Helpers;
 using DALSALOR.AccessPoint.RetailApp.Droid.Utils;
 using DALSALOR.AccessPoint.RetailApp.Entity;
-using DALSALOR.AccessPoint.RetailApp.Entity.ConsolidatedReturns;
-using DALSALOR.AccessPoint.RetailApp.Entity.service.AccessPointService;
+using static DALSALOR.AccessPoint.RetailApp.Entity.service.AccessPointService;
 using DALSALOR.AccessPoint.RetailApp.Interface;
 using DALSALOR.AccessPoint.RetailApp.Models;
 using DALSALOR.AccessPoint.RetailApp.Utils;
@@ -90,7 +88,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Activity
                                 }
                                 else
                                 {
-                                    closeBagListForSticker.SetPackageNumber(data, isScanned: true);
+                                    closeBagListForSticker.SetPackageNumber(data, showToastMsg: true, isKeyIn: false);
                                 }
                             }
                         }

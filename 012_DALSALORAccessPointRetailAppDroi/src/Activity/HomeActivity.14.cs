@@ -26,7 +26,6 @@ using DALSALOR.AccessPoint.RetailApp.Models;
 using LogLevel = DALSALOR.AccessPoint.RetailApp.Interface.LogLevel;
 using DALSALOR.AccessPoint.RetailApp.Entity.service.Sync;
 using Timer = System.Timers.Timer;
-using static DALSALOR.AccessPoint.RetailApp.Droid.Fragments.ReAPDashboardFragment;
 using System.Threading.Tasks;
 using DALSALOR.AccessPoint.RetailApp.Utils;
 

@@ -290,8 +290,8 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Activity
                             // The localized text is looked up only when the response carries a
                             // description. Otherwise, or when the lookup returns null, a generic
                             // user-friendly message is used.
-                            if (x != null && !string.IsNullOrEmpty(x.Description))
-                                localizedErrorMessage = this.GetLocalizedText(x.ResponseCode, false);
+                            if (x != null && !string.IsNullOrEmpty(x.ErrorMessage))
+                                localizedErrorMessage = this.GetLocalizedText(x.ErrorCode, false);
                             if (localizedErrorMessage == null)
                                 localizedErrorMessage = Utility.getUserFriendlyExceptionMessage();
                             this.RunOnUiThread(() =>

@@ -13,18 +13,13 @@ using Android.Content;
 using AndroidX.Fragment.App;
 using Android.Util;
 using Android.Views;
-using DALSALOR.AccessPoint.RetailApp.Droid.Layouts.Models;
-using DALSALOR.AccessPoint.RetailApp.Droid.Customcontrol;
 using Android.Runtime;
 using FragmentManager = AndroidX.Fragment.App.FragmentManager;
 using DALSALOR.AccessPoint.RetailApp.Droid.CustomControl;
 using DALSALOR.AccessPoint.RetailApp.Interface;
-using DALSALOR.AccessPoint.RetailApp.Droid.Activity.HomeLayout;
-using DALSALOR.AccessPoint.RetailApp.Droid.Common;
 using DALSALOR.AccessPoint.RetailApp.Entity;
-using DALSALOR.AccessPoint.RetailApp.BLL;
 using DALSALOR.AccessPoint.RetailApp.Droid.Activity.Base;
-using DALSALOR.AccessPoint.RetailApp.Entity.service.AccessPointService;
+using static DALSALOR.AccessPoint.RetailApp.Entity.service.AccessPointService;
 using System.Linq;
 using System.Collections.Generic;
 
@@ -84,16 +79,6 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Activity
 		#endregion
 		#region processSmartScanData
 
-		partial class po
-		{
-			public void RemoveScannedPackage(object senderAlert, EventArgs args)
-			{
-				((Android.App.Dialog)mAlertDialog).Dismiss();
-				// Removes every scanned entry with the same barcode code, so duplicate scans of
-				// that package go together.
-				cdp.cdl.mProcessData.mScannedPackagesList.RemoveAll(x => x.Barcode.Code.Equals(cdp.smartScanData.BarcodeScanned.Code));
-			}
-		}
 		#endregion processSmartScanData
 
 		#region getCommInvoiceType

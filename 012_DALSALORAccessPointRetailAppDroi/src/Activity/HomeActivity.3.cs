@@ -8,16 +8,11 @@ using Android.OS;
 using Android.Runtime;
 using Android.Views;
 using Android.Widget;
-using ZXing.Mobile;
 using Android.App;
 using Android.Content.Res;
 using AndroidX.ViewPager.Widget;
-using DALSALOR.AccessPoint.RetailApp.Droid.Fragment;
 using DALSALOR.AccessPoint.RetailApp.Interface;
-using static DALSALOR.AccessPoint.RetailApp.Utils.Constant;
-using DALSALOR.AccessPoint.RetailApp.UIModels.PickupModels;
 using Android.Graphics;
-using DALSALOR.AccessPoint.RetailApp.AppResources;
 using AndroidX.RecyclerView.Widget;
 using AndroidX.Fragment.App;
 using DALSALOR.AccessPoint.RetailApp.Droid.Helpers;
@@ -34,335 +29,27 @@ using Android.Content.PM;
 using Xamarin.Essentials;
 using AndroidX.AppCompat.App;
 using DALSALOR.AccessPoint.RetailApp.Entity.service.Sync;
-using DALSALOR.AccessPoint.RetailApp.Services;
 using Microsoft.Practices.Unity;
-using DALSALOR.AccessPoint.RetailApp.Droid.Sync;
 
 namespace DALSALOR.AccessPoint.RetailApp.Droid.Activity
 {
     public partial class HomeActivity : BaseActivity, ITakeAction, AndroidX.Fragment.App.FragmentManager.IOnBackStackChangedListener
     {
         #region Methods
-        public void PerformFullSync(Boolean isAuto)
-        {       
-            try
-            {
-                App.Container.Resolve<ILogger>().Log(LogLevel.INFO, "SyncLog: PerformFullSync ", isAuto ? "Automatic Sync" : "Manual Sync", LogNetworkStatus());
-                if (NetworkConnectivityHelper.IsConnected(this))
-                {
-                    var oSyncManager = App.Container.Resolve<ISyncManager>();
-                    {
-                        if (oSyncManager != null)
-                        {                       
-                            // The loaders are shown before the sync task starts, so each
-                            // completion branch below has to hide them or refresh the fragment.
-                            RunOnUiThread(() =>
-                            {
-                                ((IBaseFragment)SupportFragmentManager.FindFragmentByTag("DASHBOARD_FRAGMENT")).ShowLoader();
-                                if ((SupportFragmentManager.FindFragmentByTag("MANIFEST_LIST_FRAGMENT")) is ManifestListFragment fragment)
-                                    ((IBaseFragment)fragment).ShowLoader();
-                            });
-                            // The continuation runs on a thread-pool thread. Every fragment access
-                            // inside it is therefore posted back through RunOnUiThread.
-                            Task.Run(async () => await oSyncManager.PerformFullSync()).ContinueWith(
-                                (taskResult) =>
-                                {                                 
-                                    // If the sync task faulted, reading Result throws here. That
-                                    // exception is not caught inside this continuation, so no
-                                    // refresh happens and the loaders shown above stay visible.
-                                    var baseResponse = taskResult.Result;
-                                    // A null response leaves the loaders shown above visible,
-                                    // because neither branch runs.
-                                    if (baseResponse != null)
-                                    {                                      
-                                        if (baseResponse.IsSuccess)
-                                        {
-                                            RunOnUiThread(() =>
-                                            {
-                                                try
-                                                {
-                                                    App.Container.Resolve<ILogger>().Log(LogLevel.DEBUG, "FullSyncCompleted: PerformFullSync", isAuto ? "Automatic Sync" : "Manual Sync", LogNetworkStatus());
-                                                    /** Reload the active fragment on completion of Full sync**/
-                                                    ((IBaseFragment)SupportFragmentManager.FindFragmentByTag("DASHBOARD_FRAGMENT")).RefreshView(true);
-                                                    if ((SupportFragmentManager.FindFragmentByTag("MANIFEST_LIST_FRAGMENT")) is ManifestListFragment fragment)
-                                                        ((IBaseFragment)fragment).RefreshView(true);
-                                                }
-                                                catch (Exception e)
-                                                {
-                                                    App.Container.Resolve<ILogger>().Log(LogLevel.ERROR, e, "PerformFullSync");
-                                                }
-                                                finally
-                                                {
-                                                    ((IBaseFragment)SupportFragmentManager.FindFragmentByTag("DASHBOARD_FRAGMENT")).HideLoader();
-                                                    if ((SupportFragmentManager.FindFragmentByTag("MANIFEST_LIST_FRAGMENT")) is ManifestListFragment fragment)
-                                                        ((IBaseFragment)fragment).HideLoader();
-                                                }
-                                            });
-                                        }
-                                        else
-                                        {
-                                            RunOnUiThread(() =>
-                                            {
-                                                try
-                                                {
-                                                    var dashboardFragment = SupportFragmentManager.FindFragmentByTag("DASHBOARD_FRAGMENT");
-                                                    if (dashboardFragment != null)
-                                                    {
-                                                        ((DashboardFragment)dashboardFragment).RefreshView(true, true);
-                                                    }
-                                                    if ((SupportFragmentManager.FindFragmentByTag("MANIFEST_LIST_FRAGMENT")) is ManifestListFragment manifestFragment)
-                                                        ((IBaseFragment)manifestFragment).RefreshView(true);
-                                                }
-                                                catch (Exception e)
-                                                {
-                                                    // Loaders are hidden here only when the refresh
-                                                    // itself throws. Otherwise hiding the loader is left
-                                                    // to the dashboard's failure refresh.
-                                                    App.Container.Resolve<ILogger>().Log(LogLevel.ERROR, e, "PerformFullSync");
-                                                    (SupportFragmentManager.FindFragmentByTag("DASHBOARD_FRAGMENT") as IBaseFragment)?.HideLoader();
-                                                    if ((SupportFragmentManager.FindFragmentByTag("MANIFEST_LIST_FRAGMENT")) is ManifestListFragment fragment)
-                                                        (fragment as IBaseFragment)?.HideLoader();
-                                                }
-                                            });
-                                        }
-                                    }
-                                });
-                        }
-                    }
-                }
-                else
-                {
-                    // In C# "this" is never null inside an instance method, so the else branch
-                    // below cannot run.
-                    if (this != null)
-                    {
-                        String strSyncDisplayMsg = Resources.GetString(Resource.String.MobileAppSyncErrorMsg);
-                        // Automatic syncs show the general sync error text. Only a manual sync
-                        // tells the user that there is no internet connection.
-                        if (!isAuto)
-                        {
-                            strSyncDisplayMsg = Resources.GetString(Resource.String.ManualSyncNoInternetConnection);
-                        }
-                        var alertDialog = new CustomAlertDialog(this);
-                        alertDialog.SetupTitle(Resources.GetString(Resource.String.MobileAppSyncAlertTitle));
-                        alertDialog.SetupMessage(strSyncDisplayMsg);
-                        alertDialog.SetupPositiveButton(Resources.GetString(Resource.String.SettingsPopupBtnOk_Text),
-                            (sender, e) =>
-                            {            
-                                RunOnUiThread(() =>
-                                {
-                                    ((DashboardFragment)(SupportFragmentManager.FindFragmentByTag("DASHBOARD_FRAGMENT")))?.HandleNoNetworkConnection();
-                                });
-                            });
-                        alertDialog.Create();
-                        alertDialog.Show();
-                    }
-                    else
-                    {
-                        App.Container.Resolve<ILogger>().Log(LogLevel.DEBUG, "PerformFullSync", "SyncLog: Exception Caused on Activity null", "NetworkAvailable: " + IsNetworkAvailable().ToString());
-                    }
-                }
-            }
-            catch (Exception e)
-            {
-                App.Container.Resolve<ILogger>().Log(LogLevel.ERROR, e, "PerformFullSync", "Full Download Failed");
-            }
-            finally
-            {
-                LogApplicationMemoryDetails();
-            }
-        }
-
         private string LogNetworkStatus()
         {
             return "NetworkAvailable: " + IsNetworkAvailable().ToString();
         }
 
-        public void PerformIncrementalSync(Boolean isAuto, int intervalDelay)
-        {           
-            String syncType = "";
-           
-            // intervalDelay only affects the log label. It does not delay the sync.
-            if (intervalDelay > 0)
-                syncType = intervalDelay.ToString() + " minutes";
-            else
-                syncType = "Immediate";          
+        /// <summary>
+        /// The incremental sync the screens ask for (HomeActivity.16 runs it through
+        /// ISyncManager.PerformManualSync); intervalDelay only labels the log.
+        /// </summary>
+        public void PerformIncrementalSync(Boolean isAuto, int intervalDelay = 0)
+        {
+            String syncType = intervalDelay > 0 ? intervalDelay.ToString() + " minutes" : "Immediate";
             App.Container.Resolve<ILogger>().Log(LogLevel.INFO, "SyncLog: " + syncType + " Incremental Sync ", LogNetworkStatus());
-            try
-            {
-                if (NetworkConnectivityHelper.IsConnected(this))
-                {
-                    // The retry counter is cleared as soon as a connection is seen, before the
-                    // sync result is known. A failure therefore counts up from 1 again.
-                    IncrementalDelayCount = 0;
-                    var oSyncManager = App.Container.Resolve<ISyncManager>();
-                    {
-                        if (oSyncManager != null)
-                        {                     
-                            Task.Run(async () => await oSyncManager.PerformIncrementalSync()).ContinueWith(
-                                (taskResult) =>
-                                {
-                                    try
-                                    {
-                                        var baseResponse = taskResult.Result;
-                                        if (baseResponse != null)
-                                        {
-                                            if (baseResponse.IsSuccess)
-                                            {
-                                                IncrementalDelayCount = 0;
-                                                RunOnUiThread(() =>
-                                                {
-                                                    ((IBaseFragment)SupportFragmentManager.FindFragmentByTag("DASHBOARD_FRAGMENT")).RefreshView(true);
-                                                    if ((SupportFragmentManager.FindFragmentByTag("MANIFEST_LIST_FRAGMENT")) is ManifestListFragment fragment)
-                                                        ((IBaseFragment)fragment).RefreshView(true);
-                                                });                                
-                                            }
-                                            else
-                                            {
-                                                // The counter is shared by the offline path and the
-                                                // failure path. Only a successful sync or a new
-                                                // connected attempt brings it back to 0.
-                                                IncrementalDelayCount += 1;
-                                                RunOnUiThread(() =>
-                                                {
-                                                    try
-                                                    {
-                                                        var dashboardFragment = SupportFragmentManager.FindFragmentByTag("DASHBOARD_FRAGMENT");
-                                                        if (dashboardFragment != null)
-                                                        {
-                                                            ((DashboardFragment)dashboardFragment).RefreshView(true, true);
-                                                        }
-                                                        if ((SupportFragmentManager.FindFragmentByTag("MANIFEST_LIST_FRAGMENT")) is ManifestListFragment manifestFragment)
-                                                            ((IBaseFragment)manifestFragment).RefreshView(true);
-                                                    }
-                                                    catch (Exception e)
-                                                    {
-                                                        App.Container.Resolve<ILogger>().Log(LogLevel.ERROR, e, "PerformIncrementalSync");
-                                                        (SupportFragmentManager.FindFragmentByTag("DASHBOARD_FRAGMENT") as IBaseFragment)?.HideLoader();
-                                                        if ((SupportFragmentManager.FindFragmentByTag("MANIFEST_LIST_FRAGMENT")) is ManifestListFragment fragment)
-                                                            (fragment as IBaseFragment)?.HideLoader();
-                                                    }
-                                                });                                
-                                                // This line reads Errors[0] and Errors[1], so a
-                                                // failed response must carry at least two error
-                                                // entries. If it does not, the line throws and the
-                                                // outer catch schedules the retry instead.
-                                                App.Container.Resolve<ILogger>().Log(LogLevel.ERROR, "PerformIncrementalSync", "Incremental Sync Failed : Error Code: " + baseResponse.Errors[0].ToString() + " , Description: " + baseResponse.Errors[1].ToString());
-                                                if (IncrementalDelayCount <= 3)
-                                                {                                   
-                                                    // At most three failed incremental syncs in a row
-                                                    // are retried on the 15-minute retry timer with no
-                                                    // further checks. The fourth failure and later go to
-                                                    // the time-based branch below.
-                                                    initiateSyncTimer(m30MinNextIncrementalSyncRetryIn15Minutes, "INCREMENTAL_SYNC");                            
-                                                    App.Container.Resolve<ILogger>().Log(LogLevel.ERROR, "SyncLog: Retry Incremental Sync after 15 minutes: ", IncrementalDelayCount.ToString());
-                                                }
-                                                else
-                                                {                                   
-                                                    var oSyncContext = App.Container.Resolve<ISyncContext>();
-                                                    if (oSyncManager != null)
-                                                    {
-                                                        var lastFullSyncTime = oSyncManager.GetLastIncrementalSyncTime();
-                                                        if (lastFullSyncTime != null)
-                                                        {
-                                                            var millisec = ((DateTime)(DateTime.Now)).Subtract(lastFullSyncTime.Value).TotalMilliseconds;
-                                                            App.Container.Resolve<ILogger>().Log(LogLevel.ERROR, "SyncLog: Retry Incremental Sync after Incremental Sync (3  3) : " + millisec);
-                                                            // This is the same difference-modulo value that is
-                                                            // assigned on the next line. Example: 75 minutes
-                                                            // since the last incremental sync gives (75 - 30) %
-                                                            // 15 = 0, so any positive count is reset to 0. It is
-                                                            // also the only branch where the reconnect dialog
-                                                            // can be shown.
-                                                            if ((IncrementalDelayCount > ((millisec / 1000 / 60) - (m30MinNextIncrementalSyncRepeatTime / 1000 / 60)) % (m30MinNextIncrementalSyncRetryIn15Minutes / 1000 / 60)))
-                                                            {
-                                                                IncrementalDelayCount = (int)(((millisec / 1000 / 60) - (m30MinNextIncrementalSyncRepeatTime / 1000 / 60)) % (m30MinNextIncrementalSyncRetryIn15Minutes / 1000 / 60));
-                                                                var _utils = new NetworkHelper();
-                                                                if (_utils.IsAPMCThresholdLimitExceedsForSync())
-                                                                {
-                                                                    RunOnUiThread(() =>
-                                                                    {
-                                                                        ((DashboardFragment)(SupportFragmentManager.FindFragmentByTag("DASHBOARD_FRAGMENT")))?.HandleReconnectDialog();
-                                                                    });
-
-                                                                }
-                                                            }
-                                                            initiateSyncTimer(m30MinNextIncrementalSyncRetryIn15Minutes, "INCREMENTAL_SYNC");
-                                                        }
-                                                    }                                    
-                                                }
-                                            }
-                                        }
-                                    }
-                                    catch (Exception e)
-                                    {
-                                        RunOnUiThread(() =>
-                                        {
-                                            try
-                                            {
-                                                (SupportFragmentManager.FindFragmentByTag("DASHBOARD_FRAGMENT") as DashboardFragment)?.RefreshView(true, true);
-                                                if ((SupportFragmentManager.FindFragmentByTag("MANIFEST_LIST_FRAGMENT")) is ManifestListFragment fragment)
-                                                    ((IBaseFragment)fragment).RefreshView(true);
-                                            }
-                                            catch (Exception ex)
-                                            {
-                                                App.Container.Resolve<ILogger>().Log(LogLevel.ERROR, ex, "PerformIncrementalSync");
-                                                (SupportFragmentManager.FindFragmentByTag("DASHBOARD_FRAGMENT") as IBaseFragment)?.HideLoader();
-                                                if ((SupportFragmentManager.FindFragmentByTag("MANIFEST_LIST_FRAGMENT")) is ManifestListFragment fragment)
-                                                    (fragment as IBaseFragment)?.HideLoader();
-                                            }
-                                        });
-                                        App.Container.Resolve<ILogger>().Log(LogLevel.ERROR, e, "PerformIncrementalSync", "Incremental Sync Failed");
-                                        // Any exception in the result handling, including a
-                                        // faulted sync task surfacing through Result, still
-                                        // schedules a retry. This keeps the incremental cycle from
-                                        // stopping after a crash in the handler.
-                                        initiateSyncTimer(m30MinNextIncrementalSyncRetryIn15Minutes, "INCREMENTAL_SYNC");
-                                    }
-                                });
-
-                        }
-                    }
-                }
-                else
-                {
-                    App.Container.Resolve<ILogger>().Log(LogLevel.DEBUG, "SyncLog: Failed Incremental Sync and Init Retry, NetworkAvaialbilty: " + IsNetworkAvailable().ToString());
-                    var oSyncContext = App.Container.Resolve<ISyncManager>();
-                    double millisec = 0.0;
-                    if (oSyncContext != null)
-                    {
-                        var lastFullSyncTime = oSyncContext.GetLastIncrementalSyncTime();
-                        if (lastFullSyncTime != null)
-                        {
-                            millisec = ((DateTime)(DateTime.Now)).Subtract(lastFullSyncTime.Value).TotalMilliseconds;
-                        }
-                    }
-                    // Unlike the online branch, this comparison casts the result to int before
-                    // comparing. With no recorded incremental sync time, millisec stays 0, so with
-                    // the 30 and 15 minute constants the value is (0 - 30) % 15 = 0, and any
-                    // positive count resets to 0.
-                    if ((IncrementalDelayCount > (int)(((millisec / 1000 / 60) - (m30MinNextIncrementalSyncRepeatTime / 1000 / 60)) % (m30MinNextIncrementalSyncRetryIn15Minutes / 1000 / 60))))
-                    {
-                        IncrementalDelayCount = (int)(((millisec / 1000 / 60) - (m30MinNextIncrementalSyncRepeatTime / 1000 / 60)) % (m30MinNextIncrementalSyncRetryIn15Minutes / 1000 / 60));
-                        var _utils = new NetworkHelper();
-                        if (_utils.IsAPMCThresholdLimitExceedsForSync())
-                        {
-                            RunOnUiThread(() =>
-                            {
-                                ((DashboardFragment)(SupportFragmentManager.FindFragmentByTag("DASHBOARD_FRAGMENT")))?.HandleReconnectDialog();
-                            });
-
-                        }
-                    }
-
-                    // The offline path always schedules a retry, so incremental syncing keeps
-                    // trying until a connection comes back.
-                    initiateSyncTimer(m30MinNextIncrementalSyncRetryIn15Minutes, "INCREMENTAL_SYNC");
-                }
-            }
-            catch (Exception e)
-            {
-                App.Container.Resolve<ILogger>().Log(LogLevel.ERROR, e, "PerformIncrementalSync Failed");
-            }
+            PerformIncrementalSync(syncType);
         }
 
         public void SetCheckForAppUpdates(bool flag, string methodName)

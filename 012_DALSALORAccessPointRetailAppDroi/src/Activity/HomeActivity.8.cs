@@ -13,7 +13,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
-using DALSALOR.AccessPoint.RetailApp.SOLMETORLib.Common.Utility;
 using DALSALOR.AccessPoint.RetailApp.Droid.Activity.Base;
 using DALSALOR.AccessPoint.RetailApp.Droid.CustomControl;
 using DALSALOR.AccessPoint.RetailApp.Droid.Fragments;
@@ -21,23 +20,11 @@ using DALSALOR.AccessPoint.RetailApp.Droid.Helpers;
 using DALSALOR.AccessPoint.RetailApp.Droid.Models;
 using DALSALOR.AccessPoint.RetailApp.Droid.Utils;
 using DALSALOR.AccessPoint.RetailApp.Entity;
-using DALSALOR.AccessPoint.RetailApp.Entity.service.AccessPointService;
+using static DALSALOR.AccessPoint.RetailApp.Entity.service.AccessPointService;
 using DALSALOR.AccessPoint.RetailApp.Models;
 using DALSALOR.AccessPoint.RetailApp.Utils;
 using Microsoft.Practices.Unity;
-using DALSALOR.AccessPoint.RetailApp.Core.Common.Utility;
-using DALSALOR.AccessPoint.RetailApp.Core.Manager;
-using DALSALOR.AccessPoint.RetailApp.Core.Service;
-using DALSALOR.AccessPoint.RetailApp.Entity.Base;
-using DALSALOR.AccessPoint.RetailApp.Entity.DataServices;
-using DALSALOR.AccessPoint.RetailApp.Entity.service.AccessPointService.SignatureCaptureService;
-using DALSALOR.AccessPoint.RetailApp.Entity.service.AccessPointService.ZPLService;
 using DALSALOR.AccessPoint.RetailApp.Interface;
-using DALSALOR.AccessPoint.RetailApp.Models.ApplicationMode.DeviceMode;
-using DALSALOR.AccessPoint.RetailApp.Models.ReRateShipping;
-using DALSALOR.AccessPoint.RetailApp.Models.ZplConversion.DropOff;
-using DALSALOR.AccessPoint.RetailApp.Services;
-using static DALSALOR.AccessPoint.RetailApp.Core.Service.SOLMETORHelper;
 
 namespace DALSALOR.AccessPoint.RetailApp.Droid.Activity
 {
@@ -206,7 +193,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Activity
                         // The continuation runs after the invoice check ends, whether it
                         // succeeded, faulted or was cancelled. That is why it checks Exception
                         // before it reads Result.
-                        Task.Run(async () => await dropoffManager.CommercialInvoiceRequiredSync(_list))
+                        Task.Run(() => dropoffManager.CommercialInvoiceRequiredSync(_list.FirstOrDefault().Barcode.Code))
                             .ContinueWith((taskResult) =>
                             {
                                 try
@@ -219,7 +206,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Activity
                                     {
                                         throw taskResult.Exception;
                                     }
-                                    else if (taskResult.Result.Status == StatusType.successful.ToString())
+                                    else if (taskResult.Result != null && taskResult.Result.IsSuccessResponse)
                                     {
                                         // Opens the drop-off screen only if it is not already
                                         // visible, so a second scan does not stack another copy of

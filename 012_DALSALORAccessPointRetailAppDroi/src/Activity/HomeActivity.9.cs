@@ -11,15 +11,6 @@ using DALSALOR.AccessPoint.RetailApp.Droid.Fragments.Settings;
 using DALSALOR.AccessPoint.RetailApp.Droid.Utils;
 using DALSALOR.AccessPoint.RetailApp.Interface;
 using static DALSALOR.AccessPoint.RetailApp.Droid.Fragments.CustomerDropOff.CustomerDropOffCompleteFragment;
-using static DALSALOR.AccessPoint.RetailApp.Droid.Fragments.PickUp.PickupCustomerDetailFragment;
-using static DALSALOR.AccessPoint.RetailApp.Droid.Fragments.PickUp.CustomerSignatureFragment;
-using static DALSALOR.AccessPoint.RetailApp.Droid.Fragments.PickUp.PickupCustomerInfoFragment;
-using static DALSALOR.AccessPoint.RetailApp.Droid.Fragments.PickUp.PrintDalsalorStickerFragment;
-using static DALSALOR.AccessPoint.RetailApp.Droid.Fragments.PickUp.PrintPackageStickerFragment;
-using static DALSALOR.AccessPoint.RetailApp.Droid.Fragments.PickUp.PickUpConfirmFragment;
-using static DALSALOR.AccessPoint.RetailApp.Droid.Fragments.PickUp.NonConsolidatedFilterListFragment;
-using static DALSALOR.AccessPoint.RetailApp.Droid.Fragments.PickUp.NonConsolidatedReturnsReasonSelectionFragment;
-using static DALSALOR.AccessPoint.RetailApp.Droid.Fragments.PickUp.NonConsolidatedReturnsPrintPackageLableFragment;
 using static DALSALOR.AccessPoint.RetailApp.Droid.Fragments.ShippingTicketSummaryFragment;
 using static DALSALOR.AccessPoint.RetailApp.Droid.Fragments.ScannedPackagesInfoFragment;
 using static DALSALOR.AccessPoint.RetailApp.Droid.Fragments.RecieptFragment;
@@ -37,7 +28,6 @@ using static DALSALOR.AccessPoint.RetailApp.Droid.Fragments.PickUpSwapPackageFra
 using static DALSALOR.AccessPoint.RetailApp.Droid.Fragments.PickUpVerificationFragment;
 using static DALSALOR.AccessPoint.RetailApp.Droid.Fragments.ShippingTicketDetailsFragment;
 using static DALSALOR.AccessPoint.RetailApp.Droid.Fragments.ShippingTicketPackageListFragment;
-using static DALSALOR.AccessPoint.RetailApp.Droid.Fragments.PickUp.ClosePolybagFragment;
 using static DALSALOR.AccessPoint.RetailApp.Droid.Fragments.SmartScanHelpFragment;
 using static DALSALOR.AccessPoint.RetailApp.Droid.Fragments.Settings.AdministrationHelpFragment;
 using static DALSALOR.AccessPoint.RetailApp.Droid.Fragments.LabellessReturnShipperListFragment;
@@ -50,7 +40,6 @@ using static DALSALOR.AccessPoint.RetailApp.Droid.Fragments.EATNDetailsFragment;
 using static DALSALOR.AccessPoint.RetailApp.Droid.Fragments.EatnSummaryFragment;
 using static DALSALOR.AccessPoint.RetailApp.Droid.Fragments.ConsolidatedReturns.ConsolidatedReturnsFragment;
 using static DALSALOR.AccessPoint.RetailApp.Droid.Fragments.ConsolidatedReturns.ConsolidatedReturnsUSFragment;
-using static DALSALOR.AccessPoint.RetailApp.Droid.Fragments.PickUp.NonConsolidatedReturnsScanPackage;
 using static DALSALOR.AccessPoint.RetailApp.Droid.Fragments.PickUp.CustomerPickupHelpFragment;
 using static DALSALOR.AccessPoint.RetailApp.Droid.Fragments.PPATNSummaryFragment;
 using static DALSALOR.AccessPoint.RetailApp.Droid.Fragments.PPATNDetailsFragment;
@@ -73,9 +62,6 @@ using static DALSALOR.AccessPoint.RetailApp.Droid.Fragments.ConsolidatedReturns.
 using static DALSALOR.AccessPoint.RetailApp.Droid.Fragments.ConsolidatedReturns.CloseBagReprintHelpFragment;
 using static DALSALOR.AccessPoint.RetailApp.Droid.Fragments.ConsolidatedReturns.ConsolidatedReturnsEuropeHelpFragment;
 using static DALSALOR.AccessPoint.RetailApp.Droid.Fragments.ConsolidatedReturns.ConsolidatedReturnsEuropeFragment;
-using static DALSALOR.AccessPoint.RetailApp.Droid.Fragments.ConsolidatedReturns.CloseBagEuropeFragment;
-using static DALSALOR.AccessPoint.RetailApp.Droid.Fragments.ConsolidatedReturns.CloseBagReprintFragment;
-using static DALSALOR.AccessPoint.RetailApp.Droid.Fragments.ConsolidatedReturns.ReprintClosePolybagFragment;
 using DALSALOR.AccessPoint.RetailApp.Utils;
 
 namespace DALSALOR.AccessPoint.RetailApp.Droid.Activity

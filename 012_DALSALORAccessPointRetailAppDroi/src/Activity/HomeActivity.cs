@@ -9,7 +9,6 @@ using Android.App;
 using Android.Content;
 using Android.Content.PM;
 using Android.Content.Res;
-using Android.Database;
 using Android.Graphics;
 using Android.OS;
 using Android.Runtime;
@@ -21,31 +20,17 @@ using AndroidX.Core.Content;
 using Java.Lang;
 using Microsoft.Practices.Unity;
 using Newtonsoft.Json;
-using DALSALOR.AccessPoint.RetailApp.AWClientSDK;
-using DALSALOR.AccessPoint.RetailApp.Carriers.Commercial.Fetchers;
-using DALSALOR.AccessPoint.RetailApp.SOLMETORLib.Services;
-using DALSALOR.AccessPoint.RetailApp.SOLMETORLib.Services.ConsolidatedReturns;
-using DALSALOR.AccessPoint.RetailApp.Domain;
-using DALSALOR.AccessPoint.RetailApp.Domain.Facades;
-using DALSALOR.AccessPoint.RetailApp.Domain.Manager;
-using DALSALOR.AccessPoint.RetailApp.Domain.WebMessage;
-using DALSALOR.AccessPoint.RetailApp.DotNetPrinter;
 using DALSALOR.AccessPoint.RetailApp.Droid.Activity.Base;
 using DALSALOR.AccessPoint.RetailApp.Droid.Adapters;
-using DALSALOR.AccessPoint.RetailApp.Droid.Common;
 using DALSALOR.AccessPoint.RetailApp.Droid.CustomControl;
 using DALSALOR.AccessPoint.RetailApp.Droid.Fragments;
 using DALSALOR.AccessPoint.RetailApp.Droid.Fragments.Base;
 using DALSALOR.AccessPoint.RetailApp.Droid.Fragments.ConsolidatedReturns;
 using DALSALOR.AccessPoint.RetailApp.Droid.Helpers;
-using DALSALOR.AccessPoint.RetailApp.Droid.Manager;
-using DALSALOR.AccessPoint.RetailApp.Droid.ModalPopupHelper;
 using DALSALOR.AccessPoint.RetailApp.Droid.Models;
-using DALSALOR.AccessPoint.RetailApp.Droid.Receiver;
 using DALSALOR.AccessPoint.RetailApp.Droid.Services;
 using DALSALOR.AccessPoint.RetailApp.Droid.Utils;
 using DALSALOR.AccessPoint.RetailApp.Entity;
-using DALSALOR.AccessPoint.RetailApp.Enums;
 using DALSALOR.AccessPoint.RetailApp.Interface;
 using AndroidX.DrawerLayout.Widget;
 using AndroidX.Fragment.App;
@@ -54,10 +39,6 @@ using LinkOS.Plugin;
 using LinkOS.Plugin.Abstractions;
 using DALSALOR.AccessPoint.RetailApp.Models;
 using DALSALOR.AccessPoint.RetailApp.Printer;
-using DALSALOR.AccessPoint.RetailApp.Query.QueryStatements;
-using DALSALOR.AccessPoint.RetailApp.RestClient;
-using DALSALOR.AccessPoint.RetailApp.Response;
-using DALSALOR.AccessPoint.RetailApp.DALSALORQuantumView.Fetcher;
 using DALSALOR.AccessPoint.RetailApp.Utils;
 
 namespace DALSALOR.AccessPoint.RetailApp.Droid.Activity
@@ -296,7 +277,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Activity
         // Sets the close-bag toolbar icon and, when a bag has reached its limit, shows the toast
         // and the smart-scan alert. In demo mode both arguments are ignored and recomputed from
         // the consolidation manager.
-        private void CloseBagIconVisibility(bool isVisible, bool isDownloadClosePolybagTriggered)
+        private void CloseBagIconVisibility(bool isVisible, bool isDownloadClosePolybagTriggered = false)
         {
             if (App.IsDemoRunning)
             {

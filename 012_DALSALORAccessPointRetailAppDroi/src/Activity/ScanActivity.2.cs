@@ -23,12 +23,9 @@ using DALSALOR.AccessPoint.RetailApp.Droid.Helpers;
 using DALSALOR.AccessPoint.RetailApp.Entity;
 using DALSALOR.AccessPoint.RetailApp.Entity.service;
 using DALSALOR.AccessPoint.RetailApp.Interface;
-using DALSALOR.AccessPoint.RetailApp.Interface.UI;
 using DALSALOR.AccessPoint.RetailApp.Models;
 using DALSALOR.AccessPoint.RetailApp.Utils;
 using ZXing;
-using ZXing.Mobile;
-using ZXing.Net.Mobile.Android;
 using ZXing.QrCode;
 using AlertDialog = Android.App.AlertDialog;
 using ContextCompat = AndroidX.Core.Content.ContextCompat;
@@ -38,7 +35,6 @@ using Application = Android.App.Application;
 using Object = System.Object;
 using Result = Android.App.Result;
 using Toolbar = AndroidX.AppCompat.Widget.Toolbar;
-using ServiceUnavailableException = DALSALOR.AccessPoint.RetailApp.Utils.ServiceUnavailableException;
 using Android.Views.InputMethods;
 
 namespace DALSALOR.AccessPoint.RetailApp.Droid.Activity

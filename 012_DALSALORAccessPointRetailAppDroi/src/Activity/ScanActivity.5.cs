@@ -14,7 +14,6 @@ using Android.Widget;
 using Rebex.Net;
 using DALSALOR.AccessPoint.RetailApp.Droid.Activity.Base;
 using DALSALOR.AccessPoint.RetailApp.Droid.CustomControl;
-using DALSALOR.AccessPoint.RetailApp.Droid.Fragment;
 using DALSALOR.AccessPoint.RetailApp.Entity;
 using DALSALOR.AccessPoint.RetailApp.Entity.service.Sync;
 using DALSALOR.AccessPoint.RetailApp.Models;

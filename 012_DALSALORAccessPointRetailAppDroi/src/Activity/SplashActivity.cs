@@ -12,7 +12,6 @@ using Com.Zalneria.Vendorutils.Lib;
 using Java.Interop;
 using Microsoft.Practices.Unity;
 using DALSALOR.AccessPoint.RetailApp.Droid.Activity.Base;
-using DALSALOR.AccessPoint.RetailApp.Droid.Dependency;
 using DALSALOR.AccessPoint.RetailApp.Droid.Helpers;
 using DALSALOR.AccessPoint.RetailApp.Droid.Utils;
 using DALSALOR.AccessPoint.RetailApp.Droid.Utils.Localization;

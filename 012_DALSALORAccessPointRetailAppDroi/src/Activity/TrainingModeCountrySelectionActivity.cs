@@ -12,6 +12,7 @@ using Microsoft.Practices.Unity;
 using DALSALOR.AccessPoint.RetailApp.Droid.Activity.Base;
 using DALSALOR.AccessPoint.RetailApp.Entity;
 using DALSALOR.AccessPoint.RetailApp.Interface;
+using DALSALOR.AccessPoint.RetailApp.Utils;
 using Toolbar = AndroidX.AppCompat.Widget.Toolbar;
 
 namespace DALSALOR.AccessPoint.RetailApp.Droid.Activity

@@ -3,7 +3,6 @@ using Android.Content;
 using Android.Hardware.Usb;
 using DALSALOR.AccessPoint.RetailApp.Droid.Fragments.Base;
 using Android.Content.PM;
-using Android.Bluetooth;
 using DALSALOR.AccessPoint.RetailApp.Droid.Utils;
 
 namespace DALSALOR.AccessPoint.RetailApp.Droid.Activity

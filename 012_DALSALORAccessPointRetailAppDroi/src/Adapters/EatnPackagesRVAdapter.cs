@@ -12,7 +12,6 @@ using Android.Content;
 using Android.Views;
 using Android.Views.InputMethods;
 using Android.Widget;
-using DALSALOR.AccessPoint.RetailApp.Core.Models;
 using static Android.Views.View;
 using Android.Text;
 using DALSALOR.AccessPoint.RetailApp.Droid.CustomControl;
@@ -74,7 +73,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Adapters
                 var viewHolder = holder as PackageViewHolder;
 
                 // Headings count from one, so position 0 shows as Package 1.
-                viewHolder.mHeadTV.Text = mContext.Resources.GetString(Resource.String.package) + " " + (position + 1).ToString();
+                viewHolder.mHeadTV.Text = mContext.Resources.GetString(Resource.String.package_text) + " " + (position + 1).ToString();
                 var weightUOM = string.Empty;
                 if (data != null)
                 {

@@ -5,7 +5,6 @@ using Android.Text.Method;
 using Android.Views;
 using Android.Widget;
 using Java.Lang;
-using DALSALOR.AccessPoint.RetailApp.Common;
 using DALSALOR.AccessPoint.RetailApp.Droid.Helpers;
 using DALSALOR.AccessPoint.RetailApp.Droid.Interfaces;
 using DALSALOR.AccessPoint.RetailApp.Entity;

@@ -63,7 +63,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Adapters
         /// Constructor for checkbox selection mode. Rows show the forward arrow and report taps
         /// through the list action. Swipe stays off and iPickUpAdapterAction is not set.
         /// </summary>
-        public PickupPackagesAdapter(Context context, RecyclerView recyclerView, List<Inventory> data, ICheckBoxAction action, IListAction _action)
+        public PickupPackagesAdapter(Context context, RecyclerView recyclerView, List<Inventory> data, ICheckBoxAction action, IListAction _action = null)
         {
             mPickUpPackages = data;
             MContext = context;

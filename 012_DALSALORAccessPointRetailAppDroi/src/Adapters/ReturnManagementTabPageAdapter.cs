@@ -11,7 +11,7 @@ using DALSALOR.AccessPoint.RetailApp.Droid.Fragments;
 using DALSALOR.AccessPoint.RetailApp.Droid.Fragments.ConsolidatedReturns;
 using DALSALOR.AccessPoint.RetailApp.Entity;
 using DALSALOR.AccessPoint.RetailApp.Interface;
-using DALSALOR.AccessPoint.RetailApp.Webservice.Models.AccessPointRESTEntity;
+using static DALSALOR.AccessPoint.RetailApp.Webservice.Models.AccessPointRESTEntity;
 
 namespace DALSALOR.AccessPoint.RetailApp.Droid.Adapters
 {

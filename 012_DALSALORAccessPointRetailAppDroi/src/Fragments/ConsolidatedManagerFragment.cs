@@ -22,7 +22,7 @@ using DALSALOR.AccessPoint.RetailApp.Droid.Utils.Localization;
 using DALSALOR.AccessPoint.RetailApp.Entity;
 using DALSALOR.AccessPoint.RetailApp.Interface;
 using DALSALOR.AccessPoint.RetailApp.Utils;
-using DALSALOR.AccessPoint.RetailApp.Webservice.Models.AccessPointRESTEntity;
+using static DALSALOR.AccessPoint.RetailApp.Webservice.Models.AccessPointRESTEntity;
 
 namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments
 {
@@ -442,7 +442,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments
                         if (App.IsDemoRunning)
                         {
                             ConsolidateReturnResponse rePrintResponse = consolidationManager.TriggerConsolidateReturnAPICall(ConsolidatedReturnsAPITypes.CARTON_CLOSE,
-                                null, returnItemIndex: cartonId);
+                                null, cartonId: cartonId);
                             if (rePrintResponse != null && rePrintResponse.IsSuccessResponse && rePrintResponse.ResponseData != null && !string.IsNullOrEmpty(rePrintResponse.ResponseData.CartonLabelImage))
                             {
                                 labelImageToPrint = rePrintResponse.ResponseData.CartonLabelImage;
@@ -474,7 +474,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments
                                     // CARTON_CLOSE with the carton number as returnItemIndex is
                                     // the call that returns the label for reprinting.
                                     rePrintResponse = consolidationManager.TriggerConsolidateReturnAPICall(ConsolidatedReturnsAPITypes.CARTON_CLOSE,
-                                            null, returnItemIndex: cartonId);
+                                            null, cartonId: cartonId);
 
                                     // A null response only closes the progress dialog. The user
                                     // sees no message.

@@ -5,9 +5,6 @@ using DALSALOR.AccessPoint.RetailApp.Droid.Activity;
 using DALSALOR.AccessPoint.RetailApp.Droid.CustomControl;
 using DALSALOR.AccessPoint.RetailApp.Droid.Fragments.Base;
 using DALSALOR.AccessPoint.RetailApp.Droid.Helpers;
-using Helper = DALSALOR.AccessPoint.RetailApp.Translation.Helper;
-using NotificationType = DALSALOR.AccessPoint.RetailApp.Helpers.NotificationType;
-using Utility = DALSALOR.AccessPoint.RetailApp.Droid.Helpers.Utility;
 
 namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments
 {

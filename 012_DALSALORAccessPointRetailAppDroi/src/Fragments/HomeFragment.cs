@@ -5,7 +5,6 @@ using System;
 using System.Threading.Tasks;
 using DALSALOR.AccessPoint.RetailApp.Interface;
 using DALSALOR.AccessPoint.RetailApp.Utils;
-using static Android.Views.ContextMenu;
 using DALSALOR.AccessPoint.RetailApp.Droid.Activity;
 using Microsoft.Practices.Unity;
 using Xamarin.Essentials;
@@ -17,7 +16,6 @@ using DALSALOR.AccessPoint.RetailApp.Droid.Models;
 using Android.Content;
 using Android.App;
 using Android.Locations;
-using Android.Content.Pm;
 using Android.Net;
 using Android.Preferences;
 

@@ -4,7 +4,6 @@ using Android.Graphics;
 using Android.Net;
 using Android.OS;
 using Android.Text;
-using Android.Telephony;
 using Android.Util;
 using Android.Views;
 using Android.Widget;
@@ -13,7 +12,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
-using DALSALOR.AccessPoint.RetailApp.SOLMETORLib;
 using DALSALOR.AccessPoint.RetailApp.Droid.Activity;
 using DALSALOR.AccessPoint.RetailApp.Droid.CustomControl;
 using DALSALOR.AccessPoint.RetailApp.Droid.Fragments.Base;
@@ -21,7 +19,6 @@ using DALSALOR.AccessPoint.RetailApp.Droid.Models;
 using DALSALOR.AccessPoint.RetailApp.Entity;
 using DALSALOR.AccessPoint.RetailApp.Interface;
 using DALSALOR.AccessPoint.RetailApp.Utils;
-using DALSALOR.AccessPoint.RetailApp.Utils.BarcodeReader;
 using static Android.Views.View;
 using Carrier = DALSALOR.AccessPoint.RetailApp.Entity.Carrier;
 using static DALSALOR.AccessPoint.RetailApp.Entity.service.AccessPointService;
@@ -171,7 +168,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments
                         // The update runs off the UI thread. ContinueWith runs whether the task
                         // finished or faulted, so the dialog is always dismissed and the screen
                         // popped. UI calls inside it have to go through RunOnUiThread.
-                        Task.Run(async () => await inventoryManager.UpdateShelfLocation(new Models.ShelflocationDtls
+                        Task.Run(async () => await inventoryManager.UpdateShelfLocation(new RetailApp.Models.ShelflocationDtls
                         {
                             TrackingNumber = mScannedItem.Barcode.Code,
                             ShelfLocation = shelfLocationET.Text.TrimEnd(),

@@ -13,7 +13,6 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments
     using Google.Android.Material.Tabs;
     using Microsoft.Practices.Unity;
     using DALSALOR.AccessPoint.RetailApp.Droid.Adapters;
-    using DALSALOR.AccessPoint.RetailApp.Droid.Constants;
     using DALSALOR.AccessPoint.RetailApp.Droid.CustomControl;
     using DALSALOR.AccessPoint.RetailApp.Droid.Fragments.Base;
     using DALSALOR.AccessPoint.RetailApp.Droid.Models;

@@ -14,7 +14,6 @@ using DALSALOR.AccessPoint.RetailApp.Droid.CustomControl;
 using DALSALOR.AccessPoint.RetailApp.Droid.Fragments.Base;
 using DALSALOR.AccessPoint.RetailApp.Droid.Interfaces;
 using DALSALOR.AccessPoint.RetailApp.Droid.Models;
-using DALSALOR.AccessPoint.RetailApp.Droid.Resources.values;
 using DALSALOR.AccessPoint.RetailApp.Droid.Utils;
 using DALSALOR.AccessPoint.RetailApp.Entity;
 

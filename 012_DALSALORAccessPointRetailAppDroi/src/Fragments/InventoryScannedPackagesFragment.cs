@@ -79,7 +79,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments
             List<ScanDetails> objScanDetailsItems = mProcessData.mScannedPackagesList;
             using (IConfigureItemManager configureItemManager = App.Container.Resolve<IConfigureItemManager>())
             {
-                var inventoryScanTypes = configureItemManager.FetchMetaDataItems().Where(x => x.MetaDataType == MetaDataType.InventoryScan).ToList();
+                var inventoryScanTypes = configureItemManager.FetchMetaDataItems().Where(x => x.MetaDataType == (int)MetaDataType.InventoryScan).ToList();
                 // Display labels are overwritten on the fetched metadata items. "ZO" and "5F" then
                 // show localised text, whatever the stored value is.
                 inventoryScanTypes.Where(o => o.Code == "ZO").ToList().ForEach(i => i.Value = Resources.GetString(Resource.String.INVENTORY_RETURNED_TO_FACILITY));

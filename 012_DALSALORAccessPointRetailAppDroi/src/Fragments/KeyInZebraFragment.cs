@@ -8,7 +8,6 @@ using AndroidX.Fragment.App;
 using Microsoft.Practices.Unity;
 using DALSALOR.AccessPoint.RetailApp.Droid.Activity;
 using DALSALOR.AccessPoint.RetailApp.Droid.CustomControl;
-using DALSALOR.AccessPoint.RetailApp.Enum;
 using DALSALOR.AccessPoint.RetailApp.Interface;
 using DALSALOR.AccessPoint.RetailApp.Utils;
 

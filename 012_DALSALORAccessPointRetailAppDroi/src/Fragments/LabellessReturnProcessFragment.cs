@@ -12,6 +12,7 @@ using DALSALOR.AccessPoint.RetailApp.Entity.service;
 using DALSALOR.AccessPoint.RetailApp.Droid.Fragments.Base;
 using Android.Content;
 using DALSALOR.AccessPoint.RetailApp.Droid.Activity;
+using DALSALOR.AccessPoint.RetailApp.Droid.Models;
 using DALSALOR.AccessPoint.RetailApp.Droid.Utils;
 using DALSALOR.AccessPoint.RetailApp.Droid.Services;
 using DALSALOR.AccessPoint.RetailApp.Utils;

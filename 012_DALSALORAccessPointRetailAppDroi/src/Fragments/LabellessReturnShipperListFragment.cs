@@ -7,7 +7,6 @@ using Android.OS;
 using DALSALOR.AccessPoint.RetailApp.Interface;
 using Android.Runtime;
 using System.Threading.Tasks;
-using DALSALOR.AccessPoint.RetailApp.Auxiliary.Manager;
 using DALSALOR.AccessPoint.RetailApp.Utils;
 using Microsoft.Practices.Unity;
 using System.Collections.Generic;

@@ -4,7 +4,6 @@ using Android.Runtime;
 using Android.Views;
 using Android.Widget;
 using Fr = DALSALOR.AccessPoint.RetailApp.Droid.Fragments.Base;
-using L = DALSALOR.AccessPoint.RetailApp.Localization;
 using System.Linq;
 using DALSALOR.AccessPoint.RetailApp.Droid.Utils;
 using DALSALOR.AccessPoint.RetailApp.Droid.CustomControl;
@@ -15,13 +14,8 @@ using DALSALOR.AccessPoint.RetailApp.Droid.Models;
 using DALSALOR.AccessPoint.RetailApp.Interface;
 using Android.Text;
 using DALSALOR.AccessPoint.RetailApp.Droid.Adapters;
-using DALSALOR.AccessPoint.RetailApp.ZebraIntegration.ThreadHandler;
-using DALSALOR.AccessPoint.RetailApp.Entity.Zebra;
-using DALSALOR.AccessPoint.RetailApp.Droid.Enums;
-using DALSALOR.AccessPoint.CardPayment.Service;
 using Android.App;
 using Android.Provider;
-using DALSALOR.AccessPoint.RetailApp.Droid.Activities;
 
 namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments
 {

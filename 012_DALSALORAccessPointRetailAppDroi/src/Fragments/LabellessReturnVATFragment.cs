@@ -9,7 +9,6 @@ using Android.Views;
 using Android.Views.InputMethods;
 using Android.Widget;
 using DALSALOR.AccessPoint.BusinessObjects;
-using DALSALOR.AccessPoint.RetailApp.Droid.Activities;
 using DALSALOR.AccessPoint.RetailApp.Droid.CustomControl;
 using DALSALOR.AccessPoint.RetailApp.Droid.Fragments.Base;
 using DALSALOR.AccessPoint.RetailApp.Droid.Models;
@@ -272,7 +271,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments
                                                          CustomerName = mCustomerName.Text,
                                                          CustomerVatId = mCustomerVATID.Text,
                                                          CustomerType = GetSelectedCustomerType(),
-                                                         Address = new Models.Address
+                                                         Address = new RetailApp.Models.Address
                                                          {
                                                              AddressLines = new string[] { mCustomerAddress1.Text, mCustomerAddress2.Text, mCustomerAddress3.Text },
                                                              City = mCustomerCity.Text,
@@ -300,7 +299,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments
                                                          CustomerVatId = mCustomerVATID.Text,
                                                          CustomerType = GetSelectedCustomerType(),
 
-                                                         Address = new Models.Address
+                                                         Address = new RetailApp.Models.Address
                                                          {
                                                              AddressLines = new string[] { mCustomerAddress1.Text, mCustomerAddress2.Text, mCustomerAddress3.Text },
                                                              City = mCustomerCity.Text,

@@ -7,19 +7,15 @@ using Android.Widget;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using DALSALOR.AccessPoint.RetailApp.Droid.ApplicationInfra;
 using DALSALOR.AccessPoint.RetailApp.Entity;
 using DALSALOR.AccessPoint.RetailApp.Interface;
 using DALSALOR.AccessPoint.RetailApp.Droid.Utils;
-using DALSALOR.AccessPoint.RetailApp.BusinessLogic.ServiceManager;
-using DALSALOR.AccessPoint.RetailApp.SOLMETORLib.HTTP.Utils;
 using DALSALOR.AccessPoint.RetailApp.Models;
 using DALSALOR.AccessPoint.RetailApp.Utils;
 using Java.Util;
 using DALSALOR.AccessPoint.RetailApp.Droid.Fragments.Base;
 using DALSALOR.AccessPoint.RetailApp.Droid.Models;
 using Android.Content.Res;
-using DALSALOR.AccessPoint.RetailApp.Droid.Resources.values;
 using DALSALOR.AccessPoint.RetailApp.Droid.CustomControl;
 
 namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments

@@ -203,7 +203,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments
 					// Only the first scanned entry is checked against the carrier service here. A
 					// non-empty reply is an error message, and the whole scanned list is then
 					// cleared, not just that entry.
-					string strTempMsg = requestManager.AddTrackingNumberToScannedPackagesList(mProcessData.mScannedPackagesList.FirstOrDefault().Barcode, mProcessData.mScannedPackagesList.FirstOrDefault().DetectedCarriers);
+					string strTempMsg = requestManager.AddTrackingNumberToScannedPackagesList(mProcessData.mScannedPackagesList.FirstOrDefault().Barcode, mProcessData.mScannedPackagesList.FirstOrDefault().DetectedCarriers, mProcessData.mScannedPackagesList);
 
 					if (!string.IsNullOrEmpty(strTempMsg))
 					{

@@ -16,6 +16,7 @@ using Microsoft.Practices.Unity;
 using DALSALOR.AccessPoint.RetailApp.Models;
 using Xamarin.Controls;
 using DALSALOR.AccessPoint.RetailApp.Utils;
+using DALSALOR.AccessPoint.RetailApp.Droid.Models;
 using DALSALOR.AccessPoint.RetailApp.Droid.Utils;
 using DALSALOR.AccessPoint.RetailApp.Droid.Utils.Signature;
 

@@ -11,7 +11,6 @@ using DALSALOR.AccessPoint.RetailApp.Interface;
 using DALSALOR.AccessPoint.RetailApp.Droid.Utils;
 using EFragmentIdentifier=DALSALOR.AccessPoint.RetailApp.Droid.Utils.EFragmentIdentifier;
 using Microsoft.Practices.Unity;
-using DALSALOR.AccessPoint.RetailApp.Utility;
 
 namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments
 {

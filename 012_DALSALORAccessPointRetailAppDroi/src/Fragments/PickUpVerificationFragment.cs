@@ -3,17 +3,13 @@ using System.Linq;
 using Android.OS;
 using Android.Views;
 using Android.Widget;
-using DALSALOR.AccessPoint.RetailApp.SOLMETORLib.Helpers;
-using DALSALOR.AccessPoint.RetailApp.SOLMETORLib.Utils;
 using DALSALOR.AccessPoint.RetailApp.Droid.CustomControl;
 using DALSALOR.AccessPoint.RetailApp.Droid.Fragments.Base;
 using DALSALOR.AccessPoint.RetailApp.Droid.Helpers;
 using DALSALOR.AccessPoint.RetailApp.Droid.Models;
 using DALSALOR.AccessPoint.RetailApp.Droid.Utils;
-using DALSALOR.AccessPoint.RetailApp.Droid.Utils.Helpers;
 using DALSALOR.AccessPoint.RetailApp.Interface;
 using EFragmentIdentifier = DALSALOR.AccessPoint.RetailApp.Droid.Utils.EFragmentIdentifier;
-using DALSALOR.AccessPoint.RetailApp.Utility;
 using Microsoft.Practices.Unity;
 
 namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments

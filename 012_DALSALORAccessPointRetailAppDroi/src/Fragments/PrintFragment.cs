@@ -3,7 +3,6 @@ using Android.Content;
 using Android.OS;
 using Android.Runtime;
 using Android.Views;
-using ID.Zebra.Print;
 using Microsoft.Practices.Unity;
 using System.Collections.Generic;
 using System.IO;

@@ -13,14 +13,12 @@ using Android.Graphics;
 using Android.Util;
 using AndroidX.AppCompat.Widget;
 using DALSALOR.AccessPoint.RetailApp.Entity;
-using DALSALOR.AccessPoint.RetailApp.Fragment;
 using DALSALOR.AccessPoint.RetailApp.Droid.Models;
 using DALSALOR.AccessPoint.RetailApp.Droid.Activity;
 using DALSALOR.AccessPoint.RetailApp.Droid.Fragments.Base;
 using DALSALOR.AccessPoint.RetailApp.Droid.CustomControl;
 using DALSALOR.AccessPoint.RetailApp.Utils;
 #if !BELRETIA
-using ZXing.Mobile;
 using StatusResults = ZXing.Result;
 #endif
 namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments

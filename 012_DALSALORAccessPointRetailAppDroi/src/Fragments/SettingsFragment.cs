@@ -6,7 +6,6 @@ using Android.App;
 using Android.Content;
 using Android.Content.PM;
 using Android.Graphics;
-using Android.Net.Wifi;
 using Android.OS;
 using Android.Preferences;
 using Android.Text;
@@ -15,7 +14,6 @@ using Android.Views;
 using Android.Widget;
 using Java.Lang;
 using Java.Lang.Reflect;
-using DALSALOR.AccessPoint.RetailApp.Droid.Extensions;
 using DALSALOR.AccessPoint.RetailApp.Droid.CustomControl;
 using DALSALOR.AccessPoint.RetailApp.Droid.Fragments.Base;
 using DALSALOR.AccessPoint.RetailApp.Droid.Utils;
@@ -53,9 +51,9 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments
         private TextView mConfigurePrinter;
         private TextView mAppEnvironment;
         View mContentView;
-        Settings objSettings;
+        Entity.Settings objSettings;
         ArrayAdapter<string> adapter;
-        List<Settings> objSettingsList;
+        List<Entity.Settings> objSettingsList;
         CustomProgressDialog mProgressDialog;
         List<ListItem> mLanguagesItemList;
 

@@ -10,7 +10,6 @@ using DALSALOR.AccessPoint.RetailApp.Droid.Models;
 using DALSALOR.AccessPoint.RetailApp.Droid.Utils;
 using DALSALOR.AccessPoint.RetailApp.Interface;
 using DALSALOR.AccessPoint.RetailApp.Utils;
-using static DALSALOR.AccessPoint.RetailApp.Utils.BHTDefaultData;
 
 namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments
 {

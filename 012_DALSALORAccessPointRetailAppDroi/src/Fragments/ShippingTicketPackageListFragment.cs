@@ -13,7 +13,6 @@ using DALSALOR.AccessPoint.RetailApp.Droid.Fragments.Base;
 using DALSALOR.AccessPoint.RetailApp.Droid.Utils;
 using AndroidX.RecyclerView.Widget;
 using DALSALOR.AccessPoint.RetailApp.Droid.CustomControl;
-using DALSALOR.AccessPoint.RetailApp.Droid.Variables;
 using DALSALOR.AccessPoint.RetailApp.Manager;
 using DALSALOR.AccessPoint.RetailApp.Interface;
 using DALSALOR.AccessPoint.RetailApp.Entity;

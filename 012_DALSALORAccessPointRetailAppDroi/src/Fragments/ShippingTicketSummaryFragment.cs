@@ -6,7 +6,6 @@ using Android.Views;
 using Android.Widget;
 using AndroidX.RecyclerView.Widget;
 using Microsoft.Practices.Unity;
-using DALSALOR.AccessPoint.RetailApp.SOLMETORLib.Helpers;
 using DALSALOR.AccessPoint.RetailApp.Droid.Adapters;
 using DALSALOR.AccessPoint.RetailApp.Droid.CustomControl;
 using DALSALOR.AccessPoint.RetailApp.Droid.Fragments.Base;
@@ -14,7 +13,6 @@ using DALSALOR.AccessPoint.RetailApp.Droid.Models;
 using DALSALOR.AccessPoint.RetailApp.Droid.Utils;
 using DALSALOR.AccessPoint.RetailApp.Interface;
 using DALSALOR.AccessPoint.RetailApp.Utils;
-using static DALSALOR.AccessPoint.RetailApp.Constants.FragmentConstants;
 
 namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments
 {

@@ -3,7 +3,6 @@ using System.Linq;
 using Android.OS;
 using Android.Views;
 using Android.Widget;
-using DALSALOR.AccessPoint.RetailApp.Droid.Action;
 using DALSALOR.AccessPoint.RetailApp.Droid.CustomControl;
 using DALSALOR.AccessPoint.RetailApp.Droid.Fragments.Base;
 using DALSALOR.AccessPoint.RetailApp.Droid.Helpers;

@@ -1,7 +1,6 @@
 using Android.OS;
 using Android.Views;
 using Android.Widget;
-using DALSALOR.AccessPoint.RetailApp.Droid.Action;
 using DALSALOR.AccessPoint.RetailApp.Droid.CustomControl;
 using DALSALOR.AccessPoint.RetailApp.Droid.Fragments.Base;
 using DALSALOR.AccessPoint.RetailApp.Droid.Helpers;
@@ -9,7 +8,6 @@ using DALSALOR.AccessPoint.RetailApp.Droid.Models;
 using DALSALOR.AccessPoint.RetailApp.Interface;
 using DALSALOR.AccessPoint.RetailApp.Droid.Activity;
 using DALSALOR.AccessPoint.RetailApp.Droid.Utils;
-using DALSALOR.AccessPoint.RetailApp.Utility;
 using Microsoft.Practices.Unity;
 using BarcodeType = DALSALOR.AccessPoint.RetailApp.Utils.BarcodeType;
 using ScanModule = DALSALOR.AccessPoint.RetailApp.Utils.ScanModule;

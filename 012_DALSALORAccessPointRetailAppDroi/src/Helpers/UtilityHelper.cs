@@ -25,7 +25,7 @@ using DALSALOR.AccessPoint.RetailApp.Droid.Activity;
 namespace DALSALOR.AccessPoint.RetailApp.Droid.Helpers
 
 {
-    public class UtilityHelper
+    public static partial class UtilityHelper
     {
         /// <summary>
         /// Returns null for a null value instead of an empty document. Any exception is logged at
@@ -73,7 +73,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Helpers
         /// parsing. Malformed XML or a type mismatch throws InvalidOperationException, which is
         /// rethrown.
         /// </summary>
-        public static T Deserialize<T>(string xml)
+        public static T Deserialize<T>(this string xml)
         {
             T output;
             try
@@ -243,7 +243,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Helpers
         /// Turns a stored fragment name back into its identifier. The match is exact and
         /// case-sensitive. Unknown names, null and empty all map to Home.
         /// </summary>
-        public static EFragmentIdentifier GetPreviousFragmentData(string previousFragmentName)
+        public static EFragmentIdentifier GetPreviousFragmentData(this string previousFragmentName)
         {
 
             EFragmentIdentifier previousFragment = EFragmentIdentifier.Home;
@@ -567,7 +567,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Helpers
         /// is CPU time of the calling thread, not wall time, so lastTapTime must come from the same
         /// clock on the same thread. currentTime is not used in the comparison.
         /// </summary>
-        public static bool IsReprocessingClick(long lastTapTime)
+        public static bool IsReprocessingClick(this long lastTapTime)
         {
             long currentTime = Android.OS.SystemClock.CurrentThreadTimeMillis();
             return (Android.OS.SystemClock.CurrentThreadTimeMillis() - lastTapTime < 1000);

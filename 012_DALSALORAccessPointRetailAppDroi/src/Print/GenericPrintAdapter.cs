@@ -4,7 +4,6 @@ using System.IO;
 using Android.Content;
 using Android.Graphics;
 using Android.Graphics.Pdf;
-using Android.Graphics.Pdf.Models;
 using Android.OS;
 using Android.Print;
 using Android.Print.Pdf;

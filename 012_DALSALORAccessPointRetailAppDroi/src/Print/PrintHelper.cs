@@ -24,9 +24,10 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Print
     {
         Context mContext;
         /// <summary>
-        /// The test page always goes to this fixed address on the raw TCP printing port 9100.
+        /// The test page goes to the printer at the "PrintServerIp" setting (this machine unless
+        /// set) on the raw TCP printing port 9100.
         /// </summary>
-        private const string PRINTSERVER_IP = "10.155.39.178";   //For test
+        private static string PRINTSERVER_IP => Xamarin.Essentials.Preferences.Get("PrintServerIp", "127.0.0.1");
         private const int PRINSERVER_TCP_PORT = 9100;
 
         public PrintHelper()

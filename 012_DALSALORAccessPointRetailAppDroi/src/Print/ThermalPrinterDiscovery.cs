@@ -31,7 +31,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Print
              _execute = execute;
 
 
-            var DefaultPrinterSelected = Utils.Utility.GetSettings("DefaultPrinterSelected");
+            var DefaultPrinterSelected = RetailApp.Utils.Utility.GetSettings("DefaultPrinterSelected");
 
             if (DefaultPrinterSelected != null
             && DefaultPrinterSelected.Value != null)

@@ -6,12 +6,10 @@ using Android.Runtime;
 using Android.Views;
 using Java.IO;
 using Java.Lang.Reflect;
-using Java.Util.Zip;
 using AndroidX.RecyclerView.Widget;
 using static AndroidX.RecyclerView.Widget.RecyclerView;
 using SwipableRecyclerView.Views;
 using Android.Widget;
-using Android.Opengl;
 using Android.OS;
 
 namespace DALSALOR.AccessPoint.RetailApp.Droid.Utils

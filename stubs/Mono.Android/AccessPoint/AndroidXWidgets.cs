@@ -38,6 +38,20 @@ namespace AndroidX.AppCompat.Widget
 		// The navigation (up or drawer) button, as the user taps it.
 		public virtual void PerformNavigationClick () => NavigationClick?.Invoke (this, new NavigationClickEventArgs (this));
 
+		// The navigation button as a view (android:home, "Navigate up"), shown while the action bar
+		// shows home as up, so the user can tap it.
+		ImageButton navigationButton;
+		internal void ShowNavigationButton (bool show)
+		{
+			if (show && navigationButton == null) {
+				navigationButton = new ImageButton (Context) { Id = Android.Resource.Id.Home, ContentDescription = "Navigate up" };
+				navigationButton.Click += (s, e) => PerformNavigationClick ();
+				AddView (navigationButton, 0);
+			}
+			if (navigationButton != null)
+				navigationButton.Visibility = show ? ViewStates.Visible : ViewStates.Gone;
+		}
+
 		public partial class NavigationClickEventArgs : EventArgs
 		{
 			public NavigationClickEventArgs (Android.Views.View view) { View = view; }
@@ -93,7 +107,11 @@ namespace AndroidX.AppCompat.App
 		public int HomeAsUpIndicator { get; private set; }
 
 		public virtual void SetTitle (int resId) => Title = context.GetString (resId);
-		public virtual void SetDisplayHomeAsUpEnabled (bool showHomeAsUp) => DisplayHomeAsUpEnabled = showHomeAsUp;
+		public virtual void SetDisplayHomeAsUpEnabled (bool showHomeAsUp)
+		{
+			DisplayHomeAsUpEnabled = showHomeAsUp;
+			Toolbar?.ShowNavigationButton (showHomeAsUp);
+		}
 		public virtual void SetDisplayShowHomeEnabled (bool showHome) => DisplayShowHomeEnabled = showHome;
 		public virtual void SetDisplayShowTitleEnabled (bool showTitle) => DisplayShowTitleEnabled = showTitle;
 		public virtual void SetDisplayShowCustomEnabled (bool showCustom) { }

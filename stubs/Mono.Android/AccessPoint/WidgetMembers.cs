@@ -576,8 +576,10 @@ namespace Android.Content.Res
 		public virtual void SetLocale (Java.Util.Locale loc) => HostLocale = loc;
 	}
 
+	// The theme's values for the asked attributes: the host has no theme, so each is unset.
 	public partial class TypedArray
 	{
+		internal TypedArray () { }
 		public virtual Drawable GetDrawable (int index) => null;
 		public virtual void Recycle () { }
 	}
@@ -595,7 +597,7 @@ namespace Android.Content
 			}
 		}
 
-		public virtual TypedArray ObtainStyledAttributes (int [] attrs) => null;
+		public virtual TypedArray ObtainStyledAttributes (int [] attrs) => new TypedArray ();
 	}
 }
 

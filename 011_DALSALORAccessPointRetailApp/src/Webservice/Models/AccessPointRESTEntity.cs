@@ -1028,6 +1028,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Webservice.Models
             [JsonProperty("cartonID", NullValueHandling = NullValueHandling.Ignore)] public int CartonID { get; set; }
             [JsonProperty("printIndicator", NullValueHandling = NullValueHandling.Ignore)] public bool PrintIndicator { get; set; }
             [JsonProperty("rePrintIndicator", NullValueHandling = NullValueHandling.Ignore)] public bool RePrintIndicator { get; set; }
+            [JsonProperty("scanMethod", NullValueHandling = NullValueHandling.Ignore)] public int? ScanMethod { get; set; }
             [JsonProperty("trackingNumber", NullValueHandling = NullValueHandling.Ignore)] public string TrackingNumber { get; set; }
 
         }

@@ -37,7 +37,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Activity.Base
     /// from it.
     /// </summary>
     [Activity(Label = "DALSALOR Access Point™", Theme = "@style/Theme.AppCompat.Light.NoActionBar", ScreenOrientation = ScreenOrientation.Portrait)]
-    public class BaseActivity : AppCompatActivity
+    public partial class BaseActivity : AppCompatActivity
     {
         public static Java.Security.Cert.X509Certificate createCert(byte[] certData)
         {

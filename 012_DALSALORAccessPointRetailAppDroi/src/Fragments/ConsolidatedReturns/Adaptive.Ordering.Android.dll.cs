@@ -113,11 +113,11 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments.Base
             }
         }
 
-        public void Print(Android.Content.Context context, string printFileName, List<string> labelList, bool reportPrint)
+        public void Print(Android.Content.Context context, string printFileName, List<string> labelList, bool isPdfPrinting = true)
         {
             // Thermal printers (ZPL or EPL) go through discovery and the callback. Report prints
             // and every other label format fall through to Android system printing below.
-            if (!reportPrint && (Utility.GetPrinterLabelFormat() == LabelFormat.ZPL || Utility.GetPrinterLabelFormat() == LabelFormat.EPL))
+            if (!isPdfPrinting && (Utility.GetPrinterLabelFormat() == LabelFormat.ZPL || Utility.GetPrinterLabelFormat() == LabelFormat.EPL))
             {
                 App.Container.Resolve<ILogger>().Log(LogLevel.Info, "Thermal printing detected.");
                 Task.Run(async () =>
@@ -328,12 +328,12 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments.Base
         {
             try
             {
-                List<Settings> settings = Utility.GetAllSettingsItems();
+                List<Entity.Settings> settings = Utility.GetAllSettingsItems();
                 if (settings != null && settings.Count > 0)
                 {
                     // Only the first "SelectedLanguage" entry is used if the setting appears more
                     // than once.
-                    Settings languageSetting = settings.Where(i => i.Key == "SelectedLanguage").FirstOrDefault();
+                    Entity.Settings languageSetting = settings.Where(i => i.Key == "SelectedLanguage").FirstOrDefault();
                     if (languageSetting != null && !string.IsNullOrEmpty(languageSetting.Value))
                     {
                         string languageCode = languageSetting.Value;
@@ -358,10 +358,10 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments.Base
             try
             {
                 App.Container.Resolve<ILogger>().Log(LogLevel.Info, "GetCultureInfo method called to set culture");
-                List<Settings> settings = Utility.GetAllSettingsItems();
+                List<Entity.Settings> settings = Utility.GetAllSettingsItems();
                 if (settings != null && settings.Count > 0)
                 {
-                    Settings languageSetting = settings.Where(i => i.Key == "SelectedLanguage").FirstOrDefault();
+                    Entity.Settings languageSetting = settings.Where(i => i.Key == "SelectedLanguage").FirstOrDefault();
                     if (languageSetting != null && !string.IsNullOrEmpty(languageSetting.Value))
                     {
                         string languageCode = languageSetting.Value;
@@ -385,10 +385,10 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments.Base
         {
             try
             {
-                List<Settings> settings = Utility.GetAllSettingsItems();
+                List<Entity.Settings> settings = Utility.GetAllSettingsItems();
                 if (settings != null && settings.Count > 0)
                 {
-                    Settings languageSetting = settings.Where(i => i.Key == "SelectedLanguage").FirstOrDefault();
+                    Entity.Settings languageSetting = settings.Where(i => i.Key == "SelectedLanguage").FirstOrDefault();
                     if (languageSetting != null && !string.IsNullOrEmpty(languageSetting.Value))
                     {
                         string languageCode = languageSetting.Value;

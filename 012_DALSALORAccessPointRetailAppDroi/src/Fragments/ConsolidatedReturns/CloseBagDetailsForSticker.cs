@@ -18,7 +18,7 @@ using DALSALOR.AccessPoint.RetailApp.Entity.service.Sync;
 using DALSALOR.AccessPoint.RetailApp.Interface;
 using DALSALOR.AccessPoint.RetailApp.Models;
 using DALSALOR.AccessPoint.RetailApp.Utils;
-using DALSALOR.AccessPoint.RetailApp.Webservice.Models.AccessPointRESTEntity;
+using static DALSALOR.AccessPoint.RetailApp.Webservice.Models.AccessPointRESTEntity;
 using Xamarin.Essentials;
 
 namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments.ConsolidatedReturns
@@ -217,7 +217,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments.ConsolidatedReturns
             // asked for a new label only when the bag has no tracking number yet. The weight unit
             // follows the country: "kg" in any case maps to KILOGRAM, and every other unit maps to
             // POUND.
-            DALSALOR.AccessPoint.RetailApp.Webservice.Models.AccessPointRESTEntity.ConsolidateReturnResponse conResponse = consolidationManager.TriggerConsolidateReturnAPICall(API_Type: ConsolidatedReturnsAPITypes.CARTON_CLOSE, _trackingNumber: _trackingNumber, _isCreateNewTracking: false, _rmaIds: rmaIdList, _weight: _weight, _weightUOM: countryUOMDetails.UOMWeight.ToLower().Equals("kg") ? "KILOGRAM" : "POUND", _cartonDimension: dimension, _braid: null, _cartonSortType: cartonSortType, _isBagClosed: false, _isShippingLabelTriggered: string.IsNullOrEmpty(_trackingNumber));
+            DALSALOR.AccessPoint.RetailApp.Webservice.Models.AccessPointRESTEntity.ConsolidateReturnResponse conResponse = consolidationManager.TriggerConsolidateReturnAPICall(requestType: ConsolidatedReturnsAPITypes.CARTON_CLOSE, trackingNumber: _trackingNumber, rmaIdList: rmaIdList, cartonWeight: _weight, uom: countryUOMDetails.UOMWeight.ToLower().Equals("kg") ? "KILOGRAM" : "POUND", dimension: dimension, sortType: cartonSortType, printIndicator: string.IsNullOrEmpty(_trackingNumber));
 
             // A null response skips this error branch. It then fails at the IsSuccessResponse
             // check below, because CartonLabelImage stays empty.

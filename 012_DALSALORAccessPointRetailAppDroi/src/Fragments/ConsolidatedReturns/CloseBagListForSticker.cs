@@ -19,11 +19,10 @@ using DALSALOR.AccessPoint.RetailApp.Droid.Helpers;
 using DALSALOR.AccessPoint.RetailApp.Droid.Models;
 using DALSALOR.AccessPoint.RetailApp.Droid.Utils;
 using DALSALOR.AccessPoint.RetailApp.Entity;
-using DALSALOR.AccessPoint.RetailApp.Entity.service.Consolidation;
 using DALSALOR.AccessPoint.RetailApp.Entity.service.Sync;
 using DALSALOR.AccessPoint.RetailApp.Interface;
 using DALSALOR.AccessPoint.RetailApp.Utils;
-using DALSALOR.AccessPoint.RetailApp.Webservice.Models.AccessPointRESTEntity;
+using static DALSALOR.AccessPoint.RetailApp.Webservice.Models.AccessPointRESTEntity;
 
 namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments.ConsolidatedReturns{
     public class CloseBagListForSticker : BaseFragment{

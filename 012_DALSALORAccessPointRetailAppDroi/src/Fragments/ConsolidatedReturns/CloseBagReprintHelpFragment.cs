@@ -3,7 +3,6 @@ using Android.Views;
 using Android.Widget;
 using DALSALOR.AccessPoint.RetailApp.Droid.Fragments.Base;
 using DALSALOR.AccessPoint.RetailApp.Droid.Utils;
-using DALSALOR.AccessPoint.RetailApp.Droid.ViewModels;
 
 namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments.ConsolidatedReturns
 {

@@ -15,17 +15,16 @@ using Plugin.LatestVersionStore;
 using DALSALOR.AccessPoint.RetailApp.Droid.Activity;
 using DALSALOR.AccessPoint.RetailApp.Droid.CustomControl;
 using DALSALOR.AccessPoint.RetailApp.Droid.Fragments.Base;
-using DALSALOR.AccessPoint.RetailApp.Droid.Interface;
 using DALSALOR.AccessPoint.RetailApp.Droid.Models;
 using DALSALOR.AccessPoint.RetailApp.Droid.Utils;
 using DALSALOR.AccessPoint.RetailApp.Entity;
 using DALSALOR.AccessPoint.RetailApp.Entity.service;
-using DALSALOR.AccessPoint.RetailApp.Entity.service.AccessPointService;
+using static DALSALOR.AccessPoint.RetailApp.Entity.service.AccessPointService;
 using DALSALOR.AccessPoint.RetailApp.Entity.service.Sync;
 using DALSALOR.AccessPoint.RetailApp.Interface;
 using DALSALOR.AccessPoint.RetailApp.Models;
 using DALSALOR.AccessPoint.RetailApp.Utils;
-using DALSALOR.AccessPoint.RetailApp.Webservice.Models.AccessPointRESTEntity;
+using static DALSALOR.AccessPoint.RetailApp.Webservice.Models.AccessPointRESTEntity;
 using ZXing;
 
 namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments.ConsolidatedReturns
@@ -490,7 +489,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments.ConsolidatedReturns
                                                                                                                                         hp.Barcode.Code,
                                                                                                                                         CartonSortType.Manual.ToString(), false,
                                                                                                                                         scanMethod: (int)ConsolidatedScanMethod.Manual,
-                                                                                                                                        PackageToLinkEatn: PackageToLinkEatn);
+                                                                                                                                        alternateTrackingNumber: PackageToLinkEatn);
                                             
                                             if (acceptResponse == null)
                                             {
@@ -545,7 +544,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments.ConsolidatedReturns
                                                                                                                                         hp.Barcode.Code,
                                                                                                                                         CartonSortType.SKUSort.ToString(), true,
                                                                                                                                         scanMethod: (int)ConsolidatedScanMethod.Manual,
-                                                                                                                                        PackageToLinkEatn: PackageToLinkEatn);
+                                                                                                                                        alternateTrackingNumber: PackageToLinkEatn);
                                             if (acceptResponse == null)
                                             {
                                                 App.Container.Resolve<ILogger>().Log(LogLevel.KPILog, "ConsolidatedReturnsFragment-> RMA_ACCEPT response is null");

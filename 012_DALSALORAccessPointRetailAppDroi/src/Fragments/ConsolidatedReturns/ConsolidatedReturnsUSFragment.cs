@@ -12,13 +12,12 @@ using DALSALOR.AccessPoint.RetailApp.Droid.Fragments.Base;
 using DALSALOR.AccessPoint.RetailApp.Droid.Models;
 using DALSALOR.AccessPoint.RetailApp.Droid.Utils;
 using DALSALOR.AccessPoint.RetailApp.Entity;
-using DALSALOR.AccessPoint.RetailApp.Entity.service.AccessPointService;
+using static DALSALOR.AccessPoint.RetailApp.Entity.service.AccessPointService;
 using DALSALOR.AccessPoint.RetailApp.Entity.service.Sync;
 using DALSALOR.AccessPoint.RetailApp.Interface;
 using DALSALOR.AccessPoint.RetailApp.Models;
-using DALSALOR.AccessPoint.RetailApp.PrintManager;
 using DALSALOR.AccessPoint.RetailApp.Utils;
-using DALSALOR.AccessPoint.RetailApp.Webservice.Models.AccessPointRESTEntity;
+using static DALSALOR.AccessPoint.RetailApp.Webservice.Models.AccessPointRESTEntity;
 using ZXing;
 using ZXing.Common;
 
@@ -578,7 +577,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments.ConsolidatedReturns
                          {
                              using (ISyncManager oSyncManager = App.Container.Resolve<ISyncManager>())
                              {
-                                 BaseResponse response = await oSyncManager.PerformManualSync();
+                                 BaseResponse response = await oSyncManager.PerformManualSync(false);
                                  if (response.IsSuccessResponse)
                                  {
                                  }
@@ -776,7 +775,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments.ConsolidatedReturns
                 };
                 if (response != null && response.ResponseData != null && response.ResponseData.RMADetail != null && !string.IsNullOrEmpty(response.ResponseData.RMADetail.TrackingNumber))
                 {
-                    barcodeBase = new BarcodeBase(response.ResponseData.RMADetail.TrackingNumber, ScanModule.ReturnCartonScan);
+                    barcodeBase = new BarcodeBase(response.ResponseData.RMADetail.TrackingNumber, ScanModule.ReturnCartonScan, BarcodeType.Code128);
                 }
                 ScanDetails package = new ScanDetails
                 {

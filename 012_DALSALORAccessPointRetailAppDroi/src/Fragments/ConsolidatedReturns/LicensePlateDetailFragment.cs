@@ -90,7 +90,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments.ConsolidatedReturns
 
                 }
             }
-            Bitmap bitmap = CreateBitmap(width, height, Config.Argb8888);
+            Bitmap bitmap = CreateBitmap(width, height, Bitmap.Config.Argb8888);
             // The stride equals the width because the pixels are stored row by row, at y * width +
             // x.
             bitmap.SetPixels(pixels, 0, width, 0, 0, width, height);

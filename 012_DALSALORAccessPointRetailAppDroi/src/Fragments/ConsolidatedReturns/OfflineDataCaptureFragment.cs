@@ -15,7 +15,6 @@ using Android.Text.Style;
 using Android.Views;
 using Android.Widget;
 using Microsoft.Practices.Unity;
-using DALSALOR.AccessPoint.RetailApp.Droid.Activities;
 using DALSALOR.AccessPoint.RetailApp.Droid.Adapters;
 using DALSALOR.AccessPoint.RetailApp.Droid.CustomControl;
 using DALSALOR.AccessPoint.RetailApp.Droid.Fragments.Base;

@@ -18,7 +18,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments.ConsolidatedReturns
     using DALSALOR.AccessPoint.RetailApp.Models;
     using DALSALOR.AccessPoint.RetailApp.Utils;
     using DALSALOR.AccessPoint.RetailApp.Webservice;
-    using DALSALOR.AccessPoint.RetailApp.Webservice.Models.AccessPointRESTEntity;
+    using static DALSALOR.AccessPoint.RetailApp.Webservice.Models.AccessPointRESTEntity;
 
     /// <summary>
     /// Screen for closing a consolidated returns carton. It collects dimensions and weight, closes

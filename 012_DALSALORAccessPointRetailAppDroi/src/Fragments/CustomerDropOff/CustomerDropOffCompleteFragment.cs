@@ -17,8 +17,6 @@ using DALSALOR.AccessPoint.RetailApp.Manager;
 using DALSALOR.AccessPoint.RetailApp.Models;
 using DALSALOR.AccessPoint.RetailApp.Utils;
 using Microsoft.Practices.Unity;
-using static DALSALOR.AccessPoint.RetailApp.Droid.Utils.TakeAction;
-using DALSALOR.AccessPoint.RetailApp.Droid.ViewModels;
 
 namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments.CustomerDropOff
 {

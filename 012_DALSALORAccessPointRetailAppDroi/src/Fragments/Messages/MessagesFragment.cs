@@ -5,12 +5,10 @@ using Android.Views;
 using Android.Widget;
 using DALSALOR.AccessPoint.RetailApp.Droid.CustomControl;
 using Microsoft.Practices.Unity;
-using DALSALOR.AccessPoint.RetailApp.ExceptionHandling;
 using Android;
 using DALSALOR.AccessPoint.RetailApp.Interface;
 
 
-using DALSALOR.AccessPoint.RetailApp.Failure;
 using DALSALOR.AccessPoint.RetailApp.Droid.Fragments.Base;
 using DALSALOR.AccessPoint.RetailApp.Droid.Utils;
 using DALSALOR.AccessPoint.RetailApp.Droid.Adapters;

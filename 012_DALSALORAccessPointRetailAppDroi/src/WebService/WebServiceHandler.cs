@@ -1,0 +1,82 @@
+using System;
+using System.Net.Http;
+using System.Text;
+using System.Threading.Tasks;
+using Microsoft.Practices.Unity;
+using Newtonsoft.Json;
+using DALSALOR.AccessPoint.RetailApp.Interface;
+using DALSALOR.AccessPoint.RetailApp.Utils;
+using DALSALOR.AccessPoint.RetailApp.Webservice.Models.DeviceCommission;
+using DALSALOR.AccessPoint.RetailApp.Webservice.Models.DeviceCommission.AccessLicenseNumber;
+using DALSALOR.AccessPoint.RetailApp.Webservice.Models.DeviceCommission.LicenceAgreement;
+
+namespace DALSALOR.AccessPoint.RetailApp.Droid.Webservice
+{
+    /// <summary>
+    /// The licensing and auto-commissioning calls of the commissioning helper: the licence
+    /// requests are XML posts, the new access point id request a JSON post. The addresses come
+    /// from the app config's API paths (license_agreement, access_license, auto_commission).
+    /// </summary>
+    public class WebServiceHandler
+    {
+        static readonly HttpClient client = new HttpClient();
+
+        public async Task<AccessLicenseAgreementResponse> CallLicenseAgreementService(string reqContent)
+        {
+            var body = await Post("license_agreement", reqContent, "application/xml");
+            return XMLHandler.Deserialize<AccessLicenseAgreementResponse>(body);
+        }
+
+        public async Task<AccessLicenseResponse> CallLicenseRequestService(string reqContent)
+        {
+            var body = await Post("access_license", reqContent, "application/xml");
+            return XMLHandler.Deserialize<AccessLicenseResponse>(body);
+        }
+
+        public async Task<AutoCommissionResponse> GetNewAPIDForDeviceByStoreID(string deviceSerialNo, string deviceModelNo, string storeId, string requestType)
+        {
+            var request = JsonConvert.SerializeObject(new
+            {
+                DeviceSerialNumber = deviceSerialNo,
+                DeviceModelNumber = deviceModelNo,
+                StoreId = storeId,
+                RequestType = requestType
+            });
+            var body = await Post("auto_commission", request, "application/json");
+            return JsonConvert.DeserializeObject<AutoCommissionResponse>(body);
+        }
+
+        static async Task<string> Post(string apiKey, string content, string mediaType)
+        {
+            var config = App.Container.Resolve<IAppConfig>();
+            var url = config.GetAPIUrl(apiKey);
+            using (var message = new HttpRequestMessage(HttpMethod.Post, url))
+            {
+                message.Content = new StringContent(content, Encoding.UTF8, mediaType);
+                message.Headers.Add("AccessLicenseNumber", config.GetProperty("DeveloperLicenseNumber"));
+                message.Headers.Add("transactionSrc", config.GetProperty("RestApiTransactionSrcVal"));
+                message.Headers.Add("x-ibm-client-id", config.GetProperty("RestApiclientIdVal"));
+                using (var response = await client.SendAsync(message))
+                {
+                    var body = await response.Content.ReadAsStringAsync();
+                    App.Container.Resolve<ILogger>().Log(LogLevel.Debug, "WebServiceHandler " + apiKey + " answered " + (int)response.StatusCode);
+                    response.EnsureSuccessStatusCode();
+                    return body;
+                }
+            }
+        }
+    }
+
+    /// <summary>
+    /// The licensing steps of commissioning (licence agreement, licence request, new access point
+    /// id for a store device), registered for the commissioning screen.
+    /// </summary>
+    public interface IAndroidDeviceCommissionHelper
+    {
+        AccessLicenseAgreementRequest GetAccessLicenseAgreementRequest();
+        Task<AccessLicenseAgreementResponse> CallLicenseAgreementService(string ReqContent);
+        Task<AccessLicenseResponse> SendAccessLicenseRequest(string strAccessLicenseText);
+        Task<AutoCommissionResponse> GetNewAPIdRequest(string deviceserialNO, string deviceModelNo, string storeID, string requsetTypeValue);
+        string PerformLicensingDeviceForAutoCommission(AccessLicenseAgreementResponse objAccessLicenseAgreementResponse, AccessLicenseResponse objAccessLicenseResponse);
+    }
+}
