@@ -56,6 +56,9 @@ namespace Android.App
 
 		internal static View FocusedView { get; set; }
 
+		// Starts posted and not yet run: an activity that finishes meanwhile leaves the screen to them.
+		static int pendingStarts;
+
 		public static IReadOnlyList<Activity> Activities => stack.ToList ();
 		public static Activity CurrentActivity => stack.LastOrDefault (a => !a.IsFinishing) ?? stack.LastOrDefault ();
 		public static IReadOnlyList<Dialog> Dialogs => dialogs.ToList ();
@@ -75,6 +78,7 @@ namespace Android.App
 			lock (receivers)
 				receivers.Clear ();
 			services.Clear ();
+			pendingStarts = 0;
 			IsClosed = false;
 			LastToast = null;
 			FocusedView = null;
@@ -82,6 +86,8 @@ namespace Android.App
 			AppAssembly = head;
 			Resources.Load (head);
 			ReadManifest (head);
+			// Android gives the app its files dir as SpecialFolder.Personal (.NET on Linux reads XDG_DOCUMENTS_DIR).
+			System.Environment.SetEnvironmentVariable ("XDG_DOCUMENTS_DIR", Directory.CreateDirectory (Path.Combine (DataDirectory, "files")).FullName);
 			var appType = head.GetTypes ().FirstOrDefault (t => typeof (Application).IsAssignableFrom (t) && t.GetCustomAttribute<ApplicationAttribute> () != null);
 			if (appType != null)
 				Application = (Application) Create (appType);
@@ -149,11 +155,13 @@ namespace Android.App
 			}
 			var caller = from as Activity;
 			var copy = new Intent (intent);
+			System.Threading.Interlocked.Increment (ref pendingStarts);
 			Loop.Post (() => DoStart (caller, type, copy, requestCode));
 		}
 
 		static void DoStart (Activity caller, System.Type type, Intent intent, int requestCode)
 		{
+			System.Threading.Interlocked.Decrement (ref pendingStarts);
 			var attr = type.GetCustomAttribute<ActivityAttribute> ();
 			var mode = attr?.LaunchMode ?? LaunchMode.Multiple;
 			var top = stack.LastOrDefault ();
@@ -190,9 +198,9 @@ namespace Android.App
 			stack.Add (activity);
 			activity.HostCreate (null);
 			if (activity.IsFinishing) {
-				// Finish () in OnCreate: the activity never shows.
+				// Finish () in OnCreate: the activity never shows; the one it started (if any) does.
 				Destroy (activity);
-				if (top != null && !top.IsFinishing)
+				if (top != null && !top.IsFinishing && pendingStarts == 0)
 					top.HostResume ();
 				return;
 			}
@@ -243,8 +251,10 @@ namespace Android.App
 			if (next != null) {
 				if (activity.Caller == next && activity.RequestCode >= 0)
 					next.HostActivityResult (activity.RequestCode, activity.ResultCode, activity.ResultData);
-				next.HostResume ();
-				RefreshOptionsMenu (next);
+				if (pendingStarts == 0) {
+					next.HostResume ();
+					RefreshOptionsMenu (next);
+				}
 			}
 			Destroy (activity);
 			if (stack.Count == 0) {
