@@ -20,11 +20,6 @@ namespace AccessPoint.Droid.Tests
         public AccessPointHost()
         {
             ActivityHost.DataDirectory = Path.Combine(Path.GetTempPath(), "accesspoint-droid-tests-" + Guid.NewGuid().ToString("N"));
-            // The app keeps its databases under SpecialFolder.Personal, which .NET on Linux gives
-            // as "" when ~/Documents is missing: they then land in the current folder, so each
-            // run starts in its own.
-            Directory.CreateDirectory(ActivityHost.DataDirectory);
-            Environment.CurrentDirectory = ActivityHost.DataDirectory;
             ActivityHost.Output = TextWriter.Null;
             ActivityHost.Launch(typeof(SplashActivity).Assembly);
         }
