@@ -3,6 +3,7 @@
 // real Forms core) is the screen that the Android host prints, taps and types into. Alerts, action
 // sheets and prompts of the pages become the host's dialogs.
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using Android.App;
@@ -16,6 +17,8 @@ namespace Xamarin.Forms.Platform.Android
 	{
 		Application application;
 		bool started, paused;
+		List<Page> shown = new List<Page> ();
+		readonly HashSet<Page> watched = new HashSet<Page> ();
 
 		public FormsAppCompatActivity () { }
 		protected FormsAppCompatActivity (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
@@ -39,7 +42,34 @@ namespace Xamarin.Forms.Platform.Android
 			// the actions it keeps until then.
 			FormsScreen.EnableTree (application);
 			application.DescendantAdded += (s, e) => FormsScreen.EnableTree (e.Element);
+			application.PropertyChanged += (s, e) => { if (e.PropertyName == nameof (Xamarin.Forms.Application.MainPage)) SendPageEvents (); };
+			application.ModalPushed += (s, e) => SendPageEvents ();
+			application.ModalPopped += (s, e) => SendPageEvents ();
 		}
+
+		// As the renderers do on a device: the pages left get Disappearing (innermost first), then the
+		// pages now shown get Appearing; the shown pages run from the top modal page (else the main
+		// page) down through the current page of navigation, tabs and flyout. A popup of
+		// Rg.Plugins.Popup (whose stand-in pushes it as a modal page) is shown over the page, not
+		// in its place.
+		void SendPageEvents ()
+		{
+			var now = new List<Page> ();
+			var modal = application.MainPage?.Navigation.ModalStack.LastOrDefault (p => !IsPopup (p.GetType ()));
+			for (var page = modal ?? application.MainPage; page != null; page = (page as IPageContainer<Page>)?.CurrentPage ?? (page as FlyoutPage)?.Detail) {
+				now.Add (page);
+				if (watched.Add (page))
+					page.PropertyChanged += (s, e) => { if (e.PropertyName == "CurrentPage" || e.PropertyName == nameof (FlyoutPage.Detail)) SendPageEvents (); };
+			}
+			var left = shown;
+			shown = now;
+			foreach (var page in Enumerable.Reverse (left).Where (p => !now.Contains (p)))
+				page.SendDisappearing ();
+			foreach (var page in now.Where (p => !left.Contains (p)))
+				page.SendAppearing ();
+		}
+
+		static bool IsPopup (Type type) => type != null && (type.FullName == "Rg.Plugins.Popup.Pages.PopupPage" || IsPopup (type.BaseType));
 
 		protected override void OnStart ()
 		{
@@ -48,6 +78,8 @@ namespace Xamarin.Forms.Platform.Android
 				started = true;
 				application?.SendStart ();
 			}
+			if (application != null)
+				SendPageEvents ();
 		}
 
 		protected override void OnResume ()
@@ -57,6 +89,8 @@ namespace Xamarin.Forms.Platform.Android
 				paused = false;
 				application?.SendResume ();
 			}
+			if (application != null)
+				SendPageEvents ();
 		}
 
 		protected override void OnPause ()

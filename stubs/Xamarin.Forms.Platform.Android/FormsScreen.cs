@@ -306,6 +306,8 @@ namespace Xamarin.Forms.Platform.Android
 		static Node Find (Application app, string name)
 		{
 			var nodes = Shown (app).ToList ();
+			// Of several with that name or text, the one that takes a tap (a Button under a title Label).
+			nodes = nodes.Where (n => n.Tap != null).Concat (nodes.Where (n => n.Tap == null)).ToList ();
 			return nodes.FirstOrDefault (n => n.Name == name)
 				?? nodes.FirstOrDefault (n => n.Text != null && n.Text.Trim () == name)
 				?? nodes.FirstOrDefault (n => n.Text != null && string.Equals (n.Text.Trim (), name, StringComparison.OrdinalIgnoreCase))

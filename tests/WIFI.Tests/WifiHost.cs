@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using System.Linq;
 using System.Net;
 using Android.App;
 using DALSALOR.WIFI;
@@ -62,39 +61,11 @@ namespace WIFI.Tests
             while (true)
             {
                 ActivityHost.Loop.RunFor(TimeSpan.FromMilliseconds(50));
-                SendPageEvents();
                 if (condition())
                     return true;
                 if (DateTime.Now > end)
                     return false;
             }
-        }
-
-        // Pages the app has seen appear and not yet disappear (Application.PageAppearing/Disappearing).
-        static readonly System.Collections.Generic.HashSet<Page> appeared = new System.Collections.Generic.HashSet<Page>();
-        static Xamarin.Forms.Application hooked;
-        static Page sent;
-
-        /// <summary>
-        /// On Android the renderers send a page Appearing when it is shown and Disappearing when it
-        /// is left; where the host's Forms platform has not sent them for the shown page, this
-        /// does (popups aside: they do not hide the page under them).
-        /// </summary>
-        static void SendPageEvents()
-        {
-            if (hooked != App)
-            {
-                hooked = App;
-                App.PageAppearing += (sender, page) => appeared.Add(page);
-                App.PageDisappearing += (sender, page) => appeared.Remove(page);
-            }
-            Page shown = Navigation.Navigation.ModalStack.LastOrDefault(page => !(page is Rg.Plugins.Popup.Pages.PopupPage)) ?? Top;
-            if (appeared.Contains(shown))
-                return;
-            if (sent != null && sent != shown && appeared.Contains(sent))
-                sent.SendDisappearing();
-            sent = shown;
-            shown.SendAppearing();
         }
 
         public static void Tap(string name)
