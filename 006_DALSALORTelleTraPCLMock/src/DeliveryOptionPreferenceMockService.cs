@@ -5,6 +5,7 @@ using DALSALOR.TelleTra.PCL.Services.Definitions.Enrollment;
 using DALSALOR.TelleTra.PCL.Services.Models.Common;
 using DALSALOR.TelleTra.PCL.Services.Models.Enrollment;
 using DALSALOR.TelleTra.PCL.Services.Models.Profile;
+using AddressType = DALSALOR.TelleTra.PCL.Services.Models.Common.AddressType;
 
 namespace DALSALOR.TelleTra.PCL.Mock
 {

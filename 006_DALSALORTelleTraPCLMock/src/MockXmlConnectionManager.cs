@@ -17,5 +17,14 @@ namespace DALSALOR.TelleTra.PCL.Mock
             MockFileReader mockFileReader = new MockFileReader();
             return Task.FromResult(mockFileReader.ReadXMLFile<TResult>("AccessLicenseResponse.xml"));
         }
+
+        /// <summary>
+        /// There is no canned XML for GET calls: the one caller (GeoAvailabilityService) has its
+        /// own mock, so a GET here answers nothing.
+        /// </summary>
+        public Task<TResult> GetXMLAsync<TResult>(string url, System.Collections.Generic.Dictionary<string, string> headers)
+        {
+            return Task.FromResult(default(TResult));
+        }
     }
 }

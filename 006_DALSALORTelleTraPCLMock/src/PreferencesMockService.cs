@@ -50,6 +50,12 @@ namespace DALSALOR.TelleTra.PCL.Mock
         }
 
         /// <inheritdoc />
+        public bool ContainsKey(string key)
+        {
+            return this.Contains(key);
+        }
+
+        /// <inheritdoc />
         public bool Remove(string key)
         {
             // Explicitly calls the base class's Remove so the call does not resolve back to this

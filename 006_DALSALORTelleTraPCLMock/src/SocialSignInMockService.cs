@@ -28,6 +28,15 @@ namespace DALSALOR.TelleTra.PCL.Mock
         }
 
         /// <summary>
+        /// Linking a social identity answers from the same scenario file as the social login.
+        /// </summary>
+        public Task<LinkToSocialIdentityAndLoginResponseExt> PostAsync_LinkSocialIdentity(JsonRequest data)
+        {
+            var reader = new MockFileReader();
+            return Task.FromResult(reader.ReadJsonFile<LinkToSocialIdentityAndLoginResponseExt>(this.GetMockFileName()));
+        }
+
+        /// <summary>
         /// Get The file name using mock values model.
         /// </summary>
         /// <returns>File Name.</returns>

@@ -338,7 +338,8 @@ namespace DALSALOR.TelleTra.PCL.Mock.MockDataEnums
     /// </summary>
     public enum PromotionContentResponseEnum
     {
-        PROMOTION_CONTENT_SUCCESS
+        PROMOTION_CONTENT_SUCCESS,
+        PROMOTION_CONTENT_RESPONSE_SUCCESS = PROMOTION_CONTENT_SUCCESS
     }
 
     public enum GetAvailableMCSubCategoriesResponseEnum

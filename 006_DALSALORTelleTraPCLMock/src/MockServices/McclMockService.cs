@@ -147,6 +147,24 @@ namespace DALSALOR.TelleTra.PCL.Mock.MockServices
 			MockFileReader mockFileReader = new MockFileReader();
 			return Task.FromResult(mockFileReader.ReadJsonFile<MyChoiceWillCallResponse>("MCCLSubmitWillCall.json"));
 		}
+		public Task<MyChoiceRescheduleDeliveryResponse> SubmitTheRescheduleDeliveryResponseAsync(object rescheduleDeliveryRequest, string trackingNumber, Dictionary<string, string> headers)
+		{
+			MockFileReader mockFileReader = new MockFileReader();
+			return Task.FromResult(mockFileReader.ReadJsonFile<MyChoiceRescheduleDeliveryResponse>("MCCLRescheduleDelivery.json"));
+		}
+
+		public Task<MyChoiceSubmitDeliveryWindowResponse> DeliveryWindowResponseSubmit(MyChoiceSubmitDeliveryWindowRequest request, string trackingNumber, Dictionary<string, string> headers, string endPointUrl)
+		{
+			MockFileReader mockFileReader = new MockFileReader();
+			return Task.FromResult(mockFileReader.ReadJsonFile<MyChoiceSubmitDeliveryWindowResponse>("MCCLSubmitDeliveryWindow.json"));
+		}
+
+		public Task<MyChoiceCancelDeliveryWindowResponse> CancelWindowResponse(string trackingNumber, Dictionary<string, string> headers, string endPointUrl, MyChoiceSubmitDeliveryWindowRequest request)
+		{
+			MockFileReader mockFileReader = new MockFileReader();
+			return Task.FromResult(mockFileReader.ReadJsonFile<MyChoiceCancelDeliveryWindowResponse>("MCCLCancelDeliveryWindow.json"));
+		}
+
 		/// <summary>
 		/// Chooses the cancel reply from MockValues.McclCancelDeliveryChange.
 		/// </summary>

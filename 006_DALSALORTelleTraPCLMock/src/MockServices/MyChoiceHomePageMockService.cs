@@ -7,6 +7,7 @@ using DALSALOR.TelleTra.PCL.Services.Definitions.Enrollment;
 using DALSALOR.TelleTra.PCL.Services.Models.Common;
 using DALSALOR.TelleTra.PCL.Services.Models.Enrollment;
 using DALSALOR.TelleTra.PCL.Services.Services.Enrollment;
+using MyChoiceHomePageService = DALSALOR.TelleTra.Forms.Views.ViewModels.MyChoice.Service.MyChoiceHomePageService;
 
 namespace DALSALOR.TelleTra.PCL.Mock.MockServices
 {
