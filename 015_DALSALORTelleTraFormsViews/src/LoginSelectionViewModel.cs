@@ -746,7 +746,7 @@ namespace DALSALOR.TelleTra.Forms.Views
             AppValues.UserCred = userCredentials;
             AppValues.UserID = UserID;
 
-            State.UserId = UserID;
+            App.States.UserId = UserID;
         }
         private void ResetLoginForm()
         {

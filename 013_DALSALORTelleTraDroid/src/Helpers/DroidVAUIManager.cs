@@ -7,6 +7,9 @@ using DALSALOR.TelleTra.PCL.Resources.Resx;
 
 namespace DALSALOR.TelleTra.Droid.Helpers
 {
+    // 015 has a namespace DALSALOR.TelleTra.View, which would hide the View type imported above.
+    using View = Android.Views.View;
+
     /// <summary>
     /// Listens for views added to the chat screen. It sets the localized input hint and replaces
     /// the known system message strings with localized text.

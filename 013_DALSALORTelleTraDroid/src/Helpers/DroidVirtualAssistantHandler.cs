@@ -471,7 +471,7 @@ namespace DALSALOR.TelleTra.Droid.Helpers
                                        // of the current attempt is shown.
                                        errorText.Visibility = ViewStates.Gone;
                                        errorText.SetText("", TextView.BufferType.Normal);
-                                       var isValidEmail = Utils.IsValidEmailAddress(editText.Text);
+                                       var isValidEmail = PCL.Utilities.Utils.Utils.IsValidEmailAddress(editText.Text);
 
                                        if (isValidEmail)
                                        {

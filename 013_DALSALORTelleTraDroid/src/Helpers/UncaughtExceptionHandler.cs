@@ -23,7 +23,7 @@ namespace DALSALOR.TelleTra.Droid.Helpers
             var stack = stackTrace.GetValue(0) as Java.Lang.StackTraceElement;
             var lineNumber = stack.LineNumber;
             var methodName = stack.MethodName;
-            CloudReporter.Report(exception, ErrorStateEnum.HasError, methodName: methodName, fileName: stack.FileName, lineNumber: lineNumber);
+            CloudReporter.Report(exception, ErrorStateEnum.HasError, memberName: methodName, sourceFilePath: stack.FileName, sourceLineNumber: lineNumber);
 
             Android.Content.Intent intent = new Android.Content.Intent(Application.Context, typeof(DordaDorMainActivity));
             // Tells the main activity it is starting after a crash.

@@ -8,6 +8,8 @@ using Android.Graphics;
 using System;
 using Android.Views;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(DALSALOR.TelleTra.Forms.Common.UserControls.BorderlessEntryControl), typeof(DALSALOR.TelleTra.Droid.Renderers.BorderlessEntryControlRenderer))]
+
 namespace DALSALOR.TelleTra.Droid.Renderers
 {
     public class BorderlessEntryControlRenderer : EntryRenderer

@@ -15,10 +15,11 @@ using DALSALOR.TelleTra.PCL.Resources.Enumerations;
 using DALSALOR.TelleTra.PCL.Resources.Resx;
 using DALSALOR.TelleTra.PCL.Services.Models.Common;
 using DALSALOR.TelleTra.PCL.Services.Utilities;
-using DALSALOR.TelleTra.PCL.Services.Utilities.Interfaces;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 using Application = Xamarin.Forms.Application;
+
+[assembly: Xamarin.Forms.ExportRenderer(typeof(DALSALOR.TelleTra.Forms.Common.UserControls.BulletListView), typeof(DALSALOR.TelleTra.Droid.Renderers.BulletListViewRenderer))]
 
 namespace DALSALOR.TelleTra.Droid.Renderers
 {

@@ -17,6 +17,8 @@ using Color = Android.Graphics.Color;
 using Button = Xamarin.Forms.Button;
 using AndroidX.Core.Content.Res;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(DALSALOR.TelleTra.Forms.Common.UserControls.ButtonExt), typeof(DALSALOR.TelleTra.Droid.Renderers.ButtonExtRenderer))]
+
 namespace DALSALOR.TelleTra.Droid.Renderers
 {
     /// <summary>
@@ -58,7 +60,7 @@ namespace DALSALOR.TelleTra.Droid.Renderers
 
             // Styling runs through the main-thread service, and Control is checked inside the
             // action rather than before it.
-            Services.MainThread.Invoke(() =>
+            PCL.Services.Services.MainThread.Invoke(() =>
             {
                 if (this.Control == null) return;
 

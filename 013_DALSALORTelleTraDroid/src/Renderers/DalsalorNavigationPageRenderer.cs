@@ -11,6 +11,8 @@ using DALSALOR.TelleTra.PCL.Services.Utilities;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(Xamarin.Forms.NavigationPage), typeof(DALSALOR.TelleTra.Droid.Renderers.DalsalorNavigationPageRenderer))]
+
 namespace DALSALOR.TelleTra.Droid.Renderers
 {
     public class DalsalorNavigationPageRenderer : Xamarin.Forms.Platform.Android.AppCompat.NavigationPageRenderer

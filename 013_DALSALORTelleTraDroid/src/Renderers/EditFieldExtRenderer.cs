@@ -6,10 +6,11 @@ using Xamarin.Forms.Platform.Android;
 using Android.Views;
 using Android.Widget;
 using Android.Util;
-using DALSALOR.TelleTra.Droid.Services;
 using pcl = DALSALOR.TelleTra.PCL.Resources;
 using DALSALOR.TelleTra.Forms.Common.UserControls;
 using Java.Lang;
+
+[assembly: Xamarin.Forms.ExportRenderer(typeof(DALSALOR.TelleTra.Forms.Common.UserControls.EditFieldExt), typeof(DALSALOR.TelleTra.Droid.Renderers.EditFieldExtRenderer))]
 
 namespace DALSALOR.TelleTra.Droid.Renderers
 {

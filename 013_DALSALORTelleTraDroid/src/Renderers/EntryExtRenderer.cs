@@ -5,6 +5,8 @@ using Android.Widget;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(Xamarin.Forms.Entry), typeof(DALSALOR.TelleTra.Droid.Renderers.EntryExtRenderer))]
+
 namespace DALSALOR.TelleTra.Droid.Renderers
 {
     public class EntryExtRenderer : EntryRenderer

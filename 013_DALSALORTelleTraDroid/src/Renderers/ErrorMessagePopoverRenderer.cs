@@ -6,6 +6,9 @@ using View = Xamarin.Forms.View;
 
 namespace DALSALOR.TelleTra.Droid.Renderers
 {
+    // 015 has a namespace DALSALOR.TelleTra.View, which would hide the View type imported above.
+    using View = Xamarin.Forms.View;
+
     public class ErrorMessagePopoverRenderer : ViewRenderer
     {
         private Grid _parentGrid = null;

@@ -14,6 +14,9 @@ using View = Android.Views.View;
 
 namespace DALSALOR.TelleTra.Droid.Renderers
 {
+    // 015 has a namespace DALSALOR.TelleTra.View, which would hide the View type imported above.
+    using View = Android.Views.View;
+
     /// <summary>
     /// Shows a validation message under the entry whose hint matches the placeholder, and closes it
     /// on an outside touch or when that entry is scrolled away.

@@ -8,6 +8,8 @@ using AndroidX.DrawerLayout.Widget;
 using Xamarin.Forms.Platform.Android.AppCompat;
 using DALSALOR.TelleTra.PCL.Services.Utilities;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(DALSALOR.TelleTra.Forms.Views.Navigation.MainMasterDetailNav), typeof(DALSALOR.TelleTra.Droid.Renderers.MainMasterDetailNavRenderer))]
+
 namespace DALSALOR.TelleTra.Droid.Renderers
 {
     public class MainMasterDetailNavRenderer : MasterDetailPageRenderer

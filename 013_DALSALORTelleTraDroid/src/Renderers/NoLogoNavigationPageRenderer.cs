@@ -5,6 +5,8 @@ using Xamarin.Forms.Platform.Android;
 using DALSALOR.TelleTra.Droid.Renderers;
 using DALSALOR.TelleTra.PCL.Services.Services;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(DALSALOR.TelleTra.Forms.Views.Navigation.NoLogoNavigationPage), typeof(DALSALOR.TelleTra.Droid.Renderers.NoLogoNavigationPageRenderer))]
+
 namespace DALSALOR.TelleTra.Droid.Renderers
 {
 	/// <summary>

@@ -7,6 +7,8 @@ using Xamarin.Forms.Platform.Android;
 
 using Color = Xamarin.Forms.Color;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(Xamarin.Forms.Picker), typeof(DALSALOR.TelleTra.Droid.Renderers.PickerExtRenderer))]
+
 namespace DALSALOR.TelleTra.Droid.Renderers
 {
     /// <summary>

@@ -2,6 +2,8 @@ using Android.Views;
 using DALSALOR.TelleTra.Forms.Common.Views;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(DALSALOR.TelleTra.Forms.Common.Views.ProgressView), typeof(DALSALOR.TelleTra.Droid.Renderers.ProgressViewRenderer))]
+
 namespace DALSALOR.TelleTra.Droid.Renderers
 {
     public class ProgressViewRenderer : PageRenderer

@@ -2,6 +2,8 @@ using System;
 using Android.Content;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(Xamarin.Forms.ScrollView), typeof(DALSALOR.TelleTra.Droid.Renderers.ScrollViewRenderer))]
+
 namespace DALSALOR.TelleTra.Droid.Renderers
 {
     /// <summary>

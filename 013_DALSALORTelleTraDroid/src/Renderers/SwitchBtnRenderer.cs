@@ -4,6 +4,8 @@ using Xamarin.Forms;
 using AndroidX.AppCompat.Widget;
 using Android.Widget;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(Xamarin.Forms.Switch), typeof(DALSALOR.TelleTra.Droid.Renderers.SwitchBtnRenderer))]
+
 namespace DALSALOR.TelleTra.Droid.Renderers
 {
     public class SwitchBtnRenderer : SwitchRenderer

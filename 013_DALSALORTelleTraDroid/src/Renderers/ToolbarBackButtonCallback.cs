@@ -6,6 +6,9 @@ using DALSALOR.TelleTra.Droid.Renderers;
 
 namespace DALSALOR.TelleTra.Droid.Renderers
 {
+    // 015 has a namespace DALSALOR.TelleTra.View, which would hide the View type imported above.
+    using View = Android.Views.View;
+
     /// <summary>
     /// Adapts a managed Action to an Android click listener for the toolbar's navigation button.
     /// </summary>

@@ -1,11 +1,11 @@
 using Android.Content;
 using Android.Views;
-using Com.Google.Android.Flexbox;
-using DALSALOR.TelleTra.Droid.CustomDroidControls;
 using DALSALOR.TelleTra.Forms.Common.UserControls;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 using static Android.Views.ViewGroup;
+
+[assembly: Xamarin.Forms.ExportCell(typeof(DALSALOR.TelleTra.Forms.Common.UserControls.ListViewCellExt), typeof(DALSALOR.TelleTra.Droid.Renderers.ViewCellRenderer))]
 
 namespace DALSALOR.TelleTra.Droid.Renderers
 {

@@ -4,17 +4,12 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Xml.Linq;
+using DALSALOR.TelleTra.PCL.Resources.Enumerations;
 using DALSALOR.TelleTra.PCL.Resources.Resx;
 using Xamarin.Forms;
 
 namespace DALSALOR.TelleTra.Forms.Common.UserControls
 {
-    public enum BulletTypeEnum
-    {
-        Disc,
-        Check
-    }
-
     /// <summary>
     /// Label listing the items of the string array ResourceName, each as a bullet line, from line
     /// StartLine (1 = the first) up to line EndLine (0 = the last). DoubleSpaced leaves an empty

@@ -9,7 +9,6 @@ using DALSALOR.TelleTra.Forms.Common.UserControls;
 using DALSALOR.TelleTra.Forms.Views.ViewModels.AddressValidation;
 using DALSALOR.TelleTra.PCL.Resources.Resx;
 using System.Threading.Tasks;
-using DALSALOR.TelleTra.Forms.Views.Controls;
 
 namespace DALSALOR.TelleTra.Forms.Views.AddressValidation
 {
@@ -18,7 +17,7 @@ namespace DALSALOR.TelleTra.Forms.Views.AddressValidation
         /// <summary>
         /// The view model is assigned manually below, so automatic binding is disabled.
         /// </summary>
-        public AddressValidationPage() : base(bindToVM: false, DisposeOptions.OnPoppedOrRemoved | DisposeOptions.IncludeBaseViewModel)
+        public AddressValidationPage() : base(false, DisposeOptions.OnPoppedOrRemoved | DisposeOptions.IncludeBaseViewModel)
         {
             InitializeComponent();
             NavigationPage.SetHasNavigationBar(this, true);

@@ -7,13 +7,11 @@ using DALSALOR.TelleTra.PCL.Services.Models.Common.LocalStore;
 using DALSALOR.TelleTra.PCL.Services.Services;
 using DALSALOR.TelleTra.PCL.Utilities.Handlers;
 using DALSALOR.TelleTra.PCL.Utilities.Utils;
-using DordaDor.Utils;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
 namespace DALSALOR.TelleTra.Forms.Views.CountryLanguageSelection
 {
-    [XamlFilePath("Views\\CountrySelector\\CountryLanguageConfirmDialog.xaml")]
     public partial class CountryLanguageConfirmDialog : BaseView
     {
         public CountryLanguageConfirmDialogViewModel viewModel;

@@ -22,7 +22,7 @@ namespace DALSALOR.TelleTra.Forms.Views.DCO
         /// Disposal covers the base view model too, and runs when the page is popped or removed, so
         /// the view model below must not be reused after navigation away.
         /// </summary>
-        public AlertsRecipientsPackageView() : base(canSwipe: false, DisposeOptions.IncludeBaseViewModel | DisposeOptions.OnPoppedOrRemoved)
+        public AlertsRecipientsPackageView() : base(false, DisposeOptions.IncludeBaseViewModel | DisposeOptions.OnPoppedOrRemoved)
         {
             InitializeComponent();
 

@@ -18,7 +18,7 @@ namespace DALSALOR.TelleTra.Forms.Views.DCO
         /// view model and its two resolved services are released when the page leaves the
         /// navigation stack.
         /// </summary>
-        public CancelDeliveryChangePage() : base(disposeOption: DisposeOptions.OnPoppedOrRemoved | DisposeOptions.IncludeBaseViewModel)
+        public CancelDeliveryChangePage() : base(disposeOptions: DisposeOptions.OnPoppedOrRemoved | DisposeOptions.IncludeBaseViewModel)
         {
             InitializeComponent();
             // Kept in a typed field as well as ViewModel so page code can reach it without

@@ -129,7 +129,7 @@ namespace DALSALOR.TelleTra.Forms.Views.DCO
 			Content = root;
 		}
 
-		private View CreateTimeWindowOption(string windowPath, string commandPath)
+		private Xamarin.Forms.View CreateTimeWindowOption(string windowPath, string commandPath)
 		{
 			var option = new StackLayout { Orientation = StackOrientation.Vertical };
 			// Each window row is hidden while its bound window is null, so fewer than three

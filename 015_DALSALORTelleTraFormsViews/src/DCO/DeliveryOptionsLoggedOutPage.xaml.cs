@@ -8,11 +8,9 @@ using DALSALOR.TelleTra.PCL.Resources.Text;
 using DALSALOR.TelleTra.Forms.Views.ViewModels;
 using DALSALOR.TelleTra.Forms.Views.ViewModels.DCO;
 using DALSALOR.TelleTra.Forms.Common.UserControls;
-using DALSALOR.TelleTra.Forms.Views.InAppBrowsers;
 using DALSALOR.TelleTra.PCL.Services.Models.Common;
 using DALSALOR.TelleTra.PCL.Utilities.Utils;
 using DALSALOR.TelleTra.PCL.Utilities;
-using DALSALOR.TelleTra.Forms.Views.DCOLogin;
 using DALSALOR.TelleTra.Forms.Views.Navigation;
 using DALSALOR.TelleTra.Forms.Common;
 using DALSALOR.TelleTra.Forms.Views.Login;
@@ -21,6 +19,7 @@ using DALSALOR.TelleTra.PCL.Resources.Resx;
 using DALSALOR.TelleTra.Forms.Views.Onboarding;
 using DALSALOR.TelleTra.PCL.Resources.Constants;
 using DALSALOR.TelleTra.Forms.Common.Navigation;
+using LocalStore = DALSALOR.TelleTra.PCL.Services.Models.Common.LocalStore;
 
 namespace DALSALOR.TelleTra.Forms.Views.DCO
 {
@@ -33,7 +32,7 @@ namespace DALSALOR.TelleTra.Forms.Views.DCO
         bool continueClicked = false;
 
         DeliveryOptionsLoggedOutViewModel _viewModel;
-        public DeliveryOptionsLoggedOutPage() : base(addToNavigationStack: false, mDisposeOptions: DisposeOptions.OnPoppedOrRemoved | DisposeOptions.IncludeBaseViewModel)
+        public DeliveryOptionsLoggedOutPage() : base(false, DisposeOptions.OnPoppedOrRemoved | DisposeOptions.IncludeBaseViewModel)
         {
             InitializeComponent();
             ViewModel = _viewModel = new DeliveryOptionsLoggedOutViewModel();

@@ -12,7 +12,7 @@ namespace DALSALOR.TelleTra.Forms.Views.DCO
         /// <summary>
         /// Initializes a new instance of the <see cref="LocationPickupSearchPage"/> class.
         /// </summary>
-        public LocationPickupSearchPage() : base(viewDisposeOptions: DisposeOptions.OnPoppedOrRemoved |DisposeOptions.IncludeBaseViewModel)
+        public LocationPickupSearchPage() : base(disposeOptions: DisposeOptions.OnPoppedOrRemoved |DisposeOptions.IncludeBaseViewModel)
         {
             InitializeComponent();
             // The view model is built after InitializeComponent, so the XAML bindings resolve once

@@ -1,8 +1,6 @@
 using Microsoft.AppCenter.Crashes;
-using DALSALOR.TelleTra.Forms.Utilities;
 using DALSALOR.TelleTra.Forms.Views.Common;
 using DALSALOR.TelleTra.Forms.Views.Payment;
-using DALSALOR.TelleTra.Forms.Views.ViewModels.Base.Tracking;
 using DALSALOR.TelleTra.Forms.Views.ViewModels.DCO;
 using DALSALOR.TelleTra.PCL.Services.Definitions;
 using DALSALOR.TelleTra.PCL.Services.Definitions.Tracking;

@@ -11,11 +11,6 @@ namespace DALSALOR.TelleTra.Forms.Views.DCO
     public partial class LocationPickupSummaryPage : BaseView
     {
 
-        public LocationPickupSummaryPage()
-        {
-            InitializeComponent();
-        }
-
         /// <summary>
         /// Builds one row holding both an available and an unavailable layout, with visibility
         /// bindings choosing between them per item.

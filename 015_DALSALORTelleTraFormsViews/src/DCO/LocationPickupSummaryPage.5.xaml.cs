@@ -6,14 +6,8 @@ using Xamarin.Forms.Xaml;
 
 namespace DALSALOR.TelleTra.Forms.Views.DCO
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class LocationPickupSummaryPage : BaseView
     {        
-        public LocationPickupSummaryPage()
-        {
-            InitializeComponent();      
-        }
-
         /// <summary>
         /// Builds a template that creates a new MapPinInformation per bound item, so pins never
         /// share state; each item must expose LocationName and Position.

@@ -33,7 +33,7 @@ namespace DALSALOR.TelleTra.Forms.Views.DCO {
                     shipToAddressLabel.StyleId = "ShipToAddress";
                 }
 
-                root.SetValue(Layout.PaddingProperty, new Thickness(16d, 0d, 16d, 0d));
+                root.SetValue(Xamarin.Forms.Layout.PaddingProperty, new Thickness(16d, 0d, 16d, 0d));
                 root.SetValue(StackLayout.OrientationProperty, StackOrientation.Vertical);
 
                 pickupPackageLabel.SetValue(Label.TextProperty, AppStringResources.pickup_package);

@@ -1,7 +1,4 @@
 using System.Threading.Tasks;
-using DALSALOR.TelleTra.Forms.Controls.Views.Capture;
-using DALSALOR.TelleTra.Forms.Controls.Views.Dimensions;
-using DALSALOR.TelleTra.Forms.Resources.Styles.CSS;
 using DALSALOR.TelleTra.PCL.Services.Models.Capture;
 using DALSALOR.TelleTra.PCL.Services.Models.Common;
 using DALSALOR.TelleTra.PCL.Services.Services;

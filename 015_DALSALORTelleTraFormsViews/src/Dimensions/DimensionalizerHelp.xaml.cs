@@ -8,10 +8,10 @@ using Xamarin.Forms.Xaml;
 using DALSALOR.TelleTra.PCL.Services;
 using DALSALOR.TelleTra.PCL.Resources.Resx;
 using DALSALOR.TelleTra.PCL.Utilities;
+using Services = DALSALOR.TelleTra.PCL.Services.Services;
 
 namespace DALSALOR.TelleTra.Forms.Views.Dimensions
 {
-    [XamlFilePath("Views\\Dimensions\\DimensionalizerHelp.xaml")]
     public partial class DimensionalizerHelp : BaseView
     {
         public DimensionalizerHelp() : base(true, DisposeOptions.OnPoppedOrRemoved | DisposeOptions.IncludeBaseViewModel)
@@ -60,7 +60,7 @@ namespace DALSALOR.TelleTra.Forms.Views.Dimensions
                 {
                     // On Android, results come back through this callback, which pushes the
                     // confirmation page with the measured sizes.
-                    Services.DimensionService(async results =>
+                    Services.DimensionService.Invoke(async results =>
                     {
                         await ShowMeasurementConfirmationPage(results);
                     });

@@ -1,8 +1,5 @@
 using DALSALOR.TelleTra.Forms.Common.Views;
-using DALSALOR.TelleTra.Forms.Controls.Themes;
 using DALSALOR.TelleTra.Forms.Views.Common;
-using DALSALOR.TelleTra.Forms.Views.Home;
-using DALSALOR.TelleTra.Forms.Views.Support;
 using DALSALOR.TelleTra.PCL.Services.Models.Settings;
 using DALSALOR.TelleTra.PCL.Services.Services.Settings;
 using DALSALOR.TelleTra.PCL.Utilities.Localization.Helpers;

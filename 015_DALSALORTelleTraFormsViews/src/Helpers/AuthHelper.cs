@@ -43,6 +43,7 @@ using DALSALOR.TelleTra.PCL.Utilities.HttpConnections;
 using DALSALOR.TelleTra.PCL.Utilities.HttpConnections.Exceptions;
 using DALSALOR.TelleTra.PCL.Utilities.HttpConnections.MyChoice;
 using DALSALOR.TelleTra.PCL.Utilities.Utils;
+using EnrollmentOptionsType = DALSALOR.TelleTra.PCL.Services.Models.Tracking.EnrollmentOptionsType;
 
 namespace DALSALOR.TelleTra.Forms.Views.Helpers
 {

@@ -1,6 +1,5 @@
 using System;
 using DALSALOR.TelleTra.Forms.Common.Utils.Locator;
-using DALSALOR.TelleTra.Forms.Views.Resources;
 using DALSALOR.TelleTra.Forms.Views.Styles;
 using DALSALOR.TelleTra.Forms.Views.ViewModels.Locator;
 using DALSALOR.TelleTra.PCL.Resources.Resx;

@@ -1,10 +1,7 @@
 using System;
 using System.Collections.Generic;
 using DALSALOR.TelleTra.Forms.Common.Utils.Locator;
-using DALSALOR.TelleTra.Forms.Views.Utils;
-using DALSALOR.TelleTra.Forms.Views.ViewHelper;
 using DALSALOR.TelleTra.Forms.Views.ViewModels.Locator;
-using DALSALOR.TelleTra.Forms.Views.Views.CustomViews.Locator;
 using DALSALOR.TelleTra.PCL.DomainObjects.Base;
 using DALSALOR.TelleTra.PCL.Resources.Resx;
 using DALSALOR.TelleTra.PCL.Services.Constants;

@@ -13,7 +13,6 @@ using Xamarin.Forms.Xaml;
 
 namespace DALSALOR.TelleTra.Forms.Views.Locator
 {
-	[XamlFilePath("Views\\Locator\\LocatorMainPage.xaml")]
 	public partial class LocatorMainPage : BaseView
 	{
 		#region Variables

@@ -15,11 +15,10 @@ using Xamarin.Forms.Xaml;
 
 namespace DALSALOR.TelleTra.Forms.Views.Locator
 {
-    [XamlFilePath("Views\\Locator\\LocatorSummaryPage.xaml")]
     public partial class LocatorSummaryPage : BaseView
     {
         public LocatorSummaryPage()
-            : base("4.2", isSideMenuSupported: false,
+            : base("4.2",
                   disposeOptions: DisposeOptions.OnPoppedOrRemoved | DisposeOptions.IncludeBaseViewModel)
         {
             InitializeComponent();

@@ -6,7 +6,6 @@ using Xamarin.Forms.Xaml;
 
 namespace DALSALOR.TelleTra.Forms.Views.Login
 {
-    [XamlFilePath("Views\\Login\\ReminderEmail.xaml")]
     public partial class ReminderEmail : BaseView
     {
         private ReminderEmailViewModel reminderEmailViewModel;

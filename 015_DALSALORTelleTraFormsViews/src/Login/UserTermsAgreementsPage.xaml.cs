@@ -11,6 +11,7 @@ using DALSALOR.TelleTra.PCL.Utilities.Utils;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using Constants = DALSALOR.TelleTra.PCL.Resources.Constants.AppConstants;
+using LocalStore = DALSALOR.TelleTra.PCL.Services.Models.Common.LocalStore;
 
 namespace DALSALOR.TelleTra.Forms.Views.Login
 {

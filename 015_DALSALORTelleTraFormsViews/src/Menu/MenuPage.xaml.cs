@@ -12,10 +12,6 @@ using DALSALOR.TelleTra.Forms.Common.Converters;
 using DALSALOR.TelleTra.Forms.Common.Forms;
 using DALSALOR.TelleTra.Forms.Common.UserControls;
 using DALSALOR.TelleTra.Forms.Common.Utils;
-using DALSALOR.TelleTra.Forms.Views.Menu.ESignature;
-using DALSALOR.TelleTra.Forms.Views.Services.Chat;
-using DALSALOR.TelleTra.PCL.Mock.Services;
-using DALSALOR.TelleTra.PCL.Mock.Services.Chat;
 using DALSALOR.TelleTra.PCL.Resources.Constants;
 using DALSALOR.TelleTra.PCL.Resources.Enumerations;
 using DALSALOR.TelleTra.PCL.Resources.Models;
@@ -40,7 +36,6 @@ using Xamarin.Forms.Xaml;
 using DALSALOR.TelleTra.PCL.Services.Services.Storage;
 using DALSALOR.TelleTra.Forms.Common.Utils.Chat;
 using DALSALOR.TelleTra.Forms.Common.Resources;
-using DALSALOR.TelleTra.Forms.Views.Menu.Migration;
 using MessagingCenter = DALSALOR.TelleTra.PCL.Services.Services.MessagingCenter;
 using FontSizeConverter = DALSALOR.TelleTra.Forms.Common.Converters.FontSizeConverter;
 

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 
+using DALSALOR.TelleTra.PCL.Common;
 using Xamarin.Forms;
 
 using DALSALOR.TelleTra.Forms.Common;
@@ -10,11 +11,12 @@ using DALSALOR.TelleTra.Forms.Common.Converters;
 using DALSALOR.TelleTra.Forms.Views.Common.UserControls;
 using DALSALOR.TelleTra.Forms.Views.MyChoice.Enrollment;
 
-using DALSALOR.TelleTra.PCL.Common;
 using DALSALOR.TelleTra.PCL.Utilities;
 using DALSALOR.TelleTra.PCL.Resources.Resx;
 using DALSALOR.TelleTra.PCL.Model.Models.ViewModels;
 using DALSALOR.TelleTra.PCL.Model.Models.ViewModels.MyChoice;
+using Span = DALSALOR.TelleTra.Forms.Common.UserControls.Span;
+using FormattedString = DALSALOR.TelleTra.Forms.Common.UserControls.FormattedString;
 
 namespace DALSALOR.TelleTra.Forms.Views.MyChoice
 {
@@ -32,11 +34,6 @@ namespace DALSALOR.TelleTra.Forms.Views.MyChoice
 		private Label pendingMembership;
 		private FullPagePickerControl SettingsEnrollmentsPicker;
 		private ScrollView rootScrollView;
-
-		public MyChoiceHomePage ()
-		{
-			InitializeComponent ();
-		}
 
 		/// <summary>
 		/// Returns null when there is no current Application, no resources or no entry for the key.

@@ -1,10 +1,5 @@
 using DALSALOR.TelleTra.Forms.Common.Controls;
 using DALSALOR.TelleTra.Forms.Common.ExtensionMethods;
-using DALSALOR.TelleTra.Forms.Resources;
-using DALSALOR.TelleTra.Forms.Views.ChoosePickup;
-using DALSALOR.TelleTra.Forms.Views.Common.ExtensionMethods;
-using DALSALOR.TelleTra.Forms.Views.MyChoice.EnrollNotifications;
-using DALSALOR.TelleTra.Forms.Views.MyChoice.UpdateWarehouse;
 using DALSALOR.TelleTra.Forms.Views.ViewModels.MyChoice;
 using DALSALOR.TelleTra.PCL.Services.DataModels.Responses;
 using DALSALOR.TelleTra.PCL.Services.Definitions.Enrollment;

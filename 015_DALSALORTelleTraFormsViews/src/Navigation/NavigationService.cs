@@ -5,7 +5,6 @@ using DALSALOR.TelleTra.Forms.Common.Messages;
 using DALSALOR.TelleTra.Forms.Views.StartUp;
 using DALSALOR.TelleTra.Forms.Views.TermsConditions;
 using DALSALOR.TelleTra.Forms.Views.ViewModels;
-using DALSALOR.TelleTra.PCL.Mock;
 using DALSALOR.TelleTra.PCL.Resources.Readers;
 using DALSALOR.TelleTra.PCL.Resources.Utilities;
 using DALSALOR.TelleTra.PCL.Services.Models;
@@ -13,6 +12,7 @@ using DALSALOR.TelleTra.PCL.Services.Models.Common;
 using DALSALOR.TelleTra.PCL.Services.Services;
 using DALSALOR.TelleTra.PCL.Utilities.Handlers;
 using Xamarin.Forms;
+using LocalStore = DALSALOR.TelleTra.PCL.Services.Models.Common.LocalStore;
 
 namespace DALSALOR.TelleTra.Forms.Views.Navigation
 {

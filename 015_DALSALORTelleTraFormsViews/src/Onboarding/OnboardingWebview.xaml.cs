@@ -274,7 +274,7 @@ namespace DALSALOR.TelleTra.Forms.Views.Onboarding
 
         private async Task GoBackToShippingWebViewAsync()
         {
-            var shippingWebViewPage = new ShippingWebView();
+            var shippingWebViewPage = new ShippingWebView(WebviewType.Ship);
             await App.NavigationService.PopToRootAsync();
             await App.NavigationService.PushAsync(shippingWebViewPage);
         }

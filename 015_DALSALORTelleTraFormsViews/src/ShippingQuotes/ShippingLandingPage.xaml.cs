@@ -3,8 +3,6 @@ using DALSALOR.TelleTra.Forms.Views.ViewModels.Shipping;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using DALSALOR.TelleTra.Forms.Views.Components;
-using DALSALOR.TelleTra.Forms.Views.Components.Shipping;
 using DALSALOR.TelleTra.Forms.Common.UserControls;
 using DALSALOR.TelleTra.PCL.Services.Services;
 using DALSALOR.TelleTra.PCL.Services.Interfaces;
@@ -31,7 +29,7 @@ namespace DALSALOR.TelleTra.Forms.Views.ShippingQuotes
 		/// Disposal runs when the page is popped or removed, and also disposes the base view model;
 		/// the package-size unsubscribe in Dispose depends on this.
 		/// </summary>
-		public ShippingLandingPage() : base(logoHidden: true, disposeOptions: DisposeOptions.OnPoppedOrRemoved | DisposeOptions.IncludeBaseViewModel)
+		public ShippingLandingPage() : base(disposeOptions: DisposeOptions.OnPoppedOrRemoved | DisposeOptions.IncludeBaseViewModel)
 		{
 			InitializeComponent();
 			

@@ -9,7 +9,6 @@ using Xamarin.Forms.Xaml;
 
 namespace DALSALOR.TelleTra.Forms.Views.Styles
 {
-    [XamlFilePath("Styles\\LabelStyles.xaml")]
     public partial class LabelStyles : ResourceDictionary
     {
         /// <summary>
@@ -59,7 +58,7 @@ namespace DALSALOR.TelleTra.Forms.Views.Styles
             Add("Preferences_Clickable_Label_Style", LabelStyle("PrimaryTextBoldBlack", TextColorSetter(Color.FromHex("#00857D"))));
 
             var entitiesTextStyle = LabelStyle("PrimaryTextBody", TextColorSetter(ColorResources.TealButtonColor));
-            entitiesTextStyle.Class = new List<string> { "PMOEntitesTextStyle" };
+            entitiesTextStyle.Class = "PMOEntitesTextStyle";
             Add(entitiesTextStyle);
 
             Add("UpgradePremiumInfoBoldTextStyle", LabelStyle("PrimaryTextSmall", TextColorSetter(Color.FromHex("#00857D"))));
@@ -163,7 +162,7 @@ namespace DALSALOR.TelleTra.Forms.Views.Styles
         private static Style ClassStyle(string className, params Setter[] setters)
         {
             var style = LabelStyle(null, setters);
-            style.Class = new List<string> { className };
+            style.Class = className;
             return style;
         }
 
@@ -214,7 +213,7 @@ namespace DALSALOR.TelleTra.Forms.Views.Styles
                 margin = android;
             else
                 margin = default(Thickness);
-            return new Setter { Property = View.MarginProperty, Value = margin };
+            return new Setter { Property = Xamarin.Forms.View.MarginProperty, Value = margin };
         }
 
         private object FindResource(string key)

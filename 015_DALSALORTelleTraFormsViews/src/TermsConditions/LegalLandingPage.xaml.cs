@@ -14,7 +14,7 @@ namespace DALSALOR.TelleTra.Forms.Views.TermsConditions
 
             // Resolving without throwing means the view model can receive null when no device info
             // service is registered.
-            this.ViewModel = new LegalLandingPageViewModel (PCL.Services.Manager.ServiceContainer.Resolve<PCL.Services.Definitions.IDeviceInfoService>(throwNotFoundEx: false));
+            this.ViewModel = new LegalLandingPageViewModel (PCL.Services.Manager.ServiceContainer.Resolve<PCL.Services.Definitions.IDeviceInfoService>(nullIsAcceptable: true));
             AccessibilityAdditions ();
         }
         protected override void OnAppearing()

@@ -1,12 +1,10 @@
 using System;
 using System.Threading.Tasks;
 using DALSALOR.TelleTra.Forms.Common.Utils;
-using DALSALOR.TelleTra.Forms.RateTrackTab.ViewModels;
-using DALSALOR.TelleTra.Forms.Views.Drive;
 using DALSALOR.TelleTra.Forms.Views.Login;
-using DALSALOR.TelleTra.Forms.Views.RateTrackTab;
 using DALSALOR.TelleTra.PCL.Resources.Enumerations;
 using DALSALOR.TelleTra.PCL.Services.Extensions;
+using Enumerations = DALSALOR.TelleTra.PCL.Resources.Enumerations;
 using DALSALOR.TelleTra.PCL.Services.Models.Common.LocalStore;
 using DALSALOR.TelleTra.PCL.Services.Services;
 using DALSALOR.TelleTra.PCL.Services.Utilities;
@@ -36,7 +34,7 @@ namespace DALSALOR.TelleTra.Forms.Views.Tracking
             }
         }
 
-        protected override async Task HandleRequest(Enumerations.NativeServiceRequest request, System.Collections.Generic.IDictionary<string, object> parameters)
+        protected override async Task HandleRequest(NativeServiceRequest request, System.Collections.Generic.IDictionary<string, object> parameters)
         {
             // Base handling runs first for every request; only the cases below get extra
             // page-specific handling, and the rest are ignored.

@@ -1,10 +1,7 @@
 using System;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using MR = DALSALOR.TelleTra.Forms.Common.Resources.FormsResourceReader;
-using MXI = DALSALOR.TelleTra.Forms.Common.Resources.IconResource;
 using DALSALOR.TelleTra.Forms.Common.Resources;
-using MVC = DALSALOR.TelleTra.Forms.Common.Resources.FormsViewConstants;
 using DALSALOR.TelleTra.Forms.Common.UserControls;
 using MVU = DALSALOR.TelleTra.PCL.Utilities;
 

@@ -1,4 +1,3 @@
-using DALSALOR.TelleTra.Forms.Views.Shared.Tracking;
 using DALSALOR.TelleTra.Forms.Views.ViewModels;
 using DALSALOR.TelleTra.Forms.Views.ViewModels.Tracking;
 using DALSALOR.TelleTra.PCL.Services.ErrorHandling;
@@ -17,11 +16,6 @@ namespace DALSALOR.TelleTra.Forms.Views.Tracking
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class TrackDetailsPage : BaseView
     {
-        public TrackDetailsPage()
-        {
-            InitializeComponent();
-        }
-
         /// <summary>
         /// Handler for an ad tap; the string argument is never read. Setting the flag before
         /// OnAppearing makes the page fetch fresh tracking details instead of reusing what it

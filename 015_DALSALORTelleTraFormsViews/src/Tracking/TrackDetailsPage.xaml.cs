@@ -35,7 +35,7 @@ namespace DALSALOR.TelleTra.Forms.Views.Tracking
         public Func<TrackRequestInfo, Task> DoneTracking { get; set; }
 
         public TrackDetailsPage()
-            : base(disposeViewModel: false, disposeOption: DisposeOptions.OnPoppedOrRemoved | DisposeOptions.IncludeBaseViewModel)
+            : base(false, DisposeOptions.OnPoppedOrRemoved | DisposeOptions.IncludeBaseViewModel)
         {
             InitializeComponent();
             NavigationPage.SetTitleIconImageSource(this, "");

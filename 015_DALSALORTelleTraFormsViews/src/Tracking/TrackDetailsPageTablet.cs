@@ -2,8 +2,6 @@ using System;
 using DALSALOR.TelleTra.Forms.Common.Localization;
 using DALSALOR.TelleTra.Forms.Common.UserControls;
 using DALSALOR.TelleTra.Forms.Common.Utility;
-using DALSALOR.TelleTra.Forms.Views.Common.BaseControls;
-using DALSALOR.TelleTra.Forms.Views.Tracking.OptionsControls;
 using DALSALOR.TelleTra.Forms.Views.ViewModels;
 using DALSALOR.TelleTra.Forms.Views.ViewModels.Tracking;
 using DALSALOR.TelleTra.PCL.Resources.Resx;

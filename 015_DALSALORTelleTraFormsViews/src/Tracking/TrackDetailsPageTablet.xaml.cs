@@ -17,6 +17,7 @@ using Xamarin.Forms.Xaml;
 using DALSALOR.TelleTra.PCL.Utilities;
 using DALSALOR.TelleTra.PCL.Utilities.HttpConnections;
 using DALSALOR.TelleTra.PCL.Utilities.HttpConnections.MCCL;
+using DALSALOR.TelleTra.Forms.Views.ViewModels;
 using DALSALOR.TelleTra.Forms.Views.ViewModels.Tracking;
 using DALSALOR.TelleTra.PCL.Resources.Resx;
 using DALSALOR.TelleTra.Forms.Common.UserControls;
@@ -25,6 +26,8 @@ using DALSALOR.TelleTra.Forms.Common;
 using StackLayout = Xamarin.Forms.StackLayout;
 using DALSALOR.TelleTra.Forms.Common.Behaviors;
 using Xamarin.Essentials;
+using LocalStore = DALSALOR.TelleTra.PCL.Services.Models.Common.LocalStore;
+using MessagingCenter = DALSALOR.TelleTra.PCL.Services.Services.MessagingCenter;
 
 namespace DALSALOR.TelleTra.Forms.Views.Tracking
 {

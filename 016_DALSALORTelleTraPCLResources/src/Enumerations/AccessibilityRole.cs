@@ -16,6 +16,7 @@ namespace DALSALOR.TelleTra.PCL.Resources.Enumerations
         // Spellings the callers use: new members first, then aliases of the member they mean.
         ButtonType,
         HeaderType,
+        Spinner,
         BUTTON = Button
     }
     /// <summary>

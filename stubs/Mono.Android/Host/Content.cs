@@ -153,6 +153,7 @@ namespace Android.Content
 			Component = o.Component;
 			Flags = o.Flags;
 			DataString = o.DataString;
+			Data = o.Data;
 			if (o.extras != null)
 				extras = new Bundle (o.extras);
 			categories.AddRange (o.categories);
@@ -161,7 +162,8 @@ namespace Android.Content
 		public string Action { get; set; }
 		public ComponentName Component { get; set; }
 		public ActivityFlags Flags { get; set; }
-		public string DataString { get; set; }
+		string dataString;
+		public string DataString { get => dataString ?? Data?.ToString (); set => dataString = value; }
 		public string Type { get; set; }
 		public string Package { get; set; }
 

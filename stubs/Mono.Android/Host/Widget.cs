@@ -58,7 +58,7 @@ namespace Android.Widget
 
 		public virtual string Hint { get; set; }
 		public virtual float TextSize { get; set; } = 14;
-		public virtual int Gravity { get; set; }
+		public virtual GravityFlags Gravity { get; set; }
 		public virtual int MaxLines { get; set; } = int.MaxValue;
 		public virtual int Length () => text.Length;
 
@@ -235,7 +235,7 @@ namespace Android.Widget
 		{
 			public LayoutParams (int width, int height) : base (width, height) { }
 			public LayoutParams (ViewGroup.LayoutParams source) : base (source) { }
-			public int Gravity { get; set; }
+			public GravityFlags Gravity { get; set; }
 		}
 	}
 
@@ -256,7 +256,7 @@ namespace Android.Widget
 			public LayoutParams (int width, int height, float weight) : base (width, height) { Weight = weight; }
 			public LayoutParams (ViewGroup.LayoutParams source) : base (source) { }
 			public float Weight { get; set; }
-			public int Gravity { get; set; }
+			public GravityFlags Gravity { get; set; }
 		}
 	}
 

@@ -1,9 +1,7 @@
 using Android.Content;
 using Com.Normenex.Chat;
 using Com.Normenex.Chatui;
-using Com.Normenex.Chatui.Models;
 using Com.Normenex.Listener;
-using Com.Normenex.Nina.Models;
 using Org.Json;
 using System;
 using System.Collections.Generic;

@@ -27,6 +27,9 @@ namespace DALSALOR.TelleTra.Droid.Providers.Services
 		{
 			tcs = new TaskCompletionSource<string>();
 			DoProfile(lattitude, longitude);
+			// No answer by the profile timeout set in DoProfile (40 s): the notifier falls back to the cached ID.
+			if (await Task.WhenAny(tcs.Task, Task.Delay(TimeSpan.FromSeconds(40))) != tcs.Task)
+				new CompletionNotifier(tcs).Complete(null);
 			String sessionID = await tcs.Task;
 			return sessionID;
 		}

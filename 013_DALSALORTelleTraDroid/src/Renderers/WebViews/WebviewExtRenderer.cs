@@ -9,20 +9,21 @@ using DALSALOR.TelleTra.Droid.Renderers.WebViews.Navigation;
 using Android.Views;
 using System;
 using DALSALOR.TelleTra.Forms.Common.UserControls.WebViews;
-using static DALSALOR.TelleTra.PCL.Services.Utilities.XFCommonConstants;
 using System.Text;
 using DALSALOR.TelleTra.PCL.Services.Utilities;
 using DALSALOR.TelleTra.PCL.Resources.Constants;
 using DALSALOR.TelleTra.Droid.JavaInterface;
-using DALSALOR.TelleTra.PCL.Services.Services.Navigation;
 using DALSALOR.TelleTra.PCL.Resources.Enumerations;
 using WebView = Android.Webkit.WebView;
+using DeviceInfoService = DALSALOR.TelleTra.PCL.Services.Services.DeviceInfoService;
 using Xamarin.Essentials;
 using System.Collections.Generic;
 using Plugin.CurrentActivity;
 using DALSALOR.TelleTra.Droid.Providers.Services;
 using DALSALOR.TelleTra.PCL.Services.Definitions;
 using DALSALOR.TelleTra.PCL.Services.Manager;
+
+[assembly: Xamarin.Forms.ExportRenderer(typeof(DALSALOR.TelleTra.Forms.Common.UserControls.WebViews.BaseWebviewExt), typeof(DALSALOR.TelleTra.Droid.Renderers.WebViews.WebviewExtRenderer))]
 
 namespace DALSALOR.TelleTra.Droid.Renderers.WebViews
 {

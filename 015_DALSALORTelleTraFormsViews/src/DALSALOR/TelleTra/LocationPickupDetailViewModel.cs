@@ -16,7 +16,6 @@ using DALSALOR.TelleTra.PCL.Services.Services;
 using DALSALOR.TelleTra.PCL.Services.Utilities;
 using Xamarin.Forms;
 using LocationInfo = DALSALOR.TelleTra.PCL.Services.Models.Tracking.LocationInfo;
-using StoreContactInfo = DALSALOR.TelleTra.PCL.Services.Models.MCCL.StoreContactInfo;
 
 namespace DALSALOR.TelleTra
 {

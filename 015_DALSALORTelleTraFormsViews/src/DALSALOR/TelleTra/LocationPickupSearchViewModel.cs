@@ -28,6 +28,9 @@ using DALSALOR.TelleTra.PCL.Utilities.Utils;
 using DALSALOR.TelleTra.PCL.Utilities.Utils.DCO;
 using Xamarin.Essentials;
 using Xamarin.Forms;
+using AddressType = DALSALOR.TelleTra.PCL.Services.Models.Common.AddressType;
+using LocalStore = DALSALOR.TelleTra.PCL.Services.Models.Common.LocalStore;
+using MainThread = DALSALOR.TelleTra.PCL.Services.Services.MainThread;
 
 namespace DALSALOR.TelleTra
 {
@@ -114,7 +117,7 @@ namespace DALSALOR.TelleTra
 
                 if (fullTrackingDetails != null && !fullTrackingDetails.HasError)
                 {
-                    _trackForm = fullTrackingDetails.TrackResponse.ToTrackingResult(onlyShowCurrentStatus: true, excludeScanEvents: false);
+                    _trackForm = fullTrackingDetails.TrackResponse.ToTrackingResult();
                 }
 
                 if (data.ContainsKey("PARAM_ADDRESS"))

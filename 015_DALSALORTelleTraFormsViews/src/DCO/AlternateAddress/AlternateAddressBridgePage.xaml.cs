@@ -1,6 +1,5 @@
 using DALSALOR.TelleTra.Forms.Common.Converters;
 using DALSALOR.TelleTra.Forms.Views.ViewModels.DCO;
-using DALSALOR.TelleTra.Forms.Views.ViewModels.Home;
 using DALSALOR.TelleTra.PCL.Services.Definitions.Enrollment;
 using DALSALOR.TelleTra.PCL.Services.Definitions.Tracking;
 using DALSALOR.TelleTra.PCL.Services.Manager;
@@ -10,7 +9,7 @@ namespace DALSALOR.TelleTra.Forms.Views.DCO.AlternateAddress
 {
     public partial class AlternateAddressBridgePage : BaseView
     {
-        public AlternateAddressBridgePage() : base(isModal: false, DisposeOptions.OnPoppedOrRemoved | DisposeOptions.IncludeBaseViewModel)
+        public AlternateAddressBridgePage() : base(false, DisposeOptions.OnPoppedOrRemoved | DisposeOptions.IncludeBaseViewModel)
         {
             InitializeComponent();
                       

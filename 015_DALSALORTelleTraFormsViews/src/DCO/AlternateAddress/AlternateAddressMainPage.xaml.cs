@@ -25,7 +25,7 @@ namespace DALSALOR.TelleTra.Forms.Views.DCO.AlternateAddress
         /// Default Constructor
         /// </summary>
         public AlternateAddressMainPage() : base(
-            needAuth: false,
+            false,
             disposeOptions: DisposeOptions.OnPoppedOrRemoved | DisposeOptions.IncludeBaseViewModel)
         {
             InitializeComponent();

@@ -7,7 +7,6 @@ using Xamarin.Forms.Xaml;
 
 namespace DALSALOR.TelleTra.Forms.Views.MyChoice.DeliveryOptions
 {
-    [XamlFilePath("Views\\MyChoice\\DeliveryOptions\\LeaveAtPreferenceView.xaml")]
     public partial class LeaveAtPreferenceView : BaseView
     {
         /// <summary>

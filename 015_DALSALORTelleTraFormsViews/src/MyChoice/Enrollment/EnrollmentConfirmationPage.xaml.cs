@@ -31,7 +31,7 @@ namespace DALSALOR.TelleTra.Forms.Views.MyChoice.Enrollment
         /// Initializes a new instance of the <see cref="T:DALSALOR.TelleTra.Forms.Views.MyChoice.Enrollment.EnrollmentConfirmationPage"/> class.
         /// </summary>
         /// <param name="viewModel">EnrollmentConfirmationViewModel.</param>
-        public EnrollmentConfirmationPage(EnrollmentConfirmationViewModel viewModel) : base(hideToolbar: true, disposeOptions: DisposeOptions.OnPoppedOrRemoved | DisposeOptions.IncludeBaseViewModel)
+        public EnrollmentConfirmationPage(EnrollmentConfirmationViewModel viewModel) : base(disposeOptions: DisposeOptions.OnPoppedOrRemoved | DisposeOptions.IncludeBaseViewModel)
         {
             InitializeComponent();
             vm = viewModel;

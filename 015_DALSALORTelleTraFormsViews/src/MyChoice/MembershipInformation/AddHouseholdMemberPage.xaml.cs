@@ -12,7 +12,6 @@ using Xamarin.Forms.Xaml;
 
 namespace DALSALOR.TelleTra.Forms.Views.MyChoice.MembershipInformation
 {
-    [XamlFilePath("Views\\MyChoice\\MembershipInformation\\AddHouseholdMemberPage.xaml")]
     public partial class AddHouseholdMemberPage : BaseView
     {
         private AddHouseholdMemberViewModel viewModel;

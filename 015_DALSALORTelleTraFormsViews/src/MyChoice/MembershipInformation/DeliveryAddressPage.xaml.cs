@@ -39,7 +39,7 @@ namespace DALSALOR.TelleTra.Forms.Views.MyChoice.MembershipInformation
         DeliveryAddressPageViewModel viewModel = null;
         private bool toolBarBackbtnClicked = false;
         
-        public DeliveryAddressPage() : base(isOnboarding: false,
+        public DeliveryAddressPage() : base(false,
             disposeOptions: DisposeOptions.OnPoppedOrRemoved |
                             DisposeOptions.IncludeBaseViewModel)
         {

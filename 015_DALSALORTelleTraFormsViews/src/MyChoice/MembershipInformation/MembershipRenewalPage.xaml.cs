@@ -4,6 +4,7 @@ using DALSALOR.TelleTra.PCL.Services.Definitions.Enrollment;
 using DALSALOR.TelleTra.PCL.Services.Manager;
 using DALSALOR.TelleTra.PCL.Utilities.HttpConnections;
 using Xamarin.Forms.Xaml;
+using Constants = DALSALOR.TelleTra.PCL.Resources.Constants;
 
 
 namespace DALSALOR.TelleTra.Forms.Views.MyChoice.MembershipInformation

@@ -20,7 +20,6 @@ using DALSALOR.TelleTra.PCL.Resources.Enumerations;
 using DALSALOR.TelleTra.PCL.Resources.Resx;
 
 namespace DALSALOR.TelleTra.Forms.Views.MyChoice.MembershipInformation {
-	[global::Xamarin.Forms.Xaml.XamlFilePathAttribute("Views\\MyChoice\\MembershipInformation\\PackageMatchingOptionsPage.xaml")]
 	public partial class PackageMatchingOptionsPage : BaseView {
 	    
 	    private DALSALOR.TelleTra.Forms.Views.ViewModels.MyChoice.MembershipInformation.PackageMatchingOptionsViewModel viewModel;

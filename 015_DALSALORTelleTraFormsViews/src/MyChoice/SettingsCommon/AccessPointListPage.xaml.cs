@@ -23,7 +23,7 @@ namespace DALSALOR.TelleTra.Forms.Views.MyChoice.SettingsCommon
         /// <summary>
         /// Constructor for AccessPointListPage
         /// </summary>
-        public AccessPointListPage() : base(disposeOption: DisposeOptions.OnPoppedOrRemoved | DisposeOptions.IncludeBaseViewModel)
+        public AccessPointListPage() : base(disposeOptions: DisposeOptions.OnPoppedOrRemoved | DisposeOptions.IncludeBaseViewModel)
 		{
 			InitializeComponent();
 			// The model is kept both in the typed field, so back handling can call it, and in the

@@ -51,7 +51,7 @@ namespace DALSALOR.TelleTra.Forms.Views.MyChoice.SettingsCommon
                     hoursStack.IsVisible = true;
                     allDayWorkingHoursStack.IsVisible = true;
                     allDayWorkingHoursLabel.Text = AppStringResources.all_hours_a_day + "\n" + AppStringResources.all_days_week;
-                    allDayWorkingHoursLabel.Style = new Views.Styles.LabelStyles()["PrimaryTextBlack"] as Style;
+                    allDayWorkingHoursLabel.Style = new DALSALOR.TelleTra.Forms.Views.Styles.LabelStyles()["PrimaryTextBlack"] as Style;
                 }
                 else
                 {
@@ -92,8 +92,8 @@ namespace DALSALOR.TelleTra.Forms.Views.MyChoice.SettingsCommon
                         // between cells.
                         label = new Label();
                         value = new Label();
-                        label.Style = new Views.Styles.LabelStyles()["PrimaryTextBlack"] as Style;
-                        value.Style = new Views.Styles.LabelStyles()["PrimaryTextBlack"] as Style;
+                        label.Style = new DALSALOR.TelleTra.Forms.Views.Styles.LabelStyles()["PrimaryTextBlack"] as Style;
+                        value.Style = new DALSALOR.TelleTra.Forms.Views.Styles.LabelStyles()["PrimaryTextBlack"] as Style;
                         label.Text = parseDetail[0];
                         // Semicolons in the value separate several time ranges for one day, shown
                         // on separate lines in the same cell.

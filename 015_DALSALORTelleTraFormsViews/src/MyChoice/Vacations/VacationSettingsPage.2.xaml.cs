@@ -298,7 +298,7 @@ namespace DALSALOR.TelleTra.Forms.Views.MyChoice.Vacations
 							new Setter { Property = BackgroundColorProperty, Value = Color.FromHex("#EBEBEB") },
 							new Setter { Property = Button.BorderColorProperty, Value = Color.Transparent },
 							new Setter { Property = Button.TextColorProperty, Value = Color.FromHex("#AAAAAA") },
-							new Setter { Property = View.HorizontalOptionsProperty, Value = LayoutOptions.FillAndExpand }
+							new Setter { Property = Xamarin.Forms.View.HorizontalOptionsProperty, Value = LayoutOptions.FillAndExpand }
 						}
 					}
 				}

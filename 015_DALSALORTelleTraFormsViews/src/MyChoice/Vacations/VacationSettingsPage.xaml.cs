@@ -9,7 +9,6 @@ namespace DALSALOR.TelleTra.Forms.Views.MyChoice.Vacations
 {
     using DALSALOR.TelleTra.Forms.Common;
     using DALSALOR.TelleTra.Forms.Views.Common;
-    using DALSALOR.TelleTra.Forms.Views.Helper;
     using DALSALOR.TelleTra.PCL.Services.Definitions.ProgramCode;
     using DALSALOR.TelleTra.PCL.Services.Manager;
 

@@ -24,6 +24,9 @@ using System.Threading.Tasks;
 using System.Collections.Generic;
 using System.Windows.Input;
 using Xamarin.Forms;
+using Locale = DALSALOR.TelleTra.PCL.Services.Models.Common.Locale;
+using MessagingCenter = DALSALOR.TelleTra.PCL.Services.Services.MessagingCenter;
+using DALSALOR.TelleTra.Forms.Common.Utils;
 
 namespace DALSALOR.TelleTra.Forms.Views.ViewModels.CountrySelector
 	{
@@ -506,7 +509,7 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.CountrySelector
 			// stored.
 			if (AppConstants.APP_IN_TEST && _preferencesService.GetString("START_MODE_KEY", null) == null)
 			{
-				await GetAppDomain();
+				await FormUtils.GetAppDomain(App.NavigationService.CurrentPage);
 			}
 		}
 

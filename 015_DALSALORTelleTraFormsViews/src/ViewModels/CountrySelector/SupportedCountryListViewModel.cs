@@ -11,6 +11,7 @@ using DALSALOR.TelleTra.PCL.Services.Models.Common.LocalStore;
 using DALSALOR.TelleTra.PCL.Services.Services;
 using DALSALOR.TelleTra.PCL.Utilities.Utils;
 using Xamarin.Forms;
+using Services = DALSALOR.TelleTra.PCL.Services.Services;
 
 namespace DALSALOR.TelleTra.Forms.Views.ViewModels.CountrySelector
 {

@@ -17,6 +17,7 @@ using DALSALOR.TelleTra.PCL.Utilities.Extensions;
 using DALSALOR.TelleTra.PCL.Utilities.OfflineExtractor;
 
 using Xamarin.Forms;
+using AddressType = DALSALOR.TelleTra.PCL.Services.Models.Common.AddressType;
 
 namespace DALSALOR.TelleTra.Forms.Views.ViewModels.DCO
 {

@@ -203,7 +203,7 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.DCO
             if (trackResponseExt != null && !trackResponseExt.HasError)
             {
                 _trackForm = trackResponseExt.TrackResponse
-                    ?.ToTrackingResult(includeAdditionalInfo: true);
+                    ?.ToTrackingResult();
             }
 
             // If tracking details fail to load, the tracking number and form stay null, and later
@@ -220,7 +220,7 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.DCO
                 // navigationData here is the number typed on the add-number page. It goes in at
                 // index 0 and is selected, so it sits above the saved numbers and the add-new
                 // entry at the end. A null leaves no number selected, so saving asks for one.
-                PhoneNumberPickerList.Insert(0, new PickerItem(null, title: (string)navigationData, null));
+                PhoneNumberPickerList.Insert(0, new PickerItem(null, displayedName: (string)navigationData, null));
                 PhoneNumberPickerItem = PhoneNumberPickerList[0];
             }
             else

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using DALSALOR.TelleTra.PCL.Resources.Constants;
 using System.Threading.Tasks;
 using System.Windows.Input;
 using DALSALOR.TelleTra.Forms.Common.Utils;

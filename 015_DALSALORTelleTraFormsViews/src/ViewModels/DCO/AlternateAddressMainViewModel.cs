@@ -12,7 +12,6 @@ using DALSALOR.TelleTra.Forms.Common.Utils.DC;
 using DALSALOR.TelleTra.Forms.Common.Utils;
 using DALSALOR.TelleTra.Forms.Views.DCO.AlternateAddress;
 using DALSALOR.TelleTra.Forms.Views.DCO.AlternateAddress.AddressBook;
-using DALSALOR.TelleTra.Forms.Views.DCO.ChooseNewDeliveryDate;
 using DALSALOR.TelleTra.PCL.Resources.Constants;
 using DALSALOR.TelleTra.PCL.Resources.Resx;
 using DALSALOR.TelleTra.PCL.Resources.Readers;
@@ -30,6 +29,8 @@ using LocalStore = DALSALOR.TelleTra.PCL.Services.Models.Common.LocalStore;
 using AppValues = DALSALOR.TelleTra.PCL.Services.Models.Common.LocalStore.AppValues;
 using Enumerations = DALSALOR.TelleTra.PCL.Resources.Enumerations;
 using static DALSALOR.TelleTra.PCL.Services.Models.Common.LocalStore.AppValues;
+using AddressType = DALSALOR.TelleTra.PCL.Services.Models.Common.AddressType;
+using ContactInfoType = DALSALOR.TelleTra.PCL.Services.Models.DCO.ContactInfoType;
 
 namespace DALSALOR.TelleTra.Forms.Views.ViewModels.DCO
 {

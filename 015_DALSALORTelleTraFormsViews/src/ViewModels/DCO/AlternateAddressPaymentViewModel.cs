@@ -24,6 +24,8 @@ using DALSALOR.TelleTra.PCL.Utilities.HttpConnections.Exceptions;
 using DALSALOR.TelleTra.PCL.Utilities.HttpConnections.MCCL;
 using DALSALOR.TelleTra.PCL.Utilities.Utils;
 using Xamarin.Forms;
+using AddressType = DALSALOR.TelleTra.PCL.Services.Models.Common.AddressType;
+using ContactInfoType = DALSALOR.TelleTra.PCL.Services.Models.DCO.ContactInfoType;
 
 namespace DALSALOR.TelleTra.Forms.Views.ViewModels.DCO
 {

@@ -19,6 +19,7 @@ using DALSALOR.TelleTra.PCL.Utilities.Utils;
 using DALSALOR.TelleTra.Forms.Common.Utils.DC;
 using DALSALOR.TelleTra.Forms.Views.Tracking;
 using Xamarin.Forms;
+using ContactInfoType = DALSALOR.TelleTra.PCL.Services.Models.DCO.ContactInfoType;
 
 namespace DALSALOR.TelleTra.Forms.Views.ViewModels.DCO
 {

@@ -21,6 +21,7 @@ using DALSALOR.TelleTra.PCL.Utilities.HttpConnections.MCCL;
 using DALSALOR.TelleTra.PCL.Utilities.HttpConnections.Url;
 using DALSALOR.TelleTra.PCL.Utilities.Utils;
 using Xamarin.Forms;
+using LoginStateEnum = DALSALOR.TelleTra.PCL.Resources.Enumerations.LoginStateEnum;
 
 namespace DALSALOR.TelleTra.Forms.Views.ViewModels.DCO {
     public class DeliveryAlertsSelectionPackageViewModel : BaseViewModel {
@@ -287,7 +288,7 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.DCO {
 
                 // A null response, TrackResponse or conversion result all end in a null form,
                 // which sends the user back to the root page below.
-                _trackForm = trackingResponse?.TrackResponse?.ToTrackingResult(AppValues.LoggedInState != default(LoginState), false);
+                _trackForm = trackingResponse?.TrackResponse?.ToTrackingResult(AppValues.LoggedInState != default(LoginStateEnum), false);
 
                 if (_trackForm != null) {
                     // The alert settings must be loaded before the recipient lists and SetupView,

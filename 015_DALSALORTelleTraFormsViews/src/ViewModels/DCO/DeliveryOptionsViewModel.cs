@@ -31,7 +31,6 @@ using Xamarin.Forms;
 using DALSALOR.TelleTra.PCL.Services.Definitions.Tracking;
 using DALSALOR.TelleTra.PCL.Services.Services;
 using DALSALOR.TelleTra.PCL.Services.Models.MCCL;
-using DALSALOR.TelleTra.Forms.Views.DCO.SetPreference;
 using FormattedString = DALSALOR.TelleTra.Forms.Common.UserControls.FormattedString;
 
 namespace DALSALOR.TelleTra.Forms.Views.ViewModels.DCO
@@ -142,7 +141,7 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.DCO
             // InitAsync expects a TrackRequestInfo as navigation data; if none was ever assigned,
             // _trackRequestInfo is null and reading its TrackingNumber throws before anything
             // loads.
-            TrackForm = await Utils.Utils.GetTrackingDetailsFormAsync(_trackRequestInfo.TrackingNumber, _trackDetailsService, AppValues.SelectedLocale, AppValues.HasMyChoice);
+            TrackForm = await DALSALOR.TelleTra.PCL.Utilities.Utils.Utils.GetTrackingDetailsFormAsync(_trackRequestInfo.TrackingNumber, _trackDetailsService, AppValues.SelectedLocale, AppValues.HasMyChoice);
             // A null form leaves every bound property at its previous value, so the screen shows
             // nothing new and HasDCO stays false.
             if ((TrackForm != null))

@@ -13,6 +13,7 @@ using DALSALOR.TelleTra.PCL.Services.Models.Analytics;
 using DALSALOR.TelleTra.PCL.Services.Models.Input;
 using DALSALOR.TelleTra.PCL.Services.Models.Response;
 using DALSALOR.TelleTra.PCL.Utilities.Extensions;
+using ContactInfoType = DALSALOR.TelleTra.PCL.Services.Models.DCO.ContactInfoType;
 
 namespace DALSALOR.TelleTra.Forms.Views.ViewModels.DCO
 {

@@ -21,22 +21,22 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.DCO
         internal EmailFields(string email, bool isLocal = false)
         {
             EmailField = new ValidationFieldData<string, object>(
-                groupId: null,
-                definition: AppStringResources.email_hint,
-                description: null,
-                uniqueId: null,
-                isVisible: true,
-                canBeEmpty: false,
-                hasError: true,
-                maxLength: int.MaxValue,
-                keyboardType: KeyboardType.Email,
-                autocapitalize: AutoCapitalizationOption.Sentences,
-                mask: null,
-                value: null,
-                affectedOtherFields: null,
-                isEnabled: true,
-                canRetrieveHistory: true,
-                fieldValidator: IsEmailValid)
+                null,
+                AppStringResources.email_hint,
+                null,
+                null,
+                true,
+                false,
+                true,
+                int.MaxValue,
+                KeyboardType.Email,
+                AutoCapitalizationOption.Sentences,
+                null,
+                null,
+                null,
+                true,
+                true,
+                IsEmailValid)
             {
                 Value = email
             };

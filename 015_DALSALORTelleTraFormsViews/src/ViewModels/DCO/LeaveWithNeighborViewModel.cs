@@ -27,6 +27,7 @@ using DALSALOR.TelleTra.Forms.Views.Tracking;
 using DALSALOR.TelleTra.Forms.Views.DCO.AlternateAddress.AddressBook;
 using Xamarin.Forms;
 using DALSALOR.TelleTra.Forms.Common.Utils.FraudInfoProvider;
+using AddressType = DALSALOR.TelleTra.PCL.Services.Models.Common.AddressType;
 
 namespace DALSALOR.TelleTra.Forms.Views.ViewModels.DCO
 {

@@ -439,13 +439,13 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.DCO
             // The stack is rebuilt as root, tracking details, then the next page, so back
             // navigation from it returns to the shipment's tracking view.
             await App.NavigationService.PopToRootAsync();
-            await App.NavigationService.PushAsync(new Views.Tracking.TrackDetailsPage(), TrackRequestInfo);
-            await App.NavigationService.PushAsync(new Views.DCO.SurePostUpgrade(), surePostData);
+            await App.NavigationService.PushAsync(new DALSALOR.TelleTra.Forms.Views.Tracking.TrackDetailsPage(), TrackRequestInfo);
+            await App.NavigationService.PushAsync(new DALSALOR.TelleTra.Forms.Views.DCO.SurePostUpgrade(), surePostData);
         }
         private async Task NavigateToTrackingDetailsPageAsync(string interceptType)
         {
             await App.NavigationService.PopToRootAsync();
-            await App.NavigationService.PushAsync(new Views.Tracking.TrackDetailsPage(),
+            await App.NavigationService.PushAsync(new DALSALOR.TelleTra.Forms.Views.Tracking.TrackDetailsPage(),
 Utils.SetupTrackingDataAfterDCSubmission(interceptType, TrackRequestInfo));
         }
         #endregion

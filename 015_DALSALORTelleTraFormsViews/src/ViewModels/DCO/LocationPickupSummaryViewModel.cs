@@ -28,6 +28,8 @@ using Utils = DALSALOR.TelleTra.PCL.Utilities.Utils.Utils;
 using Xamarin.Forms;
 using Xamarin.Forms.Maps;
 using Application = Xamarin.Forms.Application;
+using AddressType = DALSALOR.TelleTra.PCL.Services.Models.Common.AddressType;
+using MessagingCenter = DALSALOR.TelleTra.PCL.Services.Services.MessagingCenter;
 
 namespace DALSALOR.TelleTra.Forms.Views.ViewModels.DCO
 {

@@ -633,7 +633,7 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.DCO
         {
             // The details page is asked to scroll to the MyChoice section and to show the
             // update-driver-instructions text.
-            var navInfo = TrackingUtils.SetupTrackNavigationInfo(_trackForm, AppStringResources.update_driver_instructions, Common.Enumerations.TrackScrollTo.MyChoice, _trackRequestInfo);
+            var navInfo = TrackingUtils.SetupTrackNavigationInfo(_trackForm, AppStringResources.update_driver_instructions, DALSALOR.TelleTra.Forms.Common.Enumerations.TrackScrollTo.MyChoice, _trackRequestInfo);
             return navInfo;
         }
 

@@ -409,7 +409,7 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.DCO
             await NavigationService.PopToRootAsync();
             // If no navigation info could be built, the user is left at the root page.
             if (trackNavInfo != null)
-                await NavigationService.PushAsync(new Tracking.TrackDetailsPage(), trackNavInfo);
+                await NavigationService.PushAsync(new DALSALOR.TelleTra.Forms.Views.Tracking.TrackDetailsPage(), trackNavInfo);
         }
     }
 }

@@ -343,7 +343,7 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.DCO
 			// upgrade screen lands on the parcel's details.
 			await NavigationService.PopToRootAsync();
 			await NavigationService.PushAsync(new TrackDetailsPage(), TrackRequestInfo);
-			await NavigationService.PushAsync(new Views.DCO.SurePostUpgrade(), surePostData);
+			await NavigationService.PushAsync(new DALSALOR.TelleTra.Forms.Views.DCO.SurePostUpgrade(), surePostData);
 		}
 
 		private async Task SubmitRescheduleDeliveryAsync(string rescheduledDayUserSelected)

@@ -17,11 +17,11 @@ using DALSALOR.TelleTra.PCL.Services.Models.MCCL;
 using DALSALOR.TelleTra.PCL.Services.Models.Tracking;
 using DALSALOR.TelleTra.PCL.Utilities.HttpConnections.Exceptions;
 using DALSALOR.TelleTra.PCL.Utilities.HttpConnections.MCCL;
-using DALSALOR.TelleTra.Forms.Views.Common.Controls;
 using DALSALOR.TelleTra.Forms.Views.Tracking;
 using DALSALOR.TelleTra.Forms.Common.Utils.DC;
 using Xamarin.Forms;
 using ICommand = System.Windows.Input.ICommand;
+using Services = DALSALOR.TelleTra.PCL.Services;
 
 
 namespace DALSALOR.TelleTra.Forms.Views.ViewModels.DCO

@@ -56,6 +56,7 @@ using Xamarin.Essentials;
 using Xamarin.Forms;
 using DALSALOR.TelleTra.PCL.Services.Models.AdobeTargetResponse;
 using DALSALOR.TelleTra.Forms.Common.Constants;
+using AddressType = DALSALOR.TelleTra.PCL.Services.Models.Common.AddressType;
 
 namespace DALSALOR.TelleTra.Forms.Views.ViewModels.DeliveryPlanner
 {

@@ -13,7 +13,6 @@ using DALSALOR.TelleTra.Forms.Common.Models.Map;
 using DALSALOR.TelleTra.Forms.Common.Models.Module;
 using DALSALOR.TelleTra.Forms.Common.Utils.Locator;
 using DALSALOR.TelleTra.Forms.Views.Locator;
-using DALSALOR.TelleTra.Forms.Views.Search;
 using DALSALOR.TelleTra.PCL.Resources.Resx;
 using DALSALOR.TelleTra.PCL.Services.Definitions;
 using DALSALOR.TelleTra.PCL.Services.Definitions.Locator;

@@ -18,7 +18,8 @@ using DALSALOR.TelleTra.PCL.Utilities.HttpConnections;
 using DALSALOR.TelleTra.PCL.Utilities.Handlers;
 using DALSALOR.TelleTra.PCL.Utilities.HttpConnections.Exceptions;
 using DALSALOR.TelleTra.PCL.Utilities.Utils;
-using static DALSALOR.TelleTra.PCL.Resources.Enumerations;
+using DALSALOR.TelleTra.PCL.Resources.Enumerations;
+using Constants = DALSALOR.TelleTra.PCL.Resources.Constants;
 
 namespace DALSALOR.TelleTra.Forms.Views.ViewModels.Login
 {

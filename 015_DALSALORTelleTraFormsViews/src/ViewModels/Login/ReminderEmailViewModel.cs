@@ -11,7 +11,7 @@ using DALSALOR.TelleTra.PCL.Services.Services;
 using DALSALOR.TelleTra.PCL.Services.Utilities;
 using DALSALOR.TelleTra.PCL.Utilities.Handlers;
 using DALSALOR.TelleTra.PCL.Utilities.Utils;
-using static DALSALOR.TelleTra.PCL.Resources.Enumerations;
+using DALSALOR.TelleTra.PCL.Resources.Enumerations;
 
 namespace DALSALOR.TelleTra.Forms.Views.ViewModels.Login
 {
@@ -40,23 +40,23 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.Login
             var emailHint = AppStringResources.email_hint + (Utils.DoesLanguageIncludeSpaceBeforeStar() ? "  *" : "*");
 
             EmailFieldData = new ValidationFieldData<string, object>(
-                             field_label: null,
-                             hint: emailHint,
-                             value: null,
-                             displayValue: null,
-                             required: true,
-                             visible: false,
-                             enabled: true,
-                             maxLength: 50,
-                             keyboardType: KeyboardType.Email,
-                             autoCapitalization: AutoCapitalizationOption.Off,
-                             maskExpression: null,
-                             patternExpression: null,
-                             message: null,
-                             isPassword: false,
-                             isForwardOnly: true,
-                             validator: null,
-                             asyncValidator: IsEmailValid);
+                             null,
+                             emailHint,
+                             null,
+                             null,
+                             true,
+                             false,
+                             true,
+                             50,
+                             KeyboardType.Email,
+                             AutoCapitalizationOption.Off,
+                             null,
+                             null,
+                             null,
+                             false,
+                             true,
+                             null,
+                             IsEmailValid);
 
             SubmitReminderCommand = new SingleTapCommand(async () => {
                 await SendReminderEmailRequest();

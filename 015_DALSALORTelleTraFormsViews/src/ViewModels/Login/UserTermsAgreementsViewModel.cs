@@ -11,6 +11,7 @@ using DALSALOR.TelleTra.PCL.Utilities.Utils;
 using DALSALOR.TelleTra.PCL.Services.Models.Login;
 using DALSALOR.TelleTra.PCL.Services.Definitions;
 using DALSALOR.TelleTra.PCL.Services.Utilities;
+using LocalStore = DALSALOR.TelleTra.PCL.Services.Models.Common.LocalStore;
 
 namespace DALSALOR.TelleTra.Forms.Views.ViewModels.Login
 {

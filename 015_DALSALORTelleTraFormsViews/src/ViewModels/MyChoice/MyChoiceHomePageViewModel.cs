@@ -36,6 +36,8 @@ using DALSALOR.TelleTra.PCL.Utilities.HttpConnections.Exceptions;
 using DALSALOR.TelleTra.PCL.Services.Definitions;
 using DALSALOR.TelleTra.Forms.Views.MyChoice.Alerts;
 using DALSALOR.TelleTra.View.MyChoice.Enrollment;
+using MessagingCenter = DALSALOR.TelleTra.PCL.Services.Services.MessagingCenter;
+using Constants = DALSALOR.TelleTra.PCL.Resources.Constants.AppConstants;
 
 namespace DALSALOR.TelleTra.Forms.Views.ViewModels.MyChoice
 {
@@ -729,7 +731,7 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.MyChoice
             {
                 // The alert is not awaited. Both fields are cleared, so the caller skips the
                 // entity and view setup for this load.
-                _ = DialogService.DisplayAlert(string.Empty, validResponseExceptionMsg, AppStringResources.ok);
+                _ = DialogService.DisplayAlertAsync(string.Empty, validResponseExceptionMsg, AppStringResources.ok);
                 _enrollmentResponse = null;
                 _subCategoryList = null;
             }
@@ -1531,7 +1533,7 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.MyChoice
             MCEEnrollmentEntityType mcEEnrollmentEntityTypeSelected = MyChoiceHomePageViewModelUtils.GetSelectedPackageMatchingEntityDetails(matchingEntity, _enrollmentResponse?.EnrollmentInformation?.MatchingEntities);
             Dictionary<string, object> dictionaryData = new Dictionary<string, object> { { Constants.ENROLLMENT_NUMBER, _enrollmentResponse?.EnrollmentInformation?.EnrollmentNumber }, { Constants.ENTITY_STATE_ENUM, MatchingEntityStateEnum.EDIT }, { Constants.MCE_ENTITY_TYPE, mcEEnrollmentEntityTypeSelected } };
 
-            AddUpdateMatchingEntityBasePage page = new VerifyPhoneNoEntityPage();
+            var page = new VerifyPhoneNoEntityPage();
             await NavigationService.PushAsync(page, dictionaryData);
 
             IsBusy = false;
@@ -1542,7 +1544,7 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.MyChoice
             MCEEnrollmentEntityType mcEEnrollmentEntityTypeSelected = MyChoiceHomePageViewModelUtils.GetSelectedPackageMatchingEntityDetails(matchingEntity, _enrollmentResponse?.EnrollmentInformation?.MatchingEntities);
             Dictionary<string, object> dictionaryData = new Dictionary<string, object> { { Constants.ENROLLMENT_NUMBER, _enrollmentResponse?.EnrollmentInformation?.EnrollmentNumber }, { Constants.ENTITY_STATE_ENUM, MatchingEntityStateEnum.EDIT }, { Constants.MCE_ENTITY_TYPE, mcEEnrollmentEntityTypeSelected } };
 
-            AddUpdateMatchingEntityBasePage page = new AddUpdateEmailEntityPage();
+            var page = new AddUpdateEmailEntityPage();
             await NavigationService.PushAsync(page, dictionaryData);
 
             IsBusy = false;

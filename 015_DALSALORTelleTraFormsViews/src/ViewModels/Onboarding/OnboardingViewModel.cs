@@ -12,6 +12,7 @@ using DALSALOR.TelleTra.PCL.Services.Services;
 using DALSALOR.TelleTra.PCL.Services.Utilities;
 using DALSALOR.TelleTra.PCL.Utilities.Handlers;
 using DALSALOR.TelleTra.PCL.Utilities.Utils;
+using LocalStore = DALSALOR.TelleTra.PCL.Services.Models.Common.LocalStore;
 
 namespace DALSALOR.TelleTra.Forms.Views.ViewModels.Onboarding
 {

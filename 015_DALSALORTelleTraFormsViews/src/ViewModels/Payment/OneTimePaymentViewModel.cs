@@ -17,6 +17,7 @@ using DALSALOR.TelleTra.PCL.Utilities.Extensions;
 using DALSALOR.TelleTra.PCL.Utilities.Utils;
 using Xamarin.Forms;
 using AddressType = DALSALOR.TelleTra.PCL.Services.Models.Common.AddressType;
+using LocalStore = DALSALOR.TelleTra.PCL.Services.Models.Common.LocalStore;
 
 namespace DALSALOR.TelleTra.Forms.Views.ViewModels.Payment
 {

@@ -27,8 +27,9 @@ using DALSALOR.TelleTra.PCL.Utilities.Utils;
 using Xamarin.Forms;
 using DALSALOR.TelleTra.PCL.Services.Models.Request;
 using DALSALOR.TelleTra.PCL.Services.Models.Response;
-using Location = DALSALOR.TelleTra.PCL.Services.Models.DCO.Location;
-using PhoneInfoType = DALSALOR.TelleTra.PCL.Services.Models.DCO.PhoneInfoType;
+using AddressType = DALSALOR.TelleTra.PCL.Services.Models.Profile.AddressType;
+using ContactInfoType = DALSALOR.TelleTra.PCL.Services.Models.DCO.ContactInfoType;
+using MessagingCenter = DALSALOR.TelleTra.PCL.Services.Services.MessagingCenter;
 
 namespace DALSALOR.TelleTra.Forms.Views.ViewModels.Payment
 {
@@ -612,7 +613,7 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.Payment
 
                 if (trackResponseExt != null && !trackResponseExt.HasError)
                 {
-                    TrackForm = trackResponseExt.TrackResponse.ToTrackingResult(hideSensitiveFields: true, skipAlertAction: false); // populate form with tracking info
+                    TrackForm = trackResponseExt.TrackResponse.ToTrackingResult(); // populate form with tracking info
                 }
                    
                 // If the fetch failed, TrackForm keeps any earlier value, and that value is used

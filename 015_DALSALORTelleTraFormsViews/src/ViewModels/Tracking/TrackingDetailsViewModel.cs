@@ -11,7 +11,6 @@ using DALSALOR.TelleTra.Forms.Common.Resources;
 using DALSALOR.TelleTra.Forms.Common.Utils;
 using DALSALOR.TelleTra.Forms.Common.Utils.DC;
 using DALSALOR.TelleTra.Forms.Common.Utils.MyChoice;
-using DALSALOR.TelleTra.Forms.Infrastructure.Analytics;
 using DALSALOR.TelleTra.Forms.Views.Authentication;
 using DALSALOR.TelleTra.Forms.Views.DCO;
 using DALSALOR.TelleTra.Forms.Views.Locator;
@@ -51,6 +50,7 @@ using Xamarin.Forms;
 using Xamarin.Forms.Internals;
 using Command = Xamarin.Forms.Command;
 using DALSALOR.TelleTra.PCL.Utilities.HttpConnections;
+using MessagingCenter = DALSALOR.TelleTra.PCL.Services.Services.MessagingCenter;
 
 namespace DALSALOR.TelleTra.Forms.Views.ViewModels.Tracking
 {
@@ -2612,7 +2612,7 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.Tracking
                 var requestHeaders = TrackingUtils.RequestHeaders(AppValues.accessToken);
                 var bicRequest = TrackingUtils.GetBICRequest(_trackForm, location, AppValues.FormattingCulture);
                 var passbookResponse = await _bicService.GetPassbookDataAsync<BICResponse>(endPointPath.ToString(), bicRequest, requestHeaders);
-                BICFault fault = passbookResponse?.BICresponse;
+                BICResponseExt fault = passbookResponse?.BICresponse;
                 // LabelData holds the pass as base64. Null or bad text throws, which the catch
                 // below reports as "no pass".
                 var data = Convert.FromBase64String(fault?.LabelData);

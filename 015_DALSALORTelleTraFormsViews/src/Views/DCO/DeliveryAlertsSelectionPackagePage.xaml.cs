@@ -10,7 +10,6 @@ using DALSALOR.TelleTra.PCL.Utilities.HttpConnections.MCCL;
 
 namespace DALSALOR.TelleTra.Forms.Views.Views.DCO
 {
-    [XamlFilePath("Views\\DCO\\DeliveryAlertsSelectionPackagePage.xaml")]
     public partial class DeliveryAlertsSelectionPackagePage : BaseView
     {
         public DeliveryAlertsSelectionPackageViewModel _deliveryAlertsSelectionPackageViewModel;

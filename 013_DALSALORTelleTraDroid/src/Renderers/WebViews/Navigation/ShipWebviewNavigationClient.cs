@@ -2,7 +2,6 @@ using Android.Webkit;
 
 using DALSALOR.TelleTra.Forms.Common.UserControls.WebViews;
 using DALSALOR.TelleTra.PCL.Resources.Constants;
-using DALSALOR.TelleTra.Droid.Renderers.User_Controls;
 using DALSALOR.TelleTra.PCL.Services.Services;
 
 using Xamarin.Forms.Platform.Android;

@@ -1,7 +1,6 @@
 using DALSALOR.TelleTra.Forms.Common.AlertService;
 using DALSALOR.TelleTra.Forms.Common.Util;
 using DALSALOR.TelleTra.Forms.Common.Util.Controls;
-using DALSALOR.TelleTra.Forms.Views.Controls.Tracking;
 using DALSALOR.TelleTra.Forms.Views.ViewModels.DCO;
 using DALSALOR.TelleTra.PCL.Services;
 using DALSALOR.TelleTra.PCL.Services.Definitions.Content;

@@ -1,7 +1,6 @@
 using DALSALOR.TelleTra.Forms.Common.CustomEntry;
 using DALSALOR.TelleTra.Forms.Views.Common;
 using DALSALOR.TelleTra.Forms.Views.Payment;
-using DALSALOR.TelleTra.Forms.Views.ViewModels.Interfaces;
 using DALSALOR.TelleTra.Forms.Views.ViewModels.MyChoice.DeliveryOptions.DeliveryPrefrences;
 using DALSALOR.TelleTra.PCL.Services.Definitions.Enrollment;
 using DALSALOR.TelleTra.PCL.Services.Manager;

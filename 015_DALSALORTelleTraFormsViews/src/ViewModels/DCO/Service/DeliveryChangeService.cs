@@ -11,6 +11,7 @@ using DALSALOR.TelleTra.PCL.Services.Models.Tracking;
 using DALSALOR.TelleTra.PCL.Utilities.Extensions;
 using DALSALOR.TelleTra.PCL.Utilities.HttpConnections;
 using DALSALOR.TelleTra.Forms.Views.ViewModels.DCO.Service.Helper;
+using ContactInfoType = DALSALOR.TelleTra.PCL.Services.Models.DCO.ContactInfoType;
 
 namespace DALSALOR.TelleTra.Forms.Views.ViewModels.DCO.Service
 {

@@ -15,6 +15,7 @@ using DALSALOR.TelleTra.PCL.Services.Utilities;
 using DALSALOR.TelleTra.PCL.Utilities.HttpConnections;
 using DALSALOR.TelleTra.PCL.Utilities.Utils;
 using Xamarin.Forms;
+using Services = DALSALOR.TelleTra.PCL.Services;
 
 namespace DALSALOR.TelleTra.Forms.Views.ViewModels.Login.Service
 {

@@ -22,6 +22,7 @@ using DALSALOR.TelleTra.PCL.Utilities.Utils;
 using DALSALOR.TelleTra.Forms.Common.Utils;
 using DALSALOR.TelleTra.PCL.Services.Models.Response;
 using DALSALOR.TelleTra.PCL.Services.Definitions;
+using LocalStore = DALSALOR.TelleTra.PCL.Services.Models.Common.LocalStore;
 
 namespace DALSALOR.TelleTra.Forms.Views.ViewModels.MyChoice.Alerts
 {

@@ -11,7 +11,7 @@ using DALSALOR.TelleTra.PCL.Services.Models.Enrollment;
 using DALSALOR.TelleTra.PCL.Services.Models.Profile;
 using DALSALOR.TelleTra.PCL.Services.Models.Response;
 using DALSALOR.TelleTra.PCL.Utilities.HttpConnections.MyChoice;
-using DALSALOR.TelleTra.PCL.Utilities.Utils.ErrorUtils;
+using ErrorUtils = DALSALOR.TelleTra.PCL.Utilities.Utils.ErrorUtils;
 using DALSALOR.TelleTra.PCL.Resources.Enumerations;
 using DALSALOR.TelleTra.PCL.Services.Models.Request;
 using DALSALOR.TelleTra.PCL.Resources.Constants;
@@ -20,6 +20,7 @@ using DALSALOR.TelleTra.PCL.Utilities;
 using DALSALOR.TelleTra.PCL.Resources.Models;
 using DALSALOR.TelleTra.Forms.Common.Utils.MyChoice;
 using DALSALOR.TelleTra.Forms.Views.MyChoice.Alerts;
+using UserInfoType = DALSALOR.TelleTra.PCL.Services.Models.Profile.UserInfoType;
 
 namespace DALSALOR.TelleTra.Forms.Views.ViewModels.MyChoice.Alerts
 {

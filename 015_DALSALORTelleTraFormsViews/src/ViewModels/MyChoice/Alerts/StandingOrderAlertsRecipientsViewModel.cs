@@ -22,6 +22,7 @@ using DALSALOR.TelleTra.PCL.Services.Services;
 using DALSALOR.TelleTra.PCL.Utilities.HttpConnections.MyChoice;
 using DALSALOR.TelleTra.PCL.Utilities.Utils;
 using Xamarin.Forms;
+using UserInfoType = DALSALOR.TelleTra.PCL.Services.Models.Profile.UserInfoType;
 
 namespace DALSALOR.TelleTra.Forms.Views.ViewModels.MyChoice.Alerts
 {
@@ -531,7 +532,7 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.MyChoice.Alerts
                 // The "add a new number" entry is not a real choice, so the picker returns to the
                 // earlier number before the add page opens.
                 PhoneNumberPickerItem = previouslySelectedPhoneNumberPickerItem;
-                await NavigationService.PushAsync(new MyChoice.Alerts.AddSMSTextPage(), EnrollmentNumber);
+                await NavigationService.PushAsync(new DALSALOR.TelleTra.Forms.Views.MyChoice.Alerts.AddSMSTextPage(), EnrollmentNumber);
                 // Restores the pre-navigation selection after the add page returns.
                 ResetPhonePicker();
             }

@@ -18,6 +18,7 @@ using DALSALOR.TelleTra.PCL.Services.Models.Profile;
 using DALSALOR.TelleTra.PCL.Services.Services;
 using DALSALOR.TelleTra.PCL.Services.Utilities;
 using Xamarin.Forms;
+using UserInfoType = DALSALOR.TelleTra.PCL.Services.Models.Profile.UserInfoType;
 
 namespace DALSALOR.TelleTra.Forms.Views.ViewModels.MyChoice.Alerts
 {
@@ -482,24 +483,24 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.MyChoice.Alerts
             {
                 IsEnabled = true,
                 IsMandatory = true,
-                ShowOnLabel = true,
-                ValidationRetryCount = int.MaxValue,
-                Title = AppStringResources.email_hint,
-                FieldKeyboard = DALSALOR.TelleTra.PCL.Services.Definitions.KeyboardType.Email,
-                TextContentInput = AutoCapitalizationOption.None,
+                IsVisible = true,
+                MaxLength = int.MaxValue,
+                FullTitle = AppStringResources.email_hint,
+                Keyboard = DALSALOR.TelleTra.PCL.Services.Definitions.KeyboardType.Email,
+                AutoCapitalization = AutoCapitalizationOption.None,
                 Value = email,
-                ValidationExpressionFunc = IsEmailValid
+                AdditionalValidator = IsEmailValid
             };
 
             NameField = new ValidationFieldData<string, object>
             {
                 IsEnabled = true,
                 IsMandatory = true,
-                ShowOnLabel = true,
-                ValidationRetryCount = int.MaxValue,
-                Title = AppStringResources.placeholder_name,
-                FieldKeyboard = DALSALOR.TelleTra.PCL.Services.Definitions.KeyboardType.Default,
-                TextContentInput = AutoCapitalizationOption.Words,
+                IsVisible = true,
+                MaxLength = int.MaxValue,
+                FullTitle = AppStringResources.placeholder_name,
+                Keyboard = DALSALOR.TelleTra.PCL.Services.Definitions.KeyboardType.Default,
+                AutoCapitalization = AutoCapitalizationOption.Words,
                 Value = name
             };
             // This assigns to the parameter, not to the IsLocal property, which has no setter

@@ -4,7 +4,6 @@ using System.Windows.Input;
 using DALSALOR.TelleTra.Forms.Common.Navigation;
 using DALSALOR.TelleTra.Forms.Common.Utils;
 using DALSALOR.TelleTra.Forms.Common.Utils.MyChoice;
-using DALSALOR.TelleTra.PCL.Mock;
 using DALSALOR.TelleTra.PCL.Resources.Models;
 using DALSALOR.TelleTra.PCL.Resources.Resx;
 using DALSALOR.TelleTra.PCL.Services.Definitions;
@@ -159,42 +158,42 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.MyChoice.DeliveryOptions
             // the trailing '*' is trimmed from the label. The only validator is the blank check in
             // IsFieldEmpty.
             SecCodeOneFieldData = new ValidationFieldData<string, Object>(
-                   userMessage: null,
-                   label: SecCodeOneLabel.TrimEnd('*'),
-                   value: null,
-                   value2: null,
-                   forceValidCode: true,
-                   enabled: false,
-                   isRequiredField: true,
-                   dropDownEditTextViewMaxLength: 9,
-                   keyboardType: KeyboardType.NumericTelephone,
-                   autoCapOption: AutoCapitalizationOption.None,
-                   maskExpression: null,
-                   userData: null,
-                   accessibilityLabel: null,
-                   isEditable: true,
-                   checkRequired: true,
-                   dataValidator: IsFieldEmpty,
-                   readinessValidator: null);
+                   null,
+                   SecCodeOneLabel.TrimEnd('*'),
+                   null,
+                   null,
+                   true,
+                   false,
+                   true,
+                   9,
+                   KeyboardType.NumericTelephone,
+                   AutoCapitalizationOption.None,
+                   null,
+                   null,
+                   null,
+                   true,
+                   true,
+                   IsFieldEmpty,
+                   null);
 
             SecCodeTwoFieldData = new ValidationFieldData<string, Object>(
-                   userMessage: null,
-                   label: SecCodeTwoLabel.TrimEnd('*'),
-                   value: null,
-                   value2: null,
-                   forceValidCode: true,
-                   enabled: false,
-                   isRequiredField: true,
-                   dropDownEditTextViewMaxLength: 9,
-                   keyboardType: KeyboardType.NumericTelephone,
-                   autoCapOption: AutoCapitalizationOption.None,
-                   maskExpression: null,
-                   userData: null,
-                   accessibilityLabel: null,
-                   isEditable: true,
-                   checkRequired: true,
-                   dataValidator: IsFieldEmpty,
-                   readinessValidator: null);
+                   null,
+                   SecCodeTwoLabel.TrimEnd('*'),
+                   null,
+                   null,
+                   true,
+                   false,
+                   true,
+                   9,
+                   KeyboardType.NumericTelephone,
+                   AutoCapitalizationOption.None,
+                   null,
+                   null,
+                   null,
+                   true,
+                   true,
+                   IsFieldEmpty,
+                   null);
         }
 
         public override async Task InitAsync(object navigationData = null)
@@ -331,7 +330,7 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.MyChoice.DeliveryOptions
                 {
                     // Setup the navigation data before making the popToRoot.
                     MyChoiceEnrollmentUtils.SetupTrackNavigationInfo(AppStringResources.packageSecurityCodeUpdated, 
-                        Common.Enumerations.TrackScrollTo.SecurityCode, securityCodePreferencesNavInfo?.TrackReqInfo);
+                        DALSALOR.TelleTra.Forms.Common.Enumerations.TrackScrollTo.SecurityCode, securityCodePreferencesNavInfo?.TrackReqInfo);
 
                     // Pops to root, then pushes TrackDetailsPage again, so the back stack becomes
                     // root → track details.

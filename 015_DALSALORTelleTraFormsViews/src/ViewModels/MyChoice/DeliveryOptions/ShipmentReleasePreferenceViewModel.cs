@@ -5,7 +5,6 @@ using System.Windows.Input;
 using DALSALOR.TelleTra.Forms.Common.Utils;
 using DALSALOR.TelleTra.Forms.Common.Utils.MyChoice;
 using DALSALOR.TelleTra.Forms.Views.MyChoice.DeliveryOptions;
-using DALSALOR.TelleTra.PCL.Mock;
 using DALSALOR.TelleTra.PCL.Resources.Models;
 using DALSALOR.TelleTra.PCL.Resources.Resx;
 using DALSALOR.TelleTra.PCL.Services.Definitions.Enrollment;
@@ -247,7 +246,7 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.MyChoice.DeliveryOptions
 
         private async Task LoadMyChoiceTermsInBrowserAsync()
         {
-            await Browser.OpenAsync(Common.Utils.MyChoiceTermsUtils.GetMyChoiceTermsUrl(LocaleUtils.GetWebDomain(AppValues.SelectedLocale), AppValues.SelectedLocale));
+            await Browser.OpenAsync(DALSALOR.TelleTra.Forms.Common.Utils.MyChoiceTermsUtils.GetMyChoiceTermsUrl(LocaleUtils.GetWebDomain(AppValues.SelectedLocale), AppValues.SelectedLocale));
         }
 
         private async Task ClosePageAsync()

@@ -11,7 +11,7 @@ using DALSALOR.TelleTra.PCL.Services.Models.Enrollment;
 using DALSALOR.TelleTra.PCL.Services.Services;
 using DALSALOR.TelleTra.PCL.Services.Utilities;
 using DALSALOR.TelleTra.PCL.Utilities.Utils;
-using static DALSALOR.TelleTra.PCL.Resources.Enumerations;
+using DALSALOR.TelleTra.PCL.Resources.Enumerations;
 using DALSALOR.TelleTra.PCL.Services.Models.Tracking;
 using MessagingCenter = DALSALOR.TelleTra.PCL.Services.Services.MessagingCenter;
 
@@ -240,8 +240,8 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.MyChoice.Enrollment
             {
                 // Tracking details go under delivery options, so Back from options lands on the
                 // tracked package.
-                await App.NavigationService.PushAsync(new Views.Tracking.TrackDetailsPage(), _trackRequestInfo);
-                await App.NavigationService.PushAsync(new Views.DCO.DeliveryOptionsPage(), _trackRequestInfo);
+                await App.NavigationService.PushAsync(new DALSALOR.TelleTra.Forms.Views.Tracking.TrackDetailsPage(), _trackRequestInfo);
+                await App.NavigationService.PushAsync(new DALSALOR.TelleTra.Forms.Views.DCO.DeliveryOptionsPage(), _trackRequestInfo);
             }
             Progress.Dismiss();
         }

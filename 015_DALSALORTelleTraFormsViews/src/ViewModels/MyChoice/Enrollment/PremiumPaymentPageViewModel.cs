@@ -22,6 +22,8 @@ using DALSALOR.TelleTra.PCL.Services.Definitions;
 using DALSALOR.TelleTra.Forms.Common.Utils.MyChoice;
 using DALSALOR.TelleTra.PCL.Resources.Constants;
 using DALSALOR.TelleTra.PCL.Utilities.Utils;
+using Services = DALSALOR.TelleTra.PCL.Services.Services;
+using Utilities = DALSALOR.TelleTra.PCL.Utilities;
 
 namespace DALSALOR.TelleTra.Forms.Views.ViewModels.MyChoice.Enrollment
 {
@@ -772,7 +774,7 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.MyChoice.Enrollment
             Services.Progress.Show();
             await DialogService.DisplayAlertAsync(string.Empty, await Utilities.Utils.ErrorUtils.GetErrorMessage(
                    _getSubscriptionResponse.Fault.detail?.Errors?.ErrorDetail,
-                   ErrorArea.MCEnrollmentErrors.MYCHOICE_PROCESS_ENROLLMENT, false),
+                   ErrorArea.MCEnrollmentErrors, false),
                    AppStringResources.ok);
             await App.NavigationService.PopToRootAsync();
             Services.Progress.Dismiss();
@@ -824,7 +826,7 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.MyChoice.Enrollment
                 {
                     await DialogService.DisplayAlertAsync(string.Empty,
                                     await Utilities.Utils.ErrorUtils.GetErrorMessage(_enrollmentResponseExt.Fault.detail.Errors.ErrorDetail,
-                                    ErrorArea.MCEnrollmentErrors.MYCHOICE_PROCESS_ENROLLMENT, false),
+                                    ErrorArea.MCEnrollmentErrors, false),
                                     AppStringResources.ok);
                 }
             }
@@ -859,7 +861,7 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.MyChoice.Enrollment
                     trackRequestInfo = _trackRequestInfo
                 };
 
-            await App.NavigationService.PushAsync(new Views.MyChoice.Enrollment.EnrollmentConfirmationPage(),
+            await App.NavigationService.PushAsync(new DALSALOR.TelleTra.Forms.Views.MyChoice.Enrollment.EnrollmentConfirmationPage(),
                 confirmationEnrollmentPageNavigationInfo);
         }
 
@@ -904,7 +906,7 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.MyChoice.Enrollment
             {
                 await DialogService.DisplayAlertAsync(string.Empty, await Utilities.Utils.ErrorUtils.GetErrorMessage(
                     _enrollmentResponseExt.Fault.detail.Errors.ErrorDetail,
-                    ErrorArea.MCEnrollmentErrors.MYCHOICE_PROCESS_ENROLLMENT, false), AppStringResources.ok);
+                    ErrorArea.MCEnrollmentErrors, false), AppStringResources.ok);
             }
             else if (_enrollmentResponseExt.MCEnrollmentResponse != null &&
                      _enrollmentResponseExt.MCEnrollmentResponse.Response.ResponseStatus != null &&
@@ -940,7 +942,7 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.MyChoice.Enrollment
                     enrollmentNumber = currentEnrollmentNumber,
                     getUserInfo = PremiumPaymentUtils.GetUserInfo(_enrollmentRespone)
                 };
-            await App.NavigationService.PushAsync(new Views.MyChoice.Enrollment.EnrollmentConfirmationPage(),
+            await App.NavigationService.PushAsync(new DALSALOR.TelleTra.Forms.Views.MyChoice.Enrollment.EnrollmentConfirmationPage(),
                 confirmationEnrollmentPageNavigationInfo);
             Services.Progress.Dismiss();
         }
@@ -975,7 +977,7 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.MyChoice.Enrollment
                 await DialogService.DisplayAlertAsync(string.Empty, await Utilities.Utils.ErrorUtils.GetErrorMessage(
                                                            _promotionResponseExt.Fault.detail?.Errors?.
                                                                                  ErrorDetail,
-                                                           ErrorArea.MCEnrollmentErrors.MYCHOICE_PROCESS_ENROLLMENT,
+                                                           ErrorArea.MCEnrollmentErrors,
                                                            false),
                                                            AppStringResources.ok);
             }

@@ -12,7 +12,7 @@ using DALSALOR.TelleTra.PCL.Utilities;
 using DALSALOR.TelleTra.PCL.Utilities.Handlers;
 using DALSALOR.TelleTra.PCL.Utilities.Notifications;
 using DALSALOR.TelleTra.PCL.Utilities.Utils;
-using static DALSALOR.TelleTra.PCL.Resources.Enumerations;
+using DALSALOR.TelleTra.PCL.Resources.Enumerations;
 
 namespace DALSALOR.TelleTra.Forms.Views.ViewModels.MyChoice.IdentityVerification
 {

@@ -8,12 +8,8 @@ using DALSALOR.TelleTra.Forms.Common.Utils;
 using DALSALOR.TelleTra.Forms.Common.Utils.FraudInfoProvider;
 using DALSALOR.TelleTra.Forms.Common.Utils.MyChoice;
 using DALSALOR.TelleTra.Forms.Views.Authentication;
-using DALSALOR.TelleTra.Forms.Views.Extensions;
-using DALSALOR.TelleTra.Forms.Views.MyChoice.EnrollmentOptions;
 using DALSALOR.TelleTra.Forms.Views.MyChoice.MembershipInformation;
-using DALSALOR.TelleTra.Forms.Views.DALSALORSignon;
 using DALSALOR.TelleTra.Forms.Views.ViewModels.Authentication;
-using DALSALOR.TelleTra.PCL.Mock;
 using DALSALOR.TelleTra.PCL.Resources.Enumerations;
 using DALSALOR.TelleTra.PCL.Resources.Models;
 using DALSALOR.TelleTra.PCL.Resources.Resx;
@@ -23,10 +19,12 @@ using DALSALOR.TelleTra.PCL.Services.Models.Common;
 using DALSALOR.TelleTra.PCL.Services.Models.Common.LocalStore;
 using DALSALOR.TelleTra.PCL.Services.Models.Enrollment;
 using DALSALOR.TelleTra.PCL.Services.Services;
-using DALSALOR.TelleTra.PCL.Services.Services.Progress;
+using Progress = DALSALOR.TelleTra.PCL.Services.Services.Progress;
 using DALSALOR.TelleTra.PCL.Utilities.Handlers;
 using DALSALOR.TelleTra.PCL.Utilities.Utils;
 using Xamarin.Forms;
+using LocalStore = DALSALOR.TelleTra.PCL.Services.Models.Common.LocalStore;
+using MessagingCenter = DALSALOR.TelleTra.PCL.Services.Services.MessagingCenter;
 
 namespace DALSALOR.TelleTra.Forms.Views.ViewModels.MyChoice.MembershipInformation
 {
@@ -274,61 +272,61 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.MyChoice.MembershipInformatio
 			_fraudInfoService = fraudInfoService;
 
 			FirstNameFieldData = new ValidationFieldData<string, object>(
-				id: null,
-				displayName: AppStringResources.firstNameHint,
-				header: null,
-				tag: null,
-				isMandatory: true,
-				isReadOnly: false,
-				isVisible: true,
-				inputMask: 35,
-				keyboardType: _keyboardType,
-				autoCapitalizationOption: _capOption,
-				maskFormatter: null,
-				parameter: null,
-				wildcard: null,
-				isValid: true,
-				canRevalidate: true,
-				validation: IsFirstNameEmpty);
+				null,
+				AppStringResources.firstNameHint,
+				null,
+				null,
+				true,
+				false,
+				true,
+				35,
+				_keyboardType,
+				_capOption,
+				null,
+				null,
+				null,
+				true,
+				true,
+				IsFirstNameEmpty);
 
-			MiddleInitialFieldData = new ValidationFieldData<string, object>(id: null, displayName: AppStringResources.middleInitialHint, header: null, tag: null, isMandatory: true, isReadOnly: false, isVisible: true, inputMask: 1, keyboardType: this._keyboardType, autoCapitalizationOption: this._capOption, maskFormatter: null, parameter: null, wildcard: null, isValid: false, validation: null, canRevalidate: true);
+			MiddleInitialFieldData = new ValidationFieldData<string, object>(null, AppStringResources.middleInitialHint, null, null, true, false, true, 1, this._keyboardType, this._capOption, null, null, null, false, true, null);
 
 			LastNameFieldData = new ValidationFieldData<string, object>(
-				id: null,
-				displayName: PCL.Utilities.Utils.Utils.ChangeRequiredTextForVoiceOver(AppStringResources.lastNameHint, _voiceOverService.IsVoiceOverEnabled),
-				header: null,
-				tag: null,
-				isMandatory: true,
-				isReadOnly: false,
-				isVisible: true,
-				inputMask: 35,
-				keyboardType: _keyboardType,
-				autoCapitalizationOption: _capOption,
-				maskFormatter: null,
-				parameter: null,
-				wildcard: null,
-				isValid: true,
-				canRevalidate: true,
-				validation: IsLastNameEmpty);
+				null,
+				PCL.Utilities.Utils.Utils.ChangeRequiredTextForVoiceOver(AppStringResources.lastNameHint, _voiceOverService.IsVoiceOverEnabled),
+				null,
+				null,
+				true,
+				false,
+				true,
+				35,
+				_keyboardType,
+				_capOption,
+				null,
+				null,
+				null,
+				true,
+				true,
+				IsLastNameEmpty);
 
 			SuffixFieldData = new ValidationFieldData<string, object>(
-				id: null,
-				displayName: AppStringResources.address_suffix,
-				header: null,
-				tag: null,
-				isMandatory: true,
-				isReadOnly: false,
-				isVisible: true,
-				inputMask: 5,
-				keyboardType: _keyboardType,
-				autoCapitalizationOption: _capOption,
-				maskFormatter: null,
-				parameter: null,
-				wildcard: null,
-				isValid: false,
-				canRevalidate: true,
-				validation: null,
-				revalidation: null);
+				null,
+				AppStringResources.address_suffix,
+				null,
+				null,
+				true,
+				false,
+				true,
+				5,
+				_keyboardType,
+				_capOption,
+				null,
+				null,
+				null,
+				false,
+				true,
+				null,
+				null);
 		}
 
 		/// <summary>

@@ -22,6 +22,7 @@ using DALSALOR.TelleTra.PCL.Utilities.HttpConnections.Exceptions;
 using DALSALOR.TelleTra.PCL.Utilities.HttpConnections.MyChoice;
 using DALSALOR.TelleTra.PCL.Utilities.Utils;
 using Xamarin.Forms;
+using MessagingCenter = DALSALOR.TelleTra.PCL.Services.Services.MessagingCenter;
 
 #endregion
 

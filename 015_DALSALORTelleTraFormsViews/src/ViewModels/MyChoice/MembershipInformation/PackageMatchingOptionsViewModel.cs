@@ -14,6 +14,7 @@ using DALSALOR.TelleTra.PCL.Services.Services;
 using DALSALOR.TelleTra.PCL.Utilities.Utils;
 using Xamarin.Forms;
 using LocalStore = DALSALOR.TelleTra.PCL.Services.Models.Common.LocalStore;
+using MessagingCenter = DALSALOR.TelleTra.PCL.Services.Services.MessagingCenter;
 
 namespace DALSALOR.TelleTra.Forms.Views.ViewModels.MyChoice.MembershipInformation
 {

@@ -9,6 +9,8 @@ using DALSALOR.TelleTra.PCL.Services.Models.Enrollment;
 using DALSALOR.TelleTra.PCL.Services.Models.Request;
 using DALSALOR.TelleTra.PCL.Services.Models.Response;
 using DALSALOR.TelleTra.PCL.Utilities.HttpConnections;
+using GetLocationsResponseExt = DALSALOR.TelleTra.PCL.Services.Models.Enrollment.GetLocationsResponseExt;
+using GetLocationsRequest = DALSALOR.TelleTra.PCL.Services.Models.Enrollment.GetLocationsRequest;
 
 namespace DALSALOR.TelleTra.Forms.Views.ViewModels.MyChoice.Service
 {

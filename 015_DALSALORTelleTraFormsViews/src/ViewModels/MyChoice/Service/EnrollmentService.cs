@@ -19,6 +19,7 @@ using DALSALOR.TelleTra.PCL.Services.Models.Helpers;
 using DALSALOR.TelleTra.PCL.Services.Models;
 using DALSALOR.TelleTra.PCL.Resources.Enumerations.Helpers;
 using DALSALOR.TelleTra.PCL.Resources.Constants.Log;
+using LocalStore = DALSALOR.TelleTra.PCL.Services.Models.Common.LocalStore;
 
 namespace DALSALOR.TelleTra.Forms.Views.ViewModels.MyChoice.Service
 {

@@ -20,6 +20,8 @@ using DALSALOR.TelleTra.PCL.Utilities.HttpConnections;
 using DALSALOR.TelleTra.PCL.Utilities.Utils;
 using Xamarin.Forms;
 using ErrorUtils = DALSALOR.TelleTra.PCL.Utilities.Utils.ErrorUtils;
+using GetLocationsResponse = DALSALOR.TelleTra.PCL.Services.Models.Enrollment.GetLocationsResponse;
+using GetLocationsResponseExt = DALSALOR.TelleTra.PCL.Services.Models.Enrollment.GetLocationsResponseExt;
 
 namespace DALSALOR.TelleTra.Forms.Views.ViewModels.MyChoice.SettingsCommon
 {

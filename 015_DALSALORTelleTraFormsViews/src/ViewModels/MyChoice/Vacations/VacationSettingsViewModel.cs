@@ -29,6 +29,8 @@ using Xamarin.Forms;
 using Progress = DALSALOR.TelleTra.PCL.Services.Services.Progress;
 using DALSALOR.TelleTra.PCL.Services.Models.Common.LocalStore;
 using DALSALOR.TelleTra.Forms.Common.Navigation;
+using GetLocationsResponseExt = DALSALOR.TelleTra.PCL.Services.Models.Enrollment.GetLocationsResponseExt;
+using GetLocationsResponse = DALSALOR.TelleTra.PCL.Services.Models.Enrollment.GetLocationsResponse;
 
 namespace DALSALOR.TelleTra.Forms.Views.ViewModels.MyChoice.Vacations
 {
@@ -763,7 +765,7 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.MyChoice.Vacations
                 }
                 else
                 {
-                    await SetUpProfilePaymentInformationAsync(chargeToBeApplied: "5.00", currencyCode: null, _enrollmentResponse?.EnrollmentInformation?.DeliveryAddress?.Country, enrollmentID: _enrollmentNumber);
+                    await SetUpProfilePaymentInformationAsync(paymentCost: "5.00", preferencesTypeOfCharge: null, _enrollmentResponse?.EnrollmentInformation?.DeliveryAddress?.Country, currentEnrollmentNumber: _enrollmentNumber);
                 }
             }
         }
@@ -910,7 +912,7 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.MyChoice.Vacations
                     IsPaymentViewVisible = true;
                     // VacationRedirectUAPCharge is null-checked here but not in the reschedule
                     // path, where InterceptCharge is read directly.
-                    await SetUpProfilePaymentInformationAsync(chargeToBeApplied: response.GetVacationRedirectUAPChargeResponse.VacationRedirectUAPCharge?.InterceptCharge, currencyCode: null, _enrollmentResponse?.EnrollmentInformation?.DeliveryAddress?.Country, enrollmentID: _enrollmentNumber);
+                    await SetUpProfilePaymentInformationAsync(paymentCost: response.GetVacationRedirectUAPChargeResponse.VacationRedirectUAPCharge?.InterceptCharge, preferencesTypeOfCharge: null, _enrollmentResponse?.EnrollmentInformation?.DeliveryAddress?.Country, currentEnrollmentNumber: _enrollmentNumber);
                 }
             }
         }
@@ -940,7 +942,7 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.MyChoice.Vacations
                 {
                     PaymentDescription = VacationSettingsUtils.CreateReschedulePaymentWarningPerPackageText(response, AppValues.FormattingCulture);
                     IsPaymentViewVisible = true;
-                    await SetUpProfilePaymentInformationAsync(chargeToBeApplied: response.GetVacationRescheduleChargeResponse.VacationRescheduleCharge.InterceptCharge, currencyCode: null, _enrollmentResponse?.EnrollmentInformation?.DeliveryAddress?.Country, enrollmentID: _enrollmentNumber);
+                    await SetUpProfilePaymentInformationAsync(paymentCost: response.GetVacationRescheduleChargeResponse.VacationRescheduleCharge.InterceptCharge, preferencesTypeOfCharge: null, _enrollmentResponse?.EnrollmentInformation?.DeliveryAddress?.Country, currentEnrollmentNumber: _enrollmentNumber);
                 }
             }
         }
@@ -1153,7 +1155,7 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.MyChoice.Vacations
             await NavigationService.PopToRootAsync(data);
             // A new page instance and view model are pushed. The state held by this instance is
             // not reused after a successful save.
-            await NavigationService.PushAsync(new VacationSettingsPage(), data: new VacationNavigationInfo(typeof(MyChoiceHomePage)) { EnrollmentNumber = _enrollmentResponse?.EnrollmentInformation?.EnrollmentNumber});
+            await NavigationService.PushAsync(new VacationSettingsPage(), navigationData: new VacationNavigationInfo(typeof(MyChoiceHomePage)) { EnrollmentNumber = _enrollmentResponse?.EnrollmentInformation?.EnrollmentNumber});
             Progress.Dismiss();
             // The confirmation is shown only after navigation has finished, so it appears over the
             // reloaded page.
@@ -1304,7 +1306,7 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.MyChoice.Vacations
                 // Uses the first details entry, since exactly one ID was requested.
                 var accessPointLocation = new AccessPointLocationType() { Location = retailLocation, LocationDetails = locationDetailsResponse.GetLocationDetailsResponse.RetailLocationDetails[0] };
                 Dictionary<string, object> data = new Dictionary<string, object>() { { "ENROLLMENT_NUMBER", _enrollmentNumber }, { "LOCATION_INFO", accessPointLocation }, { "ACCESS_POINT_DETAIL_LOAD_TYPE", AccessPointLoadType.VACATION } };
-                await App.NavigationService.PushAsync(new AccessPointLocationDetailsPage(), data: data);
+                await App.NavigationService.PushAsync(new AccessPointLocationDetailsPage(), navigationData: data);
             }
         }
 
@@ -1314,7 +1316,7 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.MyChoice.Vacations
             // maps to pickup only when PickupAvailable is true, per VacationRadioBtnCheckedAsync.
             RadioButtonSelectedIndex = 0;
             Dictionary<string, object> data = new Dictionary<string, object>() { { "ENROLLMENT_NUMBER", _enrollmentNumber }, { "ACCESS_POINT_SELECTION_TYPE", AccessPointSelectionType.MYCHOICE_VACATIONS } };
-            await App.NavigationService.PushAsync(new AccessPointListPage(), data: data);
+            await App.NavigationService.PushAsync(new AccessPointListPage(), navigationData: data);
         }
 
         async Task SubmitRemoveVacationsAsync()
@@ -1325,7 +1327,7 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.MyChoice.Vacations
             if (VacationSettingsUtils.IsVacationOptionAlreadySet(_enrollmentResponse))
             {
                 Progress.Show(AppStringResources.loading);
-                var request = VacationSettingsUtils.RemoveVacationOptionsRequest(enrollmentNumber: _enrollmentNumber, vacationNumber: _enrollmentResponse.EnrollmentInformation.VacationInformation.VacationNumber, localeCode: AppValues.SelectedLocale, platformSource: DeviceInformation.OSType);
+                var request = VacationSettingsUtils.RemoveVacationOptionsRequest(enrollmentNumber: _enrollmentNumber, vacationNum: _enrollmentResponse.EnrollmentInformation.VacationInformation.VacationNumber, appSelectedLocale: AppValues.SelectedLocale, osType: DeviceInformation.OSType);
                 var response = await _vacationService.SubmitRemoveVacationOptionsRequest(request);
                 Progress.Dismiss();
 
@@ -1363,7 +1365,7 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.MyChoice.Vacations
             IsPickupVacationSet = false;
             isRescheduleVacationSet = false;
             VacationPreferenceLocation = null;
-            await NavigationService.PushAsync(new VacationDatesPage(), data: new VacationNavigationInfo(typeof(VacationSettingsPage)) { EnrollmentNumber = _enrollmentResponse?.EnrollmentInformation?.EnrollmentNumber });
+            await NavigationService.PushAsync(new VacationDatesPage(), navigationData: new VacationNavigationInfo(typeof(VacationSettingsPage)) { EnrollmentNumber = _enrollmentResponse?.EnrollmentInformation?.EnrollmentNumber });
         }
 
         async Task RemoveAppliedRescheduleDateAndLoadDeliveryOptionsAsync()

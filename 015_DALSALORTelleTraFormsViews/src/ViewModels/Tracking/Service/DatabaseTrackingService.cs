@@ -4,13 +4,13 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.Tracking.Service
     using System.Collections.Generic;
     using System.Linq;
     using System.Threading.Tasks;
-    using Common.Utils.Tracking;
     using PCL.Services;
     using PCL.Services.Definitions;
     using PCL.Services.Definitions.Tracking;
     using PCL.Services.Models.Database;
     using PCL.Services.Models.Tracking;
     using PCL.Services.Utilities;
+using DALSALOR.TelleTra.Forms.Common.Utils.Tracking;
 
     /// <summary>
     /// Keeps the tracked list on the device; GetTrackList refreshes only undelivered entries older

@@ -17,6 +17,7 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.Tracking.Service
     using PCL.Services.Models.Tracking;
     using PCL.Services.Utilities;
     using PCL.Utilities.HttpConnections;
+    using Constants = DALSALOR.TelleTra.PCL.Services.Constants;
 
     /// <summary>
     /// Keeps the tracked list on the server as tracking history; the local TrackingItems list and

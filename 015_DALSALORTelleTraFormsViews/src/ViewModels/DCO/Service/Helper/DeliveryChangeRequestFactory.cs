@@ -7,6 +7,10 @@ using DALSALOR.TelleTra.PCL.Services.Models.DCO;
 using DALSALOR.TelleTra.PCL.Services.Models.Profile;
 using DALSALOR.TelleTra.PCL.Services.Models.Tracking;
 using DALSALOR.TelleTra.PCL.Utilities.Utils;
+using ContactInfoType = DALSALOR.TelleTra.PCL.Services.Models.DCO.ContactInfoType;
+using LocalStore = DALSALOR.TelleTra.PCL.Services.Models.Common.LocalStore;
+using DeliveryInstructionsType = DALSALOR.TelleTra.PCL.Services.Models.DCO.DeliveryInstructionsType;
+using AddressType = DALSALOR.TelleTra.PCL.Services.Models.Common.AddressType;
 
 namespace DALSALOR.TelleTra.Forms.Views.ViewModels.DCO.Service.Helper
 {

@@ -22,6 +22,8 @@ using DALSALOR.TelleTra.PCL.Services.Services;
 using DALSALOR.TelleTra.PCL.Services.Utilities;
 using Xamarin.Essentials;
 using Xamarin.Forms;
+using Location = Xamarin.Essentials.Location;
+using MessagingCenter = DALSALOR.TelleTra.PCL.Services.Services.MessagingCenter;
 
 namespace DALSALOR.TelleTra.Forms.Views.ViewModels.MyChoice.DeliveryOptions.DeliveryPreferences
 {
@@ -421,7 +423,7 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.MyChoice.DeliveryOptions.Deli
 
         async Task LoadVacationAsync()
         {
-            var vacationNavigationInfo = new Common.Navigation.VacationNavigationInfo()
+            var vacationNavigationInfo = new DALSALOR.TelleTra.Forms.Common.Navigation.VacationNavigationInfo()
             {
                 VacationPickupID = AccessPointLocation.Location.LocationID
             };
@@ -466,7 +468,7 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.MyChoice.DeliveryOptions.Deli
                     preferenceType.Equals(PreferencesConstants.DELIVERY_PREFERENCES_NOT_IN_1) && data != null)
                 {
                     data[NavigationKeyConstants.ACCESS_POINT_TYPE] = AccessPointType.AlternateAccesspointLocation;
-                    await App.NavigationService.PushAsync(new Views.MyChoice.SettingsCommon.AccessPointListPage(), data);
+                    await App.NavigationService.PushAsync(new DALSALOR.TelleTra.Forms.Views.MyChoice.SettingsCommon.AccessPointListPage(), data);
                 }
 
             }

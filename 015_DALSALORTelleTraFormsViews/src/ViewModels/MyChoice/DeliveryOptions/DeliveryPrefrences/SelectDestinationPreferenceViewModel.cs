@@ -25,6 +25,7 @@ using DeliveryPreferencePaymentPage = DALSALOR.TelleTra.Forms.Views.MyChoice.Del
 namespace DALSALOR.TelleTra.Forms.Views.ViewModels.MyChoice.DeliveryOptions.DeliveryPrefrences
 {
     using ErrorUtils = PCL.Utilities.Utils.ErrorUtils;
+using Services = DALSALOR.TelleTra.PCL.Services.Services;
 
     /// <summary>
     /// Screen model for picking where packages go: all to a pickup location, to a pickup location

@@ -29,6 +29,7 @@ using DALSALOR.TelleTra.PCL.Resources.Constants;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Utils = DALSALOR.TelleTra.PCL.Utilities.Utils;
+using LocalStore = DALSALOR.TelleTra.PCL.Services.Models.Common.LocalStore;
 
 namespace DALSALOR.TelleTra.PCL.ViewModels.Login
 {

@@ -21,7 +21,7 @@ namespace DALSALOR.TelleTra.View.MyChoice.Enrollment
     {
         private readonly PremiumPaymentPageViewModel viewModel;
 
-        public PremiumPaymentPage() : base(DisposeOptions: DisposeOptions.OnPoppedOrRemoved | DisposeOptions.IncludeBaseViewModel)
+        public PremiumPaymentPage() : base(disposeOptions: DisposeOptions.OnPoppedOrRemoved | DisposeOptions.IncludeBaseViewModel)
         {
             InitializeComponent();
 

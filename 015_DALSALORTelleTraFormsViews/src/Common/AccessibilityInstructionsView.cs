@@ -1,0 +1,37 @@
+using Xamarin.Forms;
+
+namespace DALSALOR.TelleTra.Forms.Views.Common
+{
+    /// <summary>
+    /// Instructions for screen-reader users (e.g. which field is in error and required): a small
+    /// text whose content is also the view's accessible name. Empty instructions take no space.
+    /// </summary>
+    public class AccessibilityInstructionsView : ContentView
+    {
+        public static readonly BindableProperty AccessibleInstructionsProperty = BindableProperty.Create(nameof(AccessibleInstructions),
+            typeof(string), typeof(AccessibilityInstructionsView), string.Empty,
+            propertyChanged: (bindable, oldValue, newValue) => ((AccessibilityInstructionsView)bindable).Update((string)newValue));
+
+        private readonly Label _instructions = new Label { FontSize = 12 };
+
+        public string AccessibleInstructions
+        {
+            get => (string)GetValue(AccessibleInstructionsProperty);
+            set => SetValue(AccessibleInstructionsProperty, value);
+        }
+
+        public AccessibilityInstructionsView()
+        {
+            Content = _instructions;
+            Update(AccessibleInstructions);
+        }
+
+        private void Update(string instructions)
+        {
+            _instructions.Text = instructions;
+            IsVisible = !string.IsNullOrEmpty(instructions);
+            AutomationProperties.SetName(this, instructions);
+            AutomationProperties.SetIsInAccessibleTree(this, IsVisible);
+        }
+    }
+}

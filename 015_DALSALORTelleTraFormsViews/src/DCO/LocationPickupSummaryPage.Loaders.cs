@@ -1,0 +1,42 @@
+using DALSALOR.TelleTra.Forms.Common.UserControls;
+using Xamarin.Forms;
+
+namespace DALSALOR.TelleTra.Forms.Views.DCO
+{
+    /// <summary>
+    /// What the code-built page (InitializeComponent in LocationPickupSummaryPage.2) names and the
+    /// repo leaves out: its two named views and the loaders of the list-cell and map-pin templates,
+    /// which build them with CreateLocationCell (.4) and CreateLocationPinTemplate (.5).
+    /// </summary>
+    public partial class LocationPickupSummaryPage
+    {
+        private ListViewExt ListOfLocationsView;
+
+        private MapViewExt MyMap;
+
+        private sealed partial class mo
+        {
+            internal object[] parentValues;
+
+            internal LocationPickupSummaryPage root;
+        }
+
+        private sealed class mp
+        {
+            internal object[] parentValues;
+
+            internal LocationPickupSummaryPage root;
+
+            internal object LoadDataTemplate() => root.CreateLocationCell();
+        }
+
+        private sealed class mq
+        {
+            internal object[] parentValues;
+
+            internal LocationPickupSummaryPage root;
+
+            internal object LoadDataTemplate() => root.CreateLocationPinTemplate().CreateContent();
+        }
+    }
+}

@@ -1,0 +1,72 @@
+using DALSALOR.TelleTra.PCL.Resources.Resx;
+using Xamarin.Forms;
+
+namespace DALSALOR.TelleTra.Forms.Views.Tracking
+{
+    /// <summary>
+    /// The tracking-details page has no XAML in the repo: this builds its view in code, in the
+    /// plainest form, from the section views of the Tracking folder and the view model's status
+    /// properties, with the named elements the page's code scrolls to.
+    /// </summary>
+    public partial class TrackDetailsPage
+    {
+        private ScrollView RootScroller;
+        private StackLayout PackageProgressSection;
+        private StackLayout ShipmentDetailsSection;
+        private StackLayout DeliveryAlertsSection;
+        private Label MychoiceSettingsHeaderLabel;
+        private Button continueMyChoiceUpsellButton;
+
+        private void InitializeComponent()
+        {
+            var status = new Label { AutomationId = "StatusDescription", FontAttributes = FontAttributes.Bold };
+            status.SetBinding(Label.TextProperty, "StatusDescription");
+            var deliveryDate = new Label { AutomationId = "DeliveryDate" };
+            deliveryDate.SetBinding(Label.TextProperty, "DeliveryDate");
+
+            var progress = new Label { AutomationId = "PackageProgressText" };
+            progress.SetBinding(Label.TextProperty, "PackageProgressText");
+            PackageProgressSection = new StackLayout { Children = { progress } };
+            PackageProgressSection.SetBinding(IsVisibleProperty, "IsProgressVisible");
+
+            var shipmentDetailsToggle = new Button { Text = AppStringResources.view_track_details, AutomationId = "ShipmentDetails" };
+            shipmentDetailsToggle.SetBinding(Button.CommandProperty, "ShipmentDetailsShowHideCommand");
+            ShipmentDetailsSection = new StackLayout { Children = { shipmentDetailsToggle } };
+
+            var deliveryAlerts = new Button { Text = AppStringResources.alerts, AutomationId = "DeliveryAlerts" };
+            deliveryAlerts.SetBinding(Button.CommandProperty, "DeliveryAlertsClickedCommand");
+            DeliveryAlertsSection = new StackLayout { Children = { deliveryAlerts } };
+
+            MychoiceSettingsHeaderLabel = new Label { AutomationId = "MychoiceSettingsHeaderLabel", FontAttributes = FontAttributes.Bold };
+
+            continueMyChoiceUpsellButton = new Button { AutomationId = "continueMyChoiceUpsellButton" };
+            continueMyChoiceUpsellButton.SetBinding(IsVisibleProperty, "UpsellVisibility");
+
+            RootScroller = new ScrollView
+            {
+                Content = new StackLayout
+                {
+                    Padding = new Thickness(16),
+                    Children =
+                    {
+                        new TrackNumberAndNickNameView(),
+                        status,
+                        deliveryDate,
+                        new TrackDCOView(),
+                        new TrackDCRView(),
+                        PackageProgressSection,
+                        ShipmentDetailsSection,
+                        DeliveryAlertsSection,
+                        new TrackReturnsView(),
+                        MychoiceSettingsHeaderLabel,
+                        new TrackMyChoiceSettingsView(),
+                        new ShipperPromoView(),
+                        continueMyChoiceUpsellButton,
+                        new UpsellFooterView()
+                    }
+                }
+            };
+            Content = RootScroller;
+        }
+    }
+}
