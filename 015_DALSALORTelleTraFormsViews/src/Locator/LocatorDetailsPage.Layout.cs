@@ -7,7 +7,7 @@ namespace DALSALOR.TelleTra.Forms.Views.Locator
     /// The location-details page has no XAML in the repo: this builds its view in code, in the
     /// plainest form, from LocatorDetailViewModel (the location, its phone, hours and drop-off
     /// deadlines, and the direction, call, e-mail and feedback commands), with the named elements
-    /// the page's code fills.
+    /// the page's code fills. LocatorDetailsPageTablet shows the same view.
     /// </summary>
     public partial class LocatorDetailsPage
     {
@@ -20,6 +20,32 @@ namespace DALSALOR.TelleTra.Forms.Views.Locator
         private Grid DropOffDeadlinesGrid;
 
         private void InitializeComponent()
+        {
+            var layout = new LocatorDetailsLayout();
+            PhoneNumber = layout.PhoneNumber;
+            phoneNumberImage = layout.phoneNumberImage;
+            StoreHoursSection = layout.StoreHoursSection;
+            AllDayHoursLabel = layout.AllDayHoursLabel;
+            HoursGrid = layout.HoursGrid;
+            DeadlinesSection = layout.DeadlinesSection;
+            DropOffDeadlinesGrid = layout.DropOffDeadlinesGrid;
+            Content = layout.Content;
+        }
+    }
+
+    /// <summary>The view of LocatorDetailsPage and LocatorDetailsPageTablet, built once for each page.</summary>
+    internal sealed class LocatorDetailsLayout
+    {
+        public Label PhoneNumber;
+        public Image phoneNumberImage;
+        public StackLayout StoreHoursSection;
+        public Label AllDayHoursLabel;
+        public Grid HoursGrid;
+        public StackLayout DeadlinesSection;
+        public Grid DropOffDeadlinesGrid;
+        public Xamarin.Forms.View Content;
+
+        public LocatorDetailsLayout()
         {
             var name = new Label { AutomationId = "LocationName", FontAttributes = FontAttributes.Bold };
             name.SetBinding(Label.TextProperty, "SelectedLocation.AddressKeyFormat.ConsigneeName");

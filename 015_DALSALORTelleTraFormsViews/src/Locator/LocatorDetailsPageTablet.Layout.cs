@@ -1,13 +1,10 @@
-using DALSALOR.TelleTra.PCL.Resources.Resx;
 using Xamarin.Forms;
 
 namespace DALSALOR.TelleTra.Forms.Views.Locator
 {
     /// <summary>
-    /// The location-details page has no XAML in the repo: this builds its view in code, in the
-    /// plainest form, from LocatorDetailViewModel (the location, its phone, hours and drop-off
-    /// deadlines, and the direction, call, e-mail and feedback commands), with the named elements
-    /// the page's code fills.
+    /// The tablet location-details page has no XAML in the repo: it shows the view LocatorDetailsLayout
+    /// builds (see LocatorDetailsPage.Layout.cs), with the named elements the page's code fills.
     /// </summary>
     public partial class LocatorDetailsPageTablet
     {
@@ -21,50 +18,15 @@ namespace DALSALOR.TelleTra.Forms.Views.Locator
 
         private void InitializeComponent()
         {
-            var name = new Label { AutomationId = "LocationName", FontAttributes = FontAttributes.Bold };
-            name.SetBinding(Label.TextProperty, "SelectedLocation.AddressKeyFormat.ConsigneeName");
-            var address = new Label { AutomationId = "LocationAddress" };
-            address.SetBinding(Label.TextProperty, "SelectedLocation.AddressKeyFormat.AddressLine");
-
-            phoneNumberImage = new Image { Source = "phone_icon", HeightRequest = 20, WidthRequest = 20 };
-            PhoneNumber = new Label { AutomationId = "PhoneNumber" };
-            PhoneNumber.SetBinding(Label.TextProperty, "SelectedLocation.PhoneNumber");
-            var call = new TapGestureRecognizer();
-            call.SetBinding(TapGestureRecognizer.CommandProperty, "CallPhoneNumberCommand");
-            PhoneNumber.GestureRecognizers.Add(call);
-
-            AllDayHoursLabel = new Label { Text = AppStringResources.open_24_hours, IsVisible = false };
-            HoursGrid = new Grid();
-            StoreHoursSection = new StackLayout { Children = { AllDayHoursLabel, HoursGrid } };
-
-            DropOffDeadlinesGrid = new Grid();
-            DeadlinesSection = new StackLayout { Children = { DropOffDeadlinesGrid } };
-
-            Content = new ScrollView
-            {
-                Content = new StackLayout
-                {
-                    Padding = new Thickness(16),
-                    Children =
-                    {
-                        name,
-                        address,
-                        new StackLayout { Orientation = StackOrientation.Horizontal, Children = { phoneNumberImage, PhoneNumber } },
-                        CommandButton("Get_directions", "DirectionCommand"),
-                        CommandButton("Email", "ComposeEmailCommand"),
-                        StoreHoursSection,
-                        DeadlinesSection,
-                        CommandButton("feedback_on_location", "FeedbackCommand")
-                    }
-                }
-            };
-        }
-
-        private static Button CommandButton(string name, string commandPath)
-        {
-            var button = new Button { Text = name, AutomationId = name };
-            button.SetBinding(Button.CommandProperty, commandPath);
-            return button;
+            var layout = new LocatorDetailsLayout();
+            PhoneNumber = layout.PhoneNumber;
+            phoneNumberImage = layout.phoneNumberImage;
+            StoreHoursSection = layout.StoreHoursSection;
+            AllDayHoursLabel = layout.AllDayHoursLabel;
+            HoursGrid = layout.HoursGrid;
+            DeadlinesSection = layout.DeadlinesSection;
+            DropOffDeadlinesGrid = layout.DropOffDeadlinesGrid;
+            Content = layout.Content;
         }
     }
 }
