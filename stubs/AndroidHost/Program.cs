@@ -1,11 +1,13 @@
 // Stand-in for an Android device running one of the apps: does Android's part and no more. It loads
 // the app head, creates its Application class and MainLauncher activity through the host
 // (Android.App.ActivityHost), prints the screen, then delivers the user's lines from standard input:
-//   tap NAME | type NAME TEXT | back | wait MS | screen | quit
+//   tap NAME | type NAME TEXT | enter NAME | link URI | notification [TEXT] | back | wait MS | screen | quit
 // NAME is an Android view's id name, a Forms element's x:Name or AutomationId, or its visible text.
+// The app's trace output and unhandled exceptions go to standard error, as to a device's log.
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using Android.App;
 
@@ -33,6 +35,10 @@ namespace AndroidHost
 				Console.Error.WriteLine ($"{assemblyName} is not built with the host (no ProjectReference in stubs/AndroidHost/AndroidHost.csproj)");
 				return 1;
 			}
+			System.Diagnostics.Trace.Listeners.Add (new System.Diagnostics.TextWriterTraceListener (Console.Error) { TraceOutputOptions = System.Diagnostics.TraceOptions.None });
+			System.Diagnostics.Trace.AutoFlush = true;
+			AppDomain.CurrentDomain.UnhandledException += (s, e) => Console.Error.WriteLine ("Unhandled exception: " + e.ExceptionObject);
+			System.Threading.Tasks.TaskScheduler.UnobservedTaskException += (s, e) => Console.Error.WriteLine ("Unobserved task exception: " + e.Exception);
 			var loop = ActivityHost.Loop;
 			loop.Attach ();
 			ActivityHost.Launch (head);
@@ -64,10 +70,24 @@ namespace AndroidHost
 							name = sp < 0 ? rest : rest.Substring (0, sp);
 							text = sp < 0 ? "" : rest.Substring (sp + 1);
 						}
-						if (!ActivityHost.Type (name, text))
+						// A TEXT ending in \n ends with the Enter key.
+						if (text.EndsWith ("\\n", StringComparison.Ordinal))
+							text = text.Substring (0, text.Length - 2) + "\n";
+						if (!Type (name, text))
 							Console.WriteLine ($"no {name} to type into on the screen");
 						break;
 					}
+					case "enter":
+						if (!Type (rest.Trim ('"'), "\n"))
+							Console.WriteLine ($"no {rest} to type into on the screen");
+						break;
+					case "link":
+						Link (rest);
+						break;
+					case "notification":
+						if (!TapNotification (rest))
+							Console.WriteLine ("no notification" + (rest.Length == 0 ? "" : " " + rest));
+						break;
 					case "back":
 						ActivityHost.Back ();
 						break;
@@ -81,7 +101,7 @@ namespace AndroidHost
 					case "quit":
 						return 0;
 					default:
-						Console.WriteLine ($"unknown command: {line} (tap NAME, type NAME TEXT, back, wait MS, screen, quit)");
+						Console.WriteLine ($"unknown command: {line} (tap NAME, type NAME TEXT, enter NAME, link URI, notification [TEXT], back, wait MS, screen, quit)");
 						break;
 					}
 				} catch (Exception e) {
@@ -91,6 +111,41 @@ namespace AndroidHost
 				Settle ();
 			}
 			return 0;
+		}
+
+		// The Enter key goes to a Forms entry (Completed); a native edit text here has no action for it.
+		static bool Type (string name, string text)
+		{
+			if (!(ActivityHost.CurrentActivity is IHostScreen) && text.EndsWith ("\n", StringComparison.Ordinal)) {
+				text = text.Substring (0, text.Length - 1);
+				if (text.Length == 0)
+					return ActivityHost.FindView (ActivityHost.CurrentActivity?.ContentView, name) is Android.Widget.TextView;
+			}
+			return ActivityHost.Type (name, text);
+		}
+
+		// A tap on a link to URI in another app: a VIEW intent, in a new task.
+		static void Link (string uri)
+		{
+			var intent = new Android.Content.Intent (Android.Content.Intent.ActionView, Android.Net.Uri.Parse (uri));
+			intent.AddFlags (Android.Content.ActivityFlags.NewTask);
+			Application.Context.StartActivity (intent);
+		}
+
+		// A tap on a posted notification (the last one, or the last whose title or text holds TEXT):
+		// its content intent is sent, and an auto-cancel notification goes.
+		static bool TapNotification (string text)
+		{
+			var manager = (NotificationManager) Application.Context.GetSystemService (Android.Content.Context.NotificationService);
+			var posted = manager.GetActiveNotifications ().LastOrDefault (n => text.Length == 0
+				|| (n.Notification.Extras.GetString (Notification.ExtraTitle) ?? "").Contains (text, StringComparison.OrdinalIgnoreCase)
+				|| (n.Notification.Extras.GetString (Notification.ExtraText) ?? "").Contains (text, StringComparison.OrdinalIgnoreCase));
+			if (posted == null)
+				return false;
+			if (posted.Notification.AutoCancel)
+				manager.Cancel (posted.Id);
+			posted.Notification.ContentIntent?.Send ();
+			return true;
 		}
 
 		// Lets posted work (lifecycle steps, continuations, timers due now) run before the next line.

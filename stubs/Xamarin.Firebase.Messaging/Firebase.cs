@@ -5,7 +5,8 @@
 // JSON {"title", "body", "data": {..}}. FirebaseMessaging.Deliver then does what Android does with
 // a push: it starts the app's service that has an [IntentFilter] for
 // Constants.IntentEventMessageReceived, with the message as intent extras ("gcm.notification.title",
-// "gcm.notification.body", the rest data); the service hands it to OnMessageReceived.
+// "gcm.notification.body", the rest data); the service hands it to OnMessageReceived. A token
+// issued is printed ("[push token] URL") and handed to the service's OnNewToken.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -71,6 +72,8 @@ namespace Firebase.Iid
 			receiver.Start ();
 			Task.Run (Receive);
 			Token = token;
+			ActivityHost.Output.WriteLine ("[push token] " + token);
+			FirebaseMessaging.NewToken (token);
 		}
 
 		async Task Receive ()
@@ -158,6 +161,8 @@ namespace Firebase.Messaging
 		{
 			if (intent?.Action == Constants.IntentEventMessageReceived)
 				OnMessageReceived (new RemoteMessage (intent.Extras ?? new Bundle ()));
+			else if (intent?.Action == FirebaseMessaging.NewTokenAction)
+				OnNewToken (intent.GetStringExtra ("token"));
 			return StartCommandResult.NotSticky;
 		}
 	}
@@ -165,15 +170,37 @@ namespace Firebase.Messaging
 	// The Firebase server's part: a push to this installation.
 	public static partial class FirebaseMessaging
 	{
-		public static void Deliver (string title, string body, IDictionary<string, string> data = null)
+		internal const string NewTokenAction = "com.google.firebase.messaging.NEW_TOKEN";
+
+		// The app's messaging service (the one with an [IntentFilter] for the messaging event),
+		// started with the action.
+		static Intent ServiceIntent (string action)
 		{
 			var types = ActivityHost.AppAssembly?.GetTypes () ?? Type.EmptyTypes;
 			var serviceType = types.FirstOrDefault (t => typeof (FirebaseMessagingService).IsAssignableFrom (t) && !t.IsAbstract
 				&& t.GetCustomAttributes<IntentFilterAttribute> ().Any (f => f.Actions != null && f.Actions.Contains (Constants.IntentEventMessageReceived)));
 			if (serviceType == null)
-				return;
+				return null;
 			var intent = new Intent (Application.Context, serviceType);
-			intent.SetAction (Constants.IntentEventMessageReceived);
+			intent.SetAction (action);
+			return intent;
+		}
+
+		// A new token is handed to the app's messaging service (OnNewToken), as Firebase does.
+		internal static void NewToken (string token)
+		{
+			var intent = ServiceIntent (NewTokenAction);
+			if (intent == null)
+				return;
+			intent.PutExtra ("token", token);
+			Application.Context.StartService (intent);
+		}
+
+		public static void Deliver (string title, string body, IDictionary<string, string> data = null)
+		{
+			var intent = ServiceIntent (Constants.IntentEventMessageReceived);
+			if (intent == null)
+				return;
 			if (title != null)
 				intent.PutExtra (RemoteMessage.TitleKey, title);
 			if (body != null)

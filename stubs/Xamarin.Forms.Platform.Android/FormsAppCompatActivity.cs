@@ -41,13 +41,17 @@ namespace Xamarin.Forms.Platform.Android
 			// Each element on the app's pages stands as rendered: a page shows its alerts and runs
 			// the actions it keeps until then.
 			FormsScreen.EnableTree (application);
-			application.DescendantAdded += (s, e) => FormsScreen.EnableTree (e.Element);
+			application.DescendantAdded += (s, e) => {
+				FormsScreen.EnableTree (e.Element);
+				RendererTree.Added (e.Element, this);
+			};
+			application.DescendantRemoved += (s, e) => RendererTree.Removed (e.Element);
 			application.PropertyChanged += (s, e) => { if (e.PropertyName == nameof (Xamarin.Forms.Application.MainPage)) SendPageEvents (); };
 			application.ModalPushed += (s, e) => SendPageEvents ();
 			application.ModalPopped += (s, e) => SendPageEvents ();
 		}
 
-		// As the renderers do on a device: the pages left get Disappearing (innermost first), then the
+		// As the renderers do on a device: the shown pages are rendered (RendererTree); the pages left get Disappearing (innermost first), then the
 		// pages now shown get Appearing; the shown pages run from the top modal page (else the main
 		// page) down through the current page of navigation, tabs and flyout. A popup of
 		// Rg.Plugins.Popup (whose stand-in pushes it as a modal page) is shown over the page, not
@@ -65,6 +69,8 @@ namespace Xamarin.Forms.Platform.Android
 			shown = now;
 			foreach (var page in Enumerable.Reverse (left).Where (p => !now.Contains (p)))
 				page.SendDisappearing ();
+			foreach (var page in now)
+				RendererTree.Render (page, this);
 			foreach (var page in now.Where (p => !left.Contains (p)))
 				page.SendAppearing ();
 		}

@@ -126,7 +126,8 @@ namespace Xamarin.Forms.Platform.Android
 					yield return x;
 				yield break;
 			}
-			if (e is ContentView || e is TemplatedView)
+			// A XAML view keeps its x:Names as fields, whatever its root (ContentView, Grid, ...).
+			if (e is ContentView || e is TemplatedView || e is Layout)
 				foreach (var kv in NamesOf (e))
 					names [kv.Key] = kv.Value;
 			var node = Describe (e, names);
@@ -141,7 +142,11 @@ namespace Xamarin.Forms.Platform.Android
 				yield return (node, depth);
 			int inner = shown ? depth + 1 : depth;
 			if (e is ListView lv) {
-				foreach (var x in ListItems (lv, inner, names))
+				var list = (IListViewController) lv;
+				var rows = new [] { list.HeaderElement }.SelectMany (h => h == null ? Enumerable.Empty<(Node, int)> () : WalkElement (h, inner, names))
+					.Concat (ListItems (lv, inner, names))
+					.Concat (new [] { list.FooterElement }.SelectMany (f => f == null ? Enumerable.Empty<(Node, int)> () : WalkElement (f, inner, names)));
+				foreach (var x in rows)
 					yield return x;
 				yield break;
 			}
@@ -369,10 +374,20 @@ namespace Xamarin.Forms.Platform.Android
 			var node = Find (app, name);
 			if (node == null)
 				return false;
+			// A TEXT that ends with a newline ends with the Enter key (a keyboard's Done or Search):
+			// an entry raises Completed, a search bar searches; alone it leaves the text as it is.
+			bool enter = text.EndsWith ("\n", StringComparison.Ordinal) && !(node.Element is Editor);
+			if (enter)
+				text = text.Substring (0, text.Length - 1);
 			switch (node.Element) {
 			case InputView input:
 				input.Focus ();
-				input.Text = text;
+				if (!enter || text.Length > 0)
+					input.Text = text;
+				if (enter && input is Entry entry)
+					((IEntryController) entry).SendCompleted ();
+				else if (enter && input is SearchBar bar)
+					bar.OnSearchButtonPressed ();
 				return true;
 			case Picker pk:
 				var index = pk.Items.IndexOf (text);

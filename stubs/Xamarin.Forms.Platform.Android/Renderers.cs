@@ -42,7 +42,7 @@ namespace Xamarin.Forms.Platform.Android
 		protected FormsViewGroup (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 
-	public abstract partial class VisualElementRenderer<TElement> : FormsViewGroup, IVisualElementRenderer where TElement : VisualElement
+	public abstract partial class VisualElementRenderer<TElement> : FormsViewGroup, IVisualElementRenderer, IEffectControlProvider where TElement : VisualElement
 	{
 		protected VisualElementRenderer (Context context) : base (context) { }
 #pragma warning disable 618
@@ -73,6 +73,18 @@ namespace Xamarin.Forms.Platform.Android
 			if (element != null)
 				element.PropertyChanged += OnElementPropertyChanged;
 			OnElementChanged (new ElementChangedEventArgs<TElement> (old, element));
+			if (old != null)
+				old.EffectControlProvider = null;
+			if (element != null)
+				element.EffectControlProvider = this;
+		}
+
+		internal virtual AView NativeControl => null;
+
+		void IEffectControlProvider.RegisterEffect (Effect effect)
+		{
+			if (effect is PlatformEffect platformEffect)
+				PlatformEffect.Attach (platformEffect, this, NativeControl);
 		}
 
 		protected virtual void OnElementChanged (ElementChangedEventArgs<TElement> e)
@@ -85,8 +97,11 @@ namespace Xamarin.Forms.Platform.Android
 
 		protected override void Dispose (bool disposing)
 		{
-			if (disposing && Element != null)
+			if (disposing && Element != null) {
 				Element.PropertyChanged -= OnElementPropertyChanged;
+				if (Element.EffectControlProvider == this)
+					Element.EffectControlProvider = null;
+			}
 			base.Dispose (disposing);
 		}
 	}
@@ -101,6 +116,8 @@ namespace Xamarin.Forms.Platform.Android
 		protected ViewRenderer (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
 		public TNativeView Control { get; private set; }
+
+		internal override AView NativeControl => Control;
 
 		protected virtual TNativeView CreateNativeControl () => default (TNativeView);
 
@@ -254,5 +271,14 @@ namespace Xamarin.Forms.Platform.Android
 
 	public abstract partial class PlatformEffect : PlatformEffect<ViewGroup, AView>
 	{
+		// Container and Control have internal setters in the Forms core.
+		static readonly System.Reflection.MethodInfo setContainer = typeof (PlatformEffect<ViewGroup, AView>).GetProperty (nameof (Container)).GetSetMethod (true);
+		static readonly System.Reflection.MethodInfo setControl = typeof (PlatformEffect<ViewGroup, AView>).GetProperty (nameof (Control)).GetSetMethod (true);
+
+		internal static void Attach (PlatformEffect effect, ViewGroup container, AView control)
+		{
+			setContainer.Invoke (effect, new object [] { container });
+			setControl.Invoke (effect, new object [] { control });
+		}
 	}
 }

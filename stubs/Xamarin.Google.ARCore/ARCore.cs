@@ -1,8 +1,8 @@
-// Stand-in for ARCore (Google.AR.Core): the called members only. The Android host is a device
-// without ARCore support (no camera, no motion sensors, no GPU), so ArCoreApk answers as on such a
-// device: CheckAvailability says so, RequestInstall throws UnavailableDeviceNotCompatibleException,
-// and so does creating a Session. The types a session would give (frames, planes, anchors, poses) exist for the code
-// that reads them and are never made here.
+// Stand-in for ARCore (Google.AR.Core): the called members only. The Android host stands in for a
+// device that supports AR and has ARCore installed, but whose camera gives no frames: a session is
+// made and resumes, and each update is a frame whose camera is not tracking, with no planes and no
+// hits, so a measurement waits for planes that never come. The types a tracking session would give
+// (planes, hits, anchors, poses) exist for the code that reads them and are never made here.
 using System;
 using System.Collections.Generic;
 using Android.App;
@@ -17,10 +17,9 @@ namespace Google.AR.Core
 	{
 		public static ArCoreApk Instance { get; } = new ArCoreApk ();
 
-		public virtual InstallStatus RequestInstall (Activity activity, bool userRequestedInstall) =>
-			throw new UnavailableDeviceNotCompatibleException ();
+		public virtual InstallStatus RequestInstall (Activity activity, bool userRequestedInstall) => InstallStatus.Installed;
 
-		public virtual Availability CheckAvailability (Context context) => Availability.UnsupportedDeviceNotCapable;
+		public virtual Availability CheckAvailability (Context context) => Availability.SupportedInstalled;
 
 		[Register ("com/google/ar/core/ArCoreApk$Availability", DoNotGenerateAcw = true)]
 		public sealed partial class Availability : Java.Lang.Enum
@@ -72,12 +71,12 @@ namespace Google.AR.Core
 	[Register ("com/google/ar/core/Session", DoNotGenerateAcw = true)]
 	public partial class Session : Java.Lang.Object
 	{
-		public Session (Context context) => throw new UnavailableDeviceNotCompatibleException ();
+		public Session (Context context) { }
 
 		public virtual void SetCameraTextureName (int textureId) { }
 		public virtual void SetDisplayGeometry (int rotation, int widthPx, int heightPx) { }
-		public virtual Frame Update () => throw new CameraNotAvailableException ();
-		public virtual void Resume () => throw new CameraNotAvailableException ();
+		public virtual Frame Update () => new Frame { Camera = new Camera (), LightEstimate = new LightEstimate () };
+		public virtual void Resume () { }
 		public virtual void Pause () { }
 		public virtual ICollection<ITrackable> GetAllTrackables (Java.Lang.Class filterType) => new List<ITrackable> ();
 	}
@@ -85,10 +84,10 @@ namespace Google.AR.Core
 	[Register ("com/google/ar/core/Frame", DoNotGenerateAcw = true)]
 	public partial class Frame : Java.Lang.Object
 	{
-		protected Frame () { }
+		protected internal Frame () { }
 
-		public virtual Camera Camera { get; protected set; }
-		public virtual LightEstimate LightEstimate { get; protected set; }
+		public virtual Camera Camera { get; protected internal set; }
+		public virtual LightEstimate LightEstimate { get; protected internal set; }
 		public virtual IList<HitResult> HitTest (float xPx, float yPx) => new JavaList<HitResult> ();
 		public virtual PointCloud AcquirePointCloud () => new PointCloud ();
 	}
@@ -96,9 +95,9 @@ namespace Google.AR.Core
 	[Register ("com/google/ar/core/Camera", DoNotGenerateAcw = true)]
 	public partial class Camera : Java.Lang.Object
 	{
-		protected Camera () { }
+		protected internal Camera () { }
 
-		public virtual TrackingState TrackingState => TrackingState.Stopped;
+		public virtual TrackingState TrackingState => TrackingState.Paused;
 		public virtual Pose DisplayOrientedPose => Pose.Identity;
 		public virtual void GetProjectionMatrix (float [] dest, int offset, float near, float far) { }
 		public virtual void GetViewMatrix (float [] dest, int offset) { }
