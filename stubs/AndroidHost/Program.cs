@@ -7,7 +7,6 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using System.Linq;
 using System.Reflection;
 using Android.App;
 
@@ -73,19 +72,19 @@ namespace AndroidHost
 						// A TEXT ending in \n ends with the Enter key.
 						if (text.EndsWith ("\\n", StringComparison.Ordinal))
 							text = text.Substring (0, text.Length - 2) + "\n";
-						if (!Type (name, text))
+						if (!Lines.Type (name, text))
 							Console.WriteLine ($"no {name} to type into on the screen");
 						break;
 					}
 					case "enter":
-						if (!Type (rest.Trim ('"'), "\n"))
+						if (!Lines.Type (rest.Trim ('"'), "\n"))
 							Console.WriteLine ($"no {rest} to type into on the screen");
 						break;
 					case "link":
-						Link (rest);
+						Lines.Link (rest);
 						break;
 					case "notification":
-						if (!TapNotification (rest))
+						if (!Lines.TapNotification (rest))
 							Console.WriteLine ("no notification" + (rest.Length == 0 ? "" : " " + rest));
 						break;
 					case "back":
@@ -111,41 +110,6 @@ namespace AndroidHost
 				Settle ();
 			}
 			return 0;
-		}
-
-		// The Enter key goes to a Forms entry (Completed); a native edit text here has no action for it.
-		static bool Type (string name, string text)
-		{
-			if (!(ActivityHost.CurrentActivity is IHostScreen) && text.EndsWith ("\n", StringComparison.Ordinal)) {
-				text = text.Substring (0, text.Length - 1);
-				if (text.Length == 0)
-					return ActivityHost.FindView (ActivityHost.CurrentActivity?.ContentView, name) is Android.Widget.TextView;
-			}
-			return ActivityHost.Type (name, text);
-		}
-
-		// A tap on a link to URI in another app: a VIEW intent, in a new task.
-		static void Link (string uri)
-		{
-			var intent = new Android.Content.Intent (Android.Content.Intent.ActionView, Android.Net.Uri.Parse (uri));
-			intent.AddFlags (Android.Content.ActivityFlags.NewTask);
-			Application.Context.StartActivity (intent);
-		}
-
-		// A tap on a posted notification (the last one, or the last whose title or text holds TEXT):
-		// its content intent is sent, and an auto-cancel notification goes.
-		static bool TapNotification (string text)
-		{
-			var manager = (NotificationManager) Application.Context.GetSystemService (Android.Content.Context.NotificationService);
-			var posted = manager.GetActiveNotifications ().LastOrDefault (n => text.Length == 0
-				|| (n.Notification.Extras.GetString (Notification.ExtraTitle) ?? "").Contains (text, StringComparison.OrdinalIgnoreCase)
-				|| (n.Notification.Extras.GetString (Notification.ExtraText) ?? "").Contains (text, StringComparison.OrdinalIgnoreCase));
-			if (posted == null)
-				return false;
-			if (posted.Notification.AutoCancel)
-				manager.Cancel (posted.Id);
-			posted.Notification.ContentIntent?.Send ();
-			return true;
 		}
 
 		// Lets posted work (lifecycle steps, continuations, timers due now) run before the next line.

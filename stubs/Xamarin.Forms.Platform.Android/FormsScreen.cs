@@ -284,6 +284,10 @@ namespace Xamarin.Forms.Platform.Android
 			case EntryCell ec:
 				node.Text = ec.Label + ": " + ec.Text;
 				break;
+			case WebView wv:
+				// The address its renderer loaded into the native web view.
+				node.Text = ((Platform.GetRenderer (wv) as WebViewRenderer)?.Control)?.Url;
+				break;
 			case ListView _:
 			case ItemsView _:
 				node.Text = null;

@@ -60,6 +60,22 @@ namespace Xamarin.Forms.Platform.Android
 				SetNativeControl (CreateNativeControl ());
 			base.OnElementChanged (e);
 		}
+
+		// A new Source is loaded into the native view: an address, or HTML with its base URL.
+		protected override void OnElementPropertyChanged (object sender, PropertyChangedEventArgs e)
+		{
+			base.OnElementPropertyChanged (sender, e);
+			if (e.PropertyName != WebView.SourceProperty.PropertyName || Control == null)
+				return;
+			switch (Element.Source) {
+			case UrlWebViewSource url when !string.IsNullOrEmpty (url.Url):
+				Control.LoadUrl (url.Url);
+				break;
+			case HtmlWebViewSource html:
+				Control.LoadDataWithBaseURL (html.BaseUrl, html.Html, "text/html", "UTF-8", null);
+				break;
+			}
+		}
 	}
 
 	// A cell's view: the ViewCell's content, rendered.

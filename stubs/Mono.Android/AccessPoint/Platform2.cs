@@ -418,9 +418,10 @@ namespace Android.Webkit
 	public partial class WebView
 	{
 		public string HostHtml { get; private set; }
+		public virtual string Url { get; private set; }
 		public virtual void LoadDataWithBaseURL (string baseUrl, string data, string mimeType, string encoding, string historyUrl) => HostHtml = data;
 		public virtual void LoadData (string data, string mimeType, string encoding) => HostHtml = data;
-		public virtual void LoadUrl (string url) => HostHtml = url;
+		public virtual void LoadUrl (string url) => HostHtml = Url = url;
 	}
 }
 
