@@ -1,8 +1,8 @@
 // Stand-in for Xamarin.Forms.Platform.Android: what the host shows of a Forms application in place of
-// the native views the renderers would make. The shown page (top modal page, else the main page down
-// through navigation, flyout and tabs) is printed as a tree of its elements that have an x:Name or
-// AutomationId, a text, or take input; a tap or typing reaches the element as the renderer would
-// deliver it.
+// the native views the renderers make (rows of lists and collections get theirs as they are shown).
+// The shown page (top modal page, else the main page down through navigation, flyout and tabs) is
+// printed as a tree of its elements that have an x:Name or AutomationId, a text, or take input; a
+// tap or typing reaches the element as the renderer would deliver it.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -182,6 +182,7 @@ namespace Xamarin.Forms.Platform.Android
 		static IEnumerable<(Node, int)> CellNodes (ListView lv, Cell cell, int depth, Dictionary<Element, string> names)
 		{
 			if (cell is ViewCell vc && vc.View != null) {
+				RendererTree.Render (vc.View, global::Android.App.ActivityHost.CurrentActivity);
 				foreach (var x in WalkElement (vc.View, depth, names))
 					yield return x;
 				yield break;
@@ -201,6 +202,7 @@ namespace Xamarin.Forms.Platform.Android
 				view.BindingContext = item;
 				view.Parent = iv;
 				EnableTree (view);
+				RendererTree.Render (view, global::Android.App.ActivityHost.CurrentActivity);
 				list.Add ((item, view));
 			}
 			itemViews.AddOrUpdate (iv, list);
