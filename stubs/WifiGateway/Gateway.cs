@@ -48,7 +48,7 @@ namespace WifiGateway
         static readonly CultureInfo Invariant = CultureInfo.InvariantCulture;
 
         readonly List<Account> accounts;
-        readonly List<KnownUnit> units;
+        List<KnownUnit> units;
         readonly ConcurrentDictionary<string, int> loginErrors = new ConcurrentDictionary<string, int>();
         readonly ConcurrentDictionary<string, bool> alarms = new ConcurrentDictionary<string, bool>();
         static readonly HttpClient pushClient = new HttpClient { Timeout = TimeSpan.FromSeconds(5) };
@@ -67,6 +67,18 @@ namespace WifiGateway
         public ConcurrentQueue<KeyValuePair<string, string>> CommandLog { get; } = new ConcurrentQueue<KeyValuePair<string, string>>();
 
         public string Prefix { get; private set; }
+
+        /// <summary>A unit that joins the gateway: listed last from the next getDeviceName on.</summary>
+        public void Add(KnownUnit unit)
+        {
+            units = new List<KnownUnit>(units) { unit };
+        }
+
+        /// <summary>A unit that leaves the gateway.</summary>
+        public void Remove(string mac)
+        {
+            units = units.Where(item => item.Mac != mac).ToList();
+        }
 
         public Gateway Start(string host, int port)
         {

@@ -6,7 +6,8 @@
 // does not answer (offline), and the gateway at http://HOST:PORT/ (32767 is the port the app's
 // UrlFormat uses). Accounts default to user:1234 and engineer:5678 (the latter may open
 // engineering mode). In the app type HOST as the connect IP; for Single Connect type a unit's
-// HOST:PORT. Ctrl+C stops.
+// HOST:PORT. A line "add" on standard input starts one more unit (UPS-04, ...) and the gateway
+// lists it from then on. Ctrl+C stops.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -63,7 +64,22 @@ namespace WifiGateway
             foreach (var unit in known)
                 Console.WriteLine("unit " + unit.DeviceName + " MAC " + unit.Mac + " at " + unit.Address);
             Console.WriteLine("accounts: " + string.Join(", ", accounts.Select(item => item.Name + ":" + item.Password + (item.Engineer ? " (engineer)" : ""))));
-            Console.WriteLine("Ctrl+C stops.");
+            Console.WriteLine("\"add\" adds a unit; Ctrl+C stops.");
+            var added = new List<UpsUnit>();
+            new Thread(() =>
+            {
+                string line;
+                while ((line = Console.ReadLine()) != null)
+                {
+                    if (line.Trim() != "add")
+                        continue;
+                    int no = known.Count + added.Count + 1;
+                    var unit = new UpsUnit("UPS-" + no.ToString("00"), "00A0C91401" + no.ToString("00")).Start(address, unitPort == 0 ? 0 : unitPort + no - 1);
+                    added.Add(unit);
+                    gateway.Add(new Gateway.KnownUnit { DeviceName = unit.Name, Mac = unit.Mac, Address = host + ":" + unit.EndPoint.Port });
+                    Console.WriteLine("unit " + unit.Name + " MAC " + unit.Mac + " at " + host + ":" + unit.EndPoint.Port);
+                }
+            }) { IsBackground = true }.Start();
 
             var stop = new ManualResetEventSlim();
             Console.CancelKeyPress += (sender, e) => { e.Cancel = true; stop.Set(); };
@@ -72,6 +88,7 @@ namespace WifiGateway
             gateway.Dispose();
             normal.Dispose();
             alarm.Dispose();
+            added.ForEach(unit => unit.Dispose());
             return 0;
         }
     }

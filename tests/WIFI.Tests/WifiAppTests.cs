@@ -1,11 +1,13 @@
 using System;
 using System.Linq;
+using System.Net;
 using Android.App;
 using DALSALOR.WIFI.Communication;
 using DALSALOR.WIFI.Services;
 using DALSALOR.WIFI.ViewModels;
 using DALSALOR.WIFI.Views;
 using Firebase.Iid;
+using WifiGateway;
 using Xamarin.Forms;
 using Xunit;
 using static WIFI.Tests.WifiHost;
@@ -90,6 +92,27 @@ namespace WIFI.Tests
                 host.Normal.BatteryLow = false;
             }
             Assert.True(Until(() => ListModel.TotalAlarm == "01" && ListModel.TotalOnline == "01"), Screen());
+        }
+
+        [Fact]
+        public void UnitList_ShowsAUnitThatJoinsTheGatewayWhileItIsOpen()
+        {
+            LogIn("user", "1234");
+            Assert.True(Until(() => Top is DALSALORListView && ListModel.Total == "03"), Screen());
+
+            // Online and normal, as the first unit is.
+            var unit = new UpsUnit("UPS-04", "00A0C9140104").Start(IPAddress.Loopback);
+            host.Gateway.Add(new Gateway.KnownUnit { DeviceName = unit.Name, Mac = unit.Mac, Address = "127.0.0.1:" + unit.EndPoint.Port });
+            try
+            {
+                Assert.True(Until(() => ListModel.Total == "04" && ListModel.TotalOnline == "02"), Screen());
+                Assert.Equal(new[] { "UPS-01", "UPS-02", "UPS-03", "UPS-04" }, ListModel.Items.Select(item => item.DeviceName));
+            }
+            finally
+            {
+                host.Gateway.Remove(unit.Mac);
+                unit.Dispose();
+            }
         }
 
         [Fact]
@@ -264,7 +287,7 @@ namespace WIFI.Tests
         }
 
         [Fact]
-        public void CommandCountTest_StartsStopsAndZeroes()
+        public void CommandCountTest_StartsStopsAndZeroes_ThenCountsAgainFromZero()
         {
             Type("Entry_ip", GatewayHost);
             Tap("V 2.00.01");
@@ -279,10 +302,11 @@ namespace WIFI.Tests
             Tap("Comm Count Test");
             Assert.True(Until(() => Top is CommandCountPage), Screen());
             var model = (CommandCountViewModel)Top.BindingContext;
-            Assert.True(Until(() => model.Items.Count == 3), Screen());
 
+            // Started before the page has listed the units.
             Tap("Count Start");
             Assert.True(Until(() => MainService.sendNo >= 2 && MainService.receiveNo >= 2, 30), Screen());
+            Assert.True(Until(() => model.Items.Count == 3 && model.Items[0].CommandCount > 0), Screen());
             Assert.Contains(host.Gateway.CommandLog, item => item.Key == host.Alarm.Mac && item.Value == "Q");
             Assert.Equal(0, MainService.errorNo);
             Tap("Count End");
@@ -290,9 +314,14 @@ namespace WIFI.Tests
             Assert.True(Until(() => !CommandCountViewModel.dalsalorCommand.IsAlive, 10));
 
             Tap("Return Zero");
-            Assert.True(Until(() => model.SendCount == "0" && model.ReceiveCount == "0"), Screen());
+            Assert.True(Until(() => model.SendCount == "0" && model.ReceiveCount == "0" && model.Items.All(item => item.CommandCount == 0)), Screen());
             Assert.Equal(0, MainService.sendNo);
-            Assert.Empty(MainService.commandCount);
+
+            Tap("Count Start");
+            Assert.True(Until(() => model.Items[0].CommandCount > 0 && model.SendCount != "0", 30), Screen());
+            Tap("Count End");
+            Assert.True(Until(() => !CommandCountViewModel.dalsalorCommand.IsAlive, 10));
+            Assert.Equal(MainService.sendNo, MainService.commandCount.Values.Sum());
         }
 
         [Fact]

@@ -106,8 +106,8 @@ namespace DALSALOR.WIFI.ViewModels
         }
 
         /// <summary>
-        /// Resets the global totals and all per-MAC counts. Rows on screen update only as Refresh
-        /// rebuilds them.
+        /// Resets the global totals and sets each per-MAC count back to zero; the rows show it on
+        /// the next Refresh.
         /// </summary>
         void OnZeroCommand(object obj)
         {
@@ -115,8 +115,8 @@ namespace DALSALOR.WIFI.ViewModels
             MainService.sendNo = 0;
             MainService.receiveNo = 0;
             MainService.errorNo = 0;
-            MainService.commandCount.Clear();
-            MainService.errorCommCount.Clear();
+            foreach (string mac in MainService.commandCount.Keys.ToList())
+                MainService.commandCount[mac] = MainService.errorCommCount[mac] = 0;
         }
 
         /// <summary>
@@ -172,14 +172,12 @@ namespace DALSALOR.WIFI.ViewModels
                     // server returning units in the same order on every call.
                     deviceList.ForEach(item =>
                     {
-                        // Grows Items by one entry per element until it matches the list length.
-                        // Dictionary.Add throws on a MAC that is already a key, which can happen
-                        // after the counts are cleared. The outer catch logs that and ends this
-                        // tick's merge.
-                        if (Items.Count < deviceList.Count)
+                        // Adds the element at the next position of Items; a MAC the worker thread
+                        // has counted already keeps its counts.
+                        if (Items.Count == deviceList.IndexOf(item))
                         {
-                            MainService.commandCount.Add(item.MAC, 0);
-                            MainService.errorCommCount.Add(item.MAC, 0);
+                            MainService.commandCount.TryAdd(item.MAC, 0);
+                            MainService.errorCommCount.TryAdd(item.MAC, 0);
                             Items.Add(new Item()
                             {
                                 Index = Items.Count,        
@@ -384,10 +382,10 @@ namespace DALSALOR.WIFI.ViewModels
                         });
                         Console.WriteLine(string.Format("{0} CommandCountVm commandDALSALOR postString={1}", DateTime.Now, postString));
                         // Counts are raised before the request is sent, so SendCount minus
-                        // ReceiveCount includes any request still in flight. The MAC must already
-                        // be a key in commandCount; Refresh adds it when the unit is first listed.
+                        // ReceiveCount includes any request still in flight. A MAC not counted yet
+                        // (not listed yet, or after Return Zero) starts from zero.
                         MainService.sendNo++;
-                        int count = MainService.commandCount[item.MAC];
+                        int count = MainService.commandCount.GetValueOrDefault(item.MAC);
                         count++;
                         MainService.commandCount[item.MAC] = count;
                         Console.WriteLine(string.Format("{0} CommandCountVm commandDALSALOR MainService.commandCount[item.MAC]={1}", DateTime.Now, MainService.commandCount[item.MAC]));
@@ -399,7 +397,7 @@ namespace DALSALOR.WIFI.ViewModels
                         {
                             MainService.errorNo++;
 
-                            int errcount = MainService.errorCommCount[item.MAC];
+                            int errcount = MainService.errorCommCount.GetValueOrDefault(item.MAC);
                             errcount++;
                             MainService.errorCommCount[item.MAC] = errcount;
                         }

@@ -93,7 +93,7 @@ namespace DALSALOR.WIFI.ViewModels
                     return;
                 foreach (DeviceItem item in MainService.ItemList)
                 {
-                    if (Items.Count < MainService.ItemList.Count)
+                    if (Items.Count == MainService.ItemList.IndexOf(item))
                     {
                         Console.WriteLine(string.Format("{0} UPSLVM Refresh item.Status={1}", DateTime.Now , item.Status));
                         Console.WriteLine(string.Format("{0} UPSLVM Refresh item.AlarmStatus={1}", DateTime.Now , item.AlarmStatus));
