@@ -71,21 +71,14 @@ namespace AccessPoint.Droid.Tests
 
     public class StartRoutingTests : IClassFixture<AccessPointHost>
     {
-        // The splash waits three seconds, then MainActivity routes the device; a new device has
-        // no commissioning, so it lands on the commissioning screen.
-        [Fact]
-        public void Start_OnNewDevice_ReachesCommissioning()
-        {
-            Assert.True(AccessPointHost.Until(() => ActivityHost.CurrentActivity is CommissionActivity || ActivityHost.CurrentActivity is SignInActivity));
-            Assert.IsType<CommissionActivity>(ActivityHost.CurrentActivity);
-        }
-
-        // Once the device holds its commissioning (the DeviceInfo row the commission call saves),
-        // MainActivity sends it to sign-in; after decommissioning, back to commissioning.
+        // The splash waits three seconds, then MainActivity routes the device: without its
+        // commissioning (a new device) to the commissioning screen; once it holds it (the
+        // DeviceInfo row the commission call saves) to sign-in; after decommissioning, back.
         [Fact]
         public void MainActivity_RoutesByCommissioning()
         {
-            Assert.True(AccessPointHost.Until(() => App.Container != null && !(ActivityHost.CurrentActivity is SplashActivity)));
+            Assert.True(AccessPointHost.Until(() => ActivityHost.CurrentActivity is CommissionActivity || ActivityHost.CurrentActivity is SignInActivity));
+            Assert.IsType<CommissionActivity>(ActivityHost.CurrentActivity);
             var repository = App.Container.Resolve<IBaseRepository<DeviceInfo>>();
             repository.SaveItem(new DeviceInfo { DeviceId = "DEVICE-1", SerialNo = "SN-1", ModelNo = "TC52", AccessPointID = "AP0001" });
 

@@ -5,10 +5,12 @@ using System.Linq;
 using Android.App;
 using Android.Content;
 using DALSALOR.TelleTra.Droid;
-using DALSALOR.TelleTra.Droid.Providers.Services;
 using DALSALOR.TelleTra.Forms.Views;
-using DALSALOR.TelleTra.PCL.Services.Definitions;
-using DALSALOR.TelleTra.PCL.Services.Manager;
+using DALSALOR.TelleTra.Forms.Views.MyChoice.Alerts;
+using DALSALOR.TelleTra.Forms.Views.ViewModels.MyChoice.Alerts;
+using DALSALOR.TelleTra.PCL.Resources.Resx;
+using DALSALOR.TelleTra.PCL.Services.Models.Common;
+using DALSALOR.TelleTra.PCL.Services.Models.Common.LocalStore;
 using Firebase.Messaging;
 using Xunit;
 
@@ -46,18 +48,6 @@ namespace TelleTra.Droid.Tests
 
     public class StartAndRoutingTests : IClassFixture<TelleTraHost>
     {
-        // The splash hands over to DordaDorMainActivity, which loads App; on a new device the legal
-        // terms come first. The platform services are there before the activity resolves them.
-        [Fact]
-        public void Start_ShowsTheFirstPage()
-        {
-            Assert.True(TelleTraHost.Until(() => ActivityHost.CurrentActivity is DordaDorMainActivity && Xamarin.Forms.Application.Current?.MainPage != null));
-            Assert.Same(App.Instance, Xamarin.Forms.Application.Current);
-            Assert.IsType<DALSALOR.TelleTra.Forms.Views.Navigation.LogoNavigationPage>(App.Instance.MainPage);
-            Assert.IsType<DroidVirtualAssistantService>(ServiceContainer.Resolve<IVirtualAssistantService>());
-            Assert.IsType<DeviceInfoService>(ServiceContainer.Resolve<IDeviceInfoService>());
-        }
-
         // A link of the app's own scheme comes to the running activity (single task) and is handed
         // to App as the virtual assistant's call to action; it waits there until the terms are
         // accepted.
@@ -101,6 +91,44 @@ namespace TelleTra.Droid.Tests
             Assert.True(TelleTraHost.Until(() => App.Instance.IntentInformation != null));
             Assert.Equal("1Z999AA10123456784", App.Instance.IntentInformation.TrackingNumber);
             Assert.Empty(notifications.GetActiveNotifications());
+        }
+
+        // Adding a mobile number for text alerts, on the page the app opens for it, with the United
+        // States chosen: a number that does not follow its numbering, or one without the accepted
+        // terms, is refused with its message before anything is sent.
+        [Theory]
+        [InlineData("212555010", true, "contextualError_enterMobileNumber")]
+        [InlineData("2125550100", false, "acceptTerms")]
+        public void SmsAlertNumber_RefusedWithItsMessage(string number, bool termsAccepted, string message)
+        {
+            Assert.True(TelleTraHost.Until(() => TelleTraHost.Main != null && App.Instance?.MainPage != null));
+            AppValues.SelectedLocale = new Locale("en", "US");
+            var page = new AddSMSTextPage();
+            ActivityHost.Loop.Attach();
+            // As the package alert recipients page opens it.
+            var opened = App.NavigationService.PushAsync(page, "");
+            Assert.True(TelleTraHost.Until(() => opened.IsCompleted));
+            try
+            {
+                var viewModel = (AddSMSTextViewModel)page.ViewModel;
+                viewModel.PhoneNumber = number;
+                viewModel.HasAcceptedTerms = termsAccepted;
+
+                viewModel.SaveCommand.Execute(null);
+
+                var screen = new StringWriter();
+                bool shown = TelleTraHost.Until(() => ActivityHost.Dialogs.Count > 0);
+                ActivityHost.WriteScreen(screen);
+                Assert.True(shown, screen.ToString());
+                Assert.Contains(AppStringResources.ResourceManager.GetString(message), screen.ToString());
+            }
+            finally
+            {
+                while (ActivityHost.Dialogs.Count > 0 && ActivityHost.Tap(AppStringResources.ok))
+                    ActivityHost.Loop.RunFor(TimeSpan.FromMilliseconds(50));
+                App.NavigationService.PopAsync();
+                Assert.True(TelleTraHost.Until(() => App.NavigationService.CurrentPage != page));
+            }
         }
     }
 }

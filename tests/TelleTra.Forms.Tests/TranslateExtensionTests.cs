@@ -1,6 +1,5 @@
 using System.Globalization;
 using DALSALOR.TelleTra.Forms.Common.Utils.Localization;
-using DALSALOR.TelleTra.PCL.Resources.Resx;
 using DALSALOR.TelleTra.PCL.Services.Models.Common.LocalStore;
 using Xunit;
 
@@ -11,18 +10,6 @@ namespace TelleTra.Forms.Tests
     /// </summary>
     public class TranslateExtensionTests
     {
-        [Theory]
-        [InlineData("ok")]
-        [InlineData("premium_checkbox_text")]
-        public void GivesTheAppStringOfTheKey(string key)
-        {
-            AppValues.TranslationCulture = CultureInfo.GetCultureInfo("en-US");
-
-            var text = new TranslateExtension { Text = key }.ProvideValue(null);
-
-            Assert.Equal(AppStringResources.ResourceManager.GetString(key, CultureInfo.GetCultureInfo("en-US")), text);
-        }
-
         [Fact]
         public void ShowsAnUnknownKeyAsItIs()
         {

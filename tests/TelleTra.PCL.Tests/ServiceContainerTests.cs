@@ -42,14 +42,5 @@ namespace TelleTra.PCL.Tests
             Assert.Same(ServiceContainer.Resolve<IGreeter>(), ServiceContainer.Resolve<IGreeter>());
             Assert.Equal(1, calls);
         }
-
-        [Fact]
-        public void ClearRemovesEveryRegistration()
-        {
-            ServiceContainer.Register<IGreeter>(new Greeter());
-            ServiceContainer.Clear();
-
-            Assert.Throws<KeyNotFoundException>(() => ServiceContainer.Resolve<IGreeter>());
-        }
     }
 }

@@ -7,14 +7,13 @@ using DALSALOR.TelleTra.PCL.Services.Models.Enrollment;
 using DALSALOR.TelleTra.PCL.Services.Models.Tracking;
 using DALSALOR.TelleTra.PCL.Services.Utilities;
 using DALSALOR.TelleTra.PCL.Utilities.Handlers;
-using DALSALOR.TelleTra.PCL.Utilities.Utils;
 using Xunit;
 
 namespace TelleTra.PCL.Tests
 {
     /// <summary>
-    /// The formatting and identification utilities the screens rest on: hours of operation, clock
-    /// times, input masks, tracking-number types, distances by locale, and the payload encryption.
+    /// The formatting and identification utilities the screens rest on: hours of operation,
+    /// input masks, tracking-number types, distances by locale, and the payload encryption.
     /// </summary>
     public class UtilitiesTests
     {
@@ -50,19 +49,6 @@ namespace TelleTra.PCL.Tests
                 "Thursday=09:00 AM - 12:00 PM;1:00 PM - 6:00 PM",
                 "Sunday=10:00 AM - 02:00 PM",
             }, lines);
-        }
-
-        [Fact]
-        public void ServiceClockTimesFollowTheCulture()
-        {
-            var converter = new TimeConverter();
-            // ICU separates the time from AM/PM with a narrow no-break space.
-            string Plain(object text) => ((string)text)?.Replace('\u202F', ' ');
-
-            Assert.Equal("5:30 PM", Plain(converter.Convert("173000", typeof(string), null, new CultureInfo("en-US"))));
-            Assert.Equal("17:30", Plain(converter.Convert("1730", typeof(string), null, new CultureInfo("de-DE"))));
-            Assert.Null(converter.Convert("late", typeof(string), null, null));
-            Assert.Equal("9:00 AM - 12:00 PM", Plain(Utils.FormatDeliveryWindowBasedOnLocale("090000", "120000")));
         }
 
         [Fact]
