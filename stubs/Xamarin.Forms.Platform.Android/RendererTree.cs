@@ -13,7 +13,8 @@ namespace Xamarin.Forms.Platform.Android
 {
 	static partial class RendererTree
 	{
-		// The page and the elements on it; pages inside it get theirs when they are shown.
+		// The page and the elements on it; pages inside it get theirs when they are shown, but for
+		// a flyout page's flyout, which its drawer holds.
 		internal static void Render (Element element, Context context)
 		{
 			if (element is VisualElement visual && Platform.GetRenderer (visual) == null) {
@@ -24,7 +25,7 @@ namespace Xamarin.Forms.Platform.Android
 				(ParentRenderer (visual)?.View as ViewGroup)?.AddView (renderer.View);
 			}
 			foreach (var child in ((IElementController) element).LogicalChildren.ToList ())
-				if (!(child is Page))
+				if (!(child is Page) || child == (element as FlyoutPage)?.Flyout)
 					Render (child, context);
 		}
 
