@@ -3,7 +3,8 @@
 // (Android.App.ActivityHost), prints the screen, then delivers the user's lines from standard input:
 //   tap NAME | type NAME TEXT | enter NAME | link URI | notification [TEXT] | back | wait MS | screen | quit
 // NAME is an Android view's id name, a Forms element's x:Name or AutomationId, or its visible text.
-// The app's trace output and unhandled exceptions go to standard error, as to a device's log.
+// The app's trace output and unhandled exceptions (those of the UI loop, unobserved tasks) go to
+// standard error, as to a device's log.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -36,7 +37,6 @@ namespace AndroidHost
 			}
 			System.Diagnostics.Trace.Listeners.Add (new System.Diagnostics.TextWriterTraceListener (Console.Error) { TraceOutputOptions = System.Diagnostics.TraceOptions.None });
 			System.Diagnostics.Trace.AutoFlush = true;
-			AppDomain.CurrentDomain.UnhandledException += (s, e) => Console.Error.WriteLine ("Unhandled exception: " + e.ExceptionObject);
 			System.Threading.Tasks.TaskScheduler.UnobservedTaskException += (s, e) => Console.Error.WriteLine ("Unobserved task exception: " + e.Exception);
 			var loop = ActivityHost.Loop;
 			loop.Attach ();
