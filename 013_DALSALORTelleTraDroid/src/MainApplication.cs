@@ -4,6 +4,7 @@ using Android.Runtime;
 using Plugin.CurrentActivity;
 using DALSALOR.TelleTra.Droid.Providers.Services;
 using DALSALOR.TelleTra.Droid.Providers.SessionManagement;
+using DALSALOR.TelleTra.PCL.Mock.MockServices;
 using DALSALOR.TelleTra.PCL.Services.Definitions;
 using DALSALOR.TelleTra.PCL.Services.Manager;
 using DALSALOR.TelleTra.Shared;
@@ -59,6 +60,11 @@ namespace DALSALOR.TelleTra.Droid
             ServiceContainer.Register<ICTValidationService>(new CTValidationService());
             ServiceContainer.Register<IJSBridgeRequestService>(new DroidJSBridgeRequestService());
             ServiceContainer.Register<IJSBridgeResponseService>(new DroidJSBridgeResponseService());
+            ServiceContainer.Register<ISocialLoginService>(new SocialLoginService());
+            ServiceContainer.Register<ILoggingService>(new LoggingService());
+            ServiceContainer.Register<IPropertyService>(new PropertyMockService());
+            ServiceContainer.Register<IGeocodeService>(new GeocodeService());
+            ServiceContainer.Register<IDialogProvider>(new DialogProvider());
 
             var deviceInfoService = new DeviceInfoService();
             ServiceContainer.Register<IDeviceInfoService>(deviceInfoService);

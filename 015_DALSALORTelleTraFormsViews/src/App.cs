@@ -159,6 +159,10 @@ namespace DALSALOR.TelleTra.Forms.Views
             ServiceContainer.Register<IMcclService>(() => new McclService(Resolve<IJsonConnectionManager>()));
             ServiceContainer.Register<IProfileService>(() => new ProfileService(Resolve<IJsonConnectionManager>()));
             ServiceContainer.Register<ISignInService>(() => new SignInService(Resolve<IJsonConnectionManager>()));
+            ServiceContainer.Register<ILogin_DALSALOR_ID>(() => new SignInService(Resolve<IJsonConnectionManager>()));
+            ServiceContainer.Register<ILogin_UTA>(() => new SignInService(Resolve<IJsonConnectionManager>()));
+            ServiceContainer.Register<ILogin_ChangePassword>(() => new SignInService(Resolve<IJsonConnectionManager>()));
+            ServiceContainer.Register<IBICService>(() => new BICService(Resolve<IJsonConnectionManager>()));
             ServiceContainer.Register<IMyChoiceComponentService>(() => new MyChoiceComponentService(Resolve<IJsonConnectionManager>()));
             ServiceContainer.Register<IPromotionalContentService>(() => new PromotionalContentService(Resolve<IJsonConnectionManager>()));
             ServiceContainer.Register<IDCOService>(() => new DCOService(Resolve<IJsonConnectionManager>()));

@@ -11,7 +11,9 @@ namespace DALSALOR.TelleTra.Forms.Common.UserControls
     /// </summary>
     public class ButtonExt : Button
     {
-        public static readonly BindableProperty BackgroundProperty = BindableProperty.Create(nameof(Background),
+        // Registered under another name than the CLR property: XAML looks the property up by that
+        // name, and Background alone also finds VisualElement.Background (a Brush) of Xamarin.Forms 5.
+        public static readonly BindableProperty BackgroundProperty = BindableProperty.Create("ButtonBackground",
             typeof(ButtonBackground), typeof(ButtonExt), ButtonBackground.None, BindingMode.TwoWay);
 
         public static readonly BindableProperty TextAlignmentProperty = BindableProperty.Create(nameof(TextAlignment),

@@ -11,6 +11,9 @@ namespace DALSALOR.TelleTra.Forms.Views.Styles
         public LightTheme()
         {
             MergedDictionaries.Add(new LabelStyles());
+            // Code that reads Application.Current.Resources[key] sees one level of merged
+            // dictionaries only, so Global is merged here as well.
+            MergedDictionaries.Add(new Global());
         }
     }
 }

@@ -48,6 +48,10 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels
             get => _isBusy;
             set
             {
+                // An unchanged value does nothing: view models set IsBusy = false in their
+                // constructors before their commands exist.
+                if (_isBusy == value)
+                    return;
                 _isBusy = value;
                 OnPropertyChanged();
                 RefreshCanExecute();

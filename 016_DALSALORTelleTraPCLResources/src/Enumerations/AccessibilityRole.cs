@@ -17,7 +17,8 @@ namespace DALSALOR.TelleTra.PCL.Resources.Enumerations
         ButtonType,
         HeaderType,
         Spinner,
-        BUTTON = Button
+        BUTTON = Button,
+        StaticText = Text
     }
     /// <summary>
     /// ScreenChanged is 3. Reordering changes the values that integer callers pass.

@@ -15,7 +15,7 @@ namespace DALSALOR.TelleTra.Forms.Views.Common.UserControls
     /// sheet titled SimplePickerTitle. The pick is written to SelectedItem and passed to
     /// ItemSelectedCommand.
     /// </summary>
-    public class FullPagePickerControl : ContentView
+    public class FullPagePickerControl : Grid
     {
         public static readonly BindableProperty ItemsSourceProperty = BindableProperty.Create(nameof(ItemsSource),
             typeof(List<PickerItem>), typeof(FullPagePickerControl), null);
@@ -129,7 +129,7 @@ namespace DALSALOR.TelleTra.Forms.Views.Common.UserControls
         {
             _text = new Label { TextColor = ColorResources.BrownShade1, Padding = new Thickness(8, 10) };
             _frame = new Frame { Padding = 0, HasShadow = false, BorderColor = Color.Gray, Content = _text };
-            Content = _frame;
+            Children.Add(_frame);
 
             var tap = new TapGestureRecognizer();
             tap.Tapped += async (sender, e) =>

@@ -21,22 +21,18 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.DCO
         internal EmailFields(string email, bool isLocal = false)
         {
             EmailField = new ValidationFieldData<string, object>(
-                null,
-                AppStringResources.email_hint,
-                null,
-                null,
-                true,
-                false,
-                true,
-                int.MaxValue,
-                KeyboardType.Email,
-                AutoCapitalizationOption.Sentences,
-                null,
-                null,
-                null,
-                true,
-                true,
-                IsEmailValid)
+                id: null,
+                name: AppStringResources.email_hint,
+                description: null,
+                isVisible: true,
+                isRequired: true,
+                maxLength: int.MaxValue,
+                keyboard: KeyboardType.Email,
+                autoCapitalization: AutoCapitalizationOption.Sentences,
+                mask: null,
+                value: null,
+                isEnabled: true,
+                validityCheckCallback: IsEmailValid)
             {
                 Value = email
             };

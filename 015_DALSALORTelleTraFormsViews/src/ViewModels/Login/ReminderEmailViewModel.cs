@@ -40,23 +40,19 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.Login
             var emailHint = AppStringResources.email_hint + (Utils.DoesLanguageIncludeSpaceBeforeStar() ? "  *" : "*");
 
             EmailFieldData = new ValidationFieldData<string, object>(
-                             null,
-                             emailHint,
-                             null,
-                             null,
-                             true,
-                             false,
-                             true,
-                             50,
-                             KeyboardType.Email,
-                             AutoCapitalizationOption.Off,
-                             null,
-                             null,
-                             null,
-                             false,
-                             true,
-                             null,
-                             IsEmailValid);
+                             description: null,
+                             name: emailHint,
+                             value: null,
+                             isRequired: true,
+                             isVisible: false,
+                             isEnabled: true,
+                             maxLength: 50,
+                             keyboard: KeyboardType.Email,
+                             autoCapitalization: AutoCapitalizationOption.Off,
+                             mask: null,
+                             userMessage: null,
+                             emptyCheckCallback: null,
+                             validityCheckCallback: IsEmailValid);
 
             SubmitReminderCommand = new SingleTapCommand(async () => {
                 await SendReminderEmailRequest();

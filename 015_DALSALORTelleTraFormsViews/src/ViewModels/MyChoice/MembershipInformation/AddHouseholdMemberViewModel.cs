@@ -272,61 +272,52 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.MyChoice.MembershipInformatio
 			_fraudInfoService = fraudInfoService;
 
 			FirstNameFieldData = new ValidationFieldData<string, object>(
-				null,
-				AppStringResources.firstNameHint,
-				null,
-				null,
-				true,
-				false,
-				true,
-				35,
-				_keyboardType,
-				_capOption,
-				null,
-				null,
-				null,
-				true,
-				true,
-				IsFirstNameEmpty);
+				id: null,
+				name: AppStringResources.firstNameHint,
+				description: null,
+				tag: null,
+				isRequired: true,
+				isReadOnly: false,
+				isVisible: true,
+				maxLength: 35,
+				keyboard: _keyboardType,
+				autoCapitalization: _capOption,
+				mask: null,
+				isAutoValidation: true,
+				emptyCheckCallback: IsFirstNameEmpty);
 
-			MiddleInitialFieldData = new ValidationFieldData<string, object>(null, AppStringResources.middleInitialHint, null, null, true, false, true, 1, this._keyboardType, this._capOption, null, null, null, false, true, null);
+			MiddleInitialFieldData = new ValidationFieldData<string, object>(id: null, name: AppStringResources.middleInitialHint, description: null, tag: null, isRequired: true, isReadOnly: false, isVisible: true, maxLength: 1, keyboard: this._keyboardType, autoCapitalization: this._capOption, mask: null, isAutoValidation: true, emptyCheckCallback: null);
 
 			LastNameFieldData = new ValidationFieldData<string, object>(
-				null,
-				PCL.Utilities.Utils.Utils.ChangeRequiredTextForVoiceOver(AppStringResources.lastNameHint, _voiceOverService.IsVoiceOverEnabled),
-				null,
-				null,
-				true,
-				false,
-				true,
-				35,
-				_keyboardType,
-				_capOption,
-				null,
-				null,
-				null,
-				true,
-				true,
-				IsLastNameEmpty);
+				id: null,
+				name: PCL.Utilities.Utils.Utils.ChangeRequiredTextForVoiceOver(AppStringResources.lastNameHint, _voiceOverService.IsVoiceOverEnabled),
+				description: null,
+				tag: null,
+				isRequired: true,
+				isReadOnly: false,
+				isVisible: true,
+				maxLength: 35,
+				keyboard: _keyboardType,
+				autoCapitalization: _capOption,
+				mask: null,
+				isAutoValidation: true,
+				emptyCheckCallback: IsLastNameEmpty);
 
 			SuffixFieldData = new ValidationFieldData<string, object>(
-				null,
-				AppStringResources.address_suffix,
-				null,
-				null,
-				true,
-				false,
-				true,
-				5,
-				_keyboardType,
-				_capOption,
-				null,
-				null,
-				null,
-				false,
-				true,
-				null,
-				null);
+				id: null,
+				name: AppStringResources.address_suffix,
+				description: null,
+				tag: null,
+				isRequired: true,
+				isReadOnly: false,
+				isVisible: true,
+				maxLength: 5,
+				keyboard: _keyboardType,
+				autoCapitalization: _capOption,
+				mask: null,
+				isAutoValidation: true,
+				emptyCheckCallback: null,
+				validityCheckCallback: null);
 		}
 
 		/// <summary>

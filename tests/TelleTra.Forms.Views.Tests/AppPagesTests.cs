@@ -1,0 +1,215 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading.Tasks;
+using Android.App;
+using DALSALOR.TelleTra.Droid;
+using DALSALOR.TelleTra.Forms.Views;
+using DALSALOR.TelleTra.Forms.Views.Tracking;
+using DALSALOR.TelleTra.Forms.Views.ViewModels.MyChoice.MembershipInformation;
+using DALSALOR.TelleTra.Forms.Views.ViewModels.DCO;
+using DALSALOR.TelleTra.PCL.Resources.Constants;
+using DALSALOR.TelleTra.PCL.Services.Manager;
+using DALSALOR.TelleTra.PCL.Services.Models.Common;
+using DALSALOR.TelleTra.PCL.Services.Models.Common.LocalStore;
+using DALSALOR.TelleTra.PCL.Services.Services;
+using TelleTra.PCL.Tests;
+using Xamarin.Forms;
+using Xunit;
+
+namespace TelleTra.Forms.Views.Tests
+{
+    /// <summary>
+    /// TelleTra started from its launcher on the Android host stand-in, as a user starts it: the
+    /// Android application registers the platform services, App the shared ones. Its pages are
+    /// built and pushed inside that setup.
+    /// </summary>
+    public sealed class RunningTelleTra
+    {
+        public RunningTelleTra()
+        {
+            // A new device, online: nothing left by the tests that set up the platform themselves.
+            ServiceContainer.Clear();
+            AppValues.AppInOfflineMode = false;
+            ActivityHost.DataDirectory = Path.Combine(Path.GetTempPath(), "telletra-pages-tests-" + Guid.NewGuid().ToString("N"));
+            ActivityHost.Output = TextWriter.Null;
+            ActivityHost.Launch(typeof(SplashActivity).Assembly);
+            Assert.True(Until(() => ActivityHost.CurrentActivity is DordaDorMainActivity && App.Instance?.MainPage != null));
+        }
+
+        /// <summary>Runs the host's UI loop until the condition holds or the time is up.</summary>
+        public static bool Until(Func<bool> condition, int seconds = 20)
+        {
+            ActivityHost.Loop.Attach();
+            DateTime end = DateTime.Now.AddSeconds(seconds);
+            while (!condition())
+            {
+                if (DateTime.Now > end)
+                    return false;
+                ActivityHost.Loop.RunFor(TimeSpan.FromMilliseconds(50));
+            }
+            return true;
+        }
+
+        /// <summary>Runs the task on the host's UI loop to its end.</summary>
+        public static void Run(Func<Task> work)
+        {
+            Task task = null;
+            ActivityHost.Loop.Attach();
+            Device.BeginInvokeOnMainThread(() => task = work());
+            Assert.True(Until(() => task != null && task.IsCompleted));
+            task.GetAwaiter().GetResult();
+        }
+    }
+
+    [CollectionDefinition("TelleTra running")]
+    public class RunningTelleTraCollection : ICollectionFixture<RunningTelleTra>
+    {
+    }
+
+    [Collection("TelleTra running")]
+    public class AppPagesTests
+    {
+        // Every page type of the Forms views builds in the running app. A page built with
+        // arguments gets what its callers hand it: services from the container, new models and
+        // view models, empty texts. The cancel-registration page is opened by a signed-in user.
+        [Fact]
+        public void EveryPageTypeConstructs()
+        {
+            CredentialService.SaveUserCredentials(new UserCredentialsType { userID = "jdoe", password = "secret" });
+            var pages = typeof(App).Assembly.GetTypes()
+                .Where(t => typeof(Page).IsAssignableFrom(t) && !t.IsAbstract && !t.ContainsGenericParameters)
+                .ToList();
+
+            var failed = pages.Select(t =>
+            {
+                try
+                {
+                    Create(t);
+                    return null;
+                }
+                catch (Exception e)
+                {
+                    var inner = (e as TargetInvocationException)?.InnerException ?? e;
+                    return t.Name + ": " + inner.GetType().Name + " " + inner.Message;
+                }
+            }).Where(f => f != null).ToList();
+
+            Assert.True(pages.Count > 100, pages.Count.ToString());
+            Assert.Empty(failed);
+        }
+
+        private static object Create(Type type)
+        {
+            var constructor = type.GetConstructors().OrderBy(c => c.GetParameters().Length).First();
+            return constructor.Invoke(constructor.GetParameters().Select(p => Argument(p)).ToArray());
+        }
+
+        private static object Argument(ParameterInfo parameter)
+        {
+            var type = parameter.ParameterType;
+            if (parameter.HasDefaultValue)
+                return parameter.DefaultValue;
+            if (type == typeof(string))
+                return string.Empty;
+            if (type.IsInterface)
+                return ServiceContainer.Resolve(type, true);
+            if (type.IsValueType)
+                return Activator.CreateInstance(type);
+            if (type.IsAbstract || typeof(Delegate).IsAssignableFrom(type))
+                return null;
+            return Create(type);
+        }
+
+        // The tracking details page (reached from the home page's search) builds with its view
+        // model and opens on the app's navigation stack.
+        [Fact]
+        public void TrackingDetailsPage_Opens()
+        {
+            var page = new TrackDetailsPage();
+
+            RunningTelleTra.Run(() => App.NavigationService.PushAsync(page));
+
+            Assert.Same(page, App.NavigationService.CurrentPage);
+            Assert.IsType<DALSALOR.TelleTra.Forms.Views.ViewModels.Tracking.TrackingDetailsViewModel>(page.BindingContext);
+        }
+
+        // The login page opens; its login goes through the app's login service to the backend, and
+        // an answer with code 9 (the password has expired) takes the branch that asks for a new
+        // password.
+        [Fact]
+        public void LoginPage_Opens_AndAnExpiredPasswordAnswerAsksForANewOne()
+        {
+            var domain = AppConstants.APP_DOMAIN;
+            using var backend = new LoopbackHttpServer((r, n) => new LoopbackHttpServer.Reply
+            {
+                Body = r.Path == "/rest/Login"
+                    ? "{\"LoginSubmitUserIdResponse\":{\"LoginResponse\":{\"ResponseCode\":{\"Code\":\"9\"},\"LoginSessionToken\":\"session-1\"}}}"
+                    // The new-password page reads the user's profile.
+                    : "{\"ProfileRetrieveUserInfoResponse\":{\"UserInformation\":{\"UserID\":\"jdoe\",\"Name\":\"Jane Doe\"}}}"
+            });
+            AppConstants.APP_DOMAIN = backend.BaseUrl;
+            try
+            {
+                var page = new DALSALOR.TelleTra.Forms.Views.Login.LoginSelectionPage();
+                RunningTelleTra.Run(() => App.NavigationService.PushAsync(page));
+                Assert.Same(page, App.NavigationService.CurrentPage);
+
+                var viewModel = Assert.IsType<LoginSelectionViewModel>(page.BindingContext);
+                viewModel.UserID = "jdoe";
+                viewModel.Password = "Secret123";
+                RunningTelleTra.Run(() => viewModel.SubmitLoginCommandAsync());
+
+                Assert.Contains("POST /rest/Login", backend.Log);
+                Assert.IsType<DALSALOR.TelleTra.Forms.Views.Login.CreateANewPasswordPage>(App.NavigationService.CurrentPage);
+            }
+            finally
+            {
+                AppConstants.APP_DOMAIN = domain;
+            }
+        }
+    }
+
+    /// <summary>
+    /// Forms whose field settings were written with names of another version: each value sits on
+    /// the parameter it means.
+    /// </summary>
+    [Collection("TelleTra running")]
+    public class FormFieldsTests
+    {
+        // The membership's names are shown, not edited, on the delivery address page.
+        [Fact]
+        public void DeliveryAddressNames_StayReadOnly()
+        {
+            var viewModel = (DeliveryAddressPageViewModel)new DALSALOR.TelleTra.Forms.Views.MyChoice.MembershipInformation.DeliveryAddressPage().BindingContext;
+
+            Assert.True(viewModel.FirstNameFieldData.IsReadOnly);
+            Assert.False(viewModel.FirstNameFieldData.IsEnabled);
+            Assert.True(viewModel.FirstNameFieldData.IsRequired);
+            Assert.False(viewModel.MiddleInitialFieldData.IsRequired);
+        }
+
+        // An alert recipient's e-mail field, checked as the user leaves it: a valid address is
+        // valid, a malformed one is not, and the field may not be left empty.
+        [Fact]
+        public async Task AlertRecipientEmail_ValidPasses_MalformedAndEmptyFail()
+        {
+            var viewModel = (AlertsRecipientsPackageViewModel)new DALSALOR.TelleTra.Forms.Views.DCO.AlertsRecipientsPackageView().BindingContext;
+            viewModel.AddEmailCommand.Execute(null);
+            var field = viewModel.EmailFields.Last().EmailField;
+            field.ValidationContext = UIValidationContext.OnLoseFocus;
+
+            field.Value = "jane.doe@example.com";
+            Assert.True(await field.GetIsValid());
+            Assert.False(field.IsNullOrEmpty);
+
+            field.Value = "jane.doe@";
+            Assert.False(await field.GetIsValid());
+
+            field.Value = string.Empty;
+            Assert.True(field.IsRequired);
+            Assert.False(await field.GetIsValid());
+        }
+    }
+}
