@@ -119,6 +119,8 @@ namespace Xamarin.Forms.Platform.Android
 
 		static IEnumerable<Element> Children (Element e) => ((IElementController) e).LogicalChildren.ToList ();
 
+		static IEnumerable<Element> Descendants (Element e) => Children (e).SelectMany (c => new [] { c }.Concat (Descendants (c)));
+
 		static IEnumerable<(Node, int)> WalkElement (Element e, int depth, Dictionary<Element, string> names)
 		{
 			if (e is Page p) {
@@ -126,7 +128,7 @@ namespace Xamarin.Forms.Platform.Android
 					yield return x;
 				yield break;
 			}
-			if (e is ContentView || e is TemplatedView)
+			if (e is ContentView || e is TemplatedView || e is Layout && e.GetType ().Assembly != typeof (Element).Assembly)
 				foreach (var kv in NamesOf (e))
 					names [kv.Key] = kv.Value;
 			var node = Describe (e, names);
@@ -369,7 +371,9 @@ namespace Xamarin.Forms.Platform.Android
 			var node = Find (app, name);
 			if (node == null)
 				return false;
-			switch (node.Element) {
+			// A field made of several views (a label, an entry, buttons) takes the text in its entry.
+			var element = node.Element is Layout ? Descendants (node.Element).OfType<InputView> ().FirstOrDefault () ?? node.Element : node.Element;
+			switch (element) {
 			case InputView input:
 				input.Focus ();
 				input.Text = text;
