@@ -119,6 +119,8 @@ namespace Xamarin.Forms.Platform.Android
 
 		static IEnumerable<Element> Children (Element e) => ((IElementController) e).LogicalChildren.ToList ();
 
+		static IEnumerable<Element> Descendants (Element e) => Children (e).SelectMany (c => new [] { c }.Concat (Descendants (c)));
+
 		static IEnumerable<(Node, int)> WalkElement (Element e, int depth, Dictionary<Element, string> names)
 		{
 			if (e is Page p) {
@@ -126,8 +128,7 @@ namespace Xamarin.Forms.Platform.Android
 					yield return x;
 				yield break;
 			}
-			// A XAML view keeps its x:Names as fields, whatever its root (ContentView, Grid, ...).
-			if (e is ContentView || e is TemplatedView || e is Layout)
+			if (e is ContentView || e is TemplatedView || e is Layout && e.GetType ().Assembly != typeof (Element).Assembly)
 				foreach (var kv in NamesOf (e))
 					names [kv.Key] = kv.Value;
 			var node = Describe (e, names);
@@ -380,12 +381,14 @@ namespace Xamarin.Forms.Platform.Android
 			var node = Find (app, name);
 			if (node == null)
 				return false;
+			// A field made of several views (a label, an entry, buttons) takes the text in its entry.
+			var element = node.Element is Layout ? Descendants (node.Element).OfType<InputView> ().FirstOrDefault () ?? node.Element : node.Element;
 			// A TEXT that ends with a newline ends with the Enter key (a keyboard's Done or Search):
 			// an entry raises Completed, a search bar searches; alone it leaves the text as it is.
-			bool enter = text.EndsWith ("\n", StringComparison.Ordinal) && !(node.Element is Editor);
+			bool enter = text.EndsWith ("\n", StringComparison.Ordinal) && !(element is Editor);
 			if (enter)
 				text = text.Substring (0, text.Length - 1);
-			switch (node.Element) {
+			switch (element) {
 			case InputView input:
 				input.Focus ();
 				if (!enter || text.Length > 0)
