@@ -52,7 +52,12 @@ namespace Xamarin.Controls
     {
         readonly List<List<PointF>> strokes = new List<List<PointF>>();
 
-        public SignaturePadCanvasView(Context context) : base(context) { }
+        // A tap on the pad (named "signature pad" on the host's screen) draws a short stroke.
+        public SignaturePadCanvasView(Context context) : base(context)
+        {
+            ContentDescription = "signature pad";
+            Click += (s, e) => AddStroke(new[] { new PointF(10, 10), new PointF(40, 20), new PointF(70, 10) });
+        }
 
         public float StrokeWidth { get; set; } = 2f;
         public Color StrokeColor { get; set; } = Color.Black;

@@ -231,6 +231,11 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Activity
                         Show_ConsolidatedManagerFragment(true);
                         break;
 
+                    case Resource.Id.menu_consolidate_return:
+                        ClearProcessData();
+                        Show_ConsolidatedManagerFragment(false);
+                        break;
+
                     case Resource.Id.nav_pickup:
                         if (mProcessData.CurrentVisibleFragment != EFragmentIdentifier.PickUp)
                         {

@@ -104,6 +104,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Activity
                         }
                         break;
                     case Resource.Id.action_help:
+                    case Resource.Id.nav_menu_action_help:
                         App.Container.Resolve<ILogger>().Log(LogLevel.Trace, "NavigateLog: Navigated to Help of" + mProcessData.mCurrentModule.ToString());
                         switch (mProcessData.mCurrentModule)
                         {
@@ -163,6 +164,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Activity
                         }
                         break;
                     case Resource.Id.action_messages:
+                    case Resource.Id.nav_menu_action_message:
                         if (!IsDateTimeEnabled)
                         {
                             if (App.IsDemoRunning)

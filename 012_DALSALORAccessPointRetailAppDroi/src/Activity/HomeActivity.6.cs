@@ -316,8 +316,9 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Activity
                                     break;
                                 case (int)ActionId.ACTION_DROP_OFF:
                                 case (int)ActionId.ACTION_PICK_UP:
+                                    // HandleScanDetailsReturn numbers its flows its own way: 3 drop-off, 2 pickup.
                                     HandleScanDetailsReturn((List<ScanDetails>)scannedPackageList,
-                                    requestCode, resultLit);
+                                    requestCode == (int)ActionId.ACTION_DROP_OFF ? 3 : 2, resultLit);
                                     break;
 
                                 case (int)ActionId.ACTION_EATN:

@@ -183,51 +183,12 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Activity
                 {
                     try
                     {
-                        // show waiting
-                        CustomProgressDialog mProgressDlg = new CustomProgressDialog(this);
-                        RunOnUiThread((() =>
-                        {
-                            mProgressDlg.SetProgressMessage(Resource.String.please_wait_text);
-                            mProgressDlg.Show();
-                        }));
-                        // The continuation runs after the invoice check ends, whether it
-                        // succeeded, faulted or was cancelled. That is why it checks Exception
-                        // before it reads Result.
-                        Task.Run(() => dropoffManager.CommercialInvoiceRequiredSync(_list.FirstOrDefault().Barcode.Code))
-                            .ContinueWith((taskResult) =>
-                            {
-                                try
-                                {
-
-                                    // A fault arrives here as an AggregateException. Throwing it
-                                    // sends it to the catch below, which logs it and leaves the
-                                    // screen unchanged.
-                                    if (taskResult.Exception != null)
-                                    {
-                                        throw taskResult.Exception;
-                                    }
-                                    else if (taskResult.Result != null && taskResult.Result.IsSuccessResponse)
-                                    {
-                                        // Opens the drop-off screen only if it is not already
-                                        // visible, so a second scan does not stack another copy of
-                                        // it.
-                                        if (mProcessData != null && mProcessData.CurrentVisibleFragment != EFragmentIdentifier.CustomerDropOff)
-                                        {
-                                            ShowCustomerDropOff();
-                                        }
-                                        CustomerDropOffFragment mCustomerDropOffFragment = SupportFragmentManager.FindFragmentByTag("CUSTOMER_DROPOFF_FRAGMENT") as CustomerDropOffFragment;
-                                        if (mCustomerDropOffFragment != null)
-                                        {
-                                            mCustomerDropOffFragment.UpdateData(_list);
-                                        }
-                                    }
-                                }
-                                catch (Exception ex)
-                                {
-                                    var logger = App.Container.Resolve<DALSALOR.AccessPoint.RetailApp.Interface.ILogger>();
-                                    logger.Log(LogLevel.Error, ex, "CommercialInvoiceRequiredSync operation Failed in OpenDropOff method HomeActivity");
-                                }
-                            });
+                        // The wait dialog closes on every answer, and an invoice that is
+                        // needed is asked about before the drop-off screen opens.
+                        CommercialInvoiceCheck invoiceCheck = new CommercialInvoiceCheck { homeActivity = this, _list = _list, dropoffManager = dropoffManager };
+                        CommercialInvoiceProgress invoiceProgress = new CommercialInvoiceProgress { invoiceCheck = invoiceCheck };
+                        invoiceProgress.ShowProgress();
+                        invoiceCheck.GetCommercialInvoiceRespAsync().ContinueWith(invoiceProgress.HandleCommercialInvoiceResponse);
                     }
                     catch (Exception ex)
                     {

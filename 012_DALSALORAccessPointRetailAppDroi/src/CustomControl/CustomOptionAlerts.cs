@@ -106,12 +106,22 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.CustomControl
             var list = FindViewById<TextView>(Resource.Id.selectedItemsList);
             list.Text = showItems && items != null ? string.Join("\n", items) : string.Empty;
             mContinueButton = FindViewById<Button>(Resource.Id.selectedItemsContinue);
+            // With no handler set (the pickup list's information alert), continue just closes it.
+            mContinueButton.Click += (s, e) =>
+            {
+                if (mContinueHandler != null)
+                    mContinueHandler(s, e);
+                else
+                    Dismiss();
+            };
             SetCancelable(false);
         }
 
+        EventHandler mContinueHandler;
+
         public void SetMessageText(string message) => mMessageView.Text = message;
 
-        public void SetContinueButtonClick(EventHandler handler) => mContinueButton.Click += handler;
+        public void SetContinueButtonClick(EventHandler handler) => mContinueHandler = handler;
 
         public virtual void Create() { }
     }

@@ -185,8 +185,12 @@ namespace Android.Widget
 				if (selected >= (value?.Count ?? 0) || (selected < 0 && this is AbsSpinner && value?.Count > 0))
 					selected = value?.Count > 0 ? 0 : InvalidPosition;
 				Populate ();
+				// Android delivers a spinner's selection after layout, on a later turn of the UI loop.
 				if (this is AbsSpinner && selected >= 0)
-					Selected (selected);
+					Android.App.ActivityHost.Loop.Post (() => {
+						if (selected >= 0)
+							Selected (selected);
+					});
 			}
 		}
 

@@ -447,14 +447,14 @@ namespace AndroidX.Fragment.App
 		public override Java.Lang.Object InstantiateItem (ViewGroup container, int position)
 		{
 			var fragment = GetItem (position);
-			manager.BeginTransaction ().Add (container.Id, fragment).Commit ();
+			manager.BeginTransaction ().Add (container.Id, fragment).CommitNowAllowingStateLoss ();
 			return fragment;
 		}
 
 		public override void DestroyItem (ViewGroup container, int position, Java.Lang.Object objectValue)
 		{
 			if (objectValue is Fragment fragment && fragment.IsAdded)
-				manager.BeginTransaction ().Remove (fragment).Commit ();
+				manager.BeginTransaction ().Remove (fragment).CommitNowAllowingStateLoss ();
 		}
 
 		public override bool IsViewFromObject (View view, Java.Lang.Object objectValue) => (objectValue as Fragment)?.View == view;

@@ -190,7 +190,7 @@ namespace AndroidX.Fragment.App
 			return transaction.Commit ();
 		}
 
-		public virtual void ShowNow (FragmentManager manager, string tag) => Show (manager, tag);
+		public virtual void ShowNow (FragmentManager manager, string tag) => manager.BeginTransaction ().Add (this, tag).CommitNow ();
 
 		public virtual void Dismiss ()
 		{
@@ -283,7 +283,25 @@ namespace AndroidX.Fragment.App
 		public void AddOnBackStackChangedListener (IOnBackStackChangedListener listener) => listeners.Add (listener);
 		public void RemoveOnBackStackChangedListener (IOnBackStackChangedListener listener) => listeners.Remove (listener);
 
-		public bool ExecutePendingTransactions () => false;
+		// Android runs a committed transaction on a later turn of the UI loop, in commit order.
+		readonly List<FragmentTransaction> pending = new List<FragmentTransaction> ();
+
+		internal void Enqueue (FragmentTransaction t)
+		{
+			pending.Add (t);
+			Android.App.ActivityHost.Loop.Post (() => ExecutePendingTransactions ());
+		}
+
+		public bool ExecutePendingTransactions ()
+		{
+			bool ran = pending.Count > 0;
+			while (pending.Count > 0) {
+				var t = pending [0];
+				pending.RemoveAt (0);
+				Commit (t);
+			}
+			return ran;
+		}
 
 		public void PopBackStack () => PopBackStackImmediate ();
 		public void PopBackStack (string name, int flags) => PopBackStackImmediate (name, flags);
@@ -297,6 +315,7 @@ namespace AndroidX.Fragment.App
 
 		public bool PopBackStackImmediate ()
 		{
+			ExecutePendingTransactions ();
 			if (backStack.Count == 0)
 				return false;
 			var record = backStack [backStack.Count - 1];
@@ -310,6 +329,7 @@ namespace AndroidX.Fragment.App
 		// with the inclusive flag pops everything.
 		public bool PopBackStackImmediate (string name, int flags)
 		{
+			ExecutePendingTransactions ();
 			int index = name == null ? (flags & PopBackStackInclusive) != 0 ? 0 : backStack.Count : backStack.FindLastIndex (r => r.Name == name);
 			if (index < 0)
 				return false;
@@ -506,16 +526,27 @@ namespace AndroidX.Fragment.App
 
 		public int Commit ()
 		{
-			if (committed)
-				throw new Java.Lang.IllegalStateException ("commit already called");
-			committed = true;
-			manager.Commit (this);
+			MarkCommitted ();
+			manager.Enqueue (this);
 			return 0;
 		}
 
+		void MarkCommitted ()
+		{
+			if (committed)
+				throw new Java.Lang.IllegalStateException ("commit already called");
+			committed = true;
+		}
+
 		public int CommitAllowingStateLoss () => Commit ();
-		public void CommitNow () => Commit ();
-		public void CommitNowAllowingStateLoss () => Commit ();
+
+		public void CommitNow ()
+		{
+			MarkCommitted ();
+			manager.Commit (this);
+		}
+
+		public void CommitNowAllowingStateLoss () => CommitNow ();
 	}
 
 	public partial class FragmentActivity

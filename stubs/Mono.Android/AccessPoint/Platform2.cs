@@ -417,10 +417,48 @@ namespace Android.Webkit
 {
 	public partial class WebView
 	{
+		static readonly System.Net.Http.HttpClient hostHttp = new System.Net.Http.HttpClient { Timeout = TimeSpan.FromSeconds (30) };
+
+		// The page's text: the data loaded, or the page fetched from the URL.
 		public string HostHtml { get; private set; }
+		public virtual string Url { get; private set; }
+
 		public virtual void LoadDataWithBaseURL (string baseUrl, string data, string mimeType, string encoding, string historyUrl) => HostHtml = data;
 		public virtual void LoadData (string data, string mimeType, string encoding) => HostHtml = data;
-		public virtual void LoadUrl (string url) => HostHtml = url;
+
+		// Fetches the page over HTTP off the UI thread, as Android does, and keeps its text when it
+		// arrives (a page that cannot be had keeps the error's text).
+		public virtual void LoadUrl (string url)
+		{
+			Url = url;
+			HostHtml = null;
+			if (!Uri.TryCreate (url, UriKind.Absolute, out var uri) || (uri.Scheme != Uri.UriSchemeHttp && uri.Scheme != Uri.UriSchemeHttps))
+				return;
+			var loop = Android.App.ActivityHost.Loop;
+			System.Threading.Tasks.Task.Run (async () => {
+				string text;
+				try {
+					text = await hostHttp.GetStringAsync (uri);
+				} catch (Exception e) {
+					text = e.Message;
+				}
+				loop.Post (() => {
+					if (Url == url)
+						HostHtml = text;
+				});
+			});
+		}
+
+		// The screen print shows the page as text: no scripts, styles or tags.
+		internal override string HostText {
+			get {
+				if (HostHtml == null)
+					return null;
+				var text = System.Text.RegularExpressions.Regex.Replace (HostHtml, "<(script|style)[^>]*>.*?</\\1>", " ", System.Text.RegularExpressions.RegexOptions.Singleline | System.Text.RegularExpressions.RegexOptions.IgnoreCase);
+				text = System.Text.RegularExpressions.Regex.Replace (text, "<[^>]*>", " ");
+				return System.Text.RegularExpressions.Regex.Replace (System.Net.WebUtility.HtmlDecode (text), "\\s+", " ").Trim ();
+			}
+		}
 	}
 }
 

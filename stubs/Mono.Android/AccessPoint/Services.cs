@@ -144,7 +144,7 @@ namespace Android.Net
 	}
 
 	// The network is the host machine's: connected while it has an interface that is up and not
-	// the loopback.
+	// the loopback. The stood-in device is a phone on Wi-Fi, whatever the machine's link.
 	[Register ("android/net/ConnectivityManager", DoNotGenerateAcw = true)]
 	public partial class ConnectivityManager : Java.Lang.Object
 	{
@@ -156,7 +156,7 @@ namespace Android.Net
 					.FirstOrDefault (n => n.OperationalStatus == OperationalStatus.Up && n.NetworkInterfaceType != NetworkInterfaceType.Loopback);
 				if (up == null)
 					return null;
-				return new NetworkInfo (up.NetworkInterfaceType == NetworkInterfaceType.Wireless80211 ? ConnectivityType.Wifi : ConnectivityType.Ethernet);
+				return new NetworkInfo (ConnectivityType.Wifi);
 			}
 		}
 	}

@@ -23,6 +23,7 @@ namespace Android.Views
 		static readonly Dictionary<int, string> extraIdNames = new Dictionary<int, string> ();
 		static Dictionary<string, Type> types;
 		static int assemblyCount;
+		static bool referencesLoaded;
 
 		// The id of "@+id/name", "@id/name" or "@android:id/name"; ids the Resource class lacks get
 		// a number of their own, the same for the same name.
@@ -178,7 +179,34 @@ namespace Android.Views
 
 		// Finds the .NET view type a layout element names: a widget's simple name, a Java class name
 		// ([Register]), or a .NET type name whose namespace Xamarin writes in lower case.
-		internal static Type Find (string name)
+		internal static Type Find (string name) => FindLoaded (name) ?? (LoadReferences () ? FindLoaded (name) : null);
+
+		// Android finds a view class in any of the app's assemblies, loaded yet or not: loads those
+		// the loaded ones reference, all the way down. True when any was loaded.
+		static bool LoadReferences ()
+		{
+			if (referencesLoaded)
+				return false;
+			referencesLoaded = true;
+			bool loadedAny = false;
+			var seen = new HashSet<string> (AppDomain.CurrentDomain.GetAssemblies ().Select (a => a.GetName ().Name));
+			var queue = new Queue<Assembly> (AppDomain.CurrentDomain.GetAssemblies ().Where (a => !a.IsDynamic));
+			while (queue.Count > 0) {
+				foreach (var reference in queue.Dequeue ().GetReferencedAssemblies ()) {
+					if (!seen.Add (reference.Name))
+						continue;
+					try {
+						queue.Enqueue (Assembly.Load (reference));
+						loadedAny = true;
+					} catch (Exception) {
+						// Not shipped beside the app (a reference the app never reaches).
+					}
+				}
+			}
+			return loadedAny;
+		}
+
+		static Type FindLoaded (string name)
 		{
 			var assemblies = AppDomain.CurrentDomain.GetAssemblies ();
 			if (types == null || assemblies.Length != assemblyCount) {
