@@ -114,12 +114,12 @@ namespace DALSALOR.AccessPoint.RetailApp.Utils
         PPATN = PpATNNumber,
         EATN = eATNNumber,
         Eatn = eATNNumber,
+        EATNPackage = eATNNumber,
         /// <summary>
         /// Kinds of code the scanners report that the access point does not validate itself
         /// (symbologies and codes of other services); BarcodeValidator tries only the types above.
         /// </summary>
         DALSALOR = 8,
-        EATNPackage = 9,
         PpatnPrelabel = 10,
         NewShippingTicketID = 11,
         RT_SHIPPING_TICKET = 12,

@@ -502,6 +502,15 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Activity
                                             fragment.UpdateMobileBarcodeForZebra(eATNPackageDtls);
                                     }
                                     break;
+                                default:
+                                    // A void scan comes back under the scan screen's request code
+                                    // (0 from the camera, 14 from the hardware scanner) and lands
+                                    // on the void screen, HandleScanDetailsReturn's 6.
+                                    if (resultType == "SCAN_VOID_SCAN")
+                                    {
+                                        HandleScanDetailsReturn(scannedPackageList, 6, resultLit);
+                                    }
+                                    break;
                             }
                             // Resets the key-in view after every routed scan, using a fresh tag
                             // lookup instead of the mKeyInZebraFragment field. This is posted to

@@ -260,8 +260,8 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Activity
 
         #region Scan outcomes
         /// <summary>
-        /// A smart scan: the smart scan manager decides the module of the code; a shipping ticket
-        /// goes back to the caller as is, anything else through the module's validation.
+        /// A smart scan: the smart scan manager decides the module of the code, and the code goes
+        /// through the module's validation.
         /// </summary>
         public void ValidateSmartScanBarcode(string barcodeContent, bool isConsolidatedReturns = false)
         {
@@ -274,25 +274,6 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Activity
             if (!string.IsNullOrEmpty(mSmartScanData.ErrorMessage))
             {
                 HandleScanFailureExceptions(mSmartScanData.ErrorMessage);
-            }
-            else if (mSmartScanData.BarcodeScanned.Type == BarcodeType.ShippingTicketId || mSmartScanData.BarcodeScanned.Type == BarcodeType.NewShippingTicketID)
-            {
-                scannedPackageList = new List<ScanDetails>
-                {
-                    new ScanDetails
-                    {
-                        ScanTime = Utility.GetCurrentDateTime(),
-                        ScanType = string.Empty,
-                        Barcode = mSmartScanData.BarcodeScanned,
-                        ConsigneeName = string.Empty
-                    }
-                };
-                Intent intent = new Intent();
-                intent.PutExtra("SCAN_TYPE", "SCAN_SMART_SCAN");
-                intent.PutExtra("SCAN_LIST", UtilityHelper.Serialize(scannedPackageList));
-                intent.PutExtra("SMART_SCAN_RESULT", UtilityHelper.Serialize(mSmartScanData));
-                SetResult(Result.Ok, intent);
-                Finish();
             }
             else
             {

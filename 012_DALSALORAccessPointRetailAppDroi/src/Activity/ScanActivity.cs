@@ -625,6 +625,12 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Activity
 
                         //Tracking barcode  TrackingNumber 
                         case ScanModule.DropoffScanModule:
+                            // An eATN or a shipping ticket is fetched as in delivery and comes
+                            // back as its own type (AddToSmartScanPickUp, NaviageToScannedView).
+                            if (resp.BarcodeType == DALSALOR.AccessPoint.RetailApp.Utils.BarcodeType.EATN || resp.BarcodeType == DALSALOR.AccessPoint.RetailApp.Utils.BarcodeType.ShippingTicketID)
+                            {
+                                goto case ScanModule.DeliveryScanModule;
+                            }
                             // A package already in inventory as a drop-off or as invalid is
                             // refused before any type prompt or add.
                             if (IsPackageAlreadyInventoryAsDropoff(barcode))

@@ -80,7 +80,8 @@ namespace Android.Views
 		public virtual void SetBackgroundDrawable (Drawable d) => Background = d;
 		public virtual void SetBackgroundColor (Android.Graphics.Color color) { HostBackgroundColor = color; Background = new ColorDrawable (color); }
 		public virtual void SetBackground (Drawable d) => Background = d;
-		public virtual bool HasOnClickListeners => Clickable;
+		// Whether a click listener or handler is set (not whether the view takes clicks).
+		public virtual bool HasOnClickListeners => Click != null || clickListener != null;
 		public virtual void BuildDrawingCache () { }
 		public virtual void DestroyDrawingCache () { }
 		public virtual void SetLayerType (LayerType layerType, Paint paint) { }
