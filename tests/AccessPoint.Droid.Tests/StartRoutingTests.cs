@@ -69,7 +69,15 @@ namespace AccessPoint.Droid.Tests
         }
     }
 
-    public class StartRoutingTests : IClassFixture<AccessPointHost>
+    // The app keeps its state in statics: every test class that starts it shares one start and
+    // runs in turn.
+    [CollectionDefinition("AccessPoint")]
+    public class AccessPointCollection : ICollectionFixture<AccessPointHost>
+    {
+    }
+
+    [Collection("AccessPoint")]
+    public class StartRoutingTests
     {
         // The splash waits three seconds, then MainActivity routes the device; a new device has
         // no commissioning, so it lands on the commissioning screen.

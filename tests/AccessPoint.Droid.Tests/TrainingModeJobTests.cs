@@ -1,0 +1,374 @@
+using System;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading;
+using Android.App;
+using Android.Views;
+using Android.Webkit;
+using Android.Widget;
+using DALSALOR.AccessPoint.RetailApp.Droid.Activity;
+using DALSALOR.AccessPoint.RetailApp.Droid.CustomControl;
+using Xunit;
+using R = DALSALOR.AccessPoint.RetailApp.Droid.Resource;
+
+namespace AccessPoint.Droid.Tests
+{
+    /// <summary>
+    /// Each Access Point job in training mode, from the commissioning screen as a user runs it on
+    /// the host: training mode, the US, Continue, then the job through HomeActivity and its
+    /// fragments. Training mode reads the demo database and calls no backend.
+    /// </summary>
+    [Collection("AccessPoint")]
+    public class TrainingModeJobTests
+    {
+        static HomeActivity Home => (HomeActivity)ActivityHost.CurrentActivity;
+
+        // Training mode for the US; the start alerts lead on to the inventory screen.
+        static void StartTraining()
+        {
+            Assert.True(AccessPointHost.Until(() => ActivityHost.CurrentActivity is CommissionActivity));
+            AccessPointHost.Settle();
+            Assert.True(ActivityHost.Tap("btnTrainingMode"));
+            Assert.True(AccessPointHost.Until(() => ActivityHost.CurrentActivity is TrainingModeCountrySelectionActivity));
+            Run(300);
+            Assert.True(ActivityHost.Tap(Application.Context.GetString(R.String.receipt_country_us)));
+            Assert.True(ActivityHost.Tap("continue_button"));
+            Assert.True(AccessPointHost.Until(() => ActivityHost.CurrentActivity is HomeActivity));
+            Run(500);
+            AccessPointHost.DismissAlerts();
+        }
+
+        static void SignOut()
+        {
+            Home.PerformSignOut();
+            Assert.True(AccessPointHost.Until(() => ActivityHost.CurrentActivity is CommissionActivity));
+        }
+
+        static void Run(int ms) => ActivityHost.Loop.RunFor(TimeSpan.FromMilliseconds(ms));
+
+        // Taps each in turn, letting the UI loop run after each; alerts on the way (training mode
+        // notices) are confirmed.
+        static void Tap(params string[] names)
+        {
+            foreach (var name in names)
+            {
+                Assert.True(ActivityHost.Tap(name), name);
+                Run(300);
+            }
+        }
+
+        static void Drawer(string item)
+        {
+            Tap("android:home", item);
+            AccessPointHost.DismissAlerts();
+        }
+
+        // The scan button of the screen (or the home screen's smart scan), then each code keyed in.
+        static void Scan(string button, bool done, params string[] codes)
+        {
+            Tap(button);
+            AccessPointHost.DismissAlerts();
+            Assert.True(AccessPointHost.Until(() => ActivityHost.CurrentActivity is ScanActivity));
+            Tap("scanKeyInButton");
+            foreach (var code in codes)
+            {
+                Assert.True(ActivityHost.Type("package_ref_no", code));
+                Tap("bAddItem");
+                Run(1000);
+            }
+            if (done)
+                Tap("doneButton");
+            Assert.True(AccessPointHost.Until(() => ActivityHost.CurrentActivity is HomeActivity));
+            Run(500);
+        }
+
+        static bool Visible(View v)
+        {
+            for (var p = v; p != null; p = p.Parent as View)
+                if (p.Visibility != ViewStates.Visible)
+                    return false;
+            return v != null;
+        }
+
+        static View Shown(int id) => AccessPointHost.Until(() => Visible(Home.FindViewById(id)), 10) ? Home.FindViewById(id) : null;
+
+        static string Text(int id) => ((TextView)Shown(id))?.Text;
+
+        [Fact]
+        public void TrainingCountry_ContinueWithoutPick_ShowsCountryError()
+        {
+            // The spinner's first selection (the placeholder) arrives after the screen subscribes,
+            // so Continue without a pick explains itself instead of failing.
+            Assert.True(AccessPointHost.Until(() => ActivityHost.CurrentActivity is CommissionActivity));
+            AccessPointHost.Settle();
+            Assert.True(ActivityHost.Tap("btnTrainingMode"));
+            Assert.True(AccessPointHost.Until(() => ActivityHost.CurrentActivity is TrainingModeCountrySelectionActivity));
+            Run(300);
+            Tap("continue_button");
+            Assert.Contains(ActivityHost.Dialogs, d => d is CustomAlertDialog);
+            AccessPointHost.DismissAlerts();
+            Assert.True(ActivityHost.Tap(Application.Context.GetString(R.String.receipt_country_us)));
+            Tap("continue_button");
+            Assert.True(AccessPointHost.Until(() => ActivityHost.CurrentActivity is HomeActivity));
+            SignOut();
+        }
+
+        [Fact]
+        public void DropOff_FromDrawer_TwoPackagesReachTheReceipt()
+        {
+            StartTraining();
+            try
+            {
+                Drawer("nav_customerdropoff");
+                Scan("mainScanFlottingButton", true, "1Z999AA10123456784", "1Z999AA10123456793");
+                Assert.Equal("2", Text(R.Id.txtScanCounter));
+                var rows = (ViewGroup)Shown(R.Id.scannedPackagesRV);
+                Assert.Equal(2, rows.ChildCount);
+                // The row layout's swipe layout comes from an assembly nothing had loaded yet.
+                Assert.Equal("SwipeHorizontalMenuLayout", rows.GetChildAt(0).FindViewById(R.Id.swipableView).GetType().Name);
+                Tap("btnSubmit");
+                Assert.NotNull(Shown(R.Id.customerDropOffCompleteContinue_button));
+                Tap("customerDropOffCompleteContinue_button");
+                Assert.NotNull(Shown(R.Id.btnGetReciept));
+            }
+            finally
+            {
+                SignOut();
+            }
+        }
+
+        [Fact]
+        public void SmartScan_TrackingNumber_OpensDropOffWithIt()
+        {
+            StartTraining();
+            try
+            {
+                Drawer("nav_home");
+                Scan("ivSmartscan", false, "1Z999AA10123456800");
+                Tap("alertFirstOptionButton");
+                // The wait dialog closes and the drop-off screen, built on a later turn of the UI
+                // loop, shows the scanned package.
+                Assert.Equal("1", Text(R.Id.txtScanCounter));
+                Assert.True(AccessPointHost.Until(() => !ActivityHost.Dialogs.Any(d => d is CustomProgressDialog)));
+            }
+            finally
+            {
+                SignOut();
+            }
+        }
+
+        [Fact]
+        public void SmartScan_Eatn_OpensItsDetails()
+        {
+            StartTraining();
+            try
+            {
+                Drawer("nav_home");
+                Scan("ivSmartscan", false, "E4004312887");
+                Assert.Equal("E4004312887", Text(R.Id.BarCodeId));
+            }
+            finally
+            {
+                SignOut();
+            }
+        }
+
+        [Fact]
+        public void SmartScan_ShippingTicket_OpensItsDetails()
+        {
+            StartTraining();
+            try
+            {
+                Drawer("nav_home");
+                Scan("ivSmartscan", false, "86816399");
+                Assert.Equal("86816399", Text(R.Id.ShippingTicketId));
+            }
+            finally
+            {
+                SignOut();
+            }
+        }
+
+        [Fact]
+        public void Pickup_TickedPackage_IsScannedForRelease()
+        {
+            StartTraining();
+            try
+            {
+                Drawer("nav_pickup");
+                Tap("checkbox", "continue_button");
+                // The selected list takes a fresh tick before Continue.
+                Tap("checkbox", "checkbox", "btn_pkg_continue");
+                Tap("selectedItemsContinue");
+                Assert.DoesNotContain(ActivityHost.Dialogs, d => d is CustomInventorySelectedItemsAlert);
+                Scan("mainScanFlottingButton", true, "1ZTRN0010300401003");
+                Assert.Equal("1", Text(R.Id.tv_package_count));
+                Assert.Equal("1ZTRN0010300401003", Text(R.Id.mPackageId));
+            }
+            finally
+            {
+                SignOut();
+            }
+        }
+
+        [Fact]
+        public void LabellessReturn_PickedShipper_Continues()
+        {
+            StartTraining();
+            try
+            {
+                Drawer("nav_customerdropoff");
+                Tap("txtLabellessReturn", "Training Shipper One");
+                // One print option at a time, and Continue goes on.
+                Assert.Equal(R.Id.printOptionYes, ((RadioGroup)Shown(R.Id.radioGroup_printOption)).CheckedRadioButtonId);
+                Tap("done_button");
+                Assert.True(AccessPointHost.Until(() => Text(R.Id.mTextView_LRP_ShipperName) == "Training Shipper One"));
+            }
+            finally
+            {
+                SignOut();
+            }
+        }
+
+        [Fact]
+        public void ConsolidatedReturns_FromDrawer_OpensTheReturnsScan()
+        {
+            StartTraining();
+            try
+            {
+                Drawer("menu_consolidate_return");
+                Assert.Equal(Application.Context.GetString(R.String.cm_consolidated_returns_view_title), Text(R.Id.toolbarTitle));
+                Assert.NotNull(Shown(R.Id.txtScanMsg));
+                Tap("mainScanFlottingButton");
+                AccessPointHost.DismissAlerts();
+                Assert.True(AccessPointHost.Until(() => ActivityHost.CurrentActivity is ScanActivity));
+                ActivityHost.Back();
+                Assert.True(AccessPointHost.Until(() => ActivityHost.CurrentActivity is HomeActivity));
+            }
+            finally
+            {
+                SignOut();
+            }
+        }
+
+        [Fact]
+        public void CloseBag_ListsTheTrainingCarton()
+        {
+            StartTraining();
+            try
+            {
+                Drawer("nav_closepolybag");
+                Tap("BtnNext");
+                Assert.True(AccessPointHost.Until(() => Text(R.Id.lblBagCountTitle)?.EndsWith("0/2") == true));
+                Assert.Equal(2, ((ViewGroup)Shown(R.Id.rvPpATN)).ChildCount);
+            }
+            finally
+            {
+                SignOut();
+            }
+        }
+
+        [Fact]
+        public void Void_ScannedDropOff_LandsOnTheVoidPackage()
+        {
+            StartTraining();
+            try
+            {
+                Drawer("nav_void_shipping");
+                Scan("mainScanFlottingButton", false, "1ZTRN0010300201005");
+                Assert.Equal("1ZTRN0010300201005", Text(R.Id.intended_pkg_number));
+                Assert.NotNull(Shown(R.Id.submit_button));
+            }
+            finally
+            {
+                SignOut();
+            }
+        }
+
+        [Fact]
+        public void Help_ToolbarIcon_OpensTheScreensHelp()
+        {
+            StartTraining();
+            try
+            {
+                Tap("nav_menu_action_help");
+                Assert.NotNull(Shown(R.Id.tv_inventory_helpdesk_no));
+            }
+            finally
+            {
+                SignOut();
+            }
+        }
+
+        [Fact]
+        public void Message_Opened_ShowsItsBody()
+        {
+            StartTraining();
+            try
+            {
+                Drawer("nav_messages");
+                Tap("Hello");
+                var body = (WebView)Shown(R.Id.tv_message_content);
+                Assert.Contains("urgent", body.HostHtml);
+            }
+            finally
+            {
+                SignOut();
+            }
+        }
+
+        [Fact]
+        public void Eatn_Submitted_PrintsItsLabelOnTheWifiPrinter()
+        {
+            // A ZPL label printer on the loopback print port (the PrintServerIp default): it
+            // answers the language query and keeps what it is sent.
+            var printed = new StringBuilder();
+            var listener = new TcpListener(IPAddress.Loopback, 9100);
+            listener.Start();
+            var printer = new Thread(() =>
+            {
+                try
+                {
+                    while (true)
+                    {
+                        using (var client = listener.AcceptTcpClient())
+                        using (var stream = client.GetStream())
+                        {
+                            var buffer = new byte[4096];
+                            int read;
+                            while ((read = stream.Read(buffer, 0, buffer.Length)) > 0)
+                            {
+                                var text = Encoding.UTF8.GetString(buffer, 0, read);
+                                lock (printed)
+                                    printed.Append(text);
+                                if (text.Contains("getvar \"device.languages\""))
+                                    stream.Write(Encoding.UTF8.GetBytes("\"zpl\""));
+                            }
+                        }
+                    }
+                }
+                catch (Exception)
+                {
+                    // The listener is stopped.
+                }
+            }) { IsBackground = true };
+            printer.Start();
+            StartTraining();
+            try
+            {
+                Drawer("nav_home");
+                Scan("ivSmartscan", false, "E4004312887");
+                Tap("ContinueButton", "button_eatn_package_submit");
+                Assert.True(AccessPointHost.Until(() => { lock (printed) return printed.ToString().Contains("^XZ"); }, 30));
+                AccessPointHost.Until(() => ActivityHost.Dialogs.All(d => !(d is CustomProgressDialog)), 5);
+            }
+            finally
+            {
+                listener.Stop();
+                SignOut();
+            }
+        }
+    }
+}
