@@ -143,6 +143,10 @@ namespace Xamarin.Forms.Platform.Android
 			if (e is ListView lv) {
 				foreach (var x in ListItems (lv, inner, names))
 					yield return x;
+				// A footer view (controls under the rows) is on the screen too.
+				if (lv.Footer is Element footer)
+					foreach (var x in WalkElement (footer, inner, names))
+						yield return x;
 				yield break;
 			}
 			if (e is ItemsView iv) {

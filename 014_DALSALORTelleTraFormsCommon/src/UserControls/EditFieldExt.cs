@@ -352,6 +352,7 @@ namespace DALSALOR.TelleTra.Forms.Common.UserControls
                 if (data.AutoCapitalization != AutoCapitalizationOption.None)
                     field.AutoCapitalization = data.AutoCapitalization;
                 field.Text = data.Value?.ToString();
+                field.ErrorMessage = data.UserMessage;
             }
         }
 
@@ -363,6 +364,11 @@ namespace DALSALOR.TelleTra.Forms.Common.UserControls
                 var text = data.Value?.ToString();
                 if (Text != text)
                     Text = text;
+            }
+            else if (e.PropertyName == nameof(IValidationFieldData.UserMessage))
+            {
+                // The field's validation message (empty or invalid value) is the error line.
+                ErrorMessage = data.UserMessage;
             }
         }
 

@@ -1,16 +1,19 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Threading.Tasks;
 using DALSALOR.TelleTra.Common;
 using DALSALOR.TelleTra.Forms.Views.CountryLanguageSelection;
 using DALSALOR.TelleTra.Forms.Views.Locator;
 using DALSALOR.TelleTra.Forms.Views.Login;
 using DALSALOR.TelleTra.Forms.Views.Menu;
+using DALSALOR.TelleTra.Forms.Views.Mocks;
 using DALSALOR.TelleTra.Forms.Views.MyChoice;
 using DALSALOR.TelleTra.Forms.Views.ShippingQuotes;
 using DALSALOR.TelleTra.Forms.Views.TermsConditions;
 using DALSALOR.TelleTra.Forms.Views.Tracking;
 using DALSALOR.TelleTra.Forms.Views.ViewModels;
+using DALSALOR.TelleTra.Forms.Views.ViewModels.Mocks;
 using DALSALOR.TelleTra.Forms.Views.Views.Homepage;
 using DALSALOR.TelleTra.Forms.Views.Views.VirtualAssistant;
 using DALSALOR.TelleTra.PCL.Resources.Constants;
@@ -18,11 +21,13 @@ using DALSALOR.TelleTra.PCL.Resources.Enumerations;
 using DALSALOR.TelleTra.PCL.Services.Definitions;
 using DALSALOR.TelleTra.PCL.Services.Manager;
 using DALSALOR.TelleTra.PCL.Services.Models.Common;
+using DALSALOR.TelleTra.PCL.Services.Models.Common.ContactUs;
 using DALSALOR.TelleTra.PCL.Services.Models.Common.LocalStore;
 using DALSALOR.TelleTra.PCL.Services.Models.Tracking;
 using DALSALOR.TelleTra.PCL.Services.Services;
 using DALSALOR.TelleTra.PCL.Services.Utilities;
 using DALSALOR.TelleTra.PCL.Utilities.Handlers;
+using DALSALOR.TelleTra.PCL.Utilities.HttpConnections;
 using Xamarin.Forms;
 
 namespace DALSALOR.TelleTra.Forms.Views.Navigation
@@ -135,8 +140,24 @@ namespace DALSALOR.TelleTra.Forms.Views.Navigation
                         IsPresented = false;
                         await Navigation.PushAsync(new CountryLanguageSelectionPage());
                         break;
+                    case ViewNavigation.ContactUs:
+                    case ViewNavigation.CONTACT_DALSALOR:
+                        // The contact list of the selected locale gives the number to call.
+                        IsPresented = false;
+                        var contacts = await ServiceContainer.Resolve<IContacts>().GetContactsAsync<ContactDalsalorPhoneList>();
+                        var number = contacts?.Phone?.FirstOrDefault(phone => !string.IsNullOrEmpty(phone?.Number))?.Number;
+                        if (number != null)
+                        {
+                            Xamarin.Essentials.PhoneDialer.Open(number);
+                        }
+                        break;
+                    case ViewNavigation.DebugConfiguration:
+                    case ViewNavigation.DEBUG:
+                        IsPresented = false;
+                        await Navigation.PushAsync(new DebugPage(new DebugPageViewModel()));
+                        break;
                     default:
-                        // Contact, thank-a-hero and the debug configuration have no page in this app.
+                        // Thank-a-hero has no page, address or number in this app.
                         Logger.Debug($"Menu entry without a page: {navigation}");
                         IsPresented = false;
                         break;

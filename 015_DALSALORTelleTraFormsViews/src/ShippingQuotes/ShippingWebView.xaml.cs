@@ -4,6 +4,7 @@ using System.Diagnostics;
 using System.Threading.Tasks;
 using Microsoft.AppCenter.Analytics;
 using DALSALOR.TelleTra.Forms.Common.Utils;
+using DALSALOR.TelleTra.Forms.Common.Utils.WebViews;
 using DALSALOR.TelleTra.Forms.Views.DCO.AlternateAddress.AddressBook;
 using DALSALOR.TelleTra.Forms.Views.Common;
 using DALSALOR.TelleTra.PCL.Resources.Constants;
@@ -34,6 +35,7 @@ namespace DALSALOR.TelleTra.Forms.Views.ShippingQuotes
             Logger.Debug($"Loading: {option.ToString()}");
             ContainerView = shippingView;
             ContainerView.SetupWebview();
+            ContainerView.Source = ShipUtils.GetViewUrl(option, PCL.Services.Models.Common.LocalStore.AppValues.SelectedLocale);
             ContainerView.OnHandleRequest = HandleRequest;
             // Both subscriptions keep this page reachable from MessagingCenter until
             // OnPoppedOrRemoved removes them.

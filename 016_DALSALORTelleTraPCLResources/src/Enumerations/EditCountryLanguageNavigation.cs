@@ -7,10 +7,11 @@ namespace DALSALOR.TelleTra.PCL.Resources.Enumerations
         /// </summary>
         Country,
         Language,
-        // Spellings the callers use: new members first, then aliases of the member they mean.
-        EditCountry,
-        EditLanguage,
-        UpdateCountryValue,
-        UpdateLanguageValue
+        // Spellings the callers use, aliases of the member they mean: the list page is opened
+        // and answers under the name the selection page sends and listens for.
+        EditCountry = Country,
+        EditLanguage = Language,
+        UpdateCountryValue = Country,
+        UpdateLanguageValue = Language
     }
 }

@@ -22,7 +22,6 @@ namespace DALSALOR.TelleTra.PCL.Resources.Enumerations
         LoggedInContactSupport,
         LoggedInMyChoiceSocial,
         LoggedInSocial,
-        LoggedInUnRegistered,
         Login,
         MYCHOICE,
         MY_CHOICE_EXCLUSIVE_LOGGEDIN,
@@ -52,6 +51,7 @@ namespace DALSALOR.TelleTra.PCL.Resources.Enumerations
         LOGGED_IN_SOCIAL = LoggedInSocialNoMyChoice,
         LOGGED_IN_SOCIAL_MC = LoggedInSocialMyChoice,
         LOGGED_OUT = LoggedOut,
-        LoggedOutState = LoggedOut
+        LoggedOutState = LoggedOut,
+        LoggedInUnRegistered = LoggedOut
     }
 }

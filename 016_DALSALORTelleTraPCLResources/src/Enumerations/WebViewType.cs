@@ -38,20 +38,21 @@ namespace DALSALOR.TelleTra.PCL.Resources.Enumerations
         EnrollSimpleEmailSubscriberPage,
         EnrollSubscriberPage,
         Enrollment,
-        History,
         JSWebView,
         Lanribex,
-        Price,
         REGISTRATION_NAV_ADDRESS,
         REGISTRATION_NAV_BILLING_PIN,
         REGISTRATION_NAV_SIMPLE_EMAIL_REGISTER,
         REGISTRATION_NO_MYCHOICE,
-        SHIPPING,
-        SHIPPING_HISTORY,
         SSO,
-        Shipping,
         ShippingLabel,
         SignUpMyChoice,
-        mychoicetier
+        mychoicetier,
+        // The shipping pages' other spellings: ship, its history and the quote (rates) page.
+        Shipping = Ship,
+        SHIPPING = Ship,
+        History = ShipHistory,
+        SHIPPING_HISTORY = ShipHistory,
+        Price = Quote
     }
 }

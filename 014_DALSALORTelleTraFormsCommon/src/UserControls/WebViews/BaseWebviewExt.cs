@@ -74,9 +74,6 @@ namespace DALSALOR.TelleTra.Forms.Common.UserControls.WebViews
                     return EulaUtils.EulaShouldLoadUrlInView(this, url);
                 case WebviewType.Ship:
                 case WebviewType.ShipHistory:
-                case WebviewType.Shipping:
-                case WebviewType.SHIPPING:
-                case WebviewType.SHIPPING_HISTORY:
                 case WebviewType.Quote:
                     return ShipUtils.ShouldLoadUrlInView(this, url);
                 case WebviewType.FollowMyDelivery:
