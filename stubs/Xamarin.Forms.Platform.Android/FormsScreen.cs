@@ -126,7 +126,7 @@ namespace Xamarin.Forms.Platform.Android
 					yield return x;
 				yield break;
 			}
-			if (e is ContentView || e is TemplatedView)
+			if (e is ContentView || e is TemplatedView || (e is Layout && e.GetType ().Assembly != typeof (Element).Assembly))
 				foreach (var kv in NamesOf (e))
 					names [kv.Key] = kv.Value;
 			var node = Describe (e, names);
@@ -237,6 +237,9 @@ namespace Xamarin.Forms.Platform.Android
 			case Entry en:
 				node.Text = string.IsNullOrEmpty (en.Text) ? (en.Placeholder == null ? "" : "hint: " + en.Placeholder) : (en.IsPassword ? new string ('*', en.Text.Length) : en.Text);
 				node.Tap = () => en.Focus ();
+				break;
+			case WebView wv:
+				node.Text = (wv.Source as UrlWebViewSource)?.Url;
 				break;
 			case Editor ed:
 				node.Text = string.IsNullOrEmpty (ed.Text) ? (ed.Placeholder == null ? "" : "hint: " + ed.Placeholder) : ed.Text;
