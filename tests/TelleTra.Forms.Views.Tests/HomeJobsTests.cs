@@ -1,0 +1,193 @@
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using System.Threading.Tasks;
+using DALSALOR.TelleTra.Forms.Common.UserControls;
+using DALSALOR.TelleTra.Forms.Views;
+using DALSALOR.TelleTra.Forms.Views.CountryLanguageSelection;
+using DALSALOR.TelleTra.Forms.Views.Navigation;
+using DALSALOR.TelleTra.Forms.Views.ShippingQuotes;
+using DALSALOR.TelleTra.Forms.Views.Tracking;
+using DALSALOR.TelleTra.Forms.Views.ViewModels.CountrySelector;
+using DALSALOR.TelleTra.Forms.Views.ViewModels.DeliveryPlanner;
+using DALSALOR.TelleTra.Forms.Views.ViewModels.StartUp;
+using DALSALOR.TelleTra.Forms.Views.Views.Homepage;
+using DALSALOR.TelleTra.Forms.Views.StartUp;
+using DALSALOR.TelleTra.PCL.Resources.Enumerations;
+using DALSALOR.TelleTra.PCL.Services.Definitions;
+using DALSALOR.TelleTra.PCL.Services.Manager;
+using DALSALOR.TelleTra.PCL.Services.Models.Database;
+using DALSALOR.TelleTra.PCL.Services.Models.DeliveryPlanner;
+using Xamarin.Forms;
+using Xamarin.Forms.Internals;
+using Xunit;
+
+namespace TelleTra.Forms.Views.Tests
+{
+    /// <summary>
+    /// Jobs of the home page and the menu, through the pages the app builds (the menu shell with
+    /// its home page, started offline so the splash stops at the shell).
+    /// </summary>
+    public class HomeJobsTests
+    {
+        private const string TRACKING_NUMBER = "1ZX1R1701390295764";
+
+        [Fact]
+        public async Task TrackCard_TapOpensItsDetails_HideHidesIt()
+        {
+            var cards = new CardsKept();
+            var viewModel = StartAtHome(cards);
+            await ServiceContainer.Resolve<ITrackingDbService>().SaveItemAsync(
+                new TrackingItem { TrackingNumber = TRACKING_NUMBER, CurrentStatus = "005", StatusDescription = "On the Way", TimeStamp = System.DateTime.Now });
+            var trackTab = new TrackTab { BindingContext = viewModel };
+            await viewModel.RefreshTrackTabAsync();
+
+            var open = Card(trackTab).GestureRecognizers.OfType<TapGestureRecognizer>().Single();
+            open.Command.Execute(open.CommandParameter);
+            await Until(() => App.NavigationService.CurrentPage is TrackDetailsPage);
+            Assert.IsType<TrackDetailsPage>(App.NavigationService.CurrentPage);
+
+            // A MyChoice shipment card offers hiding; the confirmation is answered yes.
+            var shipment = new HomePageCardData
+            {
+                TrackingNumber = TRACKING_NUMBER,
+                CardType = HomePageCardType.Shipment,
+                HasShowHidePackageOption = true,
+                Shipment = new MCShipment { TrackingNumber = TRACKING_NUMBER }
+            };
+            viewModel.HomepageTrackCardData = new ObservableCollection<HomePageCardData> { shipment };
+            Xamarin.Forms.MessagingCenter.Subscribe<Page, AlertArguments>(this, Page.AlertSignalName, (page, alert) => alert.SetResult(true));
+            // Alerts reach the platform once the page is shown on it.
+            foreach (var page in ((NavigationPage)((MainMasterDetailNav)Application.Current.MainPage).Detail).Navigation.NavigationStack.ToList())
+                typeof(VisualElement).GetProperty("IsPlatformEnabled", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic)
+                    .SetValue(page, true);
+            var hide = Descendants(Card(trackTab)).OfType<Button>().Single(button => button.AutomationId == "HidePackageButton");
+            Assert.True(hide.IsVisible);
+            hide.Command.Execute(hide.CommandParameter);
+            await Until(() => cards.Hidden.Count > 0);
+            Xamarin.Forms.MessagingCenter.Unsubscribe<Page, AlertArguments>(this, Page.AlertSignalName);
+            Assert.True(shipment.IsHidden);
+            Assert.Contains(TRACKING_NUMBER, cards.Hidden);
+        }
+
+        [Fact]
+        public async Task EmptyTrackingNumber_FieldShowsItsMessage()
+        {
+            var viewModel = StartAtHome(new CardsKept());
+            var home = (HomePage)App.NavigationService.CurrentPage;
+            var field = Descendants(home).OfType<EditFieldExt>().Single(f => f.DataSource == viewModel.TrackNumberFieldData);
+
+            viewModel.TrackingEntryCompletedCommand.Execute(null);
+            await Task.Delay(100);
+
+            Assert.Equal("Enter tracking number", viewModel.TrackNumberFieldData.UserMessage);
+            Assert.Equal("Enter tracking number", field.ErrorMessage);
+        }
+
+        [Fact]
+        public async Task CountryPickedOnTheList_ComesBackToTheSelection()
+        {
+            StartAtHome(new CardsKept());
+            var selection = new CountryLanguageSelectionPage();
+            await App.NavigationService.PushAsync(selection);
+            var selectionViewModel = (CountryLanguageSelectionViewModel)selection.ViewModel;
+
+            selectionViewModel.CountrySelectorCommand.Execute(null);
+            await Task.Delay(100);
+            var list = Assert.IsType<SupportedCountryListPage>(App.NavigationService.CurrentPage);
+            var listViewModel = (SupportedCountryListViewModel)list.ViewModel;
+            Assert.True(listViewModel.IsSupportedCountryOption);
+            listViewModel.SupportedCountryListTapped.Execute(listViewModel.SupportedCountryList.First(c => c.Code == "IT"));
+            await Task.Delay(1200);
+
+            Assert.Equal("IT", selectionViewModel.CountrySelected);
+        }
+
+        [Fact]
+        public void ShipPage_GetsItsAddress()
+        {
+            StartAtHome(new CardsKept());
+
+            var ship = new ShippingWebView(WebviewType.Shipping);
+            var quote = new ShippingWebView(WebviewType.Quote);
+
+            Assert.Contains("/ums/m.ship?", ship.ContainerView.WebView.Source);
+            Assert.Contains("ActionOriginPair=Ship___MobileStartSession", ship.ContainerView.WebView.Source);
+            Assert.Contains("/mobile/ratetnthome?", quote.ContainerView.WebView.Source);
+        }
+
+        /// <summary>
+        /// Starts the app offline with the terms accepted and the onboarding shown: the menu shell
+        /// with the home page; returns the home page's view model.
+        /// </summary>
+        private static HomePageViewModel StartAtHome(ICardPreferenceService cards)
+        {
+            FormsTestPlatform.Reset(online: false);
+            FormsTestPlatform.Preferences.SetBool("User_Accepted_Eula", true);
+            FormsTestPlatform.Preferences.SetString("APP_ONBOARDINGCARDS_VERSION", "ONBOARDING_VERSION_1");
+            ServiceContainer.Register<ISoftInputService>(new NoKeyboard());
+            ServiceContainer.Register<ICardPreferenceService>(cards);
+            ServiceContainer.Register<ITagManagementService>(new NoTags());
+            ServiceContainer.Register<IVoiceOverService>(new NoTags());
+            ServiceContainer.Register<IVirtualAssistantService>(new NoTags());
+
+            var app = new App(null);
+            var splash = (SplashViewModel)((SplashPage)app.MainPage).BindingContext;
+            splash.IsDotAnimationVisible = true;
+            ServiceContainer.Resolve<ITrackingDbService>().InitAsync().GetAwaiter().GetResult();
+            splash.LoadOnBoardingPages().GetAwaiter().GetResult();
+
+            var shell = (MainMasterDetailNav)Application.Current.MainPage;
+            return (HomePageViewModel)((HomePage)((NavigationPage)shell.Detail).CurrentPage).ViewModel;
+        }
+
+        /// <summary>
+        /// The first card of the track tab's list, as its row shows it.
+        /// </summary>
+        private static Frame Card(TrackTab trackTab)
+        {
+            var cell = (ViewCell)((ITemplatedItemsView<Cell>)trackTab.Content).TemplatedItems[0];
+            return (Frame)((IElementController)cell.View).LogicalChildren.OfType<HomepageCardView>().Single().Content;
+        }
+
+        private static async Task Until(System.Func<bool> done)
+        {
+            for (int i = 0; i < 50 && !done(); i++)
+                await Task.Delay(100);
+        }
+
+        private static IEnumerable<Element> Descendants(Element element)
+        {
+            foreach (var child in ((IElementController)element).LogicalChildren)
+            {
+                yield return child;
+                foreach (var descendant in Descendants(child))
+                    yield return descendant;
+            }
+        }
+
+        private sealed class NoKeyboard : ISoftInputService
+        {
+            public void SetSoftInputMode(int mode) { }
+            public void HideKeyboard() { }
+        }
+
+        private sealed class NoTags : ITagManagementService, IVoiceOverService, IVirtualAssistantService
+        {
+            public void Init() { }
+            public void InvokeVirtualAssistant(Dictionary<string, string> trackingContext, DALSALOR.TelleTra.PCL.Services.Models.Common.Locale locale, AppStartMode startMode) { }
+            public DALSALOR.TelleTra.PCL.Services.Models.Tracking.TrackRequestInfo GetTrackRequestInfo() => null;
+            public bool IsVoiceOverEnabled => false;
+            public void PostNotification(VoiceOverType voiceOverType, string announcement) { }
+            public void TrackView(string viewname, Dictionary<string, object> data) { }
+            public void TrackEvent(string eventname, Dictionary<string, object> data) { }
+        }
+
+        private sealed class CardsKept : ICardPreferenceService
+        {
+            public List<string> Hidden { get; } = new List<string>();
+            public bool IsShipmentHidden(string trackingNumber) => Hidden.Contains(trackingNumber);
+            public void SaveHiddenShipment(string trackingNumber) => Hidden.Add(trackingNumber);
+        }
+    }
+}
