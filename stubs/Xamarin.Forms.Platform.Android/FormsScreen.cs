@@ -117,6 +117,8 @@ namespace Xamarin.Forms.Platform.Android
 			}
 		}
 
+		static IEnumerable<Element> Descendants (Element e) => Children (e).SelectMany (c => new [] { c }.Concat (Descendants (c)));
+
 		static IEnumerable<Element> Children (Element e) => ((IElementController) e).LogicalChildren.ToList ();
 
 		static IEnumerable<(Node, int)> WalkElement (Element e, int depth, Dictionary<Element, string> names)
@@ -402,6 +404,11 @@ namespace Xamarin.Forms.Platform.Android
 				return true;
 			case Switch sw:
 				sw.IsToggled = text == "on" || text == "true";
+				return true;
+			case View field when Descendants (field).OfType<InputView> ().FirstOrDefault () is InputView inner:
+				// A form field control: its text goes into the entry it holds.
+				inner.Focus ();
+				inner.Text = text;
 				return true;
 			}
 			return false;
