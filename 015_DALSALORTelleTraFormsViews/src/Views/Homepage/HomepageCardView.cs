@@ -54,7 +54,7 @@ namespace DALSALOR.TelleTra.Forms.Views.Views.Homepage
                             Children =
                             {
                                 CardButton(AppStringResources.edit_nickname, "EditNickNameCommand", "EditNicknameButton"),
-                                CardButton(AppStringResources.app_share, "ShareIconCommand", "ShareButton"),
+                                CardButton("Share", "ShareIconCommand", "ShareButton"),
                                 hideButton,
                                 moreOptionsButton
                             }
