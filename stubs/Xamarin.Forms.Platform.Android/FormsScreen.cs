@@ -149,6 +149,10 @@ namespace Xamarin.Forms.Platform.Android
 					.Concat (new [] { list.FooterElement }.SelectMany (f => f == null ? Enumerable.Empty<(Node, int)> () : WalkElement (f, inner, names)));
 				foreach (var x in rows)
 					yield return x;
+				// A footer view (controls under the rows) is on the screen too.
+				if (lv.Footer is Element footer)
+					foreach (var x in WalkElement (footer, inner, names))
+						yield return x;
 				yield break;
 			}
 			if (e is ItemsView iv) {
@@ -241,6 +245,9 @@ namespace Xamarin.Forms.Platform.Android
 			case Entry en:
 				node.Text = string.IsNullOrEmpty (en.Text) ? (en.Placeholder == null ? "" : "hint: " + en.Placeholder) : (en.IsPassword ? new string ('*', en.Text.Length) : en.Text);
 				node.Tap = () => en.Focus ();
+				break;
+			case WebView wv:
+				node.Text = (wv.Source as UrlWebViewSource)?.Url;
 				break;
 			case Editor ed:
 				node.Text = string.IsNullOrEmpty (ed.Text) ? (ed.Placeholder == null ? "" : "hint: " + ed.Placeholder) : ed.Text;
@@ -419,6 +426,11 @@ namespace Xamarin.Forms.Platform.Android
 				return true;
 			case Switch sw:
 				sw.IsToggled = text == "on" || text == "true";
+				return true;
+			case View field when Descendants (field).OfType<InputView> ().FirstOrDefault () is InputView inner:
+				// A form field control: its text goes into the entry it holds.
+				inner.Focus ();
+				inner.Text = text;
 				return true;
 			}
 			return false;
