@@ -498,31 +498,4 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Activity
             public void ResumeAnalysis() => IsAnalysing = true;
         }
     }
-
-    /// <summary>
-    /// Package status codes the scan screen compares inventory rows with (two-digit strings).
-    /// </summary>
-    public enum ItemPackageState
-    {
-        DROPPEDOFF = 8,
-        INVALID = 9
-    }
-
-    public enum PackageStatusCode
-    {
-        INVENTORY = 1
-    }
-
-    public enum InventoryStatus
-    {
-        Stored = 3
-    }
-
-    /// <summary>
-    /// The metadata kinds the scan screen reads from the configuration (MetaDataProvider).
-    /// </summary>
-    public enum ProviderMetaDataType
-    {
-        Pickup = 5
-    }
 }

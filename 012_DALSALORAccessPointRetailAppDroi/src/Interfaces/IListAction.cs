@@ -7,12 +7,4 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Interfaces
     {
         void ItemClickAction(object data, int _group, int _child);
     }
-
-    /// <summary>
-    /// A label of the reprint list was chosen.
-    /// </summary>
-    public interface IReprintAdapterAction
-    {
-        void OnClickedItemToReprint(int pos, string uniqueValue);
-    }
 }

@@ -1,5 +1,4 @@
 using System;
-using Xamarin.Forms;
 
 namespace DALSALOR.TelleTra.Forms.Common.UserControls
 {
@@ -15,12 +14,5 @@ namespace DALSALOR.TelleTra.Forms.Common.UserControls
             set => base.FontAttributes = Enum.TryParse(value, true, out Xamarin.Forms.FontAttributes attributes)
                 ? attributes : Xamarin.Forms.FontAttributes.None;
         }
-    }
-
-    /// <summary>
-    /// Bindable object that a FormattedString can point back at through its Wrapper.
-    /// </summary>
-    public class BindableFormattedString : BindableObject
-    {
     }
 }

@@ -9,16 +9,4 @@ namespace DALSALOR.TelleTra.PCL.Services.Models.Common
 
         public DALSALORSecurityServiceAccessToken ServiceAccessToken { get; set; }
     }
-
-    public class DALSALORSecurityUsernameToken
-    {
-        public string Username { get; set; }
-
-        public string Password { get; set; }
-    }
-
-    public class DALSALORSecurityServiceAccessToken
-    {
-        public string AccessLicenseNumber { get; set; }
-    }
 }

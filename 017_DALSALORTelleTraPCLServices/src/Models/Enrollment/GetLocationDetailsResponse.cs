@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Xml.Serialization;
 using Newtonsoft.Json;
 using DALSALOR.TelleTra.PCL.Services.Models.Common;
@@ -24,5 +25,24 @@ namespace DALSALOR.TelleTra.PCL.Services.Models.Enrollment
     {
         public string Latitude { get; set; }
         public string Longitude { get; set; }
+    }
+
+    /// <summary>
+    /// Details of retail (Access Point) locations.
+    /// </summary>
+    public class GetLocationDetailsResponse
+    {
+        public ResponseType Response { get; set; }
+
+        [JsonConverter(typeof(JsonWebServiceResponseConvert<RetailLocationDetailsType>))]
+        public List<RetailLocationDetailsType> RetailLocationDetails { get; set; }
+
+        /// <summary>
+        /// The details of the location with that id, or null.
+        /// </summary>
+        public RetailLocationDetailsType getLocationDetail(string locationId)
+        {
+            return RetailLocationDetails?.Find(x => x?.LocationID == locationId);
+        }
     }
 }

@@ -14,12 +14,4 @@ namespace DALSALOR.TelleTra.PCL.Services.Models.Enrollment
             return new MCECodeDescriptionType { Code = Code, Description = Description };
         }
     }
-
-    /// <summary>
-    /// Leave-at code that also says whether an adult signature is then required ("true"/"false").
-    /// </summary>
-    public class MCECodeDescriptionASRType : MCECodeDescriptionType
-    {
-        public string AsrRequiredIndicator { get; set; }
-    }
 }

@@ -17,14 +17,4 @@ namespace DALSALOR.TelleTra.PCL.Services.Models.Locator
 
         public TransportationPickUpScheduleType TransportationPickUpSchedule { get; set; }
     }
-
-    /// <summary>
-    /// A service offered at a location.
-    /// </summary>
-    public class ServiceOfferingType
-    {
-        public string Code { get; set; }
-
-        public string Description { get; set; }
-    }
 }

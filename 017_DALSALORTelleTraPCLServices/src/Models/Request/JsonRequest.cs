@@ -1,5 +1,4 @@
 using Newtonsoft.Json;
-using Newtonsoft.Json.Converters;
 using Newtonsoft.Json.Linq;
 using DALSALOR.TelleTra.PCL.Services.Models.Common;
 
@@ -41,43 +40,6 @@ namespace DALSALOR.TelleTra.PCL.Services.Models.Request
                 body.Add(WebServiceRequest.GetType().Name, JToken.FromObject(WebServiceRequest, serializer));
             }
             return body.ToString(Formatting.None);
-        }
-    }
-
-    /// <summary>
-    /// Envelope for the locator endpoint: the body is {"LocatorRequest": {...}}.
-    /// </summary>
-    public class JsonRequestForLocator
-    {
-        public WebServiceRequest LocatorRequest { get; set; }
-
-        public string ConvertToJson<T>() where T : JsonRequestForLocator
-        {
-            var serializer = JsonRequestSerializer.Create();
-            var body = new JObject();
-            if (LocatorRequest != null)
-            {
-                body.Add(nameof(LocatorRequest), JToken.FromObject(LocatorRequest, serializer));
-            }
-            return body.ToString(Formatting.None);
-        }
-    }
-
-    /// <summary>
-    /// Writer settings shared by the request envelopes: member names as declared, nulls left out,
-    /// enums as their names.
-    /// </summary>
-    internal static class JsonRequestSerializer
-    {
-        internal static JsonSerializer Create()
-        {
-            var serializer = new JsonSerializer
-            {
-                NullValueHandling = NullValueHandling.Ignore,
-                DateTimeZoneHandling = DateTimeZoneHandling.Utc
-            };
-            serializer.Converters.Add(new StringEnumConverter());
-            return serializer;
         }
     }
 }

@@ -1,0 +1,8 @@
+namespace DALSALOR.AccessPoint.RetailApp.Models
+{
+    public enum MessageSortOrder
+    {
+        Ascending,
+        Descending
+    }
+}

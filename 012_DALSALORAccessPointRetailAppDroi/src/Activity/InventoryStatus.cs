@@ -1,0 +1,7 @@
+namespace DALSALOR.AccessPoint.RetailApp.Droid.Activity
+{
+    public enum InventoryStatus
+    {
+        Stored = 3
+    }
+}

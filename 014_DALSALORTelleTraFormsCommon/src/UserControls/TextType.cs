@@ -1,0 +1,11 @@
+namespace DALSALOR.TelleTra.Forms.Common.UserControls
+{
+    /// <summary>
+    /// Text presets for controls that take their font from FontResources.GetFont.
+    /// </summary>
+    public enum TextType
+    {
+        HeaderText,
+        SubText
+    }
+}

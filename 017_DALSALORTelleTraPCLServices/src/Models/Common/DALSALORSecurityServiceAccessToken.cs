@@ -1,0 +1,7 @@
+namespace DALSALOR.TelleTra.PCL.Services.Models.Common
+{
+    public class DALSALORSecurityServiceAccessToken
+    {
+        public string AccessLicenseNumber { get; set; }
+    }
+}
