@@ -246,9 +246,6 @@ namespace Xamarin.Forms.Platform.Android
 				node.Text = string.IsNullOrEmpty (en.Text) ? (en.Placeholder == null ? "" : "hint: " + en.Placeholder) : (en.IsPassword ? new string ('*', en.Text.Length) : en.Text);
 				node.Tap = () => en.Focus ();
 				break;
-			case WebView wv:
-				node.Text = (wv.Source as UrlWebViewSource)?.Url;
-				break;
 			case Editor ed:
 				node.Text = string.IsNullOrEmpty (ed.Text) ? (ed.Placeholder == null ? "" : "hint: " + ed.Placeholder) : ed.Text;
 				node.Tap = () => ed.Focus ();
@@ -295,8 +292,9 @@ namespace Xamarin.Forms.Platform.Android
 				node.Text = ec.Label + ": " + ec.Text;
 				break;
 			case WebView wv:
-				// The address its renderer loaded into the native web view.
-				node.Text = ((Platform.GetRenderer (wv) as WebViewRenderer)?.Control)?.Url;
+				// The address its renderer loaded into the native web view, and the page's text.
+				var web = (Platform.GetRenderer (wv) as WebViewRenderer)?.Control;
+				node.Text = web == null ? (wv.Source as UrlWebViewSource)?.Url : (web.Url + " " + web.HostPageText).Trim ();
 				break;
 			case ListView _:
 			case ItemsView _:

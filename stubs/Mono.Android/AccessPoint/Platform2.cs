@@ -450,6 +450,8 @@ namespace Android.Webkit
 		}
 
 		// The screen print shows the page as text: no scripts, styles or tags.
+		public string HostPageText => HostText;
+
 		internal override string HostText {
 			get {
 				if (HostHtml == null)
