@@ -207,6 +207,7 @@ using DALSALOR.TelleTra.Forms.Common.Utils.Tracking;
         private async Task UpdateTrackingStatusToDatabase(TrackingItem item, PCL.Services.Models.Common.Locale locale)
         {
             string trackingNumber = item?.TrackingNumber;
+            TrackingItem stored = item;
 
             if (!string.IsNullOrEmpty(trackingNumber))
             {
@@ -234,6 +235,9 @@ using DALSALOR.TelleTra.Forms.Common.Utils.Tracking;
                 // If the lookup gave no valid response for a non-"N" entry, the original item is
                 // saved again unchanged.
                 item.TrackingNumber = trackingNumber;
+                // The row is updated by its key, and the user's nickname stays with it.
+                item.ID = stored.ID;
+                item.NickName = stored.NickName;
                 await SaveToDatabase(item);
             }
         }
