@@ -37,6 +37,9 @@ namespace TelleTraBackend
 
         public BackendState State { get; }
 
+        /// <summary>Writes each /rest call's path and request key to the console (the program sets it).</summary>
+        public bool Log { get; set; }
+
         /// <summary>http://host:port, without a trailing slash.</summary>
         public string Url { get; private set; }
 
@@ -95,6 +98,8 @@ namespace TelleTraBackend
                 return Results.BadRequest();
             }
             var pair = (body as JsonObject)?.FirstOrDefault(p => p.Key != "DALSALORSecurity");
+            if (Log)
+                Console.WriteLine(context.Request.Path + " " + pair?.Key);
             if (pair?.Key == null || !_rest.TryGetValue(pair.Value.Key, out var handler))
                 return Results.NotFound();
             object answer;

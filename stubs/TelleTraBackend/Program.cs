@@ -26,6 +26,7 @@ namespace TelleTraBackend
             }
             using (var backend = Backend.Start(port, BackendState.LoadSeed(seed)))
             {
+                backend.Log = true;
                 Console.WriteLine("TelleTra backend at " + backend.Url);
                 foreach (var user in backend.State.Users)
                     Console.WriteLine("user " + user.UserId + " / " + user.Password

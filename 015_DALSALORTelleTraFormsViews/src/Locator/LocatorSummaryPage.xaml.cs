@@ -22,6 +22,10 @@ namespace DALSALOR.TelleTra.Forms.Views.Locator
                   disposeOptions: DisposeOptions.OnPoppedOrRemoved | DisposeOptions.IncludeBaseViewModel)
         {
             InitializeComponent();
+            // The XAML row template reads members no location has (GlobalContentLocator.*), and a
+            // list needs cells: the rows are the tablet page's location cells.
+            ListOfLocationsView.ClearValue(ListView.ItemTemplateProperty);
+            ListOfLocationsView.ItemTemplate = new DataTemplate(typeof(LocationSummaryOptionCell));
             AccessibilityAdditions();
             // The delegate is set at construction, before the view model can request any map move.
             this.ViewModel = new LocatorSummaryPageViewModel(ServiceContainer.Resolve<ILocatorService>(false), ServiceContainer.Resolve<IDeviceOperations>(false))
