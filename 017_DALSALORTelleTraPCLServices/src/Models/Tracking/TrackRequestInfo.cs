@@ -12,7 +12,8 @@ namespace DALSALOR.TelleTra.PCL.Services.Models.Tracking
         public string TrackingNumber { get; set; }
         public string NickName { get; set; }
         public bool HasUserEnteredTrackingNumber { get; set; }
-        public HomePageCardType homePageCardType { get; set; }
+        // None unless the track was opened from a home card (whose type is set).
+        public HomePageCardType homePageCardType { get; set; } = HomePageCardType.None;
         public ContactInfo contactInfo { get; set; }
     }
 }
