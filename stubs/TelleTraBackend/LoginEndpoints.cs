@@ -37,7 +37,7 @@ namespace TelleTraBackend
                 user.Password = password;
                 user.PasswordExpired = false;
                 user.TemporaryPassword = null;
-                return new { LoginChangePasswordResponse = Answer(state, user, user.MustAcceptTerms ? "10" : "0") };
+                return new { LoginChangePasswordResponse = Answer(state, user, "0") };
             });
             backend.Rest("RestoreUserIDsRequest", (request, context) =>
             {
@@ -143,9 +143,8 @@ namespace TelleTraBackend
             };
             if (user == null)
                 return new { Response = Backend.Status(), LoginResponse = new { ResponseCode = new { Code = code, Description = description } } };
+            // A session that must still accept terms or change its password reads its own profile.
             var tokens = state.OpenSession(user);
-            if (code != "0")
-                state.SignedIn = null;
             return new
             {
                 Response = Backend.Status(),

@@ -39,6 +39,11 @@ namespace DALSALOR.TelleTra.PCL.Services.Utilities
         {
             var retValue = new object();
 
+            // A null (as the app's own cache writes an unset list) stays null.
+            if (reader.TokenType == JsonToken.Null)
+            {
+                return null;
+            }
             if (reader.TokenType == JsonToken.StartObject || reader.TokenType == JsonToken.String)
             {
                 // A lone object or string is wrapped as a one-item list, so callers always receive
