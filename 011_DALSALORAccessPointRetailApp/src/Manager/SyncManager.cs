@@ -825,7 +825,8 @@ namespace DALSALOR.AccessPoint.RetailApp.Manager
             var settingsModel = Utility.GetSettings("LastManualRefreshTimestamp");
             if (settingsModel != null && !string.IsNullOrEmpty(settingsModel.Value))
             {
-                return DateTime.Parse(settingsModel.Value, CultureInfo.CurrentCulture);
+                // Both writers store the time as ticks.
+                return new DateTime(long.Parse(settingsModel.Value, CultureInfo.InvariantCulture));
             }
             return null;
         }

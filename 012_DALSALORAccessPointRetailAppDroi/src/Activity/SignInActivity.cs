@@ -7,6 +7,7 @@ using Android.Preferences;
 using Android.Widget;
 using Microsoft.Practices.Unity;
 using DALSALOR.AccessPoint.RetailApp.Droid.Activity.Base;
+using DALSALOR.AccessPoint.RetailApp.Droid.CustomControl;
 using DALSALOR.AccessPoint.RetailApp.Interface;
 using DALSALOR.AccessPoint.RetailApp.Utils;
 
@@ -68,8 +69,22 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Activity
             OpenHome();
         }
 
-        private void OpenHome()
+        private async void OpenHome()
         {
+            // Home reads the access point profile, which the first full sync downloads.
+            ISyncManager syncManager = App.Container.Resolve<ISyncManager>();
+            if (syncManager.GetAccessPointState() == ProgramState.PENDING)
+            {
+                CustomProgressDialog progressDialog = GetProgressDialog(Resources.GetString(Resource.String.please_wait));
+                progressDialog.Show();
+                var response = await syncManager.PerformManualSync(true);
+                progressDialog.Dismiss();
+                if (syncManager.GetAccessPointState() == ProgramState.PENDING)
+                {
+                    HandleAlertResponse(response?.ErrorMessage ?? Resources.GetString(Resource.String.alert_message_network_failure));
+                    return;
+                }
+            }
             App.Container.Resolve<ILogger>().Log(LogLevel.Info, "NavigateLog: Signed in to " + Utility.GetAccessPointID());
             StartActivity(new Intent(this, typeof(HomeActivity)));
         }

@@ -49,7 +49,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Webservice
         static async Task<string> Post(string apiKey, string content, string mediaType)
         {
             var config = App.Container.Resolve<IAppConfig>();
-            var url = config.GetAPIUrl(apiKey);
+            var url = config.GetProperty("RestApiBaseUrl") + config.GetAPIUrl(apiKey);
             using (var message = new HttpRequestMessage(HttpMethod.Post, url))
             {
                 message.Content = new StringContent(content, Encoding.UTF8, mediaType);

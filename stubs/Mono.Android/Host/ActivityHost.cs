@@ -257,10 +257,14 @@ namespace Android.App
 				}
 			}
 			Destroy (activity);
-			if (stack.Count == 0) {
-				IsClosed = true;
-				Output.WriteLine ("[app closed]");
-			}
+			// A start on its way (FinishAffinity, then StartActivity) still happens, as on Android.
+			if (stack.Count == 0)
+				Loop.Post (() => {
+					if (stack.Count == 0 && pendingStarts == 0) {
+						IsClosed = true;
+						Output.WriteLine ("[app closed]");
+					}
+				});
 		}
 
 		// The back key: the top dialog first, else the current activity.

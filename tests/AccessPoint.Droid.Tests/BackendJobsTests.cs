@@ -1,0 +1,285 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Threading.Tasks;
+using AccessPointBackend;
+using Android.App;
+using Android.Content;
+using DALSALOR.AccessPoint.RetailApp;
+using DALSALOR.AccessPoint.RetailApp.AppConfig;
+using DALSALOR.AccessPoint.RetailApp.Droid.Activity;
+using DALSALOR.AccessPoint.RetailApp.Droid.Webservice;
+using DALSALOR.AccessPoint.RetailApp.Entity;
+using DALSALOR.AccessPoint.RetailApp.Interface;
+using DALSALOR.AccessPoint.RetailApp.Models;
+using DALSALOR.AccessPoint.RetailApp.Repository;
+using DALSALOR.AccessPoint.RetailApp.Utils;
+using SQLite;
+using Xunit;
+
+// The app keeps its container and the host its activities in statics: one test at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace AccessPoint.Droid.Tests
+{
+    /// <summary>
+    /// A device already commissioned by the test's own setup (the DeviceInfo row and the access
+    /// licence setting the commissioning would have saved), its app pointed at the backend stand-in
+    /// through a pushed config, started from the launcher and signed in.
+    /// </summary>
+    public sealed class CommissionedDevice : IDisposable
+    {
+        public const string DeviceId = "D-SN-TEST";
+
+        public CommissionedDevice()
+        {
+            Backend = AccessPointBackend.Backend.Start(0);
+            ActivityHost.DataDirectory = Path.Combine(Path.GetTempPath(), "accesspoint-backend-tests-" + Guid.NewGuid().ToString("N"));
+            string pushed = Directory.CreateDirectory(Path.Combine(ActivityHost.DataDirectory, "external", "DALSALOR")).FullName;
+            using (var stream = typeof(App).Assembly.GetManifestResourceStream("DALSALOR.AccessPoint.RetailApp.AppConfig.Production.AppConfig.xml"))
+                File.WriteAllText(Path.Combine(pushed, "AppConfig.xml"), new StreamReader(stream).ReadToEnd().Replace("http://127.0.0.1:5090", Backend.BaseUrl));
+            using (var database = new SQLiteConnection(Path.Combine(Directory.CreateDirectory(Path.Combine(ActivityHost.DataDirectory, "files")).FullName, "DALSALORDatabase.db3")))
+            {
+                database.CreateTable<DeviceInfo>();
+                database.CreateTable<Settings>();
+                database.Insert(new DeviceInfo { DeviceId = DeviceId, SerialNo = "SN-TEST", ModelNo = "TC52", AccessPointID = Backend.State.AccessPointID });
+                database.Insert(new Settings { Key = "AccessLicense", Value = "AL-TEST" });
+            }
+            ActivityHost.Output = TextWriter.Null;
+            ActivityHost.Launch(typeof(SplashActivity).Assembly);
+            AccessPointHost.Until(() => ActivityHost.CurrentActivity is SignInActivity);
+            // The container lives once per process: the app's config repository is made afresh so
+            // that it reads this device's pushed config.
+            App.Container.RegisterInstance<IAppConfig>(new AppConfigRepository(DEPLOYMENT_ENV.PROD, App.Container.Resolve<IEncryptionHelper>()));
+            AccessPointHost.Settle();
+            ActivityHost.Tap("btnSignIn");
+            SignedIn = AccessPointHost.Until(() => ActivityHost.CurrentActivity is HomeActivity);
+            AccessPointHost.DismissAlerts();
+        }
+
+        public Backend Backend { get; }
+
+        public bool SignedIn { get; }
+
+        public Package Package(string trackingNumber) => Backend.State.Packages.First(x => x.TrackingNumber == trackingNumber);
+
+        public static T Resolve<T>() => App.Container.Resolve<T>();
+
+        /// <summary>Runs a manager call off the UI loop, as the screens' tasks do.</summary>
+        public static T Call<T>(Func<Task<T>> call) => Task.Run(call).GetAwaiter().GetResult();
+
+        public static ScanDetails Scan(string trackingNumber, ScanModule module) => new ScanDetails
+        {
+            Barcode = new BarcodeBase(trackingNumber, module, BarcodeType.TrackingNumber),
+            ScanType = Utility.GetScanTypeCode(module),
+            ScanTime = DateTime.Now,
+            Carrier = new Carrier { CarrierType = CarrierType.DALSALOR },
+            DetectedCarriers = new List<Carrier>()
+        };
+
+        public void Dispose() => Backend.Dispose();
+    }
+
+    public class BackendJobsTests : IClassFixture<CommissionedDevice>
+    {
+        private readonly CommissionedDevice device;
+
+        public BackendJobsTests(CommissionedDevice device)
+        {
+            this.device = device;
+            ActivityHost.Loop.Attach();
+        }
+
+        // Sign-in on a device that never synced gets the access point profile and the inventory by
+        // the first full sync, then opens Home.
+        [Fact]
+        public void SignIn_FirstFullSyncGetsTheProfile_ThenHome()
+        {
+            Assert.True(device.SignedIn);
+            var profile = Utility.GetAccessPointDetails();
+            Assert.Equal("US", profile.CountryCode);
+            Assert.Equal((int)ProgramState.ACTIVE_AVAILABLE, profile.ProgramState);
+            Assert.Equal("SMART", profile.PickupType);
+            var inventory = CommissionedDevice.Resolve<IInventoryManager>();
+            Assert.Equal("01", inventory.GetPackageByTrackNo("1ZAP00103000000019").PackageStatus);
+            Assert.Equal("02", inventory.GetPackageByTrackNo("1ZAP00103000000055").PackageStatus);
+            Assert.Null(inventory.GetPackageByTrackNo("1ZAP00103000000064"));
+            Assert.NotNull(CommissionedDevice.Resolve<ISyncManager>().GetLastFullSyncTime());
+        }
+
+        // A driver delivers two packages: the one on its way to the access point becomes inventory,
+        // the one that is not is refused; the incremental sync brings the change to the device.
+        [Fact]
+        public void DriverDelivery_ThenIncrementalSync()
+        {
+            var packages = CommissionedDevice.Resolve<IPackageManager>();
+            Assert.True(CommissionedDevice.Call(() => packages.SubmitScans(new List<ScanDetails>
+            {
+                CommissionedDevice.Scan("1ZAP00103000000000", ScanModule.PackageDelivery),
+                CommissionedDevice.Scan("1ZAP00103000000082", ScanModule.PackageDelivery)
+            })));
+            Assert.Equal("READY_FOR_CONSIGNEE_PICKUP", device.Package("1ZAP00103000000000").Status);
+            Assert.Equal("LABEL_CREATED", device.Package("1ZAP00103000000082").Status);
+            Assert.Contains("1ZAP00103000000082", PackageManager.InvalidStatusPackages);
+
+            Assert.True(CommissionedDevice.Call(() => CommissionedDevice.Resolve<ISyncManager>().PerformManualSync(false)).IsSuccessResponse);
+            Assert.Equal("03", CommissionedDevice.Resolve<IInventoryManager>().GetPackageByTrackNo("1ZAP00103000000000").PackageStatus);
+        }
+
+        // A customer drops off a new package and one already dropped off here; the new one is
+        // ready for the carrier and gets its receipt, the other is reported as a duplicate.
+        [Fact]
+        public void DropOff_WithReceipt()
+        {
+            var dropOff = CommissionedDevice.Resolve<ICustomerDropOffManager>();
+            var response = CommissionedDevice.Call(() => dropOff.SubmitScans(new List<ScanDetails>
+            {
+                CommissionedDevice.Scan("1ZAP00103000000126", ScanModule.PackageDropOff),
+                CommissionedDevice.Scan("1ZAP00103000000055", ScanModule.PackageDropOff)
+            }));
+            Assert.True(response.IsSuccessResponse);
+            Assert.Equal("READY_FOR_DALSALOR_PICKUP", device.Package("1ZAP00103000000126").Status);
+            Assert.Contains("1ZAP00103000000055", CustomerDropOffManager.DuplicateDropOffSameAPPackages);
+
+            var receipt = CommissionedDevice.Call(() => CommissionedDevice.Resolve<IXOLTPackageManager>().GetRestReceipt(new ReceiptData
+            {
+                ServiceType = eReceiptServiceType.DROPOFF,
+                RequestType = eReceiptRequestType.PRINT,
+                TrackingNumbers = response.TrackingNumbers
+            }, "US", "false"));
+            Assert.True(receipt.IsSuccessResponse);
+            Assert.Contains("1ZAP00103000000126", System.Text.Encoding.UTF8.GetString(Convert.FromBase64String(receipt.ReceiptContent)));
+        }
+
+        // The consignee collects a package: it leaves the access point, and the answer offers
+        // MyChoice, which the enrollment then sends.
+        [Fact]
+        public void Pickup_OffersMyChoice_ThenEnrollment()
+        {
+            var pickup = CommissionedDevice.Resolve<ICustomerPickupManager>();
+            var package = CommissionedDevice.Scan("1ZAP00103000000037", ScanModule.PackagePickUp).ToPickupPackageForProcessing();
+            Assert.Equal("Dan Wu", package.ConsigneeName);
+            var response = Task.Run(() => pickup.SubmitPickUpPackages(new List<CPPackageData> { package })).Result;
+            Assert.True(response.IsSuccessResponse);
+            Assert.Equal("DISPOSSESSION", device.Package("1ZAP00103000000037").Status);
+            Assert.NotNull(response.MyChoiceEnrollment);
+            Assert.Equal("Dan", response.MyChoiceEnrollment.ConsigneeFirstName);
+
+            response.MyChoiceEnrollment.ConsigneeEmailAddress = "dan@example.com";
+            pickup.SaveMyChoiceEnrollmentDataToDB(response.MyChoiceEnrollment, null);
+            Assert.True(Task.Run(() => pickup.UploadMyChoiceData()).Result);
+            Assert.Contains(device.Backend.State.Enrollments, x => x.TrackingNumber == "1ZAP00103000000037" && x.ConsigneeEmailAddress == "dan@example.com");
+        }
+
+        // A package that is not waiting for its consignee cannot be collected.
+        [Fact]
+        public void Pickup_OfAPackageNotInInventory_IsRefused()
+        {
+            var package = CommissionedDevice.Scan("1ZAP00103000000019", ScanModule.PackagePickUp).ToPickupPackageForProcessing();
+            var response = Task.Run(() => CommissionedDevice.Resolve<ICustomerPickupManager>().SubmitPickUpPackages(new List<CPPackageData> { package })).Result;
+            Assert.False(response.IsSuccessResponse);
+            Assert.Equal("INBOUND", device.Package("1ZAP00103000000019").Status);
+        }
+
+        // Inventory search finds a package by its number (an unknown number is invalid), and its
+        // shelf location goes to the backend.
+        [Fact]
+        public void InventorySearch_AndShelfLocation()
+        {
+            var search = CommissionedDevice.Resolve<ISearchManager>();
+            var found = CommissionedDevice.Call(() => search.PerformRegularSearchAsync("1ZAP00103000000046", BarcodeType.TrackingNumber, null));
+            Assert.Equal("Carla Meyer", Assert.Single(found).ConsigneeName);
+            var unknown = CommissionedDevice.Call(() => search.PerformRegularSearchAsync("1ZAP00103000000135", BarcodeType.TrackingNumber, null));
+            Assert.True(unknown == null || unknown.Count == 0);
+
+            var shelf = CommissionedDevice.Call(() => CommissionedDevice.Resolve<IInventoryManager>().UpdateShelfLocation(new ShelflocationDtls { TrackingNumber = "1ZAP00103000000046", ShelfLocation = "C3" }));
+            Assert.True(shelf.IsSuccessResponse);
+            Assert.Equal("C3", device.Package("1ZAP00103000000046").ShelfLocation);
+        }
+
+        // A drop-off voided at the counter goes back to what it was before.
+        [Fact]
+        public void Void_OfADropOff_RevertsIt()
+        {
+            CommissionedDevice.Call(() => CommissionedDevice.Resolve<ICustomerDropOffManager>().SubmitScans(new List<ScanDetails> { CommissionedDevice.Scan("1ZAP00103000000144", ScanModule.PackageDropOff) }));
+            Assert.Equal("READY_FOR_DALSALOR_PICKUP", device.Package("1ZAP00103000000144").Status);
+            var cancel = CommissionedDevice.Call(() => CommissionedDevice.Resolve<ICustomerPickupManager>().SubmitCancelScan(CommissionedDevice.Scan("1ZAP00103000000144", ScanModule.CancelDropOff)));
+            Assert.True(cancel.IsSuccessResponse);
+            Assert.Equal("DROP_OFF", device.Package("1ZAP00103000000144").Status);
+            var again = CommissionedDevice.Call(() => CommissionedDevice.Resolve<ICustomerPickupManager>().SubmitCancelScan(CommissionedDevice.Scan("1ZAP00103000000144", ScanModule.CancelDropOff)));
+            Assert.False(again.IsSuccessResponse);
+        }
+
+        // Messages come down with their read flags; one marked read goes up with the sync.
+        [Fact]
+        public void Messages_RetrieveAndRead()
+        {
+            var messages = CommissionedDevice.Resolve<IMessageManager>();
+            Assert.True(CommissionedDevice.Call(() => messages.DownloadAndSaveMessages(true)));
+            var list = messages.FillMessageDataFromDB();
+            Assert.Equal(2, list.Count);
+            Assert.Equal(1, messages.GetUnReadMessageCount());
+
+            Assert.True(CommissionedDevice.Call(() => messages.UpdateMessageReadIndicator(list.First(x => x.MessageIdentifier == "101"))));
+            CommissionedDevice.Call(() => messages.UploadMessageMarkReadAsync());
+            Assert.True(device.Backend.State.Messages.First(x => x.MsgId == "101").Read);
+            Assert.Equal(0, messages.GetUnReadMessageCount());
+        }
+
+        // The licensing service refuses the access licence: without a stored licence the
+        // commissioning gets none.
+        [Fact]
+        public void Commissioning_LicenceRefused()
+        {
+            var helper = CommissionedDevice.Resolve<IAndroidDeviceCommissionHelper>();
+            var agreement = CommissionedDevice.Call(() => helper.CallLicenseAgreementService(XMLHandler.Serialize(helper.GetAccessLicenseAgreementRequest())));
+            Assert.Equal("0", agreement.Response.ResponseStatusCode);
+            var licence = CommissionedDevice.Call(() => helper.SendAccessLicenseRequest(agreement.AccessLicenseText));
+            Assert.Equal("0", licence.Response.ResponseStatusCode);
+
+            var settings = CommissionedDevice.Resolve<IBaseRepository<Settings>>();
+            var stored = settings.GetItems().First(x => x.Key == "AccessLicense");
+            settings.DeleteItem(stored);
+            try
+            {
+                Assert.Equal(string.Empty, helper.PerformLicensingDeviceForAutoCommission(agreement, licence));
+            }
+            finally
+            {
+                settings.SaveItem(new Settings { Key = "AccessLicense", Value = stored.Value });
+            }
+        }
+    }
+
+    public class DeviceDisabledTests : IClassFixture<CommissionedDevice>
+    {
+        private readonly CommissionedDevice device;
+
+        public DeviceDisabledTests(CommissionedDevice device)
+        {
+            this.device = device;
+            ActivityHost.Loop.Attach();
+        }
+
+        // The backend answers 70013 for a disabled device: the device is decommissioned and Home
+        // gives way to the decommissioned screen.
+        [Fact]
+        public void DeviceDisabled_OpensTheDecommissionedScreen()
+        {
+            Assert.True(AccessPointHost.Until(() => ActivityHost.CurrentActivity is HomeActivity));
+            device.Backend.State.DisabledDevices.Add(CommissionedDevice.DeviceId);
+            try
+            {
+                CommissionedDevice.Call(() => CommissionedDevice.Resolve<ISyncManager>().PerformManualSync(false));
+                Assert.True(AccessPointHost.Until(() => ActivityHost.CurrentActivity is DecommissionedActivity));
+                Assert.False(CommissionedDevice.Resolve<IDeviceCommissionManager>().IsCommissioned());
+                Assert.False(ActivityHost.IsClosed);
+            }
+            finally
+            {
+                device.Backend.State.DisabledDevices.Clear();
+            }
+        }
+    }
+}
