@@ -572,7 +572,24 @@ namespace AccessPointBackend
                     if (!string.IsNullOrEmpty(package.MyChoiceEligibility) && !Enrolled(package.ConsigneeName))
                     {
                         response.MyChoiceEligibility = package.MyChoiceEligibility;
-                        response.ConsigneeInfo = new Soap.CustomerInfoType { CustomerName = package.ConsigneeName, CustomerAddress = new Soap.AddressType { CountryCode = State.Profile.CountryCode } };
+                        var address = State.Profile.AddressInformation;
+                        response.ConsigneeInfo = new Soap.CustomerInfoType
+                        {
+                            CustomerName = package.ConsigneeName,
+                            CustomerAddress = new Soap.AddressType
+                            {
+                                AddressLine = new[] { address.AddressLine1 },
+                                City = address.City,
+                                PrimaryPostalCode = address.PrimaryPostalCode,
+                                StateProvinceCode = address.State,
+                                CountryCode = address.Country,
+                                Location = new[]
+                                {
+                                    new Soap.LocationType { Type = "04", Value = address.GeoLatitude.ToString(CultureInfo.InvariantCulture) },
+                                    new Soap.LocationType { Type = "03", Value = address.GeoLongitude.ToString(CultureInfo.InvariantCulture) }
+                                }
+                            }
+                        };
                     }
                     break;
                 case "ZO":

@@ -12,6 +12,7 @@ using DALSALOR.AccessPoint.RetailApp.Droid.Activity;
 using DALSALOR.AccessPoint.RetailApp.Droid.Webservice;
 using DALSALOR.AccessPoint.RetailApp.Entity;
 using DALSALOR.AccessPoint.RetailApp.Interface;
+using DALSALOR.AccessPoint.RetailApp.Manager;
 using DALSALOR.AccessPoint.RetailApp.Models;
 using DALSALOR.AccessPoint.RetailApp.Repository;
 using DALSALOR.AccessPoint.RetailApp.Utils;
@@ -166,8 +167,8 @@ namespace AccessPoint.Droid.Tests
             Assert.NotNull(response.MyChoiceEnrollment);
             Assert.Equal("Dan", response.MyChoiceEnrollment.ConsigneeFirstName);
 
-            response.MyChoiceEnrollment.ConsigneeEmailAddress = "dan@example.com";
-            pickup.SaveMyChoiceEnrollmentDataToDB(response.MyChoiceEnrollment, null);
+            // As the MyChoice details screen saves what the consignee typed.
+            pickup.SaveMyChoiceEnrollmentDataToDB(response.MyChoiceEnrollment, new MyChoiceEnrollment { TrackingNumber = response.MyChoiceEnrollment.TrackingNumber, FirstName = "Dan", LastName = "Wu", Email = "dan@example.com" });
             Assert.True(Task.Run(() => pickup.UploadMyChoiceData()).Result);
             Assert.Contains(device.Backend.State.Enrollments, x => x.TrackingNumber == "1ZAP00103000000037" && x.ConsigneeEmailAddress == "dan@example.com");
         }
@@ -177,8 +178,8 @@ namespace AccessPoint.Droid.Tests
         public void Pickup_OfAPackageNotInInventory_IsRefused()
         {
             var package = CommissionedDevice.Scan("1ZAP00103000000019", ScanModule.PackagePickUp).ToPickupPackageForProcessing();
-            var response = Task.Run(() => CommissionedDevice.Resolve<ICustomerPickupManager>().SubmitPickUpPackages(new List<CPPackageData> { package })).Result;
-            Assert.False(response.IsSuccessResponse);
+            Task.Run(() => CommissionedDevice.Resolve<ICustomerPickupManager>().SubmitPickUpPackages(new List<CPPackageData> { package })).Wait();
+            Assert.Contains("1ZAP00103000000019", CustomerPickupManager.InvalidStatusPackages);
             Assert.Equal("INBOUND", device.Package("1ZAP00103000000019").Status);
         }
 
@@ -191,7 +192,7 @@ namespace AccessPoint.Droid.Tests
             var found = CommissionedDevice.Call(() => search.PerformRegularSearchAsync("1ZAP00103000000046", BarcodeType.TrackingNumber, null));
             Assert.Equal("Carla Meyer", Assert.Single(found).ConsigneeName);
             var unknown = CommissionedDevice.Call(() => search.PerformRegularSearchAsync("1ZAP00103000000135", BarcodeType.TrackingNumber, null));
-            Assert.True(unknown == null || unknown.Count == 0);
+            Assert.Equal("09", Assert.Single(unknown).PackageStatus);
 
             var shelf = CommissionedDevice.Call(() => CommissionedDevice.Resolve<IInventoryManager>().UpdateShelfLocation(new ShelflocationDtls { TrackingNumber = "1ZAP00103000000046", ShelfLocation = "C3" }));
             Assert.True(shelf.IsSuccessResponse);

@@ -36,16 +36,17 @@ namespace DALSALOR.AccessPoint.RetailApp.Utils
     }
 
     /// <summary>
-    /// Package status of a search result, as a two-digit code of the same series as PackageStatus.
+    /// Package status of a search result, as a two-digit code of the same series as PackageStatus
+    /// (numbers, which the search formats with "D2").
     /// </summary>
-    public enum CarrierPackageStatus
+    public static class CarrierPackageStatus
     {
-        Inbound = 1,
-        ReadyForCarrier = 2,
-        Accepted = 3,
-        Dispossessed = 6,
-        TradeInDropOff = 8,
-        Invalid = 9
+        public const int Inbound = 1;
+        public const int ReadyForCarrier = 2;
+        public const int Accepted = 3;
+        public const int Dispossessed = 6;
+        public const int TradeInDropOff = 8;
+        public const int Invalid = 9;
     }
 
     /// <summary>
