@@ -67,8 +67,16 @@ namespace AccessPoint.Droid.Tests
 
         public static T Resolve<T>() => App.Container.Resolve<T>();
 
-        /// <summary>Runs a manager call off the UI loop, as the screens' tasks do.</summary>
-        public static T Call<T>(Func<Task<T>> call) => Task.Run(call).GetAwaiter().GetResult();
+        /// <summary>Runs a manager call off the UI loop, as the screens' tasks do, while the loop runs.</summary>
+        public static T Call<T>(Func<Task<T>> call) => Wait(Task.Run(call));
+
+        public static T Run<T>(Func<T> call) => Wait(Task.Run(call));
+
+        static T Wait<T>(Task<T> task)
+        {
+            AccessPointHost.Until(() => task.IsCompleted, 60);
+            return task.GetAwaiter().GetResult();
+        }
 
         public static ScanDetails Scan(string trackingNumber, ScanModule module) => new ScanDetails
         {
@@ -161,7 +169,7 @@ namespace AccessPoint.Droid.Tests
             var pickup = CommissionedDevice.Resolve<ICustomerPickupManager>();
             var package = CommissionedDevice.Scan("1ZAP00103000000037", ScanModule.PackagePickUp).ToPickupPackageForProcessing();
             Assert.Equal("Dan Wu", package.ConsigneeName);
-            var response = Task.Run(() => pickup.SubmitPickUpPackages(new List<CPPackageData> { package })).Result;
+            var response = CommissionedDevice.Run(() => pickup.SubmitPickUpPackages(new List<CPPackageData> { package }));
             Assert.True(response.IsSuccessResponse);
             Assert.Equal("DISPOSSESSION", device.Package("1ZAP00103000000037").Status);
             Assert.NotNull(response.MyChoiceEnrollment);
@@ -169,7 +177,7 @@ namespace AccessPoint.Droid.Tests
 
             // As the MyChoice details screen saves what the consignee typed.
             pickup.SaveMyChoiceEnrollmentDataToDB(response.MyChoiceEnrollment, new MyChoiceEnrollment { TrackingNumber = response.MyChoiceEnrollment.TrackingNumber, FirstName = "Dan", LastName = "Wu", Email = "dan@example.com" });
-            Assert.True(Task.Run(() => pickup.UploadMyChoiceData()).Result);
+            Assert.True(CommissionedDevice.Run(() => pickup.UploadMyChoiceData()));
             Assert.Contains(device.Backend.State.Enrollments, x => x.TrackingNumber == "1ZAP00103000000037" && x.ConsigneeEmailAddress == "dan@example.com");
         }
 
@@ -178,7 +186,7 @@ namespace AccessPoint.Droid.Tests
         public void Pickup_OfAPackageNotInInventory_IsRefused()
         {
             var package = CommissionedDevice.Scan("1ZAP00103000000019", ScanModule.PackagePickUp).ToPickupPackageForProcessing();
-            Task.Run(() => CommissionedDevice.Resolve<ICustomerPickupManager>().SubmitPickUpPackages(new List<CPPackageData> { package })).Wait();
+            CommissionedDevice.Run(() => CommissionedDevice.Resolve<ICustomerPickupManager>().SubmitPickUpPackages(new List<CPPackageData> { package }));
             Assert.Contains("1ZAP00103000000019", CustomerPickupManager.InvalidStatusPackages);
             Assert.Equal("INBOUND", device.Package("1ZAP00103000000019").Status);
         }
@@ -212,7 +220,7 @@ namespace AccessPoint.Droid.Tests
             Assert.False(again.IsSuccessResponse);
         }
 
-        // Messages come down with their read flags; one marked read goes up with the sync.
+        // Messages come down with their read flags; one marked read goes up to the backend.
         [Fact]
         public void Messages_RetrieveAndRead()
         {
@@ -223,8 +231,8 @@ namespace AccessPoint.Droid.Tests
             Assert.Equal(1, messages.GetUnReadMessageCount());
 
             Assert.True(CommissionedDevice.Call(() => messages.UpdateMessageReadIndicator(list.First(x => x.MessageIdentifier == "101"))));
-            CommissionedDevice.Call(() => messages.UploadMessageMarkReadAsync());
-            Assert.True(device.Backend.State.Messages.First(x => x.MsgId == "101").Read);
+            // The read flag goes up in the background.
+            Assert.True(AccessPointHost.Until(() => device.Backend.State.Messages.First(x => x.MsgId == "101").Read));
             Assert.Equal(0, messages.GetUnReadMessageCount());
         }
 
@@ -272,7 +280,7 @@ namespace AccessPoint.Droid.Tests
             device.Backend.State.DisabledDevices.Add(CommissionedDevice.DeviceId);
             try
             {
-                CommissionedDevice.Call(() => CommissionedDevice.Resolve<ISyncManager>().PerformManualSync(false));
+                CommissionedDevice.Call(() => CommissionedDevice.Resolve<IMessageManager>().DownloadAndSaveMessages(false));
                 Assert.True(AccessPointHost.Until(() => ActivityHost.CurrentActivity is DecommissionedActivity));
                 Assert.False(CommissionedDevice.Resolve<IDeviceCommissionManager>().IsCommissioned());
                 Assert.False(ActivityHost.IsClosed);
