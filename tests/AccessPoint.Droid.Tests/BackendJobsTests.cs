@@ -236,6 +236,69 @@ namespace AccessPoint.Droid.Tests
             Assert.Equal(0, messages.GetUnReadMessageCount());
         }
 
+        // Drop-off asks whether a package needs a commercial invoice.
+        [Fact]
+        public void CommercialInvoiceCheck()
+        {
+            var dropOff = CommissionedDevice.Resolve<ICustomerDropOffManager>();
+            Assert.True(CommissionedDevice.Run(() => dropOff.CommercialInvoiceRequiredSync("1ZAP00103000000073")).IsCommercialInvoiceRequired);
+            Assert.False(CommissionedDevice.Run(() => dropOff.CommercialInvoiceRequiredSync("1ZAP00103000000082")).IsCommercialInvoiceRequired);
+        }
+
+        // A smart pickup access point learns whether the carrier comes: it does while packages wait.
+        [Fact]
+        public void SmartPickupIndicator()
+        {
+            var status = CommissionedDevice.Run(() => CommissionedDevice.Resolve<ICustomerDropOffManager>().DownloadSmartPickupScheduledStatus());
+            Assert.Equal("true", status.Response.PickupScheduled);
+        }
+
+        // A shipping ticket is re-rated: its packages and the amount due; an unknown ticket is refused.
+        [Fact]
+        public void ShippingTicket_ReRate()
+        {
+            var manager = CommissionedDevice.Resolve<IShippingTicketDropOffManager>();
+            var rerate = CommissionedDevice.Run(() => manager.DownloadShippingTicket(new ScanDetails { Barcode = new BarcodeBase("ST00000001", ScanModule.ShippingTicketDropOff, BarcodeType.ShippingTicketId), ScanTime = DateTime.Now, DetectedCarriers = new List<Carrier>() }));
+            Assert.True(rerate.IsSuccessResponse);
+            Assert.Equal(2, rerate.ShippingTicketDetails.PreLabelPackages.Count);
+            Assert.Equal(18.4m, rerate.ShippingTicketDetails.PaymentRequired);
+            var unknown = CommissionedDevice.Run(() => manager.DownloadShippingTicket(new ScanDetails { Barcode = new BarcodeBase("ST00000009", ScanModule.ShippingTicketDropOff, BarcodeType.ShippingTicketId), ScanTime = DateTime.Now, DetectedCarriers = new List<Carrier>() }));
+            Assert.False(unknown.IsSuccessResponse);
+        }
+
+        // An eATN scan brings the packages behind the code.
+        [Fact]
+        public void Eatn_PackageInfo()
+        {
+            var info = CommissionedDevice.Run(() => CommissionedDevice.Resolve<ICustomerDropOffManager>().DownloadEATNPackage(new ScanDetails { Barcode = new BarcodeBase("E123456789", ScanModule.PackageDropOff, BarcodeType.eATNNumber), ScanTime = DateTime.Now, DetectedCarriers = new List<Carrier>() }));
+            Assert.True(info.IsSuccessResponse);
+            Assert.Equal(1, info.EATNDetails.PackageCount);
+        }
+
+        // A labelless return lists the access point's shippers and rates the chosen one.
+        [Fact]
+        public void LabellessReturn_Rate()
+        {
+            var manager = CommissionedDevice.Resolve<ILabellessReturnManager>();
+            var shipper = manager.GetShipperList().First(x => x.AccountInformation.AccountNumber == "S10002");
+            var rate = CommissionedDevice.Call(() => manager.GetShipperRate(shipper));
+            Assert.True(rate.IsSuccessResponse);
+            Assert.Equal(7.5m, rate.LabellessReturnDetails.PaymentReqdAmt);
+        }
+
+        // A consolidated return is validated, accepted into a carton and the carton closed.
+        [Fact]
+        public void ConsolidatedReturn_AcceptAndCloseBag()
+        {
+            var manager = CommissionedDevice.Resolve<IConsolidationManager>();
+            Assert.Equal("RMA0001", CommissionedDevice.Run(() => manager.TriggerConsolidateReturnAPICall("RMA_VALIDATION", scanContent: "1ZRMA0000000000001")).ResponseData.RMADetail.RmaId);
+            var accepted = CommissionedDevice.Run(() => manager.TriggerConsolidateReturnAPICall("RMA_ACCEPTED", trackingNumber: "1ZRMA0000000000001", rmaId: "RMA0001", sortType: "01"));
+            Assert.Equal("1", accepted.ResponseData.CartonID);
+            Assert.False(CommissionedDevice.Run(() => manager.TriggerConsolidateReturnAPICall("RMA_VALIDATION", scanContent: "1ZRMA0000000000001")).IsSuccessResponse);
+            var closed = CommissionedDevice.Run(() => manager.TriggerConsolidateReturnAPICall("CARTON_CLOSE", sortType: "01", cartonWeight: 3, uom: "LBS", cartonId: 1));
+            Assert.Equal("true", Assert.Single(closed.ResponseData.CartonStatus).CloseIndicator);
+        }
+
         // The licensing service refuses the access licence: without a stored licence the
         // commissioning gets none.
         [Fact]
