@@ -162,7 +162,9 @@ namespace TelleTra.Forms.Views.Tests
                 await list.AddOrUpdateItem(new TrackingItem { TrackingNumber = "1ZX1R1702390295765", NickName = "Gadget" });
                 await list.AddOrUpdateItem(new TrackingItem { TrackingNumber = "1ZX1R1703390295766" });
 
-                var items = (await list.GetTrackingListWithUpdatedData(AppValues.SelectedLocale)).Items;
+                // Other tests of this process may have saved numbers of their own.
+                var items = (await list.GetTrackingListWithUpdatedData(AppValues.SelectedLocale)).Items
+                    .Where(i => i.TrackingNumber == "1ZX1R1702390295765" || i.TrackingNumber == "1ZX1R1703390295766").ToList();
 
                 Assert.Equal(2, items.Count);
                 Assert.Equal("Gadget", items.Single(i => i.TrackingNumber == "1ZX1R1702390295765").NickName);
