@@ -71,6 +71,11 @@ namespace AndroidHost
 					case "back":
 						ActivityHost.Back ();
 						break;
+					case "start":
+						// start ACTIVITY_CLASS_NAME: the app's activity of that (full or short) class name, as `am start` would.
+						if (!Start (rest))
+							Console.WriteLine ($"no activity {rest} in the app");
+						break;
 					case "wait":
 						loop.RunFor (TimeSpan.FromMilliseconds (int.Parse (rest)));
 						break;
@@ -91,6 +96,17 @@ namespace AndroidHost
 				Settle ();
 			}
 			return 0;
+		}
+
+		static bool Start (string name)
+		{
+			var type = Array.Find (ActivityHost.AppAssembly.GetTypes (), t => typeof (Activity).IsAssignableFrom (t) && (t.FullName == name || t.Name == name));
+			if (type == null)
+				return false;
+			var intent = new Android.Content.Intent (ActivityHost.Application, type);
+			intent.AddFlags (Android.Content.ActivityFlags.NewTask);
+			ActivityHost.Application.StartActivity (intent);
+			return true;
 		}
 
 		// Lets posted work (lifecycle steps, continuations, timers due now) run before the next line.

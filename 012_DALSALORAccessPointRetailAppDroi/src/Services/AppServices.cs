@@ -92,9 +92,9 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Services
     /// <summary>
     /// Encryption of the data the app sends (EPRA pins, VAT ids, signatures): AES with a random
     /// key per message, the key itself encrypted with the backend's RSA public key; and a device key
-    /// for the config's secret values and the values kept on the device: AES-256-CBC, the key
-    /// PBKDF2-SHA256 of the salt (salt bytes: the salt + "#key", 10000 rounds), the text
-    /// base64(IV + cipher).
+    /// for the values kept on the device: AES-256-CBC, the key PBKDF2-SHA256 of the salt (salt
+    /// bytes: the salt + "#key", 10000 rounds), the text base64(IV + cipher). The config's
+    /// encrypted secret values are not decoded here: they stay unset.
     /// </summary>
     public class EncryptionHelper : IEncryptionHelper
     {
@@ -114,7 +114,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Services
             return new EncryptedData { CipherText = Encrypt(plainText, key), Key = key };
         }
 
-        public string SymmetricDecrypt(string cipherText) => Decrypt(cipherText, deviceKey);
+        public string SymmetricDecrypt(string cipherText) => null;
 
         static string Encrypt(string plainText, byte[] key)
         {
@@ -153,8 +153,16 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Services
             }
         }
 
-        public void SetSecure(string key, string value) =>
-            Xamarin.Essentials.Preferences.Set("secure_" + key, Encrypt(value, deviceKey));
+        /// <summary>
+        /// No value removes the one kept before.
+        /// </summary>
+        public void SetSecure(string key, string value)
+        {
+            if (value == null)
+                Xamarin.Essentials.Preferences.Remove("secure_" + key);
+            else
+                Xamarin.Essentials.Preferences.Set("secure_" + key, Encrypt(value, deviceKey));
+        }
 
         public string GetSecure(string key)
         {

@@ -1,11 +1,14 @@
 using System;
+using System.IO;
 using System.Net.Http;
+using System.Net.Http.Headers;
 using System.Text;
 using System.Threading.Tasks;
 using Microsoft.Practices.Unity;
 using Newtonsoft.Json;
 using DALSALOR.AccessPoint.RetailApp.Interface;
 using DALSALOR.AccessPoint.RetailApp.Utils;
+using DALSALOR.AccessPoint.RetailApp.Webservice;
 using DALSALOR.AccessPoint.RetailApp.Webservice.Models.DeviceCommission;
 using DALSALOR.AccessPoint.RetailApp.Webservice.Models.DeviceCommission.AccessLicenseNumber;
 using DALSALOR.AccessPoint.RetailApp.Webservice.Models.DeviceCommission.LicenceAgreement;
@@ -16,6 +19,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Webservice
     /// The licensing and auto-commissioning calls of the commissioning helper: the licence
     /// requests are XML posts, the new access point id request a JSON post. The addresses come
     /// from the app config's API paths (license_agreement, access_license, auto_commission).
+    /// The log upload posts a file's bytes to the app config's UploadLogRESTURL.
     /// </summary>
     public class WebServiceHandler
     {
@@ -44,6 +48,25 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Webservice
             });
             var body = await Post("auto_commission", request, "application/json");
             return JsonConvert.DeserializeObject<AutoCommissionResponse>(body);
+        }
+
+        /// <summary>
+        /// Sends one log file as it stands (application/octet-stream), its name in the fileName query
+        /// value; an answer other than success throws.
+        /// </summary>
+        public async Task UploadLog(string fileName, Stream stream)
+        {
+            var url = App.Container.Resolve<IAppConfig>().GetProperty(WebserviceConstants.UPLOAD_LOG_REST_URL_KEY) + "?fileName=" + Uri.EscapeDataString(fileName);
+            using (var message = new HttpRequestMessage(HttpMethod.Post, url))
+            {
+                message.Content = new StreamContent(stream);
+                message.Content.Headers.ContentType = new MediaTypeHeaderValue("application/octet-stream");
+                using (var response = await client.SendAsync(message))
+                {
+                    App.Container.Resolve<ILogger>().Log(LogLevel.Debug, "WebServiceHandler UploadLog " + fileName + " answered " + (int)response.StatusCode);
+                    response.EnsureSuccessStatusCode();
+                }
+            }
         }
 
         static async Task<string> Post(string apiKey, string content, string mediaType)

@@ -78,6 +78,8 @@ namespace Android.Views
 		public virtual IBinder WindowToken => Context is Android.App.Activity ? HostWindowToken.Instance : null;
 
 		public virtual void SetBackgroundDrawable (Drawable d) => Background = d;
+		public virtual int MinimumHeight { get; private set; }
+		public virtual void SetMinimumHeight (int minHeight) => MinimumHeight = minHeight;
 		public virtual void SetBackgroundColor (Android.Graphics.Color color) { HostBackgroundColor = color; Background = new ColorDrawable (color); }
 		public virtual void SetBackground (Drawable d) => Background = d;
 		public virtual bool HasOnClickListeners => Clickable;

@@ -181,6 +181,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Activity.Base
             App.Container.RegisterInstance(typeof(IDeviceDisabledAlert), new DeviceDisabled());
             App.Container.RegisterType<IAndroidDeviceCommissionHelper, AndroidDeviceCommissionHelper>();
             App.Container.RegisterType<IRestServiceHandler, RestServiceHandler>();
+            App.Container.RegisterType<IUpload, LogUploadSvc>();
             App.RegisterManagers();
 
             App.Container.RegisterInstance(typeof(IErrorInfo), ServerErrorInfo.Instance);
