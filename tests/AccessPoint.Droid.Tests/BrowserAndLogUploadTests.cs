@@ -1,0 +1,143 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading.Tasks;
+using Android.App;
+using Android.Content;
+using Android.Widget;
+using DALSALOR.AccessPoint.RetailApp;
+using DALSALOR.AccessPoint.RetailApp.Droid.Activity;
+using DALSALOR.AccessPoint.RetailApp.Droid.Services;
+using DALSALOR.AccessPoint.RetailApp.Entity;
+using DALSALOR.AccessPoint.RetailApp.Interface;
+using DALSALOR.AccessPoint.RetailApp.Repository;
+using Xunit;
+
+namespace AccessPoint.Droid.Tests
+{
+    /// <summary>
+    /// The database browser started by an intent, the log upload behind Settings, and the config's
+    /// secret values, on the app started from its launcher.
+    /// </summary>
+    public class BrowserAndLogUploadTests : IClassFixture<AccessPointHost>
+    {
+        static void Started() =>
+            Assert.True(AccessPointHost.Until(() => App.Container != null && !(ActivityHost.CurrentActivity is SplashActivity)));
+
+        /// <summary>
+        /// Writes the embedded production config, with the extra settings, where the device's
+        /// management pushes it, and loads the app config from it as the app does at its start.
+        /// </summary>
+        static IAppConfig PushConfig(string extraSettings)
+        {
+            string config;
+            using (var reader = new StreamReader(typeof(App).Assembly.GetManifestResourceStream("DALSALOR.AccessPoint.RetailApp.AppConfig.Production.AppConfig.xml")))
+                config = reader.ReadToEnd();
+            var folder = Directory.CreateDirectory(Path.Combine(Android.OS.Environment.ExternalStorageDirectory.AbsolutePath, "DALSALOR"));
+            File.WriteAllText(Path.Combine(folder.FullName, "AppConfig.xml"), config.Replace("<LogConfiguration>", extraSettings + "<LogConfiguration>"));
+            var appConfig = new AppConfigRepository(DEPLOYMENT_ENV.PROD, App.Container.Resolve<IEncryptionHelper>());
+            App.Container.RegisterInstance<IAppConfig>(appConfig);
+            return appConfig;
+        }
+
+        // The browser lists a table of the app's database, a tap on a row and Update open that row,
+        // and the row screen writes an edited cell back; its settings screen saves the table's
+        // columns with their widths.
+        [Fact]
+        public void Browser_ListsTableOpensAndEditsRow()
+        {
+            Started();
+            var settings = App.Container.Resolve<IBaseRepository<Settings>>();
+            settings.SaveItem(new Settings { Key = "browser_key", Value = "browser value" });
+
+            ActivityHost.Application.StartActivity(new Intent(Application.Context, typeof(SqliteTablesActivity)));
+            Assert.True(AccessPointHost.Until(() => ActivityHost.CurrentActivity is SqliteTablesActivity));
+            Assert.True(ActivityHost.Tap("Settings"));
+            Assert.True(ActivityHost.Tap("browser value"));
+            Assert.True(ActivityHost.Tap("BtnUpdate"));
+            Assert.True(AccessPointHost.Until(() => ActivityHost.CurrentActivity is SqliteSelectedRowActivity));
+            Assert.Equal("Settings", ActivityHost.CurrentActivity.FindViewById<TextView>(DALSALOR.AccessPoint.RetailApp.Droid.Resource.Id.SelectedTableName).Text);
+
+            Assert.True(ActivityHost.Tap("browser value"));
+            Assert.Equal("Value", ActivityHost.CurrentActivity.FindViewById<TextView>(DALSALOR.AccessPoint.RetailApp.Droid.Resource.Id.SelectedColumName).Text);
+            Assert.True(ActivityHost.Type("txtEdit", "edited value"));
+            Assert.True(ActivityHost.Tap("btnUpdate"));
+            Assert.True(AccessPointHost.Until(() => ActivityHost.CurrentActivity is SqliteTablesActivity));
+            Assert.Equal("edited value", settings.GetItems().Single(x => x.Key == "browser_key").Value);
+
+            Assert.True(ActivityHost.Tap("Btn_Setting"));
+            Assert.True(AccessPointHost.Until(() => ActivityHost.CurrentActivity is SqliteTableSettings));
+            Assert.True(ActivityHost.Tap("Settings"));
+            var keyRow = (LinearLayout)ActivityHost.FindView(ActivityHost.CurrentActivity.ContentView, "Key").Parent;
+            ((EditText)keyRow.GetChildAt(1)).Text = "300";
+            Assert.True(ActivityHost.Tap("BtnUpdate"));
+            var saved = App.Container.Resolve<IBaseRepository<SqliteColumnInfo>>().GetItems().Where(x => x.TableName == "SETTINGS").ToList();
+            Assert.Equal(new[] { "Key", "Value", "Id" }, saved.Select(x => x.ColumnName));
+            Assert.Equal(300, saved[0].Width);
+        }
+
+        // Upload Log Files: each finished log file is posted to the backend with its name and removed;
+        // the log being written today stays.
+        [Fact]
+        public void UploadLogFiles_SendsFinishedFilesAndRemovesThem()
+        {
+            Started();
+            int port;
+            var probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            var received = new Dictionary<string, string>();
+            using (var listener = new HttpListener())
+            {
+                listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
+                listener.Start();
+                var serving = Task.Run(async () =>
+                {
+                    while (received.Count < 2)
+                    {
+                        var context = await listener.GetContextAsync();
+                        using (var reader = new StreamReader(context.Request.InputStream))
+                            received[context.Request.Url.AbsolutePath + " " + context.Request.QueryString["fileName"]] = reader.ReadToEnd();
+                        context.Response.StatusCode = 200;
+                        context.Response.Close();
+                    }
+                });
+                PushConfig("<add key=\"UploadLogRESTURL\" value=\"http://127.0.0.1:" + port + "/logs/upload\" />");
+
+                var logger = App.Container.Resolve<ILogger>();
+                logger.Log(LogLevel.Warning, "today");
+                var folder = DALSALOR.AccessPoint.RetailApp.Droid.Utils.APALogger.Instance.LogFolder;
+                File.WriteAllText(Path.Combine(folder, "Reap_20240101.log"), "first day");
+                File.WriteAllText(Path.Combine(folder, "Reap_20240102.log"), "second day");
+
+                // The continuations come back to the host's UI loop, which runs while the test waits.
+                var upload = logger.UploadLogFilesAsync();
+                Assert.True(AccessPointHost.Until(() => upload.IsCompleted && serving.IsCompleted));
+                Assert.True(upload.Result);
+            }
+            Assert.Equal("first day", received["/logs/upload Reap_20240101.log"]);
+            Assert.Equal("second day", received["/logs/upload Reap_20240102.log"]);
+            var left = Directory.GetFiles(DALSALOR.AccessPoint.RetailApp.Droid.Utils.APALogger.Instance.LogFolder).Select(Path.GetFileName).ToList();
+            Assert.Equal(new[] { "Reap_" + DateTime.Now.ToString("yyyyMMdd") + ".log" }, left);
+        }
+
+        // A pushed config with an encrypted developer licence is not decoded: the licence stays
+        // unset, and one kept from before is dropped.
+        [Fact]
+        public void PushedConfig_EncryptedDeveloperLicence_StaysUnset()
+        {
+            Started();
+            var encryption = new EncryptionHelper();
+            encryption.SetSecure("DeveloperLicenseNumber", "KEPT-BEFORE");
+            var cipher = encryption.SymmetricEncrypt("DEV-LICENCE").CipherText;
+
+            var config = PushConfig("<add key=\"DeveloperLicenseNumber\" value=\"" + cipher + "\" /><add key=\"UploadLogRESTURL\" value=\"http://127.0.0.1:1/pushed\" />");
+            Assert.Equal("http://127.0.0.1:1/pushed", config.GetProperty("UploadLogRESTURL"));
+            Assert.Null(config.GetProperty("DeveloperLicenseNumber"));
+        }
+    }
+}
