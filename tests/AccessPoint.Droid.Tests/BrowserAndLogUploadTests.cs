@@ -22,10 +22,12 @@ namespace AccessPoint.Droid.Tests
     /// The database browser started by an intent, the log upload behind Settings, and the config's
     /// secret values, on the app started from its launcher.
     /// </summary>
-    public class BrowserAndLogUploadTests : IClassFixture<AccessPointHost>
+    [Collection("AccessPoint")]
+    public class BrowserAndLogUploadTests
     {
+        // Each test of the shared start begins and ends on the commissioning screen.
         static void Started() =>
-            Assert.True(AccessPointHost.Until(() => App.Container != null && !(ActivityHost.CurrentActivity is SplashActivity)));
+            Assert.True(AccessPointHost.Until(() => ActivityHost.CurrentActivity is CommissionActivity));
 
         /// <summary>
         /// Writes the embedded production config, with the extra settings, where the device's
@@ -53,6 +55,22 @@ namespace AccessPoint.Droid.Tests
             var settings = App.Container.Resolve<IBaseRepository<Settings>>();
             settings.SaveItem(new Settings { Key = "browser_key", Value = "browser value" });
 
+            var start = ActivityHost.CurrentActivity;
+            try
+            {
+                Browse(settings);
+            }
+            finally
+            {
+                // The screens the browser opened close, so the next test finds the app as it was.
+                foreach (var activity in ActivityHost.Activities.SkipWhile(x => x != start).Skip(1))
+                    activity.Finish();
+                Assert.True(AccessPointHost.Until(() => ActivityHost.CurrentActivity == start));
+            }
+        }
+
+        static void Browse(IBaseRepository<Settings> settings)
+        {
             ActivityHost.Application.StartActivity(new Intent(Application.Context, typeof(SqliteTablesActivity)));
             Assert.True(AccessPointHost.Until(() => ActivityHost.CurrentActivity is SqliteTablesActivity));
             Assert.True(ActivityHost.Tap("Settings"));
