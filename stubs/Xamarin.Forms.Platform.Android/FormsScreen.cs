@@ -1,8 +1,8 @@
 // Stand-in for Xamarin.Forms.Platform.Android: what the host shows of a Forms application in place of
-// the native views the renderers would make. The shown page (top modal page, else the main page down
-// through navigation, flyout and tabs) is printed as a tree of its elements that have an x:Name or
-// AutomationId, a text, or take input; a tap or typing reaches the element as the renderer would
-// deliver it.
+// the native views the renderers make (rows of lists and collections get theirs as they are shown).
+// The shown page (top modal page, else the main page down through navigation, flyout and tabs) is
+// printed as a tree of its elements that have an x:Name or AutomationId, a text, or take input; a
+// tap or typing reaches the element as the renderer would deliver it.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -143,7 +143,11 @@ namespace Xamarin.Forms.Platform.Android
 				yield return (node, depth);
 			int inner = shown ? depth + 1 : depth;
 			if (e is ListView lv) {
-				foreach (var x in ListItems (lv, inner, names))
+				var list = (IListViewController) lv;
+				var rows = new [] { list.HeaderElement }.SelectMany (h => h == null ? Enumerable.Empty<(Node, int)> () : WalkElement (h, inner, names))
+					.Concat (ListItems (lv, inner, names))
+					.Concat (new [] { list.FooterElement }.SelectMany (f => f == null ? Enumerable.Empty<(Node, int)> () : WalkElement (f, inner, names)));
+				foreach (var x in rows)
 					yield return x;
 				yield break;
 			}
@@ -179,6 +183,7 @@ namespace Xamarin.Forms.Platform.Android
 		static IEnumerable<(Node, int)> CellNodes (ListView lv, Cell cell, int depth, Dictionary<Element, string> names)
 		{
 			if (cell is ViewCell vc && vc.View != null) {
+				RendererTree.Render (vc.View, global::Android.App.ActivityHost.CurrentActivity);
 				foreach (var x in WalkElement (vc.View, depth, names))
 					yield return x;
 				yield break;
@@ -198,6 +203,7 @@ namespace Xamarin.Forms.Platform.Android
 				view.BindingContext = item;
 				view.Parent = iv;
 				EnableTree (view);
+				RendererTree.Render (view, global::Android.App.ActivityHost.CurrentActivity);
 				list.Add ((item, view));
 			}
 			itemViews.AddOrUpdate (iv, list);
@@ -280,6 +286,10 @@ namespace Xamarin.Forms.Platform.Android
 				break;
 			case EntryCell ec:
 				node.Text = ec.Label + ": " + ec.Text;
+				break;
+			case WebView wv:
+				// The address its renderer loaded into the native web view.
+				node.Text = ((Platform.GetRenderer (wv) as WebViewRenderer)?.Control)?.Url;
 				break;
 			case ListView _:
 			case ItemsView _:
@@ -373,10 +383,20 @@ namespace Xamarin.Forms.Platform.Android
 				return false;
 			// A field made of several views (a label, an entry, buttons) takes the text in its entry.
 			var element = node.Element is Layout ? Descendants (node.Element).OfType<InputView> ().FirstOrDefault () ?? node.Element : node.Element;
+			// A TEXT that ends with a newline ends with the Enter key (a keyboard's Done or Search):
+			// an entry raises Completed, a search bar searches; alone it leaves the text as it is.
+			bool enter = text.EndsWith ("\n", StringComparison.Ordinal) && !(element is Editor);
+			if (enter)
+				text = text.Substring (0, text.Length - 1);
 			switch (element) {
 			case InputView input:
 				input.Focus ();
-				input.Text = text;
+				if (!enter || text.Length > 0)
+					input.Text = text;
+				if (enter && input is Entry entry)
+					((IEntryController) entry).SendCompleted ();
+				else if (enter && input is SearchBar bar)
+					bar.OnSearchButtonPressed ();
 				return true;
 			case Picker pk:
 				var index = pk.Items.IndexOf (text);
