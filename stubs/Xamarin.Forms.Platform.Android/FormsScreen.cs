@@ -149,6 +149,10 @@ namespace Xamarin.Forms.Platform.Android
 					.Concat (new [] { list.FooterElement }.SelectMany (f => f == null ? Enumerable.Empty<(Node, int)> () : WalkElement (f, inner, names)));
 				foreach (var x in rows)
 					yield return x;
+				// A footer view (controls under the rows) is on the screen too.
+				if (lv.Footer is Element footer)
+					foreach (var x in WalkElement (footer, inner, names))
+						yield return x;
 				yield break;
 			}
 			if (e is ItemsView iv) {
@@ -288,8 +292,9 @@ namespace Xamarin.Forms.Platform.Android
 				node.Text = ec.Label + ": " + ec.Text;
 				break;
 			case WebView wv:
-				// The address its renderer loaded into the native web view.
-				node.Text = ((Platform.GetRenderer (wv) as WebViewRenderer)?.Control)?.Url;
+				// The address its renderer loaded into the native web view, and the page's text.
+				var web = (Platform.GetRenderer (wv) as WebViewRenderer)?.Control;
+				node.Text = web == null ? (wv.Source as UrlWebViewSource)?.Url : (web.Url + " " + web.HostPageText).Trim ();
 				break;
 			case ListView _:
 			case ItemsView _:
@@ -419,6 +424,11 @@ namespace Xamarin.Forms.Platform.Android
 				return true;
 			case Switch sw:
 				sw.IsToggled = text == "on" || text == "true";
+				return true;
+			case View field when Descendants (field).OfType<InputView> ().FirstOrDefault () is InputView inner:
+				// A form field control: its text goes into the entry it holds.
+				inner.Focus ();
+				inner.Text = text;
 				return true;
 			}
 			return false;

@@ -1,16 +1,15 @@
 using System;
-using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
-using System.Threading.Tasks;
+using System.Text;
+using AccessPointBackend;
 using Android.App;
 using Android.Content;
 using Android.Widget;
 using DALSALOR.AccessPoint.RetailApp;
 using DALSALOR.AccessPoint.RetailApp.Droid.Activity;
 using DALSALOR.AccessPoint.RetailApp.Droid.Services;
+using DALSALOR.AccessPoint.RetailApp.Droid.Utils;
 using DALSALOR.AccessPoint.RetailApp.Entity;
 using DALSALOR.AccessPoint.RetailApp.Interface;
 using DALSALOR.AccessPoint.RetailApp.Repository;
@@ -30,16 +29,17 @@ namespace AccessPoint.Droid.Tests
             Assert.True(AccessPointHost.Until(() => ActivityHost.CurrentActivity is CommissionActivity));
 
         /// <summary>
-        /// Writes the embedded production config, with the extra settings, where the device's
-        /// management pushes it, and loads the app config from it as the app does at its start.
+        /// Writes the embedded production config, its backend at baseUrl and with the extra
+        /// settings, where the device's management pushes it, and loads the app config from it as
+        /// the app does at its start.
         /// </summary>
-        static IAppConfig PushConfig(string extraSettings)
+        static IAppConfig PushConfig(string baseUrl, string extraSettings = "")
         {
             string config;
             using (var reader = new StreamReader(typeof(App).Assembly.GetManifestResourceStream("DALSALOR.AccessPoint.RetailApp.AppConfig.Production.AppConfig.xml")))
                 config = reader.ReadToEnd();
             var folder = Directory.CreateDirectory(Path.Combine(Android.OS.Environment.ExternalStorageDirectory.AbsolutePath, "DALSALOR"));
-            File.WriteAllText(Path.Combine(folder.FullName, "AppConfig.xml"), config.Replace("<LogConfiguration>", extraSettings + "<LogConfiguration>"));
+            File.WriteAllText(Path.Combine(folder.FullName, "AppConfig.xml"), config.Replace("http://127.0.0.1:5090", baseUrl).Replace("<LogConfiguration>", extraSettings + "<LogConfiguration>"));
             var appConfig = new AppConfigRepository(DEPLOYMENT_ENV.PROD, App.Container.Resolve<IEncryptionHelper>());
             App.Container.RegisterInstance<IAppConfig>(appConfig);
             return appConfig;
@@ -103,44 +103,23 @@ namespace AccessPoint.Droid.Tests
         public void UploadLogFiles_SendsFinishedFilesAndRemovesThem()
         {
             Started();
-            int port;
-            var probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
-            var received = new Dictionary<string, string>();
-            using (var listener = new HttpListener())
+            using (var backend = Backend.Start(0))
             {
-                listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
-                listener.Start();
-                var serving = Task.Run(async () =>
-                {
-                    while (received.Count < 2)
-                    {
-                        var context = await listener.GetContextAsync();
-                        using (var reader = new StreamReader(context.Request.InputStream))
-                            received[context.Request.Url.AbsolutePath + " " + context.Request.QueryString["fileName"]] = reader.ReadToEnd();
-                        context.Response.StatusCode = 200;
-                        context.Response.Close();
-                    }
-                });
-                PushConfig("<add key=\"UploadLogRESTURL\" value=\"http://127.0.0.1:" + port + "/logs/upload\" />");
-
+                PushConfig(backend.BaseUrl);
                 var logger = App.Container.Resolve<ILogger>();
                 logger.Log(LogLevel.Warning, "today");
-                var folder = DALSALOR.AccessPoint.RetailApp.Droid.Utils.APALogger.Instance.LogFolder;
+                var folder = APALogger.Instance.LogFolder;
                 File.WriteAllText(Path.Combine(folder, "Reap_20240101.log"), "first day");
                 File.WriteAllText(Path.Combine(folder, "Reap_20240102.log"), "second day");
 
                 // The continuations come back to the host's UI loop, which runs while the test waits.
                 var upload = logger.UploadLogFilesAsync();
-                Assert.True(AccessPointHost.Until(() => upload.IsCompleted && serving.IsCompleted));
+                Assert.True(AccessPointHost.Until(() => upload.IsCompleted));
                 Assert.True(upload.Result);
+                Assert.Equal("first day", Encoding.UTF8.GetString(backend.State.UploadedLogs["Reap_20240101.log"]));
+                Assert.Equal("second day", Encoding.UTF8.GetString(backend.State.UploadedLogs["Reap_20240102.log"]));
+                Assert.Equal(new[] { "Reap_" + DateTime.Now.ToString("yyyyMMdd") + ".log" }, Directory.GetFiles(folder).Select(Path.GetFileName));
             }
-            Assert.Equal("first day", received["/logs/upload Reap_20240101.log"]);
-            Assert.Equal("second day", received["/logs/upload Reap_20240102.log"]);
-            var left = Directory.GetFiles(DALSALOR.AccessPoint.RetailApp.Droid.Utils.APALogger.Instance.LogFolder).Select(Path.GetFileName).ToList();
-            Assert.Equal(new[] { "Reap_" + DateTime.Now.ToString("yyyyMMdd") + ".log" }, left);
         }
 
         // A pushed config with an encrypted developer licence is not decoded: the licence stays
@@ -153,8 +132,8 @@ namespace AccessPoint.Droid.Tests
             encryption.SetSecure("DeveloperLicenseNumber", "KEPT-BEFORE");
             var cipher = encryption.SymmetricEncrypt("DEV-LICENCE").CipherText;
 
-            var config = PushConfig("<add key=\"DeveloperLicenseNumber\" value=\"" + cipher + "\" /><add key=\"UploadLogRESTURL\" value=\"http://127.0.0.1:1/pushed\" />");
-            Assert.Equal("http://127.0.0.1:1/pushed", config.GetProperty("UploadLogRESTURL"));
+            var config = PushConfig("http://127.0.0.1:1", "<add key=\"DeveloperLicenseNumber\" value=\"" + cipher + "\" />");
+            Assert.Equal("http://127.0.0.1:1/logs/upload", config.GetProperty("UploadLogRESTURL"));
             Assert.Null(config.GetProperty("DeveloperLicenseNumber"));
         }
     }
