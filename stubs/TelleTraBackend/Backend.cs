@@ -66,6 +66,9 @@ namespace TelleTraBackend
             AddressBookEndpoints.Map(backend);
             SessionEndpoints.Map(backend);
             MCEnrollmentEndpoints.Map(backend);
+            MyChoiceEnrollmentEndpoints.Map(backend);
+            MyChoiceV2Endpoints.Map(backend, app);
+            DeliveryPlannerEndpoints.Map(backend, app);
             PromotionEndpoints.Map(backend, app);
             WalletEndpoints.Map(backend, app);
             WebAssetEndpoints.Map(backend, app);

@@ -22,6 +22,10 @@ namespace TelleTraBackend
         public JsonElement SocialMediaBlackList { get; set; }
         public List<string> MyChoiceCountries { get; set; } = new List<string>();
 
+        /// <summary>MyChoice subcategory codes offered at a MyChoice country's addresses, and the seeded user's enrollment.</summary>
+        public List<string> MyChoiceSubcategories { get; set; } = new List<string>();
+        public MyChoiceEnrollment MyChoiceEnrollment { get; set; }
+
         /// <summary>Session token (login session or authentication token) to its user.</summary>
         public Dictionary<string, User> Sessions { get; } = new Dictionary<string, User>();
 

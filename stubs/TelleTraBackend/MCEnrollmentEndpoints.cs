@@ -1,7 +1,7 @@
 // Stand-in for the backend's MyChoice enrollment service, the calls made at start and after
 // login: /rest/MCEnrollment GetAvailableMCCountries (the seed's MyChoice countries),
 // CheckUserMCAccess (access for a signed-in user of such a country) and GetEnrollments (the
-// signed-in user's enrollments: none in the seed). The MyChoice issue grows this file.
+// signed-in user's enrollments, see MyChoiceEnrollmentEndpoints).
 using System.Linq;
 
 namespace TelleTraBackend
@@ -37,7 +37,7 @@ namespace TelleTraBackend
             backend.Rest("GetEnrollmentsRequest", (request, context) =>
                 state.SignedIn == null ? ProfileEndpoints.NotSignedIn() : new
                 {
-                    GetEnrollmentsResponse = new { Response = Backend.Status(), MYCEnrollmentSummaries = new[] { new { MYCEnrollmentSummary = new object[0] } } }
+                    GetEnrollmentsResponse = new { Response = Backend.Status(), MYCEnrollmentSummaries = new[] { new { MYCEnrollmentSummary = MyChoiceEnrollmentEndpoints.Summaries(state) } } }
                 });
         }
     }
