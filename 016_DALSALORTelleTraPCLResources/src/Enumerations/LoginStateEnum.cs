@@ -17,7 +17,6 @@ namespace DALSALOR.TelleTra.PCL.Resources.Enumerations
         DCOLoggedIn,
         EDNTransactionHistory,
         GiggyLogin,
-        LOGGED_IN,
         LoggedIn,
         LoggedInContactSupport,
         LoggedInMyChoiceSocial,
@@ -47,6 +46,8 @@ namespace DALSALOR.TelleTra.PCL.Resources.Enumerations
         NOT_LOGGEDIN = LoggedOut,
         NOT_LOGGED_IN = LoggedOut,
         NotLoggedIn = LoggedOut,
+        // The home page loads the MyChoice planner for LOGGED_IN: the state a MyChoice member signs in with.
+        LOGGED_IN = LoggedInMyChoice,
         LOGGED_IN_NATIVE = LoggedInNoMyChoice,
         LOGGED_IN_NATIVE_MC = LoggedInMyChoice,
         LOGGED_IN_SOCIAL = LoggedInSocialNoMyChoice,

@@ -47,7 +47,9 @@ namespace DALSALOR.TelleTra.Shared.Cache
             {
                 Id = key,
                 ETag = eTag,
-                Contents = Utils.IsString(data) ? data.ToString() : JsonConvert.SerializeObject(data, jsonSerializationSettings),
+                // Nulls are left out: the models' list converters read a null back as no list.
+                Contents = Utils.IsString(data) ? data.ToString() : JsonConvert.SerializeObject(data,
+                    jsonSerializationSettings ?? new JsonSerializerSettings { NullValueHandling = NullValueHandling.Ignore }),
                 ExpirationDate = expireIn >= DateTime.MaxValue - now ? DateTime.MaxValue : now.Add(expireIn)
             };
 
