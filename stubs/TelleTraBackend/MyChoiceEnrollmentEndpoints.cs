@@ -159,14 +159,12 @@ namespace TelleTraBackend
                     return Backend.Fault("9650120", "That place to leave packages is not offered.");
                 else
                     instructions["LeaveAt"] = new JsonObject { ["Code"] = code, ["Description"] = LeaveAtNames[code] };
-                string release = Backend.Text(request, "CustomerAuthorizeDriverReleaseInd");
-                if (release != null)
-                    instructions["CustomerAuthorizeDriverReleaseInd"] = release;
+                Release(instructions, request);
                 return Answer(e);
             });
             Enrolled(backend, "UpdateASRRequest", (e, request) =>
             {
-                Instructions(e.Information)["CustomerAuthorizeDriverReleaseInd"] = Backend.Text(request, "CustomerAuthorizeDriverReleaseInd") ?? "N";
+                Release(Instructions(e.Information), request);
                 return Answer(e);
             });
             Enrolled(backend, "UpdateSecurityCodeRequest", (e, request) =>
@@ -319,6 +317,16 @@ namespace TelleTraBackend
                 Activate(e, 0);
                 return Answer(e);
             });
+        }
+
+        /// <summary>Authorized shipment release: present when the request gives it, absent otherwise.</summary>
+        private static void Release(JsonObject instructions, JsonNode request)
+        {
+            string release = Backend.Text(request, "CustomerAuthorizeDriverReleaseInd");
+            if (release == null)
+                instructions.Remove("CustomerAuthorizeDriverReleaseInd");
+            else
+                instructions["CustomerAuthorizeDriverReleaseInd"] = release;
         }
 
         /// <summary>Makes the enrollment active; years moves its expiration on.</summary>

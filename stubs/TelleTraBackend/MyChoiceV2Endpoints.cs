@@ -2,7 +2,8 @@
 // enrollment (MyChoiceEnrollmentEndpoints): matching e-mail and phone entities are added (a phone
 // gets a verification code, written to the console when the stand-in is run by hand) and removed;
 // /rest VerifyEnrollmentEntity and ResendVerificationCode check and renew that code; name and
-// address changes are held under an enrollment token until completed. Answers are
+// address changes are held under an enrollment token until completed (the token comes back as
+// the complete request's status). Answers are
 // MYCEnrollmentResponse {"response":{"code":"0"|"1","errors":[{"code"}]}}, errors with HTTP 400.
 using System;
 using System.Linq;
@@ -107,7 +108,7 @@ namespace TelleTraBackend
             }));
             app.MapPost("/mychoice/v2/enrollments/nameaddress/complete", context => Act(backend, context, (e, body) =>
             {
-                if (e.PendingToken == null || Field(body, "enrollmentToken") != e.PendingToken)
+                if (e.PendingToken == null || Field(body, "status") != e.PendingToken)
                     return Error("1000");
                 JsonNode info = e.PendingNameAddress;
                 e.Information["DeliveryAddress"] = new JsonObject

@@ -1,0 +1,257 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading.Tasks;
+using DALSALOR.TelleTra.Forms.Common.Utils.MyChoice;
+using DALSALOR.TelleTra.Forms.Common.Utils.Planner;
+using DALSALOR.TelleTra.PCL.Resources.Constants;
+using DALSALOR.TelleTra.PCL.Resources.Enumerations;
+using DALSALOR.TelleTra.PCL.Services.Definitions;
+using DALSALOR.TelleTra.PCL.Services.Definitions.Enrollment;
+using DALSALOR.TelleTra.PCL.Services.Models.Common;
+using DALSALOR.TelleTra.PCL.Services.Models.Common.LocalStore;
+using DALSALOR.TelleTra.PCL.Services.Models.Enrollment;
+using DALSALOR.TelleTra.PCL.Services.Models.MYCWS;
+using DALSALOR.TelleTra.Forms.Views.ViewModels.Login.Service;
+using DALSALOR.TelleTra.PCL.Utilities.Utils;
+using DALSALOR.TelleTra.PCL.Utilities.HttpConnections;
+using DALSALOR.TelleTra.PCL.Utilities.HttpConnections.Exceptions;
+using DALSALOR.TelleTra.PCL.Utilities.HttpConnections.MyChoice;
+using Xunit;
+
+namespace TelleTra.Forms.Views.Tests
+{
+    /// <summary>
+    /// MyChoice jobs through the services and utilities 015's view models call, signed in as the
+    /// seeded member against the backend stand-in: home, membership, matching entities, delivery
+    /// preferences, alerts, vacation, renewal and upgrade, the planner and the push set-up.
+    /// </summary>
+    public class MyChoiceJobTests
+    {
+        private const string Enrollment = "MC7700001";
+        private static OSTypEnum Os => OSTypEnum.Android;
+
+        private static async Task<BackendApp> SignedIn()
+        {
+            var app = new BackendApp();
+            await BackendApp.Resolve<ILoginService>().LoginToMyDalsalor(new UserCredentialsType { userID = "jdoe", password = "Parcel#2024" });
+            // The member's enrollments, as the home page's planner set-up reads them.
+            var summaries = await BackendApp.Resolve<IEnrollmentService>().GetEnrollmentSummaryAsync("jdoe", AppValues.SelectedLocale);
+            AppValues.MyChoiceEnrollments = summaries.GetEnrollmentsResponse.MYCEnrollmentSummaries[0].MYCEnrollmentSummary;
+            return app;
+        }
+
+        private static Task<MCEnrollmentResponseExt> Details() =>
+            BackendApp.Resolve<IEnrollmentService>().GetEnrollmentDetailsNoCacheAsync(Enrollment, AppValues.SelectedLocale, Os);
+
+        [Fact]
+        public async Task MyChoiceHome_MemberSeesItsEnrollmentAndPreferenceRows()
+        {
+            using (await SignedIn())
+            {
+                var service = BackendApp.Resolve<IEnrollmentService>();
+                var summaries = await service.GetEnrollmentSummaryAsync(AppValues.UserID, AppValues.SelectedLocale);
+                Assert.True(MyChoiceHomePageViewModelUtils.UserHasEnrollments(summaries));
+                var details = (await service.GetEnrollmentDetailsAsync(Enrollment, AppValues.SelectedLocale, Os)).MCEnrollmentResponse;
+                var subcategories = await service.GetSubCategoriesAsync(Enrollment, details.EnrollmentInformation.DeliveryAddress.ToAddressType(), AppValues.SelectedLocale);
+
+                Assert.True(MyChoiceHomePageViewModelUtils.IsActiveEnrollment(details));
+                Assert.True(MyChoiceHomePageViewModelUtils.ShowDeliveryOptions(details, subcategories, null));
+                Assert.True(MyChoiceHomePageViewModelUtils.IsAlertsEligible(subcategories));
+                Assert.True(MyChoiceHomePageViewModelUtils.ShowVacationOption(details, subcategories, null));
+                Assert.True(MyChoiceHomePageViewModelUtils.IsUpgradeToPremiumEligible(details, subcategories));
+
+                // A number that is not the member's is a fault the page shows.
+                Assert.True((await service.GetEnrollmentDetailsNoCacheAsync("MC0000000", AppValues.SelectedLocale, Os)).HasError);
+            }
+        }
+
+        [Fact]
+        public async Task HouseholdMembers_SavedListIsReadBack_MemberWithoutLastNameIsRefused()
+        {
+            using (await SignedIn())
+            {
+                var service = BackendApp.Resolve<IMembershipInfoService>();
+                var members = new List<MCEContactInfoType> { new MCEContactInfoType { FirstName = "John", LastName = "Doe" }, new MCEContactInfoType { FirstName = "Amy", LastName = "Doe" } };
+                var saved = await service.UpdateHouseholdInfoAsync(Enrollment, members, "", AppValues.SelectedLocale, Os);
+                Assert.Equal("1", saved.MCEnrollmentResponse.Response.ResponseStatus.Code);
+                Assert.Equal(new[] { "John", "Amy" }, (await Details()).MCEnrollmentResponse.EnrollmentInformation.HouseHoldMembers.Select(m => m.FirstName));
+
+                var refused = await service.UpdateHouseholdInfoAsync(Enrollment, new List<MCEContactInfoType> { new MCEContactInfoType { FirstName = "Kim" } }, "", AppValues.SelectedLocale, Os);
+                Assert.True(refused.HasError);
+            }
+        }
+
+        [Fact]
+        public async Task NameAndAddress_ChangeIsSavedWhenCompletedWithItsToken()
+        {
+            using (await SignedIn())
+            {
+                var service = BackendApp.Resolve<IMyChoiceComponentService>();
+                var request = new MYCEnrollmentRequest
+                {
+                    EnrollmentInformation = new EnrollmentInformationType
+                    {
+                        EnrollmentNumber = Enrollment,
+                        DeliveryAddress = new MYCDeliveryAddressType { AddressLine1 = "12 Oak St", City = "Atlanta", State = "GA", PostalCode = "30305", Country = "US" }
+                    }
+                };
+                var added = await service.AddNameAddressToSimplePostAsync<MYCEnrollmentResponse>(request, AppValues.SelectedLocale);
+                Assert.True(MembershipInfoUtils.IsSuccessMYCWSResponse(added));
+                var completed = await service.CompleteAddNameAddressToSimplePostAsync<MYCEnrollmentResponse>(new MYCEnrollmentRequest { Status = added.enrollmentToken }, AppValues.SelectedLocale);
+                Assert.True(MembershipInfoUtils.IsSuccessMYCWSResponse(completed));
+                Assert.Equal("12 Oak St", (await Details()).MCEnrollmentResponse.EnrollmentInformation.DeliveryAddress.AddressLine1);
+
+                request.EnrollmentInformation.DeliveryAddress.AddressLine1 = "";
+                await Assert.ThrowsAsync<BadRequestException>(() => service.AddNameAddressToSimplePostAsync<MYCEnrollmentResponse>(request, AppValues.SelectedLocale));
+            }
+        }
+
+        [Fact]
+        public async Task MatchingPhone_AddVerifyWithTheCodeThenRemove()
+        {
+            using (var app = await SignedIn())
+            {
+                var service = BackendApp.Resolve<IMyChoiceComponentService>();
+                string endpoint = MyChoiceEnrollmentUtils.GetChangeEnrollmentEntityRequestApiEndpoint();
+                var headers = MyChoiceEnrollmentUtils.GetHeadersForChangeEnrollmentEntityRequestAPI(AppValues.accessToken, AppValues.AuthenticationToken, "MOBILE", "en_US");
+                var phone = new MCEEnrollmentEntityType { EntityType = MyChoiceConstants.MATCHING_ENTITY_TYPE_PHONE, EntityId = MyChoiceConstants.MATCHING_ENTITY_ID_MOBILE_PHONE, EntityValue = "4045550188", DeliveryMethod = MyChoiceConstants.MATCHING_ENTITY_DELIVERY_METHOD_SMS };
+                var added = await service.AddPackageMatchingEntityPostAsync<MYCEnrollmentResponse>(MyChoiceEnrollmentUtils.CreateMYCWSChangeEnrollmentEntityRequest(Enrollment, phone), endpoint, headers);
+                Assert.True(MembershipInfoUtils.IsSuccessMYCWSResponse(added));
+                // The same number twice is refused.
+                await Assert.ThrowsAsync<BadRequestException>(() => service.AddPackageMatchingEntityPostAsync<MYCEnrollmentResponse>(MyChoiceEnrollmentUtils.CreateMYCWSChangeEnrollmentEntityRequest(Enrollment, phone), endpoint, headers));
+
+                var entity = MembershipInfoUtils.GetMatchingEntityInfoFromEntityValue((await Details()).MCEnrollmentResponse.EnrollmentInformation.MatchingEntities, "4045550188");
+                var matching = BackendApp.Resolve<IPackageMatchingService>();
+                Assert.True((await matching.VerifyEnrollmentEntityAsync(Enrollment, entity, "000000", AppValues.SelectedLocale, Os)).HasError);
+                string code = app.Backend.State.MyChoiceEnrollment.VerificationCodes[entity.EntityNumber];
+                var verified = await matching.VerifyEnrollmentEntityAsync(Enrollment, entity, code, AppValues.SelectedLocale, Os);
+                Assert.Equal(AppConstants.MATCHING_ENTITY_STATUS_VERIFIED, verified.MCEnrollmentResponse.EnrollmentInformation.MatchingEntities.EnrollmentEntity.Single(e => e.EntityValue == "4045550188").EntityStatus);
+
+                var removed = await service.DeletePackageMatchingEntityDeleteAsync<MYCEnrollmentResponse>(MyChoiceEnrollmentUtils.CreateMYCWSChangeEnrollmentEntityRequest(Enrollment, entity), endpoint, headers);
+                Assert.True(MembershipInfoUtils.IsSuccessMYCWSResponse(removed));
+                Assert.DoesNotContain((await Details()).MCEnrollmentResponse.EnrollmentInformation.MatchingEntities.EnrollmentEntity, e => e.EntityValue == "4045550188");
+            }
+        }
+
+        [Fact]
+        public async Task DeliveryPreferences_LeaveAtSecurityCodeSurePostAndOptionsWithCharges()
+        {
+            using (await SignedIn())
+            {
+                var service = BackendApp.Resolve<IDeliveryOptionPreferenceService>();
+                var places = (await service.GetLeaveAtListAsync(false, AppValues.SelectedLocale)).GetLeaveAtListResponse.LeaveAtDetailList.LeaveAtDetails;
+                Assert.True(places.Count >= 2);
+                var leaveAt = await service.UpdateDriverInstructionAsync(Enrollment, places[1].Code, true, AppValues.SelectedLocale, Os);
+                Assert.Equal(places[1].Code, leaveAt.MCEnrollmentResponse.EnrollmentInformation.DeliveryInstructions.LeaveAt.Code);
+                Assert.NotNull(leaveAt.MCEnrollmentResponse.EnrollmentInformation.DeliveryInstructions.CustomerAuthorizeDriverReleaseInd);
+                Assert.True((await service.UpdateDriverInstructionAsync(Enrollment, "99", false, AppValues.SelectedLocale, Os)).HasError);
+
+                Assert.True((await service.UpdateSecurityCodeAsync(Enrollment, "#1", AppValues.SelectedLocale, Os)).HasError);
+                Assert.Equal("Y", (await service.UpdateSecurityCodeAsync(Enrollment, "4711", AppValues.SelectedLocale, Os)).MCEnrollmentResponse.EnrollmentInformation.DeliveryInstructions.SecurityCodeEntIndicator);
+                var surePost = await service.UpdateSurePostOrBasicPackageSettingsAsync(Enrollment, new SurePostOrBasicPackageSettingType { AutoUpgradeIndicator = "Y" }, AppValues.SelectedLocale, Os);
+                Assert.Equal("Y", surePost.MCEnrollmentResponse.EnrollmentInformation.SurePostOrBasicPackageSetting.AutoUpgradeIndicator);
+
+                // A basic member pays for delivering to an access point; without a payment the option is refused.
+                var address = (await Details()).MCEnrollmentResponse.EnrollmentInformation.DeliveryAddress;
+                Assert.Equal("2.99", (await service.RetrieveDeliverAllToUAPChargesAsync(address, AppValues.SelectedLocale)).GetDeliverAllUAPChargeResponse.DeliverAllUAPCharge.Amount);
+                Assert.True((await service.UpdateAlternateDeliveryOptionAsync(Enrollment, new MCEPackageDeliveryOptionsType { DeliveryPreference = "02" }, "", null, AppValues.SelectedLocale, Os)).HasError);
+            }
+        }
+
+        [Fact]
+        public async Task StandingAlerts_SmsNumberIsRegisteredAndAlertsReadBack()
+        {
+            using (await SignedIn())
+            {
+                var alert = new DeliveryAlertsType
+                {
+                    Type = new MCECodeDescriptionType { Code = PreferencesConstants.DELIVERY_ALERT_CODE_DAY_OF_DELIVERY },
+                    SendBy = new MCECodeDescriptionType { Code = PreferencesConstants.SEND_BY_CODE_SMS },
+                    AlertDestinations = new AlertDestinations { AlertDestination = new List<EachAlertDestinationType> { new EachAlertDestinationType { MediaType = new MCECodeDescriptionType { Code = PreferencesConstants.SEND_BY_CODE_SMS }, MediaSendTo = new List<string> { "4045550177" } } } }
+                };
+                var saved = await BackendApp.Resolve<IMyChoiceHomePageService>().UpdateDeliveryAlertsAsync(Enrollment, new List<DeliveryAlertsType> { alert }, AppValues.SelectedLocale, Os);
+                Assert.Equal(3, saved.MCEnrollmentResponse.EnrollmentInformation.DeliveryInstructions.DeliveryAlerts.Count);
+                var phones = await BackendApp.Resolve<IEnrollmentService>().GetSMSPhoneNumbersAsync(Enrollment, AppValues.SelectedLocale);
+                Assert.Contains("4045550177", phones.GetSMSPhoneListResponse.SMSPhoneList.SMSPhoneNumber);
+
+                alert.AlertDestinations.AlertDestination[0].MediaSendTo = new List<string> { " " };
+                Assert.True((await BackendApp.Resolve<IMyChoiceHomePageService>().UpdateDeliveryAlertsAsync(Enrollment, new List<DeliveryAlertsType> { alert }, AppValues.SelectedLocale, Os)).HasError);
+            }
+        }
+
+        [Fact]
+        public async Task Vacation_SaveChangeAndRemove_WithTheChargeForRescheduling()
+        {
+            using (await SignedIn())
+            {
+                var myChoice = BackendApp.Resolve<IMyChoiceService>();
+                var enrollment = (await Details()).MCEnrollmentResponse;
+                var options = await myChoice.PostAsync<GetVacationDeliveryOptionsResponseExt>(VacationSettingsUtils.GetVacationDeliveryOptionsRequest(Enrollment, "12/20/2026", "12/27/2026", AppValues.SelectedLocale));
+                Assert.Contains("O6", options.GetVacationDeliveryOptionsResponse.DeliveryOptions.DeliveryOption);
+                var charge = await myChoice.PostAsync<GetVacationRescheduleChargeResponseExt>(VacationSettingsUtils.GetVacationRescheduleChargeRequest(enrollment, AppValues.SelectedLocale));
+                Assert.False(VacationSettingsUtils.IsRescheduleInterceptOrAccessorialChargeZero(charge));
+                // Dates ending before they start are refused.
+                Assert.NotNull((await myChoice.PostAsync<GetVacationDeliveryOptionsResponseExt>(VacationSettingsUtils.GetVacationDeliveryOptionsRequest(Enrollment, "12/27/2026", "12/20/2026", AppValues.SelectedLocale))).Fault);
+
+                Task<MCEnrollmentResponseExt> Save(string start, string end) => myChoice.PostAsync<MCEnrollmentResponseExt>(VacationSettingsUtils.BuildVacationSubmitRequestForDALSALORBackend(
+                    Enrollment, enrollment, null, null, start, end, PreferencesConstants.VACATION_WILL_CALL, null, null, "", AppValues.SelectedLocale, Os));
+                string number = (await Save("12/20/2026", "12/27/2026")).MCEnrollmentResponse.EnrollmentInformation.VacationInformation.VacationNumber;
+                var changed = (await Save("12/21/2026", "12/28/2026")).MCEnrollmentResponse.EnrollmentInformation.VacationInformation;
+                Assert.Equal(number, changed.VacationNumber);
+                Assert.Equal("12/28/2026", changed.VacationEndDate);
+
+                var removed = await myChoice.PostAsync<MCEnrollmentResponseExt>(VacationSettingsUtils.RemoveVacationOptionsRequest(Enrollment, number, AppValues.SelectedLocale, Os));
+                Assert.Null(removed.MCEnrollmentResponse.EnrollmentInformation.VacationInformation);
+            }
+        }
+
+        [Fact]
+        public async Task RenewReactivateAndUpgrade_FollowTheEnrollmentsState()
+        {
+            using (var app = await SignedIn())
+            {
+                var home = BackendApp.Resolve<IMyChoiceHomePageService>();
+                // An active member can neither reactivate nor renew before renewal opens.
+                Assert.True((await home.ReactivateCancelledEnrollmentAsync(Enrollment, AppValues.SelectedLocale, Os)).HasError);
+                Assert.True((await home.RenewSuspendedEnrollmentAsync(Enrollment, AppValues.SelectedLocale, Os, "")).HasError);
+
+                app.Backend.State.MyChoiceEnrollment.Information["EnrollmentStatus"]["Code"] = AppConstants.ENROLLMENT_STATUS_SUSPENDED;
+                var renewed = await home.RenewSuspendedEnrollmentAsync(Enrollment, AppValues.SelectedLocale, Os, "");
+                Assert.True(MyChoiceHomePageViewModelUtils.IsActiveEnrollment(renewed.MCEnrollmentResponse));
+                Assert.Equal("01/15/2028", renewed.MCEnrollmentResponse.EnrollmentInformation.ExpirationDate);
+
+                app.Backend.State.MyChoiceEnrollment.Information["EnrollmentStatus"]["Code"] = AppConstants.ENROLLMENT_STATUS_CANCELLED;
+                Assert.True(MyChoiceHomePageViewModelUtils.IsActiveEnrollment((await home.ReactivateCancelledEnrollmentAsync(Enrollment, AppValues.SelectedLocale, Os)).MCEnrollmentResponse));
+
+                var upgrade = BackendApp.Resolve<IUpgradePremiumService>();
+                Assert.True((await upgrade.UpgradeEnrollment(null, null, Enrollment)).HasError);
+            }
+        }
+
+        [Fact]
+        public async Task DeliveryPlanner_ManageTabListsTheShipmentsToTheEnrollmentAddress()
+        {
+            using (await SignedIn())
+            {
+                var summary = AppValues.MyChoiceEnrollments.Single();
+                var headers = new Dictionary<string, string> { { AppConstants.ACCESS_LICENSE_NUMBER, AppValues.accessToken }, { AppConstants.AUTHENTICATION_TOKEN, AppValues.AuthenticationToken }, { "addresstoken", summary.AddressToken } };
+                var planner = await BackendApp.Resolve<IDeliveryPlannerService>().GetDeliveryPlannerShipmentsAsync(DeliveryPlannerUtils.GetDeliveryPlannerRequest(summary), AppValues.SelectedLocale, headers);
+                Assert.True(DeliveryPlannerUtils.IsMyChoicePlannerResponseSuccessful(planner));
+                Assert.Equal(new[] { "1ZX1R1701390295764", "1ZX1R1703390295766" }, planner.Response.Shipments.Select(s => s.TrackingNumber).OrderBy(t => t));
+            }
+        }
+
+        [Fact]
+        public async Task PushSetupAtLogin_AddsTheDeviceToTheMembersAlerts()
+        {
+            using (await SignedIn())
+            {
+                AppValues.PushNotificationDeviceToken = "device-token-1";
+                AppValues.PreviousPushNotificationDeviceToken = null;
+                await MyChoiceUtils.InitialPushSetup(PreferencesConstants.SEND_BY_CODE_ANDROID_PUSH);
+                var details = (await Details()).MCEnrollmentResponse;
+                Assert.True(MyChoiceHomePageViewModelUtils.HasPushEnabledForEnrollment(details, PreferencesConstants.SEND_BY_CODE_ANDROID_PUSH, "device-token-1"));
+            }
+        }
+    }
+}
