@@ -47,9 +47,7 @@ namespace DALSALOR.TelleTra.Shared.Cache
             {
                 Id = key,
                 ETag = eTag,
-                // Nulls are left out: the models' list converters read a null back as no list.
-                Contents = Utils.IsString(data) ? data.ToString() : JsonConvert.SerializeObject(data,
-                    jsonSerializationSettings ?? new JsonSerializerSettings { NullValueHandling = NullValueHandling.Ignore }),
+                Contents = Utils.IsString(data) ? data.ToString() : JsonConvert.SerializeObject(data, jsonSerializationSettings),
                 ExpirationDate = expireIn >= DateTime.MaxValue - now ? DateTime.MaxValue : now.Add(expireIn)
             };
 
@@ -112,7 +110,8 @@ namespace DALSALOR.TelleTra.Shared.Cache
             {
                 return (T)(object)package.Contents;
             }
-            return JsonConvert.DeserializeObject<T>(package.Contents, jsonSettings);
+            // Stored nulls are skipped: the models' list converters can't read a null back.
+            return JsonConvert.DeserializeObject<T>(package.Contents, jsonSettings ?? new JsonSerializerSettings { NullValueHandling = NullValueHandling.Ignore });
         }
 
         public string GetETag(string key)
