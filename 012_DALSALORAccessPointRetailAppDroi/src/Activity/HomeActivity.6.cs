@@ -316,8 +316,9 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Activity
                                     break;
                                 case (int)ActionId.ACTION_DROP_OFF:
                                 case (int)ActionId.ACTION_PICK_UP:
+                                    // HandleScanDetailsReturn numbers its flows its own way: 3 drop-off, 2 pickup.
                                     HandleScanDetailsReturn((List<ScanDetails>)scannedPackageList,
-                                    requestCode, resultLit);
+                                    requestCode == (int)ActionId.ACTION_DROP_OFF ? 3 : 2, resultLit);
                                     break;
 
                                 case (int)ActionId.ACTION_EATN:
@@ -499,6 +500,15 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Activity
                                         ConsolidatedReturnsEuropeFragment fragment = SupportFragmentManager.FindFragmentByTag("TAG_CONSOLIDATED_RETURN_EUROPE_FRAGMENT") as ConsolidatedReturnsEuropeFragment;
                                         if (fragment != null)
                                             fragment.UpdateMobileBarcodeForZebra(eATNPackageDtls);
+                                    }
+                                    break;
+                                default:
+                                    // A void scan comes back under the scan screen's request code
+                                    // (0 from the camera, 14 from the hardware scanner) and lands
+                                    // on the void screen, HandleScanDetailsReturn's 6.
+                                    if (resultType == "SCAN_VOID_SCAN")
+                                    {
+                                        HandleScanDetailsReturn(scannedPackageList, 6, resultLit);
                                     }
                                     break;
                             }
