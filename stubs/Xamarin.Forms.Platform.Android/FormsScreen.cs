@@ -247,7 +247,8 @@ namespace Xamarin.Forms.Platform.Android
 				node.Tap = () => en.Focus ();
 				break;
 			case WebView wv:
-				node.Text = (wv.Source as UrlWebViewSource)?.Url;
+				// Its source address, else the address its renderer loaded into the native web view.
+				node.Text = (wv.Source as UrlWebViewSource)?.Url ?? ((Platform.GetRenderer (wv) as WebViewRenderer)?.Control)?.Url;
 				break;
 			case Editor ed:
 				node.Text = string.IsNullOrEmpty (ed.Text) ? (ed.Placeholder == null ? "" : "hint: " + ed.Placeholder) : ed.Text;
@@ -293,10 +294,6 @@ namespace Xamarin.Forms.Platform.Android
 				break;
 			case EntryCell ec:
 				node.Text = ec.Label + ": " + ec.Text;
-				break;
-			case WebView wv:
-				// The address its renderer loaded into the native web view.
-				node.Text = ((Platform.GetRenderer (wv) as WebViewRenderer)?.Control)?.Url;
 				break;
 			case ListView _:
 			case ItemsView _:
