@@ -294,7 +294,7 @@ namespace TelleTraBackend
             });
             Enrolled(backend, "RenewRequest", (e, request) =>
             {
-                if ((string)e.Information["EnrollmentStatus"]?["Code"] == Active && (string)e.Information["EligibleForRenewalIndicator"] != "Y")
+                if ((string)e.Information["EnrollmentStatus"]?["Code"] == Active && (string)e.Information["EligibleForRenewalIndicator"] != "")
                     return Backend.Fault("9650170", "The membership can't be renewed yet.");
                 Activate(e, 1);
                 return Answer(e);

@@ -253,5 +253,35 @@ namespace TelleTra.Forms.Views.Tests
                 Assert.True(MyChoiceHomePageViewModelUtils.HasPushEnabledForEnrollment(details, PreferencesConstants.SEND_BY_CODE_ANDROID_PUSH, "device-token-1"));
             }
         }
+
+        [Fact]
+        public async Task Rules_RenewalWindowPhoneNumberLengthAndPremiumCharges()
+        {
+            // Renewal is offered to an active premium member within a month of expiry, while the indicator is empty.
+            MCEnrollmentResponse Expiring(int days, string indicator) => new MCEnrollmentResponse
+            {
+                EnrollmentInformation = new CompleteEnrollmentInfoType { ExpirationDate = System.DateTime.Today.AddDays(days).ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture), EligibleForRenewalIndicator = indicator,
+                    EnrollmentStatus = new MCECodeDescriptionType { Code = AppConstants.ENROLLMENT_STATUS_ACTIVE }, EnrollmentTypeCode = AppConstants.ENROLLMENT_TYPE_PREMIUM }
+            };
+            var culture = System.Globalization.CultureInfo.InvariantCulture;
+            Assert.True(MyChoiceHomePageViewModelUtils.IsRenewEligible(Expiring(10, ""), culture));
+            Assert.False(MyChoiceHomePageViewModelUtils.IsRenewEligible(Expiring(10, "N"), culture));
+            Assert.False(MyChoiceHomePageViewModelUtils.IsRenewEligible(Expiring(60, ""), culture));
+            Assert.False(MyChoiceHomePageViewModelUtils.IsRenewEligible(Expiring(-1, ""), culture));
+
+            // US, CA and PR numbers have ten digits; other countries are not length-checked.
+            Assert.True(MembershipInfoUtils.IsPhoneNumberValidForUS_CA_PR("4045550188", "US", AppConstants.US_PHONE_MAX_LENGTH));
+            Assert.False(MembershipInfoUtils.IsPhoneNumberValidForUS_CA_PR("404555018", "CA", AppConstants.US_PHONE_MAX_LENGTH));
+            Assert.True(MembershipInfoUtils.IsPhoneNumberValidForUS_CA_PR("20794601", "GB", AppConstants.US_PHONE_MAX_LENGTH));
+
+            // A premium member's vacation reschedule is free, so the payment section stays hidden.
+            using (var app = await SignedIn())
+            {
+                app.Backend.State.MyChoiceEnrollment.Information["EnrollmentTypeCode"] = AppConstants.ENROLLMENT_TYPE_PREMIUM;
+                var enrollment = (await Details()).MCEnrollmentResponse;
+                var charge = await BackendApp.Resolve<IMyChoiceService>().PostAsync<GetVacationRescheduleChargeResponseExt>(VacationSettingsUtils.GetVacationRescheduleChargeRequest(enrollment, AppValues.SelectedLocale));
+                Assert.True(VacationSettingsUtils.IsRescheduleInterceptOrAccessorialChargeZero(charge));
+            }
+        }
     }
 }
