@@ -110,7 +110,8 @@ namespace DALSALOR.TelleTra.Shared.Cache
             {
                 return (T)(object)package.Contents;
             }
-            return JsonConvert.DeserializeObject<T>(package.Contents, jsonSettings);
+            // Stored nulls are skipped: the models' list converters can't read a null back.
+            return JsonConvert.DeserializeObject<T>(package.Contents, jsonSettings ?? new JsonSerializerSettings { NullValueHandling = NullValueHandling.Ignore });
         }
 
         public string GetETag(string key)
