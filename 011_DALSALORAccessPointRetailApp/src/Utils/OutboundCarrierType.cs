@@ -9,4 +9,13 @@ namespace DALSALOR.AccessPoint.RetailApp.Utils
 
         NON_DALSALOR_OSP = 4
     }
+
+    /// <summary>
+    /// Outbound carrier type codes.
+    /// </summary>
+    public enum OutBoundCarrierType
+    {
+        DALSALOR = 1,
+        OTC = 2
+    }
 }

@@ -12,16 +12,6 @@ using DALSALOR.AccessPoint.RetailApp.Entity;
 namespace DALSALOR.AccessPoint.RetailApp.Droid.CustomControl
 {
     /// <summary>
-    /// How a column of the table view shows its cells: as text, or as a field whose edits go back
-    /// into the row.
-    /// </summary>
-    public enum ColumnViewType
-    {
-        TextView,
-        EditText
-    }
-
-    /// <summary>
     /// A grid of rows (one object each) under a header of columns: a tap on a header asks for a
     /// sort (the sender is the column's name), text typed in the optional filter row asks for a
     /// filter, and a tap on a cell selects its row (and, with cell selection, its column). A
