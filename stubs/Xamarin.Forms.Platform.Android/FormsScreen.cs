@@ -119,6 +119,8 @@ namespace Xamarin.Forms.Platform.Android
 
 		static IEnumerable<Element> Children (Element e) => ((IElementController) e).LogicalChildren.ToList ();
 
+		static IEnumerable<Element> Descendants (Element e) => Children (e).SelectMany (c => new [] { c }.Concat (Descendants (c)));
+
 		static IEnumerable<(Node, int)> WalkElement (Element e, int depth, Dictionary<Element, string> names)
 		{
 			if (e is Page p) {
@@ -126,8 +128,12 @@ namespace Xamarin.Forms.Platform.Android
 					yield return x;
 				yield break;
 			}
+<<<<<<< HEAD
 			// A view with XAML of its own (a ContentView, or a Grid or other layout subclass) names its parts.
 			if (e is ContentView || e is TemplatedView || (e is Layout && e.GetType ().Assembly != typeof (Element).Assembly))
+=======
+			if (e is ContentView || e is TemplatedView || e is Layout && e.GetType ().Assembly != typeof (Element).Assembly)
+>>>>>>> h17
 				foreach (var kv in NamesOf (e))
 					names [kv.Key] = kv.Value;
 			var node = Describe (e, names);
@@ -370,7 +376,9 @@ namespace Xamarin.Forms.Platform.Android
 			var node = Find (app, name);
 			if (node == null)
 				return false;
-			switch (node.Element) {
+			// A field made of several views (a label, an entry, buttons) takes the text in its entry.
+			var element = node.Element is Layout ? Descendants (node.Element).OfType<InputView> ().FirstOrDefault () ?? node.Element : node.Element;
+			switch (element) {
 			case InputView input:
 				input.Focus ();
 				input.Text = text;
