@@ -128,12 +128,8 @@ namespace Xamarin.Forms.Platform.Android
 					yield return x;
 				yield break;
 			}
-<<<<<<< HEAD
 			// A view with XAML of its own (a ContentView, or a Grid or other layout subclass) names its parts.
 			if (e is ContentView || e is TemplatedView || (e is Layout && e.GetType ().Assembly != typeof (Element).Assembly))
-=======
-			if (e is ContentView || e is TemplatedView || e is Layout && e.GetType ().Assembly != typeof (Element).Assembly)
->>>>>>> h17
 				foreach (var kv in NamesOf (e))
 					names [kv.Key] = kv.Value;
 			var node = Describe (e, names);
