@@ -66,6 +66,8 @@ namespace TelleTraBackend
             PromotionEndpoints.Map(backend, app);
             WalletEndpoints.Map(backend, app);
             WebAssetEndpoints.Map(backend, app);
+            DeliveryInterceptEndpoints.Map(backend, app);
+            MyChoiceInstructionEndpoints.Map(backend, app);
             app.StartAsync().GetAwaiter().GetResult();
             string address = app.Services.GetRequiredService<IServer>().Features.Get<IServerAddressesFeature>().Addresses.First();
             backend.Url = address.Replace("[::]", host).Replace("localhost", host).TrimEnd('/');

@@ -154,6 +154,8 @@ namespace TelleTraBackend
         public string Weight { get; set; }
         public string AccessPointId { get; set; }
         public List<TrackingEvent> Events { get; set; } = new List<TrackingEvent>();
+        /// <summary>Delivery change, instructions, window and alerts (DeliveryInterceptEndpoints.cs).</summary>
+        public DeliveryChanges Changes { get; set; } = new DeliveryChanges();
 
         /// <summary>Newest event first, as the tracking answer lists them.</summary>
         public List<TrackingEvent> EventsNewestFirst =>

@@ -22,7 +22,15 @@ namespace TelleTraBackend
                 Shipment shipment = state.FindShipment(number);
                 if (shipment == null)
                     return Backend.Fault("151044", "No tracking information available");
-                return new { TrackResponse = new { Response = Backend.Status(), Shipment = new[] { ToShipment(shipment) } } };
+                return new
+                {
+                    TrackResponse = new
+                    {
+                        Response = Backend.Status(),
+                        Shipment = new[] { ToShipment(shipment) },
+                        MychoiceResponse = state.SignedIn == null ? null : DeliveryInterceptEndpoints.MyChoice(shipment, state.SignedIn)
+                    }
+                };
             });
         }
 
@@ -65,6 +73,7 @@ namespace TelleTraBackend
             {
                 InquiryNumber = new { Code = "01", Description = "ShipmentIdentificationNumber", Value = shipment.TrackingNumber },
                 ShipmentType = new { Code = "01", Description = "Small Package" },
+                DCOTypeRequested = shipment.Changes.Type,
                 ShipmentAddress = new object[]
                 {
                     new { Type = new { Code = "01", Description = "Shipper Address" }, CompanyName = shipment.ShipperName, Address = Address(shipment.ShipFrom) },

@@ -1,0 +1,76 @@
+// Stand-in for the delivery-change location search: POST /deliverychange/v1/locations lists the
+// seed's locations near the search address (or the consignee's postal code), nearest first: access
+// points for a redirect (interceptOption RETAIL/URETAIL), stores and customer centers for a will
+// call (WC/SDWC/UWC). A place it can't find, or nothing in range, gets code 900 (no locations).
+using System;
+using System.Globalization;
+using System.Linq;
+using System.Text.Json.Nodes;
+using Microsoft.AspNetCore.Builder;
+using Microsoft.AspNetCore.Http;
+
+namespace TelleTraBackend
+{
+    public static class DeliveryChangeLocations
+    {
+        public static object ToMccl(Location l, Shipment s, double distance = 0) => new
+        {
+            locationId = l.LocationID,
+            publicLocationId = l.AccessPointId ?? l.LocationID,
+            name = l.Name,
+            locationType = new { code = l.AccessPointId != null ? "UAP" : "STR", description = l.AccessPointId != null ? "Access Point" : "Store" },
+            storeAddress = new { addressLine1 = l.AddressLine, city = l.City, state = l.State, postalCode = l.PostalCode, countryCode = l.Country },
+            storeContactInfo = new { telephone = l.Phone },
+            latitude = l.Latitude.ToString(CultureInfo.InvariantCulture),
+            longitude = l.Longitude.ToString(CultureInfo.InvariantCulture),
+            distance = distance.ToString("0.0", CultureInfo.InvariantCulture),
+            distanceUOM = "MI",
+            serviceOfferingCodeDesc = l.Hours,
+            upslocker = l.Type == "019"
+        };
+
+        private static double Distance(double lat1, double lon1, double lat2, double lon2)
+        {
+            double rad = Math.PI / 180, dLat = (lat2 - lat1) * rad, dLon = (lon2 - lon1) * rad;
+            double a = Math.Sin(dLat / 2) * Math.Sin(dLat / 2) + Math.Cos(lat1 * rad) * Math.Cos(lat2 * rad) * Math.Sin(dLon / 2) * Math.Sin(dLon / 2);
+            return 3958.8 * 2 * Math.Atan2(Math.Sqrt(a), Math.Sqrt(1 - a));
+        }
+
+        public static void Map(Backend backend, WebApplication app)
+        {
+            app.MapPost("/deliverychange/v1/locations", (HttpContext context) => DeliveryInterceptEndpoints.Call(backend, context, null, (s, user, body) =>
+            {
+                BackendState state = backend.State;
+                JsonNode search = body["searchAddress"];
+                string line = string.Join(" ", new[] { "addressInfo.postalCode", "addressInfo.city", "addressInfo.addressLine1" }
+                    .Select(p => Backend.Text(search, p)).Where(t => !string.IsNullOrWhiteSpace(t))).ToUpperInvariant();
+                if (line.Length == 0)
+                    line = (Backend.Text(body, "consigneeAddressZipCode") ?? s.ShipTo?.PostalCode ?? "").ToUpperInvariant();
+                Place place = state.Places.FirstOrDefault(p => p.Names.Any(n => line.Contains(n)));
+                if (place == null)
+                    return DeliveryInterceptEndpoints.Refuse("900", "No locations were found.");
+                string option = Backend.Text(body, "interceptOption") ?? "RETAIL";
+                bool accessPoints = option.Contains("RETAIL");
+                double radius = double.TryParse(Backend.Text(body, "searchRadius"), NumberStyles.Float, CultureInfo.InvariantCulture, out var r) ? r : 25;
+                int maximum = int.TryParse(Backend.Text(body, "maximumResults"), out var m) ? m : 20;
+                var found = state.Locations
+                    .Where(l => l.Country == (s.ShipTo?.Country ?? "US") && (accessPoints ? l.AccessPointId != null : l.Type == "001" || l.Type == "003"))
+                    .Select(l => (Location: l, Miles: Distance(place.Latitude, place.Longitude, l.Latitude, l.Longitude)))
+                    .Where(p => p.Miles <= radius).OrderBy(p => p.Miles).Take(maximum).ToList();
+                if (found.Count == 0)
+                    return DeliveryInterceptEndpoints.Refuse("900", "No locations were found.");
+                return Results.Json(new
+                {
+                    response = new
+                    {
+                        statusCode = "000",
+                        success = true,
+                        centerPointLatitude = place.Latitude.ToString(CultureInfo.InvariantCulture),
+                        centerPointLongitude = place.Longitude.ToString(CultureInfo.InvariantCulture),
+                        dalsalorLocations = found.Select(p => ToMccl(p.Location, s, p.Miles)).ToList()
+                    }
+                }, Backend.JsonOptions);
+            }));
+        }
+    }
+}
