@@ -142,7 +142,11 @@ namespace TelleTraBackend
                 },
                 EligibilityOptionList = options,
                 DcoOptionInfo = c.Type == null ? null : new { DcoExist = "Y", DcoType = c.Type },
-                EnrollmentOptions = new { EnrollmentNumber = "MYC" + user.UserId.ToUpperInvariant(), ContactInfo = new { Name = user.Name, Phone = new { Number = user.Phone, Extension = user.PhoneExtension }, EmailAddress = user.Email } },
+                EnrollmentOptions = new
+                {
+                    EnrollmentNumber = "MYC" + user.UserId.ToUpperInvariant(),
+                    ExpirationDate = DateTime.Today.AddYears(1).ToString("yyyyMMdd"),
+                    ContactInfo = new { Name = user.Name, Phone = new { Number = user.Phone, Extension = user.PhoneExtension }, EmailAddress = user.Email } },
                 DeliveryInstructions = features.ContainsKey("LEAVEAT") ? new
                 {
                     LeaveAtEligible = "Y",
@@ -276,6 +280,8 @@ namespace TelleTraBackend
             {
                 var rating = Backend.Items(body, "ratingRequest").ToList();
                 string option = rating.Select(r => Backend.Text(r, "interceptOption")).FirstOrDefault() ?? "FD";
+                // The screens ask by feature (FD) or by the change it makes (RA for RMA).
+                option = BaseCharge.ContainsKey(option) ? option : ChangeOfFeature.FirstOrDefault(p => p.Value == option).Key ?? option;
                 if (!Features(s).ContainsKey(option))
                     return Refuse("635", "This shipment can't take that change.");
                 var charge = Charge(s, option);

@@ -51,7 +51,14 @@ namespace DALSALOR.TelleTra.PCL.Services.Utilities
                 retValue = serializer.Deserialize(reader, objectType);                
             }
 
-            // Any other token type, such as null, returns a bare object rather than a list.
+            else if (reader.TokenType == JsonToken.Null)
+            {
+                // A null (as the cache writes an empty field back) stays null: a bare object
+                // can't be set on the list property.
+                retValue = null;
+            }
+
+            // Any other token type returns a bare object rather than a list.
             return retValue;
         }
     }

@@ -1,0 +1,171 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading.Tasks;
+using DALSALOR.TelleTra.Forms.Common.Utils.DC;
+using DALSALOR.TelleTra.Forms.Common.Utils.Login;
+using DALSALOR.TelleTra.Forms.Views.ViewModels.DCO;
+using DALSALOR.TelleTra.Forms.Views.ViewModels.Login.Service;
+using DALSALOR.TelleTra.PCL.Resources.Constants;
+using DALSALOR.TelleTra.PCL.Services.Definitions;
+using DALSALOR.TelleTra.PCL.Services.Definitions.Profile;
+using DALSALOR.TelleTra.PCL.Services.Definitions.Tracking;
+using DALSALOR.TelleTra.PCL.Services.Models.Common;
+using DALSALOR.TelleTra.PCL.Services.Models.Common.LocalStore;
+using DALSALOR.TelleTra.PCL.Services.Models.MCCL;
+using DALSALOR.TelleTra.PCL.Services.Models.Tracking;
+using DALSALOR.TelleTra.PCL.Utilities.Extensions;
+using DALSALOR.TelleTra.PCL.Utilities.HttpConnections.MCCL;
+using DALSALOR.TelleTra.PCL.Utilities.Utils;
+using TelleTraBackend;
+using Xunit;
+
+namespace TelleTra.Forms.Views.Tests
+{
+    /// <summary>
+    /// The delivery changes from a shipment's tracking details, through the DCO view models and
+    /// the MCCL service as the app joins them, against the backend stand-in: each change reaches
+    /// the backend and the next tracking answer shows it; and the rules they rest on.
+    /// </summary>
+    public class DeliveryChangeJobTests
+    {
+        private const string InTransit = "1ZX1R1701390295764";
+        private const string Attempted = "1ZX1R1704390295767";
+        private const string Delivered = "1ZX1R1702390295765";
+
+        private static async Task SignIn()
+        {
+            var response = await BackendApp.Resolve<ILoginService>().LoginToMyDalsalor(new UserCredentialsType { userID = "jdoe", password = "Parcel#2024" });
+            Assert.Equal(DALSALOR.TelleTra.PCL.Resources.Enumerations.LoginResponseState.SUCCESS, LoginSelectionViewModelUtility.ParseLoginResponse(response));
+            AppValues.IsMyChoiceEligible = true;
+            AppValues.HasMyChoice = true;
+        }
+
+        /// <summary>The tracking details form the details page builds for a signed-in user.</summary>
+        private static async Task<TrackingDetailsForm> Track(string trackingNumber)
+        {
+            var service = BackendApp.Resolve<ITrackingDetailsService>();
+            service.RemoveCachedTrackingDetails(trackingNumber);
+            var response = await service.GetFullTrackingDetailsWithMyChoiceAsync(trackingNumber, AppValues.SelectedLocale);
+            return response.TrackResponse.ToTrackingResult(true, false);
+        }
+
+        private static TrackRequestInfo Request(string trackingNumber) => new TrackRequestInfo { TrackingNumber = trackingNumber };
+
+        [Fact]
+        public async Task Reschedule_MovesTheDeliveryToTheChosenDay()
+        {
+            using (var app = new BackendApp())
+            {
+                await SignIn();
+                var viewModel = new RescheduleDeliveryViewModel(BackendApp.Resolve<ITrackingDetailsService>(), BackendApp.Resolve<IProfileService>(),
+                    BackendApp.Resolve<IFraudInfoService>(), BackendApp.Resolve<IMcclService>());
+                await viewModel.InitAsync(Request(InTransit));
+                Assert.Equal("5.35", viewModel.TotalCharge);
+
+                viewModel.SelectedDateItem = viewModel.DatePickerList[2];
+                await viewModel.SubmitRescheduleCommandClickedAsync();
+
+                var form = await Track(InTransit);
+                Assert.Equal("FD", form.DcoOptionType);
+                Assert.Equal("20261218", app.Backend.State.FindShipment(InTransit).ScheduledDelivery);
+            }
+        }
+
+        [Fact]
+        public async Task ReturnToSender_SendsThePackageBack()
+        {
+            using (var app = new BackendApp())
+            {
+                await SignIn();
+                var viewModel = new ReturnToSenderViewModel(BackendApp.Resolve<ITrackingDetailsService>(), BackendApp.Resolve<IMcclService>(), BackendApp.Resolve<IFraudInfoService>());
+                await viewModel.InitAsync(new Dictionary<string, object> { { "TRACKING_REQUEST_INFO_KEY", Request(InTransit) } });
+                await viewModel.SubmitReturnToSenderAsync();
+
+                Assert.Equal("RS", (await Track(InTransit)).DcoOptionType);
+                Assert.Equal("Louisville", app.Backend.State.FindShipment(InTransit).ShipTo.City);
+            }
+        }
+
+        [Fact]
+        public async Task Redeliver_AfterAnAttempt_IsBookedAndThenCancelled()
+        {
+            using (var app = new BackendApp())
+            {
+                await SignIn();
+                var redeliver = new RedeliverToMyAddressViewModel(BackendApp.Resolve<ITrackingDetailsService>(), BackendApp.Resolve<IProfileService>(),
+                    BackendApp.Resolve<ITagManagementService>(), BackendApp.Resolve<IFraudInfoService>(), BackendApp.Resolve<IMcclService>());
+                await redeliver.InitAsync(Request(Attempted));
+                await redeliver.SubmitDeliverToMyAddressCommandAsync();
+                Assert.Equal("RA", (await Track(Attempted)).DcoOptionType);
+
+                var cancel = new CancelDeliveryChangeViewModel(BackendApp.Resolve<ITrackingDetailsService>(), BackendApp.Resolve<IMcclService>());
+                await cancel.InitAsync(new Dictionary<string, object> { { "TRACKING_KEY", Request(Attempted) } });
+                cancel.SubmitCancelCommand.Execute(null);
+
+                Assert.True(RunningTelleTra.Until(() => app.Backend.State.FindShipment(Attempted).Changes.Type == null, 10));
+                Assert.Equal(string.Empty, (await Track(Attempted)).DcoOptionType);
+            }
+        }
+
+        [Fact]
+        public async Task Eligibility_DeliveredTakesNoChange_AChangeLeavesOnlyItsCancel()
+        {
+            using (var app = new BackendApp())
+            {
+                await SignIn();
+                Assert.Null((await Track(Delivered)).DcoEligibleOptions?.FirstOrDefault());
+
+                var open = await Track(InTransit);
+                Assert.Contains(open.DcoEligibleOptions, o => o.EligibilityCode == "FD");
+                Assert.DoesNotContain(open.DcoEligibleOptions, o => o.EligibilityCode == "RMA");
+                Assert.Contains((await Track(Attempted)).DcoEligibleOptions, o => o.EligibilityCode == "RMA");
+
+                app.Backend.State.FindShipment(InTransit).Changes.Type = "FD";
+                var changed = await Track(InTransit);
+                Assert.Equal(DeliveryOptionsUtils.Cancel.StandardReschedule, DeliveryOptionsUtils.CancelDCO(changed, "FD"));
+                Assert.False(changed.MyChoiceResponse.MyChoiceEligibility.GetActionEligibleFromEligibilityValues("RTS", "CREATE"));
+            }
+        }
+
+        [Fact]
+        public async Task Charges_ByServiceAndChange_TotalsWithTax_AndRefusals()
+        {
+            using (new BackendApp())
+            {
+                await SignIn();
+                var mccl = BackendApp.Resolve<IMcclService>();
+                async Task<MyChoiceChargesResponse> Charges(string trackingNumber, string option)
+                {
+                    var request = MccLChargesUtils.CreateMyChoiceChargesRequest('M', new List<RatingRequest> { McclUtils.GetRatingRequest(trackingNumber, option, null) });
+                    var headers = McclUtils.GetMCCLRequestHeaders(AppValues.accessToken, AppValues.AuthenticationToken, AppValues.LoggedInState, AppValues.SelectedLocale, null);
+                    return await mccl.SubmitMyChoiceChargesAsync(request, headers, AppConstants.APP_DOMAIN + "/deliverychange/v2/charges/" + trackingNumber);
+                }
+
+                // Ground: 14.00 + 7% tax; 2nd Day Air: 1.5 times the charge.
+                var ground = (await Charges(InTransit, "RD")).Response;
+                Assert.True(McclUtils.IsMcclSuccessResponse(ground));
+                Assert.Equal(("14.00", "0.98", "14.98"), (ground.PreTaxGrandTotal, ground.TaxesGrandTotal, ground.GrandTotalCharge));
+                Assert.Equal("22.47", (await Charges("1ZX1R1703390295766", "RD")).Response.GrandTotalCharge);
+
+                // A change the shipment can't take is refused with the code the screens show.
+                var refused = await Assert.ThrowsAnyAsync<System.Exception>(() => Charges(Delivered, "FD"));
+                Assert.Contains("635", refused.GetType().GetProperty("Content")?.GetValue(refused) as string ?? refused.Message);
+            }
+        }
+
+        [Theory]
+        [InlineData("000", true)]
+        [InlineData("100", true)]
+        [InlineData("116", true)]
+        [InlineData("117", false)]
+        [InlineData("635", false)]
+        [InlineData(null, false)]
+        public async Task McclStatus_SuccessIs000Or100To116_ElseTheFirstErrorCode(string code, bool success)
+        {
+            var response = new RatingResponse { StatusCode = code, Errors = success ? null : new List<MyChoiceConsolidatorError> { new MyChoiceConsolidatorError { ErrorCode = "505" } } };
+            var status = await response.GetMcclResponseStatus();
+            Assert.Equal(success, status.IsSuccess);
+            Assert.Equal(success ? code : "505", status.ErrorCode);
+        }
+    }
+}
