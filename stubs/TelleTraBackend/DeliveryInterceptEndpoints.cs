@@ -52,11 +52,8 @@ namespace TelleTraBackend
 
         private const decimal TaxRate = 0.07m;
 
-        private static readonly object[] ReturnReasons =
-        {
-            new { Code = "01", Description = "No longer needed" }, new { Code = "02", Description = "Ordered by mistake" },
-            new { Code = "03", Description = "Refused by receiver" }
-        };
+        /// <summary>Return reasons the app offers (its picker's ids).</summary>
+        private static readonly string[] ReturnReasons = { "AM", "AN", "AQ", "AR", "AS", "FA", "KR", "KS", "KV" };
 
         public static bool IsSurePost(Shipment s) => s.Service?.Contains("SurePost") == true && !s.Changes.Upgraded;
 
@@ -123,7 +120,7 @@ namespace TelleTraBackend
             foreach (string feature in new[] { "FD", "UFD", "WC", "UWC" }.Where(features.ContainsKey))
                 options.Add(new { InterceptType = feature, DateOptions = dates });
             if (features.ContainsKey("RTS"))
-                options.Add(new { InterceptType = "RTS", ReasonOptionsForRTS = ReturnReasons });
+                options.Add(new { InterceptType = "RTS", ReasonOptionsForRTS = ReturnReasons.Select(r => new { Code = r }).ToList() });
             foreach (string feature in new[] { "RD", "URD", "RETAIL", "URETAIL", "RMA", "LWN", "UGD" }.Where(features.ContainsKey))
                 options.Add(new { InterceptType = feature });
             DeliveryChanges c = s.Changes;
@@ -335,7 +332,7 @@ namespace TelleTraBackend
                 if (!CanCreate(s, "RTS"))
                     return Refuse("635", "This shipment can't be returned.");
                 string reason = Backend.Text(body, "reasonForReturn");
-                if (string.IsNullOrEmpty(reason))
+                if (!ReturnReasons.Contains(reason))
                     return Refuse("505", "A reason for the return is needed.");
                 var refused = CheckPayment(s, user, body, "RTS");
                 if (refused != null)

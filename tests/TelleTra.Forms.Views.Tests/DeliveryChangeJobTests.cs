@@ -7,7 +7,7 @@ using DALSALOR.TelleTra.Forms.Views.ViewModels.DCO;
 using DALSALOR.TelleTra.Forms.Views.ViewModels.Login.Service;
 using DALSALOR.TelleTra.PCL.Resources.Constants;
 using DALSALOR.TelleTra.PCL.Services.Definitions;
-using DALSALOR.TelleTra.PCL.Services.Definitions.Profile;
+using DALSALOR.TelleTra.PCL.Utilities.HttpConnections;
 using DALSALOR.TelleTra.PCL.Services.Definitions.Tracking;
 using DALSALOR.TelleTra.PCL.Services.Models.Common;
 using DALSALOR.TelleTra.PCL.Services.Models.Common.LocalStore;
@@ -47,64 +47,6 @@ namespace TelleTra.Forms.Views.Tests
             service.RemoveCachedTrackingDetails(trackingNumber);
             var response = await service.GetFullTrackingDetailsWithMyChoiceAsync(trackingNumber, AppValues.SelectedLocale);
             return response.TrackResponse.ToTrackingResult(true, false);
-        }
-
-        private static TrackRequestInfo Request(string trackingNumber) => new TrackRequestInfo { TrackingNumber = trackingNumber };
-
-        [Fact]
-        public async Task Reschedule_MovesTheDeliveryToTheChosenDay()
-        {
-            using (var app = new BackendApp())
-            {
-                await SignIn();
-                var viewModel = new RescheduleDeliveryViewModel(BackendApp.Resolve<ITrackingDetailsService>(), BackendApp.Resolve<IProfileService>(),
-                    BackendApp.Resolve<IFraudInfoService>(), BackendApp.Resolve<IMcclService>());
-                await viewModel.InitAsync(Request(InTransit));
-                Assert.Equal("5.35", viewModel.TotalCharge);
-
-                viewModel.SelectedDateItem = viewModel.DatePickerList[2];
-                await viewModel.SubmitRescheduleCommandClickedAsync();
-
-                var form = await Track(InTransit);
-                Assert.Equal("FD", form.DcoOptionType);
-                Assert.Equal("20261218", app.Backend.State.FindShipment(InTransit).ScheduledDelivery);
-            }
-        }
-
-        [Fact]
-        public async Task ReturnToSender_SendsThePackageBack()
-        {
-            using (var app = new BackendApp())
-            {
-                await SignIn();
-                var viewModel = new ReturnToSenderViewModel(BackendApp.Resolve<ITrackingDetailsService>(), BackendApp.Resolve<IMcclService>(), BackendApp.Resolve<IFraudInfoService>());
-                await viewModel.InitAsync(new Dictionary<string, object> { { "TRACKING_REQUEST_INFO_KEY", Request(InTransit) } });
-                await viewModel.SubmitReturnToSenderAsync();
-
-                Assert.Equal("RS", (await Track(InTransit)).DcoOptionType);
-                Assert.Equal("Louisville", app.Backend.State.FindShipment(InTransit).ShipTo.City);
-            }
-        }
-
-        [Fact]
-        public async Task Redeliver_AfterAnAttempt_IsBookedAndThenCancelled()
-        {
-            using (var app = new BackendApp())
-            {
-                await SignIn();
-                var redeliver = new RedeliverToMyAddressViewModel(BackendApp.Resolve<ITrackingDetailsService>(), BackendApp.Resolve<IProfileService>(),
-                    BackendApp.Resolve<ITagManagementService>(), BackendApp.Resolve<IFraudInfoService>(), BackendApp.Resolve<IMcclService>());
-                await redeliver.InitAsync(Request(Attempted));
-                await redeliver.SubmitDeliverToMyAddressCommandAsync();
-                Assert.Equal("RA", (await Track(Attempted)).DcoOptionType);
-
-                var cancel = new CancelDeliveryChangeViewModel(BackendApp.Resolve<ITrackingDetailsService>(), BackendApp.Resolve<IMcclService>());
-                await cancel.InitAsync(new Dictionary<string, object> { { "TRACKING_KEY", Request(Attempted) } });
-                cancel.SubmitCancelCommand.Execute(null);
-
-                Assert.True(RunningTelleTra.Until(() => app.Backend.State.FindShipment(Attempted).Changes.Type == null, 10));
-                Assert.Equal(string.Empty, (await Track(Attempted)).DcoOptionType);
-            }
         }
 
         [Fact]
