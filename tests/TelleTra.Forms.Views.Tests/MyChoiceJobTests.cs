@@ -237,7 +237,7 @@ namespace TelleTra.Forms.Views.Tests
                 var headers = new Dictionary<string, string> { { AppConstants.ACCESS_LICENSE_NUMBER, AppValues.accessToken }, { AppConstants.AUTHENTICATION_TOKEN, AppValues.AuthenticationToken }, { "addresstoken", summary.AddressToken } };
                 var planner = await BackendApp.Resolve<IDeliveryPlannerService>().GetDeliveryPlannerShipmentsAsync(DeliveryPlannerUtils.GetDeliveryPlannerRequest(summary), AppValues.SelectedLocale, headers);
                 Assert.True(DeliveryPlannerUtils.IsMyChoicePlannerResponseSuccessful(planner));
-                Assert.Equal(new[] { "1ZX1R1701390295764", "1ZX1R1703390295766" }, planner.Response.Shipments.Select(s => s.TrackingNumber).OrderBy(t => t));
+                Assert.Equal(new[] { "1ZX1R1701390295764", "1ZX1R1703390295766", "1ZX1R1705390295768" }, planner.Response.Shipments.Select(s => s.TrackingNumber).OrderBy(t => t));
             }
         }
 
