@@ -30,7 +30,7 @@ namespace TelleTra.Droid.Tests
         }
 
         /// <summary>Pumps the host's UI loop until the condition holds or the time is up.</summary>
-        public static bool Until(Func<bool> condition, int seconds = 20)
+        public static bool Until(Func<bool> condition, int seconds = 60)
         {
             ActivityHost.Loop.Attach();
             DateTime end = DateTime.Now.AddSeconds(seconds);

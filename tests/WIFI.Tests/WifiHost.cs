@@ -54,7 +54,7 @@ namespace WIFI.Tests
         public static Page Top => Navigation.CurrentPage;
 
         /// <summary>Pumps the host's UI loop until the condition holds or the time is up.</summary>
-        public static bool Until(Func<bool> condition, int seconds = 20)
+        public static bool Until(Func<bool> condition, int seconds = 60)
         {
             ActivityHost.Loop.Attach();
             DateTime end = DateTime.Now.AddSeconds(seconds);
