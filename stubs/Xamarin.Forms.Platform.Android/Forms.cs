@@ -20,12 +20,13 @@ namespace Xamarin.Forms
 #pragma warning disable 618
 			Context = activity;
 #pragma warning restore 618
-			if (IsInitialized)
-				return;
+			// As on Android, each activity's Init makes the platform services current again.
 			Device.PlatformServices = new AndroidPlatformServices ();
 			Device.Info = new AndroidDeviceInfo ();
 			Device.SetIdiom (TargetIdiom.Phone);
 			DependencyService.Register<ISystemResourcesProvider, SystemResourcesProvider> ();
+			if (IsInitialized)
+				return;
 			// [assembly: ExportRenderer / ExportEffect / ExportFont ...] of the loaded assemblies.
 			Registrar.RegisterAll (new [] { typeof (ExportRendererAttribute), typeof (ExportCellAttribute), typeof (ExportImageSourceHandlerAttribute), typeof (ExportFontAttribute) });
 			IsInitialized = true;
