@@ -1,9 +1,5 @@
 using System;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
-using System.Text;
-using System.Threading;
 using Android.App;
 using Android.Views;
 using Android.Webkit;
@@ -324,49 +320,18 @@ namespace AccessPoint.Droid.Tests
         {
             // A ZPL label printer on the loopback print port (the PrintServerIp default): it
             // answers the language query and keeps what it is sent.
-            var printed = new StringBuilder();
-            var listener = new TcpListener(IPAddress.Loopback, 9100);
-            listener.Start();
-            var printer = new Thread(() =>
-            {
-                try
-                {
-                    while (true)
-                    {
-                        using (var client = listener.AcceptTcpClient())
-                        using (var stream = client.GetStream())
-                        {
-                            var buffer = new byte[4096];
-                            int read;
-                            while ((read = stream.Read(buffer, 0, buffer.Length)) > 0)
-                            {
-                                var text = Encoding.UTF8.GetString(buffer, 0, read);
-                                lock (printed)
-                                    printed.Append(text);
-                                if (text.Contains("getvar \"device.languages\""))
-                                    stream.Write(Encoding.UTF8.GetBytes("\"zpl\""));
-                            }
-                        }
-                    }
-                }
-                catch (Exception)
-                {
-                    // The listener is stopped.
-                }
-            }) { IsBackground = true };
-            printer.Start();
+            using var printer = new AccessPoint.Tests.FakeLabelPrinter("zpl", 9100);
             StartTraining();
             try
             {
                 Drawer("nav_home");
                 Scan("ivSmartscan", false, "E4004312887");
                 Tap("ContinueButton", "button_eatn_package_submit");
-                Assert.True(AccessPointHost.Until(() => { lock (printed) return printed.ToString().Contains("^XZ"); }, 30));
+                Assert.True(AccessPointHost.Until(() => printer.Printed.Contains("^XZ"), 30));
                 AccessPointHost.Until(() => ActivityHost.Dialogs.All(d => !(d is CustomProgressDialog)), 5);
             }
             finally
             {
-                listener.Stop();
                 SignOut();
             }
         }

@@ -12,11 +12,12 @@ namespace AccessPoint.Tests
 {
     public sealed class FakeLabelPrinter : IDisposable
     {
-        private readonly TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+        private readonly TcpListener listener;
         private readonly MemoryStream printed = new MemoryStream();
 
-        public FakeLabelPrinter(string languages)
+        public FakeLabelPrinter(string languages, int port = 0)
         {
+            listener = new TcpListener(IPAddress.Loopback, port);
             Languages = languages;
             listener.Start();
             new Thread(Serve) { IsBackground = true }.Start();
