@@ -237,7 +237,7 @@ namespace AccessPointBackend
             MoniesDue = package.MoniesDue,
             LastCollectionDate = DateTime.Today.AddDays(package.CollectWithinDays).ToString("yyyyMMdd"),
             PackageScanDate = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss.fff"),
-            InboundCarrierInformation = new CarrierInformation { CarrierID = package.CarrierID, AccountNumber = State.Profile.AccountInformation?.AccountNumber, DropOffIndicator = true, Status = true }
+            InboundCarrierInformation = new CarrierInformation { CarrierID = package.CarrierID, DropOffIndicator = true, Status = true }
         };
 
         Answer ViewAccessPoint()

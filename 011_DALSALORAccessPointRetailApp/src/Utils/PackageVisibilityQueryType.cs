@@ -16,9 +16,10 @@ namespace DALSALOR.AccessPoint.RetailApp.Utils
         DROP_OFF = 8,
         INVALID = 9,
         /// <summary>
-        /// The status code of packages waiting for carrier pickup.
+        /// The status code of packages the consignee may pick up (the pickup screen's list, the
+        /// customer pickup records).
         /// </summary>
-        PICKUP = READY_FOR_DALSALOR_PICKUP,
+        PICKUP = READY_FOR_CONSIGNEE_PICKUP,
         /// <summary>
         /// The status code of packages in inventory, waiting for their consignee.
         /// </summary>

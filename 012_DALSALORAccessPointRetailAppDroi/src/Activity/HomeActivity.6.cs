@@ -295,7 +295,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Activity
                                                         // mProcessData, not scannedPackagesList, which was
                                                         // read from this result.
                                                         HandleScanDetailsReturn(scannedPackageList,
-                                                        requestCode, resultLit);
+                                                        5, resultLit);
 
                                                     });
                                                     alertDialog.SetupNegativeButton(Resources.GetString(Resource.String.No), delegate (Object sender, EventArgs arg)
@@ -311,8 +311,9 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Activity
                                             }
                                         }
                                     }
+                                    // HandleScanDetailsReturn's driver delivery is 5.
                                     HandleScanDetailsReturn(scannedPackageList,
-                                    requestCode, resultLit);
+                                    5, resultLit);
                                     break;
                                 case (int)ActionId.ACTION_DROP_OFF:
                                 case (int)ActionId.ACTION_PICK_UP:

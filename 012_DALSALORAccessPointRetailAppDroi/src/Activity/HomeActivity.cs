@@ -560,6 +560,11 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Activity
                     {
                         mRequestCode = 4;
                     }
+                    else if (currentTitle == this.Resources.GetString(Resource.String.title_driver_delivery))
+                    {
+                        // As the hardware scanner's driver delivery scan (HomeActivity.13).
+                        mRequestCode = (int)ActionId.ACTION_DRIVER_DELIVERY;
+                    }
                     else if (currentTitle == this.Resources.GetString(Resource.String.close_bag))
                     {
                         mRequestCode = 18;

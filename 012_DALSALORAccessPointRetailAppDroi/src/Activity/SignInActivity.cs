@@ -78,6 +78,8 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Activity
                 CustomProgressDialog progressDialog = GetProgressDialog(Resources.GetString(Resource.String.please_wait));
                 progressDialog.Show();
                 var response = await syncManager.PerformManualSync(true);
+                // As HomeActivity.PerformFullSync: the full sync brings the messages too.
+                await App.Container.Resolve<IMessageManager>().DownloadAndSaveMessages(false);
                 progressDialog.Dismiss();
                 if (syncManager.GetAccessPointState() == ProgramState.PENDING)
                 {

@@ -88,6 +88,9 @@ namespace Android.App
 			ReadManifest (head);
 			// Android gives the app its files dir as SpecialFolder.Personal (.NET on Linux reads XDG_DOCUMENTS_DIR).
 			System.Environment.SetEnvironmentVariable ("XDG_DOCUMENTS_DIR", Directory.CreateDirectory (Path.Combine (DataDirectory, "files")).FullName);
+			// A device's culture is its locale's and can be changed; with no locale in the environment .NET gives the read-only invariant one.
+			if (System.Globalization.CultureInfo.CurrentCulture.IsReadOnly)
+				System.Globalization.CultureInfo.DefaultThreadCurrentCulture = System.Globalization.CultureInfo.CurrentCulture = (System.Globalization.CultureInfo) System.Globalization.CultureInfo.CurrentCulture.Clone ();
 			var appType = head.GetTypes ().FirstOrDefault (t => typeof (Application).IsAssignableFrom (t) && t.GetCustomAttribute<ApplicationAttribute> () != null);
 			if (appType != null)
 				Application = (Application) Create (appType);
@@ -488,7 +491,11 @@ namespace Android.App
 			var root = dialog != null ? dialog.ContentView : CurrentActivity?.ContentView;
 			if (dialog == null && CurrentActivity is IHostScreen screen && screen.Type (name, text))
 				return true;
-			if (FindView (root, name) is TextView tv) {
+			var found = FindView (root, name);
+			// A field made of several views (a label and its edit text) takes the text in its edit text.
+			if (found is ViewGroup group)
+				found = group.Find (x => x is EditText);
+			if (found is TextView tv) {
 				tv.RequestFocus ();
 				tv.Text = text;
 				return true;

@@ -35,10 +35,12 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Activity.Base
         }
 
         /// <summary>
-        /// A good scan: the given sound (the app's beep unless told otherwise).
+        /// A good scan: the wait dialog closes and the given sound plays (the app's beep unless
+        /// told otherwise).
         /// </summary>
         public void OnSuccess(int soundResId = 0)
         {
+            HideProgressDialog();
             MediaPlayer player = MediaPlayer.Create(this, soundResId == 0 ? Resource.Raw.beep_success : soundResId);
             player?.Start();
         }
