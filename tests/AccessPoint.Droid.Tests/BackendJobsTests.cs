@@ -63,7 +63,7 @@ namespace AccessPoint.Droid.Tests
 
         public bool SignedIn { get; }
 
-        public Package Package(string trackingNumber) => Backend.State.Packages.First(x => x.TrackingNumber == trackingNumber);
+        public Package Package(string trackingNumber) => Backend.State.Packages.FirstOrDefault(x => x.TrackingNumber == trackingNumber);
 
         public static T Resolve<T>() => App.Container.Resolve<T>();
 
@@ -100,6 +100,99 @@ namespace AccessPoint.Droid.Tests
             ActivityHost.Loop.Attach();
         }
 
+        // The screen as the user works it: taps and keyed-in codes, the UI loop running between.
+        static void Tap(params string[] names)
+        {
+            foreach (var name in names)
+            {
+                Assert.True(AccessPointHost.Until(() => ActivityHost.Tap(name), 20), name + " " + ActivityHost.CurrentActivity + string.Join(",", ActivityHost.Dialogs.Select(d => d.GetType().Name)));
+                ActivityHost.Loop.RunFor(TimeSpan.FromMilliseconds(500));
+            }
+        }
+
+        static void Drawer(string item)
+        {
+            AccessPointHost.DismissAlerts();
+            Tap("android:home", item);
+        }
+
+        // The scan screen from a button, each code keyed in (a refused one answers with an alert),
+        // then Done back to Home.
+        static void KeyIn(string button, params string[] codes)
+        {
+            Tap(button);
+            Assert.True(AccessPointHost.Until(() => ActivityHost.CurrentActivity is ScanActivity));
+            Tap("scanKeyInButton");
+            foreach (var code in codes)
+            {
+                Assert.True(ActivityHost.Type("package_ref_no", code));
+                Tap("bAddItem");
+                AccessPointHost.Until(() => ActivityHost.Dialogs.Count(d => d is DALSALOR.AccessPoint.RetailApp.Droid.CustomControl.CustomProgressDialog) == 0, 20);
+                ActivityHost.Tap("alertPositiveButton");
+            }
+            // Smart scan goes back by itself after its code.
+            Assert.True(AccessPointHost.Until(() => ActivityHost.CurrentActivity is HomeActivity || ActivityHost.Tap("doneButton")));
+            Assert.True(AccessPointHost.Until(() => ActivityHost.CurrentActivity is HomeActivity));
+        }
+
+        static bool Shown(string text) => AccessPointHost.Until(() => ActivityHost.FindView(ActivityHost.CurrentActivity.ContentView, text) != null, 30);
+
+        // Drop-off on screen: two new packages and a number with a wrong check digit (refused at
+        // key-in); Submit makes both ready for the carrier and reaches the e-mailed receipt.
+        [Fact]
+        public void DropOff_OnScreen()
+        {
+            Drawer("nav_customerdropoff");
+            KeyIn("mainScanFlottingButton", "1ZAP00103000000153", "1ZAP00103000000127", "1ZAP00103000000162");
+            Tap("btnSubmit");
+            Assert.True(AccessPointHost.Until(() => device.Package("1ZAP00103000000162")?.Status == "READY_FOR_DALSALOR_PICKUP"));
+            Assert.Equal("READY_FOR_DALSALOR_PICKUP", device.Package("1ZAP00103000000153").Status);
+            Assert.Null(device.Backend.State.Packages.FirstOrDefault(x => x.TrackingNumber == "1ZAP00103000000127"));
+            AccessPointHost.DismissAlerts();
+            Tap("customerDropOffCompleteContinue_button", "rb_Email");
+            Assert.True(ActivityHost.Type("emailEdtTxt", "eva@example.com"));
+            Tap("btnGetReciept");
+            Assert.True(AccessPointHost.Until(() => device.Backend.State.Receipts.Count > 0));
+            AccessPointHost.DismissAlerts();
+            Tap("btnDone");
+        }
+
+        // Driver delivery on screen: smart scan of an inbound package opens driver delivery, its
+        // scan button adds a second; Submit puts both in the inventory, and the incremental sync
+        // brings them to the device.
+        [Fact]
+        public void DriverDelivery_OnScreen()
+        {
+            Drawer("nav_home");
+            KeyIn("ivSmartscan", "1ZAP00103000000180");
+            Assert.True(Shown("Ivo Petrov"));
+            KeyIn("mainScanFlottingButton", "1ZAP00103000000199");
+            Assert.True(Shown("Jun Sato"));
+            Tap("signSubmit");
+            Assert.True(AccessPointHost.Until(() => device.Package("1ZAP00103000000199").Status == "READY_FOR_CONSIGNEE_PICKUP"));
+            Assert.Equal("READY_FOR_CONSIGNEE_PICKUP", device.Package("1ZAP00103000000180").Status);
+            Assert.True(AccessPointHost.Until(() => CommissionedDevice.Resolve<IInventoryManager>().GetPackageByTrackNo("1ZAP00103000000199")?.PackageStatus == "03"));
+        }
+
+        // Pickup on screen: the consignee is found by name, the package is scanned for release
+        // (an inbound one is refused), its COD is paid, she signs, and it leaves the access point.
+        [Fact]
+        public void Pickup_OnScreen_PaymentDueAndSignature()
+        {
+            Drawer("nav_pickup");
+            Assert.True(ActivityHost.Type("pickup_search_edit_text", "Carla"));
+            Tap("checkbox", "continue_button", "checkbox", "checkbox", "btn_pkg_continue", "selectedItemsContinue");
+            KeyIn("mainScanFlottingButton", "1ZAP00103000000028", "1ZAP00103000000019");
+            Tap("btn_submit", "alertPositiveButton", "1ZAP00103000000028");
+            Assert.True(Shown("12.50 USD"));
+            Assert.True(ActivityHost.Type("emPaymentReceived", "12.50"));
+            Tap("btnContinue", "btn_submit", "signature pad", "pkg_upload_submit_btn");
+            Assert.True(AccessPointHost.Until(() => device.Package("1ZAP00103000000028").Status == "DISPOSSESSION"));
+            Assert.Equal("INBOUND", device.Package("1ZAP00103000000019").Status);
+            // Paid: the receipt screen follows; Done goes home.
+            Tap("dropOffContinueButton", "btnDone");
+        }
+
         // Sign-in on a device that never synced gets the access point profile and the inventory by
         // the first full sync, then opens Home.
         [Fact]
@@ -115,6 +208,7 @@ namespace AccessPoint.Droid.Tests
             Assert.Equal("02", inventory.GetPackageByTrackNo("1ZAP00103000000055").PackageStatus);
             Assert.Null(inventory.GetPackageByTrackNo("1ZAP00103000000064"));
             Assert.NotNull(CommissionedDevice.Resolve<ISyncManager>().GetLastFullSyncTime());
+            Assert.Equal(2, CommissionedDevice.Resolve<IMessageManager>().FillMessageDataFromDB().Count);
         }
 
         // A driver delivers two packages: the one on its way to the access point becomes inventory,
