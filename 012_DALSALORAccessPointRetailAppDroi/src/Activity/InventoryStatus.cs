@@ -2,6 +2,6 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Activity
 {
     public enum InventoryStatus
     {
-        Stored = 3
+        Stored = 1
     }
 }

@@ -1,0 +1,155 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Android.App;
+using Android.Views;
+using Android.Widget;
+using DALSALOR.AccessPoint.RetailApp.Droid.Activity;
+using DALSALOR.AccessPoint.RetailApp.Droid.CustomControl;
+using DALSALOR.AccessPoint.RetailApp.Droid.Utils;
+using Xunit;
+using R = DALSALOR.AccessPoint.RetailApp.Droid.Resource;
+
+namespace AccessPoint.Droid.Tests
+{
+    /// <summary>
+    /// Access Point jobs on screen against the backend stand-in, from Home on a commissioned,
+    /// signed-in device: a user's taps and keyed-in codes through HomeActivity, its fragments and
+    /// the scan screen.
+    /// </summary>
+    public class BackendScreenJobsTests : IClassFixture<CommissionedDevice>
+    {
+        private readonly CommissionedDevice device;
+
+        public BackendScreenJobsTests(CommissionedDevice device)
+        {
+            this.device = device;
+            ActivityHost.Loop.Attach();
+            Assert.True(device.SignedIn);
+            // Each job starts from Home, as the Done of a finished job leaves it.
+            AccessPointHost.DismissAlerts();
+            Home.ClearProcessData();
+            Home.NavigateandClearBackstack(EFragmentIdentifier.Home);
+            Run(1000);
+            AccessPointHost.DismissAlerts();
+        }
+
+        static HomeActivity Home => (HomeActivity)ActivityHost.CurrentActivity;
+
+        static void Run(int ms) => ActivityHost.Loop.RunFor(TimeSpan.FromMilliseconds(ms));
+
+        static void Tap(params string[] names)
+        {
+            foreach (var name in names)
+            {
+                Assert.True(ActivityHost.Tap(name), name);
+                Run(300);
+            }
+        }
+
+        static bool Visible(View v)
+        {
+            for (var p = v; p != null; p = p.Parent as View)
+                if (p.Visibility != ViewStates.Visible)
+                    return false;
+            return v != null;
+        }
+
+        static string Text(int id) => AccessPointHost.Until(() => Visible(Home.FindViewById(id)), 20) ? ((TextView)Home.FindViewById(id)).Text : null;
+
+        static string AlertMessage() => AccessPointHost.Until(() => ActivityHost.Dialogs.Any(d => d is CustomAlertDialog), 20)
+            ? ((TextView)ActivityHost.FindView(ActivityHost.Dialogs.Last(d => d is CustomAlertDialog).ContentView, "alertMessage")).Text : null;
+
+        static string String(int id) => Application.Context.GetString(id);
+
+        // Home's smart scan with codes keyed in; the alert of each refused code is kept and
+        // confirmed. Ends back on Home once a code is taken.
+        static List<string> SmartScan(params string[] codes)
+        {
+            var refused = new List<string>();
+            Tap("ivSmartscan");
+            Assert.True(AccessPointHost.Until(() => ActivityHost.CurrentActivity is ScanActivity));
+            Tap("scanKeyInButton");
+            foreach (var code in codes)
+            {
+                Assert.True(ActivityHost.Type("package_ref_no", code));
+                Tap("bAddItem");
+                if (AccessPointHost.Until(() => ActivityHost.CurrentActivity is HomeActivity || ActivityHost.Dialogs.Any(d => d is CustomAlertDialog), 20) && ActivityHost.CurrentActivity is ScanActivity)
+                {
+                    refused.Add(AlertMessage());
+                    AccessPointHost.DismissAlerts();
+                }
+            }
+            Assert.True(AccessPointHost.Until(() => ActivityHost.CurrentActivity is HomeActivity));
+            Run(500);
+            return refused;
+        }
+
+        // The toolbar's messages icon opens the messages; a refresh brings them from the backend,
+        // and Confirm on one sends its read flag up.
+        [Fact]
+        public void Messages_RefreshThenConfirmRead()
+        {
+            Tap("nav_menu_action_message");
+            Tap("messageRefreshButtonIcon");
+            Assert.True(AccessPointHost.Until(() => Text(R.Id.messageCount) == "2"));
+            Tap("Holiday hours");
+            Assert.Equal("Holiday hours", Text(R.Id.message_title));
+            Tap("btn_confirm");
+            Assert.True(AccessPointHost.Until(() => device.Backend.State.Messages.First(x => x.MsgId == "101").Read));
+            Assert.True(AccessPointHost.Until(() => !Home.FindViewById(R.Id.btn_confirm).Enabled));
+        }
+
+        // While packages wait for the carrier, Home shows the smart pickup indicator.
+        [Fact]
+        public void SmartPickupIndicator_ShownOnHome()
+        {
+            Assert.True(AccessPointHost.Until(() => Visible(Home.FindViewById(R.Id.dtsPkgView))));
+        }
+
+        // A smart-scanned package that needs a commercial invoice is dropped off after the caution;
+        // a mistyped number is refused first.
+        [Fact]
+        public void SmartScanDropOff_CommercialInvoiceCaution()
+        {
+            var refused = SmartScan("1ZAP0010300000007X", "1ZAP00103000000073");
+            Assert.Single(refused);
+            Tap("alertFirstOptionButton");
+            Assert.Equal(String(R.String.commercialInvoiceRequiredForText), AlertMessage());
+            Tap("alertPositiveButton");
+            Assert.Equal("1", Text(R.Id.txtScanCounter));
+            Assert.Equal("1ZAP00103000000073", Text(R.Id.codeTV));
+        }
+
+        // A shipping ticket is re-rated by the backend: its two packages and the payment due; a
+        // ticket number with a wrong check digit is refused.
+        [Fact]
+        public void ShippingTicket_ReRated()
+        {
+            Assert.Single(SmartScan("86816390", "86816399"));
+            Assert.Equal("86816399", Text(R.Id.ShippingTicketId));
+            Assert.Equal("2", Text(R.Id.NumberScannedPackages));
+            Assert.Equal("21.30 USD", Text(R.Id.shipmentPaymentValue));
+        }
+
+        // A labelless return for a shipper whose consignee pays: after the notice, the backend's
+        // rate is the payment due.
+        [Fact]
+        public void LabellessReturn_Rated()
+        {
+            Tap("android:home", "nav_customerdropoff", "txtLabellessReturn", "printOptionNo", "Book Store", "done_button");
+            Assert.Equal(String(R.String.RecepientRateInfo), AlertMessage());
+            Tap("alertPositiveButton");
+            Assert.Equal("7.50 USD", Text(R.Id.mTextView_PaymentRequiredAmount));
+        }
+
+        // An eATN brings the packages behind it; a malformed one is refused.
+        [Fact]
+        public void Eatn_ShowsItsPackages()
+        {
+            Assert.Single(SmartScan("E4004312880", "E4004312887"));
+            Assert.Equal("E4004312887", Text(R.Id.BarCodeId));
+            Assert.Equal("2", Text(R.Id.NumberScannedPackages));
+        }
+    }
+}
