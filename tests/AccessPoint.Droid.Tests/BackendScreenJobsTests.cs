@@ -42,7 +42,7 @@ namespace AccessPoint.Droid.Tests
         {
             foreach (var name in names)
             {
-                Assert.True(ActivityHost.Tap(name), name);
+                Assert.True(ActivityHost.Tap(name), name + string.Concat(ActivityHost.Dialogs.Select(d => " over " + d.GetType().Name)));
                 Run(300);
             }
         }
@@ -141,6 +141,24 @@ namespace AccessPoint.Droid.Tests
             Assert.Equal(String(R.String.RecepientRateInfo), AlertMessage());
             Tap("alertPositiveButton");
             Assert.Equal("7.50 USD", Text(R.Id.mTextView_PaymentRequiredAmount));
+        }
+
+        // A consolidated return by eATN: one whose package is not for the access point's returns
+        // account is refused; one that is opens its return, the package to link.
+        [Fact]
+        public void ConsolidatedReturn_EatnOpensItsReturn()
+        {
+            Tap("android:home", "nav_closepolybag", "rdbConsolidateNonConsolidate", "BtnNext");
+            Assert.True(AccessPointHost.Until(() => ActivityHost.CurrentActivity is ScanActivity));
+            Tap("scanKeyInButton");
+            Assert.True(ActivityHost.Type("package_ref_no", "E4004312887"));
+            Tap("bAddItem");
+            Assert.Equal(String(R.String.msg_LabelRequired), AlertMessage());
+            AccessPointHost.DismissAlerts();
+            Assert.True(ActivityHost.Type("package_ref_no", "E5000000005"));
+            Tap("bAddItem");
+            Assert.True(AccessPointHost.Until(() => ActivityHost.CurrentActivity is HomeActivity));
+            Assert.Equal("1ZR300010300000016", Text(R.Id.TrackingNumber));
         }
 
         // An eATN brings the packages behind it; a malformed one is refused.

@@ -97,6 +97,8 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Activity
         {
             base.OnCreate(savedInstanceState);
             ReadScanBundle(Intent.GetBundleExtra("SCAN_BUNDLE"));
+            // As the built-in scanner does: a consolidated eATN of an earlier scan does not reach this one.
+            DALSALOR.AccessPoint.RetailApp.Utils.Utility.IsConsolidateEatnPacakge = false;
 
             scanView = new ScanView(this);
             LayoutInflater.Inflate(Resource.Layout.scan_view, scanView, true);

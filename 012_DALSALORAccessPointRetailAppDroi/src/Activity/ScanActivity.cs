@@ -544,6 +544,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Activity
                                                                 IsOffline = false,
                                                                 PackageInfoResp = mPackageInfoResp
                                                             };
+                                                            DALSALOR.AccessPoint.RetailApp.Utils.Utility.IsConsolidateEatnPacakge = true;
                                                             AddScannedPackage(barcode, resp, mCurrentScanModule, consolidationPrintData);
 
                                                             if (!mIsFromSmartScan)
