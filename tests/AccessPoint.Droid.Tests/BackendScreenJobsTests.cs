@@ -55,7 +55,9 @@ namespace AccessPoint.Droid.Tests
             return v != null;
         }
 
-        static string Text(int id) => AccessPointHost.Until(() => Visible(Home.FindViewById(id)), 20) ? ((TextView)Home.FindViewById(id)).Text : null;
+        static bool Shown(int id) => AccessPointHost.Until(() => Visible(Home.FindViewById(id)), 20);
+
+        static string Text(int id) => Shown(id) ? ((TextView)Home.FindViewById(id)).Text : null;
 
         static string AlertMessage() => AccessPointHost.Until(() => ActivityHost.Dialogs.Any(d => d is CustomAlertDialog), 20)
             ? ((TextView)ActivityHost.FindView(ActivityHost.Dialogs.Last(d => d is CustomAlertDialog).ContentView, "alertMessage")).Text : null;
@@ -104,7 +106,7 @@ namespace AccessPoint.Droid.Tests
         [Fact]
         public void SmartPickupIndicator_ShownOnHome()
         {
-            Assert.True(AccessPointHost.Until(() => Visible(Home.FindViewById(R.Id.dtsPkgView))));
+            Assert.True(Shown(R.Id.dtsPkgView));
         }
 
         // A smart-scanned package that needs a commercial invoice is dropped off after the caution;
@@ -159,6 +161,45 @@ namespace AccessPoint.Droid.Tests
             Tap("bAddItem");
             Assert.True(AccessPointHost.Until(() => ActivityHost.CurrentActivity is HomeActivity));
             Assert.Equal("1ZR300010300000016", Text(R.Id.TrackingNumber));
+        }
+
+        // The consignee collects a package and takes the MyChoice offer: a mistyped e-mail
+        // confirmation is refused, then the enrollment goes to the backend.
+        [Fact]
+        public void MyChoiceEnrollment_AfterPickup()
+        {
+            Tap("android:home", "nav_pickup");
+            Assert.True(Shown(R.Id.mainScanFlottingButton));
+            Tap("mainScanFlottingButton");
+            Assert.True(AccessPointHost.Until(() => ActivityHost.CurrentActivity is ScanActivity));
+            Tap("scanKeyInButton");
+            Assert.True(ActivityHost.Type("package_ref_no", "1ZAP00103000000037"));
+            Tap("bAddItem");
+            Run(1000);
+            Tap("doneButton");
+            Assert.True(AccessPointHost.Until(() => ActivityHost.CurrentActivity is HomeActivity));
+            Assert.Equal("Dan Wu", Text(R.Id.mCustomerName));
+            Tap("mMainLayoutItemScannedPackages");
+            Assert.True(Shown(R.Id.carrierSpinner));
+            Tap("DALSALOR", "continueButton");
+            Assert.True(Shown(R.Id.btn_submit));
+            Tap("btn_submit");
+            Assert.True(Shown(R.Id.pkg_upload_submit_btn));
+            Tap("signature pad", "pkg_upload_submit_btn");
+            Assert.True(Shown(R.Id.MyChoiceCheckBox));
+            Tap("MyChoiceCheckBox", "dropOffContinueButton");
+            Assert.True(Shown(R.Id.ContinueButton1));
+            Tap("ContinueButton1");
+            Assert.Equal("Dan", Text(R.Id.firstNameEdtText));
+            Assert.True(ActivityHost.Type("emailEdtText", "dan@example.com"));
+            Assert.True(ActivityHost.Type("confirmEmailEdtText", "dan@example.org"));
+            Tap("ContinueButton1");
+            Assert.Equal(String(R.String.err_my_choice_email_mismatch), AlertMessage());
+            AccessPointHost.DismissAlerts();
+            Assert.True(ActivityHost.Type("confirmEmailEdtText", "dan@example.com"));
+            Tap("ContinueButton1");
+            Assert.True(AccessPointHost.Until(() => device.Backend.State.Enrollments.Any(x => x.TrackingNumber == "1ZAP00103000000037" && x.ConsigneeEmailAddress == "dan@example.com")));
+            Assert.Equal("DISPOSSESSION", device.Package("1ZAP00103000000037").Status);
         }
 
         // An eATN brings the packages behind it; a malformed one is refused.
