@@ -61,10 +61,17 @@ namespace TelleTraBackend
         }
 
         /// <summary>The updated enrollment answer (MCEnrollmentResponseExt).</summary>
-        public static object Answer(MyChoiceEnrollment enrollment) => new
+        public static object Answer(MyChoiceEnrollment enrollment)
         {
-            MCEnrollmentResponse = new { Response = Backend.Status(), EnrollmentInformation = enrollment.Information.DeepClone() }
-        };
+            // Every alert type the alerts page offers is listed; one the member has not chosen has no destination.
+            var information = (JsonObject)enrollment.Information.DeepClone();
+            var alerts = (JsonArray)(Instructions(information)["DeliveryAlerts"] ??= new JsonArray());
+            foreach (string type in AlertTypes.Where(t => !alerts.Any(a => (string)a["Type"]?["Code"] == t)))
+                alerts.Add(new JsonObject { ["Type"] = new JsonObject { ["Code"] = type }, ["AlertDestinations"] = new JsonObject { ["AlertDestination"] = new JsonArray() } });
+            return new { MCEnrollmentResponse = new { Response = Backend.Status(), EnrollmentInformation = information } };
+        }
+
+        private static readonly string[] AlertTypes = { "01", "02", "03", "04", "06", "07", "08" };
 
         public static object NotEnrolled() => Backend.Fault("9650100", "The enrollment could not be found.");
 
@@ -172,14 +179,25 @@ namespace TelleTraBackend
                 string code = Backend.Text(request, "SecurityCode") ?? "";
                 if (code.Length > 0 && (code.Length > 10 || !code.All(char.IsLetterOrDigit)))
                     return Backend.Fault("9650130", "The security code is not valid.");
-                Instructions(e.Information)["SecurityCodeEntIndicator"] = code.Length > 0 ? "Y" : "N";
+                // The app reads any indicator as a code on file: an erased code leaves none.
+                if (code.Length > 0)
+                    Instructions(e.Information)["SecurityCodeEntIndicator"] = "Y";
+                else
+                    Instructions(e.Information).Remove("SecurityCodeEntIndicator");
                 return Answer(e);
             });
             Enrolled(backend, "UpdateSurePostOrBasicPackageSettingRequest", (e, request) =>
             {
+                // The member's choice replaces the old one (an indicator present means chosen);
+                // whether the upgrade is offered at all stays the backend's.
                 var setting = (JsonObject)(e.Information["SurePostOrBasicPackageSetting"] ?? (e.Information["SurePostOrBasicPackageSetting"] = new JsonObject()));
-                foreach (var pair in (request["SurePostOrBasicPackageSetting"] as JsonObject) ?? new JsonObject())
-                    setting[pair.Key] = pair.Value?.DeepClone();
+                var sent = (request["SurePostOrBasicPackageSetting"] as JsonObject) ?? new JsonObject();
+                setting["AutoUpgradeIndicator"] = sent["AutoUpgradeIndicator"]?.DeepClone();
+                var kept = Backend.Items(sent["SurePostOrBasicPackageNotify"]?["AlertDestinations"], "AlertDestination")
+                    .Where(d => Backend.Text(d, "RemoveDestinationIndicator") != "true").Select(d => d.DeepClone()).ToArray();
+                setting["SurePostOrBasicPackageNotify"] = kept.Length == 0 ? null : new JsonObject { ["AlertDestinations"] = new JsonObject { ["AlertDestination"] = new JsonArray(kept) } };
+                foreach (string key in new[] { "AutoUpgradeIndicator", "SurePostOrBasicPackageNotify" }.Where(k => setting[k] == null))
+                    setting.Remove(key);
                 return Answer(e);
             });
             Enrolled(backend, "UpdateDeliveryOptionsRequest", (e, request) =>

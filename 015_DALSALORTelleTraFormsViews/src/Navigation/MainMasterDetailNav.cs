@@ -64,6 +64,16 @@ namespace DALSALOR.TelleTra.Forms.Views.Navigation
             _menuPage = new MenuPage { Title = "Menu" };
             _menuPage.PageSelected = OnPageSelectedAsync;
             Master = _menuPage;
+            // The menu shows the entries of the login state when it opens (a login pops back to
+            // the home page under the same shell).
+            IsPresentedChanged += async (sender, e) =>
+            {
+                if (IsPresented && _menuPage != null)
+                {
+                    await _menuPage.UpdateMenuItemsCollection();
+                    SetSelectedMenu((Detail as NavigationPage)?.RootPage?.GetType());
+                }
+            };
 
             var homePage = new HomePage();
             Detail = new LogoNavigationPage(homePage);

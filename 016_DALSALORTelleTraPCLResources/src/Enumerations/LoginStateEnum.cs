@@ -22,7 +22,6 @@ namespace DALSALOR.TelleTra.PCL.Resources.Enumerations
         LoggedInMyChoiceSocial,
         LoggedInSocial,
         Login,
-        MYCHOICE,
         MY_CHOICE_EXCLUSIVE_LOGGEDIN,
         MY_CHOICE_LOGGEDIN,
         MyChoice,
@@ -47,6 +46,8 @@ namespace DALSALOR.TelleTra.PCL.Resources.Enumerations
         NotLoggedIn = LoggedOut,
         // The home page loads the MyChoice planner for LOGGED_IN: the state a MyChoice member signs in with.
         LOGGED_IN = LoggedInMyChoice,
+        // The push set-up at login offers itself to MYCHOICE: the state LoginHandler gives a native MyChoice member.
+        MYCHOICE = LoggedInMyChoice,
         LOGGED_IN_NATIVE = LoggedInNoMyChoice,
         LOGGED_IN_NATIVE_MC = LoggedInMyChoice,
         LOGGED_IN_SOCIAL = LoggedInSocialNoMyChoice,

@@ -52,6 +52,7 @@ namespace DALSALOR.TelleTra.Forms.Views.MyChoice.Alerts
         public StandingOrderAlertsPage()
         {
             InitializeComponent();
+            ViewModel = new ViewModels.MyChoice.Alerts.StandingOrderAlertsViewModel(PCL.Services.Manager.ServiceContainer.Resolve<PCL.Services.Definitions.Enrollment.IEnrollmentService>(false), PCL.Services.Manager.ServiceContainer.Resolve<PCL.Services.Definitions.Profile.IUserProfileService>(false));
         }
 
         /// <summary>
