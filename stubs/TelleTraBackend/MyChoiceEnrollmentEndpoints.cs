@@ -267,13 +267,13 @@ namespace TelleTraBackend
             {
                 if (!TryDates(request, out DateTime start, out DateTime end))
                     return Backend.Fault("9650160", "The vacation dates are not valid.");
-                var dates = Enumerable.Range(1, 5).Select(d => end.AddDays(d)).Where(d => d.DayOfWeek != DayOfWeek.Sunday).Select(d => d.ToString("yyyyMMdd")).ToArray();
+                var dates = Enumerable.Range(1, 5).Select(d => end.AddDays(d)).Where(d => d.DayOfWeek != DayOfWeek.Sunday).Select(d => d.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture)).ToArray();
                 return new
                 {
                     GetVacationDeliveryOptionsResponse = new
                     {
                         Response = Backend.Status(),
-                        DeliveryOptions = new { DeliveryOption = new[] { "O6", "ZL", "O5" }, RescheduleDeliveryDates = dates }
+                        DeliveryOptions = new { DeliveryOption = new[] { "O6", "ZL", "O5" }, ListOfDeliveryDates = new { DeliveryDate = dates.Select(d => new { Date = d }) } }
                     }
                 };
             });
@@ -309,6 +309,12 @@ namespace TelleTraBackend
             backend.Rest("GetSubscriptionFeeRequest", (request, context) => new
             {
                 GetSubscriptionFeeResponse = new { Response = Backend.Status(), SubscriptionFee = new { Amount = "40.00", CurrencyCode = "USD", BillingFrequency = "Y" } }
+            });
+            // The renewal page: an AutoRenewalIndicator sent (empty) turns automatic renewal on, none turns it off.
+            Enrolled(backend, "UpdateMembershipInfoRequest", (e, request) =>
+            {
+                e.Information["AutoRenewalIndicator"] = request["AutoRenewalIndicator"] != null ? "" : "N";
+                return Answer(e);
             });
             Enrolled(backend, "RenewRequest", (e, request) =>
             {

@@ -5,6 +5,7 @@ using System.Threading.Tasks;
 using DALSALOR.TelleTra.Forms.Common.UserControls;
 using DALSALOR.TelleTra.Forms.Views;
 using DALSALOR.TelleTra.Forms.Views.CountryLanguageSelection;
+using DALSALOR.TelleTra.Forms.Views.Menu;
 using DALSALOR.TelleTra.Forms.Views.Navigation;
 using DALSALOR.TelleTra.Forms.Views.ShippingQuotes;
 using DALSALOR.TelleTra.Forms.Views.Tracking;
@@ -17,6 +18,8 @@ using DALSALOR.TelleTra.PCL.Resources.Enumerations;
 using DALSALOR.TelleTra.PCL.Services.Definitions;
 using DALSALOR.TelleTra.PCL.Services.Manager;
 using DALSALOR.TelleTra.PCL.Services.Models.Database;
+using DALSALOR.TelleTra.PCL.Services.Models.Common.LocalStore;
+using DALSALOR.TelleTra.PCL.Services.Models.Menu;
 using DALSALOR.TelleTra.PCL.Services.Models.DeliveryPlanner;
 using Xamarin.Forms;
 using Xamarin.Forms.Internals;
@@ -114,6 +117,24 @@ namespace TelleTra.Forms.Views.Tests
             Assert.Contains("/ums/m.ship?", ship.ContainerView.WebView.Source);
             Assert.Contains("ActionOriginPair=Ship___MobileStartSession", ship.ContainerView.WebView.Source);
             Assert.Contains("/mobile/ratetnthome?", quote.ContainerView.WebView.Source);
+        }
+
+        [Fact]
+        public async Task Menu_OpenedAfterLogin_ShowsTheSignedInEntries()
+        {
+            AppValues.LoggedInState = LoginStateEnum.LOGGED_OUT;
+            StartAtHome(new CardsKept());
+            var shell = (MainMasterDetailNav)Application.Current.MainPage;
+            var menu = (MenuPage)shell.Master;
+            System.Func<IEnumerable<string>> entries = () => ((IEnumerable<MenuPageItems>)menu.FindByName<ListView>("MainMenuListView").ItemsSource).Select(item => item.OptionType).ToList();
+            await Until(() => entries().Contains("Login"));
+
+            // A login pops back to the home page under the same shell; the menu shows its state when opened.
+            AppValues.LoggedInState = LoginStateEnum.LOGGED_IN_NATIVE_MC;
+            shell.IsPresented = true;
+            await Until(() => entries().Contains("Logout"));
+            Assert.DoesNotContain("Login", entries());
+            Assert.Contains("Logout", entries());
         }
 
         /// <summary>

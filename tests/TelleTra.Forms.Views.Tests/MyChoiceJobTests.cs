@@ -12,6 +12,10 @@ using DALSALOR.TelleTra.PCL.Services.Models.Common.LocalStore;
 using DALSALOR.TelleTra.PCL.Services.Models.Enrollment;
 using DALSALOR.TelleTra.PCL.Services.Models.MYCWS;
 using DALSALOR.TelleTra.Forms.Views.ViewModels.Login.Service;
+using DALSALOR.TelleTra.Forms.Views.ViewModels.MyChoice.Alerts;
+using DALSALOR.TelleTra.Forms.Views.ViewModels.MyChoice.Enrollment;
+using DALSALOR.TelleTra.Forms.Common.Navigation;
+using DALSALOR.TelleTra.PCL.Resources.Resx;
 using DALSALOR.TelleTra.PCL.Utilities.Utils;
 using DALSALOR.TelleTra.PCL.Utilities.HttpConnections;
 using DALSALOR.TelleTra.PCL.Utilities.HttpConnections.Exceptions;
@@ -33,6 +37,9 @@ namespace TelleTra.Forms.Views.Tests
         private static async Task<BackendApp> SignedIn()
         {
             var app = new BackendApp();
+            // The MyChoice countries, as the splash reads them at start.
+            AppValues.AvailableMyChoiceCountries = DALSALOR.TelleTra.Forms.Common.Utils.StartUp.SplashScreenViewModelUtility.GetAvailableMCCountries(
+                await DALSALOR.TelleTra.PCL.Utilities.Handlers.MCHandler.GetAvailableMCCountries(), DALSALOR.TelleTra.PCL.Resources.Readers.ResourceReader.GetSupportedMyChoiceCountriesFromXml());
             await BackendApp.Resolve<ILoginService>().LoginToMyDalsalor(new UserCredentialsType { userID = "jdoe", password = "Parcel#2024" });
             // The member's enrollments, as the home page's planner set-up reads them.
             var summaries = await BackendApp.Resolve<IEnrollmentService>().GetEnrollmentSummaryAsync("jdoe", AppValues.SelectedLocale);
@@ -170,7 +177,11 @@ namespace TelleTra.Forms.Views.Tests
                     AlertDestinations = new AlertDestinations { AlertDestination = new List<EachAlertDestinationType> { new EachAlertDestinationType { MediaType = new MCECodeDescriptionType { Code = PreferencesConstants.SEND_BY_CODE_SMS }, MediaSendTo = new List<string> { "4045550177" } } } }
                 };
                 var saved = await BackendApp.Resolve<IMyChoiceHomePageService>().UpdateDeliveryAlertsAsync(Enrollment, new List<DeliveryAlertsType> { alert }, AppValues.SelectedLocale, Os);
-                Assert.Equal(3, saved.MCEnrollmentResponse.EnrollmentInformation.DeliveryInstructions.DeliveryAlerts.Count);
+                Assert.Contains(saved.MCEnrollmentResponse.EnrollmentInformation.DeliveryInstructions.DeliveryAlerts, a => a.Type.Code == PreferencesConstants.DELIVERY_ALERT_CODE_DAY_OF_DELIVERY && a.AlertDestinations.AlertDestination.Count == 1);
+                // The alerts page, as the MyChoice home opens it, shows the alert by text message.
+                var page = new DALSALOR.TelleTra.Forms.Views.MyChoice.Alerts.StandingOrderAlertsPage();
+                await page.ViewModel.InitAsync(Enrollment);
+                Assert.Contains(AppStringResources.sms, ((StandingOrderAlertsViewModel)page.BindingContext).SelectedAlertDayOfDelivery);
                 var phones = await BackendApp.Resolve<IEnrollmentService>().GetSMSPhoneNumbersAsync(Enrollment, AppValues.SelectedLocale);
                 Assert.Contains("4045550177", phones.GetSMSPhoneListResponse.SMSPhoneList.SMSPhoneNumber);
 
@@ -225,6 +236,12 @@ namespace TelleTra.Forms.Views.Tests
 
                 var upgrade = BackendApp.Resolve<IUpgradePremiumService>();
                 Assert.True((await upgrade.UpgradeEnrollment(null, null, Enrollment)).HasError);
+                // The upgrade as the MyChoice home opens the payment page, paid with the member's first card.
+                var payment = new PremiumPaymentPageViewModel(BackendApp.Resolve<IEnrollmentService>(), upgrade, BackendApp.Resolve<IMyChoiceService>(), null, BackendApp.Resolve<IProfileService>(), null);
+                await payment.InitAsync(new PremiumPaymentPageNavigationInfo { enrollmentNumber = Enrollment, enrollmentFlowEnum = EnrollmentFlowEnum.Upgrade });
+                payment.SelectedPaymentItem = payment.PaymentPickerList[0];
+                await payment.SubmitButtonClickedAsync();
+                Assert.Equal(AppConstants.ENROLLMENT_TYPE_PREMIUM, (string)app.Backend.State.MyChoiceEnrollment.Information["EnrollmentTypeCode"]);
             }
         }
 
@@ -248,7 +265,10 @@ namespace TelleTra.Forms.Views.Tests
             {
                 AppValues.PushNotificationDeviceToken = "device-token-1";
                 AppValues.PreviousPushNotificationDeviceToken = null;
-                await MyChoiceUtils.InitialPushSetup(PreferencesConstants.SEND_BY_CODE_ANDROID_PUSH);
+                // The login's data retrieval gives the member's state, then the login page's own step, the member answering yes.
+                await DALSALOR.TelleTra.PCL.Utilities.Handlers.LoginHandler.postLoginDataRetrieval();
+                var login = new LoginSelectionViewModelService(BackendApp.Resolve<ICacheService>(), null, null, null, BackendApp.Resolve<IMyChoiceService>(), null);
+                await login.HandlePushNotification(() => Task.FromResult(true));
                 var details = (await Details()).MCEnrollmentResponse;
                 Assert.True(MyChoiceHomePageViewModelUtils.HasPushEnabledForEnrollment(details, PreferencesConstants.SEND_BY_CODE_ANDROID_PUSH, "device-token-1"));
             }

@@ -13,17 +13,18 @@ namespace DALSALOR.TelleTra.PCL.Resources.Enumerations
         RENEW_PREMIUM,
         // Spellings the callers use: new members first, then aliases of the member they mean.
         Amend,
-        ENROLLMENT_RENEW,
         HYBRIDENROLLMENT,
-        RENEW,
-        RENEWAL,
         RETURNING_MEMBER,
-        Renew,
-        UPGRADE,
-        Upgrade,
         EnrollPremium = NEW_PREMIUM,
         NewBasic = NEW_BASIC,
         RenewPremium = RENEW_PREMIUM,
-        UpgradeToPremium = UPGRADE_PREMIUM
+        UpgradeToPremium = UPGRADE_PREMIUM,
+        // The MyChoice home and the planner open the payment page with these; it reads the flow as UPGRADE_PREMIUM or RENEW_PREMIUM.
+        Upgrade = UPGRADE_PREMIUM,
+        UPGRADE = UPGRADE_PREMIUM,
+        Renew = RENEW_PREMIUM,
+        RENEW = RENEW_PREMIUM,
+        RENEWAL = RENEW_PREMIUM,
+        ENROLLMENT_RENEW = RENEW_PREMIUM
     }
 }
