@@ -10,13 +10,14 @@ namespace DALSALOR.TelleTra.PCL.Resources.Enumerations
         PENDING,
         // Spellings the callers use: new members first, then aliases of the member they mean.
         EDIT,
-        MIS,
         NoMatch,
         PendingConflict,
         UNVERIFIED,
         VALIDATED,
         VERIFY,
         Pending = PENDING,
-        Add = ADD
+        Add = ADD,
+        // The e-mail page lays out a new address for MIS (missing); the MyChoice home opens it with ADD.
+        MIS = ADD
     }
 }
