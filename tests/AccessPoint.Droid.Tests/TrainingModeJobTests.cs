@@ -229,19 +229,25 @@ namespace AccessPoint.Droid.Tests
         }
 
         [Fact]
-        public void ConsolidatedReturns_FromDrawer_OpensTheReturnsScan()
+        public void ConsolidatedReturns_Eatn_RunsToItsReceiptAndIntoTheBag()
         {
             StartTraining();
             try
             {
                 Drawer("menu_consolidate_return");
                 Assert.Equal(Application.Context.GetString(R.String.cm_consolidated_returns_view_title), Text(R.Id.toolbarTitle));
-                Assert.NotNull(Shown(R.Id.txtScanMsg));
-                Tap("mainScanFlottingButton");
-                AccessPointHost.DismissAlerts();
-                Assert.True(AccessPointHost.Until(() => ActivityHost.CurrentActivity is ScanActivity));
-                ActivityHost.Back();
-                Assert.True(AccessPointHost.Until(() => ActivityHost.CurrentActivity is HomeActivity));
+                // The eATN's package ships on a returns account of the training data, so it is
+                // taken as a return; then the polybag label it goes into.
+                Scan("mainScanFlottingButton", false, "E4097379089");
+                Assert.Equal("1ZX5R6611307693115", Text(R.Id.TrackingNumber));
+                Scan("scan button", false, "1Z999AA10123456784");
+                Tap("BtnDone");
+                Assert.NotNull(Shown(R.Id.btnGetReciept));
+                Tap("btnDone");
+                Drawer("nav_closepolybag");
+                Tap("BtnNext");
+                Assert.True(AccessPointHost.Until(() => Text(R.Id.lblBagCountTitle)?.EndsWith("0/3") == true));
+                Assert.Equal("E4097379089", ((TextView)((ViewGroup)Shown(R.Id.rvPpATN)).GetChildAt(2).FindViewById(R.Id.lblEatnNumber)).Text);
             }
             finally
             {

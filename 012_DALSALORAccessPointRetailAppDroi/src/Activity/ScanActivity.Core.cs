@@ -96,6 +96,8 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Activity
         protected override void OnCreate(Bundle savedInstanceState)
         {
             base.OnCreate(savedInstanceState);
+            // As the built-in scanner does, no consolidated eATN is carried over from an earlier scan.
+            Utility.IsConsolidateEatnPacakge = false;
             ReadScanBundle(Intent.GetBundleExtra("SCAN_BUNDLE"));
 
             scanView = new ScanView(this);

@@ -544,6 +544,8 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Activity
                                                                 IsOffline = false,
                                                                 PackageInfoResp = mPackageInfoResp
                                                             };
+                                                            // Home reads the result as this eATN's details.
+                                                            Utility.IsConsolidateEatnPacakge = true;
                                                             AddScannedPackage(barcode, resp, mCurrentScanModule, consolidationPrintData);
 
                                                             if (!mIsFromSmartScan)

@@ -76,9 +76,9 @@ namespace Android.OS
 
 	public static partial class SystemClock
 	{
-		static readonly System.Diagnostics.Stopwatch clock = System.Diagnostics.Stopwatch.StartNew ();
-		public static long ElapsedRealtime () => clock.ElapsedMilliseconds;
-		public static long UptimeMillis () => clock.ElapsedMilliseconds;
+		// Milliseconds since the machine booted, as on a device (not since the app started).
+		public static long ElapsedRealtime () => System.Environment.TickCount64;
+		public static long UptimeMillis () => System.Environment.TickCount64;
 		public static long CurrentThreadTimeMillis () => (long) System.Diagnostics.Process.GetCurrentProcess ().TotalProcessorTime.TotalMilliseconds;
 		public static void Sleep (long ms) => System.Threading.Thread.Sleep ((int) ms);
 	}

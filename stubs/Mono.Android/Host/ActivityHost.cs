@@ -431,6 +431,7 @@ namespace Android.App
 				return null;
 			bool Shown (View x) { for (var p = x; p != null; p = p.Parent as View) if (p.Visibility != ViewStates.Visible) return false; return true; }
 			return root.Find (x => Shown (x) && x.Id != View.NoId && IdName (x) == name)
+				?? root.Find (x => Shown (x) && x.Enabled && x is TextView t && string.Equals (t.Text?.Trim (), name, StringComparison.Ordinal))
 				?? root.Find (x => Shown (x) && x is TextView t && string.Equals (t.Text?.Trim (), name, StringComparison.Ordinal))
 				?? root.Find (x => Shown (x) && x is TextView t && string.Equals (t.Text?.Trim (), name, StringComparison.OrdinalIgnoreCase))
 				?? root.Find (x => Shown (x) && x.ContentDescription == name)
