@@ -156,6 +156,34 @@ namespace AccessPoint.Droid.Tests
         }
 
         [Fact]
+        public void SmartScan_PackageNeedingAnInvoice_IsDroppedOffOnlyWhenTheInvoiceIsThere()
+        {
+            StartTraining();
+            try
+            {
+                // A training package that needs a commercial invoice: without it the scan is
+                // dropped, with it the drop-off opens with the package.
+                Drawer("nav_home");
+                Scan("ivSmartscan", false, "1ZTRN0010300202004");
+                Tap("alertFirstOptionButton");
+                Assert.True(AccessPointHost.Until(() => ActivityHost.Dialogs.Any(d => d is CustomAlertDialog)));
+                Tap("alertNegativeButton");
+                Assert.Null(Home.FindViewById(R.Id.txtScanCounter));
+                Assert.Empty(Home.GetProcessData().mScannedPackagesList);
+                Scan("ivSmartscan", false, "1ZTRN0010300202004");
+                Tap("alertFirstOptionButton");
+                Assert.True(AccessPointHost.Until(() => ActivityHost.Dialogs.Any(d => d is CustomAlertDialog)));
+                Tap("alertPositiveButton");
+                Assert.Equal("1", Text(R.Id.txtScanCounter));
+                Assert.DoesNotContain(ActivityHost.Dialogs, d => d is CustomProgressDialog);
+            }
+            finally
+            {
+                SignOut();
+            }
+        }
+
+        [Fact]
         public void SmartScan_Eatn_OpensItsDetails()
         {
             StartTraining();
