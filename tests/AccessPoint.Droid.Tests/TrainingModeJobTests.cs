@@ -128,6 +128,9 @@ namespace AccessPoint.Droid.Tests
                 Assert.NotNull(Shown(R.Id.customerDropOffCompleteContinue_button));
                 Tap("customerDropOffCompleteContinue_button");
                 Assert.NotNull(Shown(R.Id.btnGetReciept));
+                // No receipt chosen: Done ends the drop-off on the home screen.
+                Tap("radioBtnDefault", "btnDone");
+                Assert.NotNull(Shown(R.Id.ivSmartscan));
             }
             finally
             {
@@ -230,6 +233,26 @@ namespace AccessPoint.Droid.Tests
                 Scan("mainScanFlottingButton", true, "1ZTRN0010300401003");
                 Assert.Equal("1", Text(R.Id.tv_package_count));
                 Assert.Equal("1ZTRN0010300401003", Text(R.Id.mPackageId));
+            }
+            finally
+            {
+                SignOut();
+            }
+        }
+
+        [Fact]
+        public void Pickup_Report_IsPrintedAsAPdfByThePrintService()
+        {
+            var pdf = System.IO.Path.Combine(ActivityHost.DataDirectory, "print", "DALSALORPrint.pdf");
+            if (System.IO.File.Exists(pdf))
+                System.IO.File.Delete(pdf);
+            StartTraining();
+            try
+            {
+                Drawer("nav_pickup");
+                Tap("report_button");
+                Assert.True(AccessPointHost.Until(() => System.IO.File.Exists(pdf)));
+                Assert.Contains("/Type /Page /Parent", System.IO.File.ReadAllText(pdf));
             }
             finally
             {

@@ -298,7 +298,8 @@ namespace Java.IO
 	public partial class FileOutputStream : OutputStream
 	{
 		readonly FileStream stream;
-		public FileOutputStream (string name) { stream = new FileStream (name, FileMode.Create, FileAccess.Write); }
+		// Unbuffered, as Java's: each write reaches the file, closed or not.
+		public FileOutputStream (string name) { stream = new FileStream (name, FileMode.Create, FileAccess.Write, FileShare.Read, 1); }
 		public FileOutputStream (File file) : this (file.AbsolutePath) { }
 		public FileOutputStream (FileDescriptor fd) : this (fd.Path) { }
 		internal override Stream HostStream => stream;
