@@ -141,8 +141,24 @@ namespace Android.App
 					&& (t.FullName == component.ClassName || t.GetCustomAttribute<ActivityAttribute> ()?.Name == component.ClassName));
 			if (intent.Action != null)
 				return types.FirstOrDefault (t => typeof (Activity).IsAssignableFrom (t)
-					&& t.GetCustomAttributes<IntentFilterAttribute> ().Any (f => f.Actions != null && f.Actions.Contains (intent.Action)));
+					&& t.GetCustomAttributes<IntentFilterAttribute> ().Any (f => f.Actions != null && f.Actions.Contains (intent.Action) && DataMatches (f, intent.DataString)));
 			return null;
+		}
+
+		// As Android's intent filters: a filter naming a scheme, host or path prefix takes only data that has them;
+		// one naming none takes only an intent without a URI.
+		static bool DataMatches (IntentFilterAttribute f, string data)
+		{
+			var scheme = f.DataScheme ?? f.DataSchemes?.FirstOrDefault ();
+			if (scheme == null)
+				return string.IsNullOrEmpty (data) || f.DataMimeType != null || f.DataMimeTypes != null;
+			if (!System.Uri.TryCreate (data, UriKind.Absolute, out var uri))
+				return false;
+			bool In (string one, string [] many, string value) => one == null && many == null
+				|| string.Equals (one, value, StringComparison.OrdinalIgnoreCase) || many?.Contains (value, StringComparer.OrdinalIgnoreCase) == true;
+			return In (f.DataScheme, f.DataSchemes, uri.Scheme) && In (f.DataHost, f.DataHosts, uri.Host)
+				&& (f.DataPathPrefix == null && f.DataPathPrefixes == null
+					|| new [] { f.DataPathPrefix }.Concat (f.DataPathPrefixes ?? System.Array.Empty<string> ()).Any (p => p != null && uri.AbsolutePath.StartsWith (p, StringComparison.Ordinal)));
 		}
 
 		internal static void StartActivity (Context from, Intent intent, int requestCode)
