@@ -128,6 +128,9 @@ namespace AccessPoint.Droid.Tests
                 Assert.NotNull(Shown(R.Id.customerDropOffCompleteContinue_button));
                 Tap("customerDropOffCompleteContinue_button");
                 Assert.NotNull(Shown(R.Id.btnGetReciept));
+                // No receipt chosen: Done ends the drop-off on the home screen.
+                Tap("radioBtnDefault", "btnDone");
+                Assert.NotNull(Shown(R.Id.ivSmartscan));
             }
             finally
             {
@@ -148,6 +151,34 @@ namespace AccessPoint.Droid.Tests
                 // loop, shows the scanned package.
                 Assert.Equal("1", Text(R.Id.txtScanCounter));
                 Assert.True(AccessPointHost.Until(() => !ActivityHost.Dialogs.Any(d => d is CustomProgressDialog)));
+            }
+            finally
+            {
+                SignOut();
+            }
+        }
+
+        [Fact]
+        public void SmartScan_PackageNeedingAnInvoice_IsDroppedOffOnlyWhenTheInvoiceIsThere()
+        {
+            StartTraining();
+            try
+            {
+                // A training package that needs a commercial invoice: without it the scan is
+                // dropped, with it the drop-off opens with the package.
+                Drawer("nav_home");
+                Scan("ivSmartscan", false, "1ZTRN0010300202004");
+                Tap("alertFirstOptionButton");
+                Assert.True(AccessPointHost.Until(() => ActivityHost.Dialogs.Any(d => d is CustomAlertDialog)));
+                Tap("alertNegativeButton");
+                Assert.Null(Home.FindViewById(R.Id.txtScanCounter));
+                Assert.Empty(Home.GetProcessData().mScannedPackagesList);
+                Scan("ivSmartscan", false, "1ZTRN0010300202004");
+                Tap("alertFirstOptionButton");
+                Assert.True(AccessPointHost.Until(() => ActivityHost.Dialogs.Any(d => d is CustomAlertDialog)));
+                Tap("alertPositiveButton");
+                Assert.Equal("1", Text(R.Id.txtScanCounter));
+                Assert.DoesNotContain(ActivityHost.Dialogs, d => d is CustomProgressDialog);
             }
             finally
             {
@@ -210,6 +241,26 @@ namespace AccessPoint.Droid.Tests
         }
 
         [Fact]
+        public void Pickup_Report_IsPrintedAsAPdfByThePrintService()
+        {
+            var pdf = System.IO.Path.Combine(ActivityHost.DataDirectory, "print", "DALSALORPrint.pdf");
+            if (System.IO.File.Exists(pdf))
+                System.IO.File.Delete(pdf);
+            StartTraining();
+            try
+            {
+                Drawer("nav_pickup");
+                Tap("report_button");
+                Assert.True(AccessPointHost.Until(() => System.IO.File.Exists(pdf)));
+                Assert.Contains("/Type /Page /Parent", System.IO.File.ReadAllText(pdf));
+            }
+            finally
+            {
+                SignOut();
+            }
+        }
+
+        [Fact]
         public void LabellessReturn_PickedShipper_Continues()
         {
             StartTraining();
@@ -229,19 +280,25 @@ namespace AccessPoint.Droid.Tests
         }
 
         [Fact]
-        public void ConsolidatedReturns_FromDrawer_OpensTheReturnsScan()
+        public void ConsolidatedReturns_Eatn_RunsToItsReceiptAndIntoTheBag()
         {
             StartTraining();
             try
             {
                 Drawer("menu_consolidate_return");
                 Assert.Equal(Application.Context.GetString(R.String.cm_consolidated_returns_view_title), Text(R.Id.toolbarTitle));
-                Assert.NotNull(Shown(R.Id.txtScanMsg));
-                Tap("mainScanFlottingButton");
-                AccessPointHost.DismissAlerts();
-                Assert.True(AccessPointHost.Until(() => ActivityHost.CurrentActivity is ScanActivity));
-                ActivityHost.Back();
-                Assert.True(AccessPointHost.Until(() => ActivityHost.CurrentActivity is HomeActivity));
+                // The eATN's package ships on a returns account of the training data, so it is
+                // taken as a return; then the polybag label it goes into.
+                Scan("mainScanFlottingButton", false, "E4097379089");
+                Assert.Equal("1ZX5R6611307693115", Text(R.Id.TrackingNumber));
+                Scan("scan button", false, "1Z999AA10123456784");
+                Tap("BtnDone");
+                Assert.NotNull(Shown(R.Id.btnGetReciept));
+                Tap("btnDone");
+                Drawer("nav_closepolybag");
+                Tap("BtnNext");
+                Assert.True(AccessPointHost.Until(() => Text(R.Id.lblBagCountTitle)?.EndsWith("0/3") == true));
+                Assert.Equal("E4097379089", ((TextView)((ViewGroup)Shown(R.Id.rvPpATN)).GetChildAt(2).FindViewById(R.Id.lblEatnNumber)).Text);
             }
             finally
             {
