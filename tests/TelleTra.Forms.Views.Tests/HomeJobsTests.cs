@@ -131,10 +131,17 @@ namespace TelleTra.Forms.Views.Tests
 
             // A login pops back to the home page under the same shell; the menu shows its state when opened.
             AppValues.LoggedInState = LoginStateEnum.LOGGED_IN_NATIVE_MC;
-            shell.IsPresented = true;
-            await Until(() => entries().Contains("Logout"));
-            Assert.DoesNotContain("Login", entries());
-            Assert.Contains("Logout", entries());
+            try
+            {
+                shell.IsPresented = true;
+                await Until(() => entries().Contains("Logout"));
+                Assert.DoesNotContain("Login", entries());
+                Assert.Contains("Logout", entries());
+            }
+            finally
+            {
+                AppValues.LoggedInState = LoginStateEnum.LOGGED_OUT;
+            }
         }
 
         /// <summary>
