@@ -96,9 +96,9 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Activity
         protected override void OnCreate(Bundle savedInstanceState)
         {
             base.OnCreate(savedInstanceState);
+            // As the built-in scanner does, no consolidated eATN is carried over from an earlier scan.
+            Utility.IsConsolidateEatnPacakge = false;
             ReadScanBundle(Intent.GetBundleExtra("SCAN_BUNDLE"));
-            // As the built-in scanner does: a consolidated eATN of an earlier scan does not reach this one.
-            DALSALOR.AccessPoint.RetailApp.Utils.Utility.IsConsolidateEatnPacakge = false;
 
             scanView = new ScanView(this);
             LayoutInflater.Inflate(Resource.Layout.scan_view, scanView, true);

@@ -544,7 +544,8 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Activity
                                                                 IsOffline = false,
                                                                 PackageInfoResp = mPackageInfoResp
                                                             };
-                                                            DALSALOR.AccessPoint.RetailApp.Utils.Utility.IsConsolidateEatnPacakge = true;
+                                                            // Home reads the result as this eATN's details.
+                                                            Utility.IsConsolidateEatnPacakge = true;
                                                             AddScannedPackage(barcode, resp, mCurrentScanModule, consolidationPrintData);
 
                                                             if (!mIsFromSmartScan)
