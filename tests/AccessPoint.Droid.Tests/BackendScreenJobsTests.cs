@@ -146,9 +146,10 @@ namespace AccessPoint.Droid.Tests
         }
 
         // A consolidated return by eATN: one whose package is not for the access point's returns
-        // account is refused; one that is opens its return, the package to link.
+        // account is refused; one that is opens its return and, with its pre-label, goes into a
+        // carton.
         [Fact]
-        public void ConsolidatedReturn_EatnOpensItsReturn()
+        public void ConsolidatedReturn_EatnIntoACarton()
         {
             Tap("android:home", "nav_closepolybag", "rdbConsolidateNonConsolidate", "BtnNext");
             Assert.True(AccessPointHost.Until(() => ActivityHost.CurrentActivity is ScanActivity));
@@ -161,6 +162,15 @@ namespace AccessPoint.Droid.Tests
             Tap("bAddItem");
             Assert.True(AccessPointHost.Until(() => ActivityHost.CurrentActivity is HomeActivity));
             Assert.Equal("1ZR300010300000016", Text(R.Id.TrackingNumber));
+            // Its pre-label, then Done: the backend takes the return into an open carton.
+            Tap("scan button");
+            Assert.True(AccessPointHost.Until(() => ActivityHost.CurrentActivity is ScanActivity));
+            Tap("scanKeyInButton");
+            Assert.True(ActivityHost.Type("package_ref_no", "ZA0000000008"));
+            Tap("bAddItem");
+            Assert.True(AccessPointHost.Until(() => ActivityHost.CurrentActivity is HomeActivity));
+            Tap("BtnDone");
+            Assert.True(AccessPointHost.Until(() => device.Backend.State.Rmas.First(x => x.RmaID == "E5000000005").CartonID != null));
         }
 
         // The consignee collects a package and takes the MyChoice offer: a mistyped e-mail
