@@ -296,6 +296,11 @@ namespace Xamarin.Forms.Platform.Android
 				var web = (Platform.GetRenderer (wv) as WebViewRenderer)?.Control;
 				node.Text = web == null ? (wv.Source as UrlWebViewSource)?.Url : (web.Url + " " + web.HostPageText).Trim ();
 				break;
+			case ListView pull when pull.IsPullToRefreshEnabled:
+				// A tap on a pull-to-refresh list pulls it down.
+				node.Text = null;
+				node.Tap = pull.BeginRefresh;
+				break;
 			case ListView _:
 			case ItemsView _:
 				node.Text = null;

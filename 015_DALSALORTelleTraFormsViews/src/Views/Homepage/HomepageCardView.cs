@@ -7,7 +7,7 @@ namespace DALSALOR.TelleTra.Forms.Views.Views.Homepage
     /// <summary>
     /// The look of a home-page card (the control template of HomepageCard): shipper, status,
     /// delivery date and time, tracking number and nickname of the card's HomepageCardData, with
-    /// the home page's card commands (nickname, share, hide, more options). Its binding context is
+    /// the home page's card commands (nickname, share, hide, more options, remove). Its binding context is
     /// the HomepageCard; a tap on the card opens the package's tracking details.
     /// </summary>
     public class HomepageCardView : ContentView
@@ -24,6 +24,10 @@ namespace DALSALOR.TelleTra.Forms.Views.Views.Homepage
             hideButton.SetBinding(IsVisibleProperty, "HomepageCardData.HasShowHidePackageOption");
             var moreOptionsButton = CardButton(AppStringResources.more_options, "MoreOptionsCommand", "MoreOptionsButton");
             moreOptionsButton.SetBinding(Button.TextProperty, new Binding("HomepageCardData.ShowMoreOptionsText") { TargetNullValue = AppStringResources.more_options });
+
+            // More options opens the card's further options: removing the number from the list.
+            var removeButton = CardButton(AppStringResources.remove_from_list, "RemoveFromListCommnand", "RemoveFromListButton");
+            removeButton.SetBinding(IsVisibleProperty, "HomepageCardData.IsMoreOptionsStackvisible");
 
             var open = new TapGestureRecognizer();
             open.SetBinding(TapGestureRecognizer.CommandProperty, HomePageCommand("TrackingNumberCommand"));
@@ -58,7 +62,8 @@ namespace DALSALOR.TelleTra.Forms.Views.Views.Homepage
                                 hideButton,
                                 moreOptionsButton
                             }
-                        }
+                        },
+                        removeButton
                     }
                 }
             };
