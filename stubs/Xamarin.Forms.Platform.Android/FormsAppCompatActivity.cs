@@ -46,7 +46,8 @@ namespace Xamarin.Forms.Platform.Android
 				RendererTree.Added (e.Element, this);
 			};
 			application.DescendantRemoved += (s, e) => RendererTree.Removed (e.Element);
-			application.PropertyChanged += (s, e) => { if (e.PropertyName == nameof (Xamarin.Forms.Application.MainPage)) SendPageEvents (); };
+			// A new main page comes with no DescendantAdded for the pages it already holds.
+			application.PropertyChanged += (s, e) => { if (e.PropertyName == nameof (Xamarin.Forms.Application.MainPage)) { FormsScreen.EnableTree (application); SendPageEvents (); } };
 			application.ModalPushed += (s, e) => SendPageEvents ();
 			application.ModalPopped += (s, e) => SendPageEvents ();
 		}

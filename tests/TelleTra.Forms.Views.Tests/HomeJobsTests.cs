@@ -71,6 +71,32 @@ namespace TelleTra.Forms.Views.Tests
         }
 
         [Fact]
+        public async Task TrackCard_MoreOptionsRemoveTakesTheNumberOffTheList()
+        {
+            var viewModel = StartAtHome(new CardsKept());
+            var store = ServiceContainer.Resolve<ITrackingDbService>();
+            await store.SaveItemAsync(new TrackingItem { TrackingNumber = TRACKING_NUMBER, CurrentStatus = "005", StatusDescription = "On the Way", TimeStamp = System.DateTime.Now });
+            var trackTab = new TrackTab { BindingContext = viewModel };
+            await viewModel.RefreshTrackTabAsync();
+
+            var buttons = Descendants(Card(trackTab)).OfType<Button>().ToList();
+            var remove = buttons.Single(button => button.AutomationId == "RemoveFromListButton");
+            Assert.False(remove.IsVisible);
+            var more = buttons.Single(button => button.AutomationId == "MoreOptionsButton");
+            more.Command.Execute(more.CommandParameter);
+            Assert.True(remove.IsVisible);
+
+            Xamarin.Forms.MessagingCenter.Subscribe<Page, AlertArguments>(this, Page.AlertSignalName, (page, alert) => alert.SetResult(true));
+            foreach (var page in ((NavigationPage)((MainMasterDetailNav)Application.Current.MainPage).Detail).Navigation.NavigationStack.ToList())
+                typeof(VisualElement).GetProperty("IsPlatformEnabled", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic)
+                    .SetValue(page, true);
+            remove.Command.Execute(remove.CommandParameter);
+            await Until(() => !store.HasItemAsync(TRACKING_NUMBER).GetAwaiter().GetResult());
+            Xamarin.Forms.MessagingCenter.Unsubscribe<Page, AlertArguments>(this, Page.AlertSignalName);
+            Assert.False(await store.HasItemAsync(TRACKING_NUMBER));
+        }
+
+        [Fact]
         public async Task EmptyTrackingNumber_FieldShowsItsMessage()
         {
             var viewModel = StartAtHome(new CardsKept());
