@@ -31,7 +31,21 @@ namespace DALSALOR.TelleTra.Forms.Views.Tracking
 
             var shipmentDetailsToggle = new Button { Text = AppStringResources.view_track_details, AutomationId = "ShipmentDetails" };
             shipmentDetailsToggle.SetBinding(Button.CommandProperty, "ShipmentDetailsShowHideCommand");
-            ShipmentDetailsSection = new StackLayout { Children = { shipmentDetailsToggle } };
+            // The package's events (date, time, place, status), shown by the toggle.
+            var events = new StackLayout { AutomationId = "PackageProgressList" };
+            events.SetBinding(IsVisibleProperty, "IsShipmentDetailsVisible");
+            events.SetBinding(BindableLayout.ItemsSourceProperty, "PackageProgressListView");
+            BindableLayout.SetItemTemplate(events, new DataTemplate(() =>
+            {
+                var activity = new Label();
+                activity.SetBinding(Label.TextProperty, new MultiBinding
+                {
+                    Bindings = { new Binding("Date"), new Binding("Time"), new Binding("PackageProgressAddress"), new Binding("Status") },
+                    StringFormat = "{0} {1} {2}: {3}"
+                });
+                return activity;
+            }));
+            ShipmentDetailsSection = new StackLayout { Children = { shipmentDetailsToggle, events } };
 
             var deliveryAlerts = new Button { Text = AppStringResources.alerts, AutomationId = "DeliveryAlerts" };
             deliveryAlerts.SetBinding(Button.CommandProperty, "DeliveryAlertsClickedCommand");
