@@ -229,6 +229,8 @@ namespace TelleTra.Forms.Views.Tests
                 var shipment = new DALSALOR.TelleTra.PCL.Services.Models.Tracking.TrackingDetailsForm { ShipToAddressType = new AddressType { CountryCode = "US" } };
                 var addresses = await new DCOHandler(shipment).GetAddressBookLocationsRequest();
                 Assert.Equal(2, addresses.Count);
+                // The new-address page's address book button hands OneName.
+                Assert.Equal("LOAD_DALSALOR_ADDRESS_SEARCH", DALSALOR.TelleTra.Forms.Common.Utils.DC.DeliveryChangeUtils.GetWhatSearchTypeUserWantsToPerform(SearchAddressBookType.OneName));
             }
         }
 

@@ -7,13 +7,14 @@ namespace DALSALOR.TelleTra.PCL.Resources.Enumerations
         /// </summary>
         Phone,
         Dalsalor,
-        // Spellings the callers use: new members first, then aliases of the member they mean.
-        OneName,
+        // Spellings the callers use, aliases of the member they mean: the address book page's
+        // button hands OneName for the DALSALOR address book.
         PhoneContacts = Phone,
         phoneContacts = Phone,
         LoadPhoneContacts = Phone,
         Contacts = Phone,
         DALSALORAddressBook = Dalsalor,
-        AddressBook = Dalsalor
+        AddressBook = Dalsalor,
+        OneName = Dalsalor
     }
 }
