@@ -10,7 +10,6 @@ using DALSALOR.TelleTra.Forms.Views.Navigation;
 using DALSALOR.TelleTra.Forms.Views.StartUp;
 using DALSALOR.TelleTra.Forms.Views.Tracking;
 using DALSALOR.TelleTra.Forms.Views.ViewModels.DeliveryPlanner;
-using DALSALOR.TelleTra.Forms.Views.ViewModels.Login.Service;
 using DALSALOR.TelleTra.Forms.Views.ViewModels.StartUp;
 using DALSALOR.TelleTra.Forms.Views.Views.Homepage;
 using DALSALOR.TelleTra.PCL.Mock;
@@ -20,6 +19,8 @@ using DALSALOR.TelleTra.PCL.Services.Definitions;
 using DALSALOR.TelleTra.PCL.Services.Manager;
 using DALSALOR.TelleTra.PCL.Services.Models.Common;
 using DALSALOR.TelleTra.PCL.Services.Models.Tracking;
+using DALSALOR.TelleTra.PCL.Services.Services;
+using DALSALOR.TelleTra.PCL.Utilities.Handlers;
 using TelleTra.Forms.Views.Tests;
 using Xamarin.Forms;
 using Xunit;
@@ -50,8 +51,11 @@ namespace TelleTra.Mock.Tests
             MockValues.LoginSubmitUserIdResponse = LoginSubmitUserIdResponseEnum.LOGGED_IN;
             MockValues.TrackingDetailsResponse = TrackingDetailsResponseEnum.TRACKING_DETAILS_ON_THE_WAY;
 
-            var login = await ServiceContainer.Resolve<ILoginService>().LoginToMyDalsalor(new UserCredentialsType { userID = "jdoe", password = "secret1" });
+            var login = await LoginHandler.LoginWithUPSID(new UserCredentialsType { userID = "jdoe", password = "secret1" });
             Assert.NotNull(login.LoginSubmitUserIdResponse);
+            // The MyChoice member's planner shipment lands on the Manage tab.
+            await Until(() => home.HomepageManageCardDataGroups?.SelectMany(group => group).Any(card => card.TrackingNumber == "1ZX1R1701390295764") == true);
+            Assert.Contains(home.HomepageManageCardDataGroups.SelectMany(group => group), card => card.TrackingNumber == "1ZX1R1701390295764");
 
             home.TrackNumberFieldData.Value = "1ZX1R1701390295764";
             home.TrackingEntryCompletedCommand.Execute(null);
@@ -94,10 +98,12 @@ namespace TelleTra.Mock.Tests
             ServiceContainer.Register<ITagManagementService>(device);
             ServiceContainer.Register<IVoiceOverService>(device);
             ServiceContainer.Register<IVirtualAssistantService>(device);
+            CredentialService.RegisterService(new TelleTra.PCL.Tests.MemoryCredentials());
 
             var app = new App(null);
             var splash = (SplashViewModel)((SplashPage)app.MainPage).BindingContext;
             splash.IsDotAnimationVisible = true;
+            splash.GetSupportedMCCountries().GetAwaiter().GetResult();
             splash.LoadOnBoardingPages().GetAwaiter().GetResult();
 
             var shell = (MainMasterDetailNav)Application.Current.MainPage;
