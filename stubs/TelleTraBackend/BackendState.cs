@@ -201,5 +201,12 @@ namespace TelleTraBackend
     {
         public string Country { get; set; }
         public string FraudPhoneNumber { get; set; }
+        public List<ContactPhone> Phone { get; set; } = new List<ContactPhone>();
+    }
+
+    public sealed class ContactPhone
+    {
+        public string Number { get; set; }
+        public string ChargeDescription { get; set; }
     }
 }

@@ -1,5 +1,5 @@
 // Stand-in for the web domain's assets the app reads: assets/Xamarin/VAEligibilityList.json,
-// assets/Xamarin/SocialMediaBlackList.json and mobile/contact.json (the fraud phone number of
+// assets/Xamarin/SocialMediaBlackList.json and mobile/contact.json (the support and fraud phone numbers of
 // the asked locale's country), all from the seed; and for the licence server: POST
 // /dalsalor.app/xml/License always refuses (no licence is ever issued).
 using System;
@@ -25,7 +25,7 @@ namespace TelleTraBackend
                 Contact contact = state.Contacts.FirstOrDefault(c => c.Country == country);
                 if (contact == null)
                     return Results.NotFound();
-                return Results.Json(new { Locale = loc, FraudPhoneNumber = contact.FraudPhoneNumber }, Backend.JsonOptions);
+                return Results.Json(new { Locale = loc, FraudPhoneNumber = contact.FraudPhoneNumber, Phone = contact.Phone }, Backend.JsonOptions);
             });
             app.MapPost("/dalsalor.app/xml/License", () => Results.StatusCode(StatusCodes.Status403Forbidden));
         }

@@ -5,6 +5,7 @@ using System.Threading.Tasks;
 using DALSALOR.TelleTra.Forms.Common.UserControls;
 using DALSALOR.TelleTra.Forms.Views;
 using DALSALOR.TelleTra.Forms.Views.CountryLanguageSelection;
+using DALSALOR.TelleTra.Forms.Views.Menu;
 using DALSALOR.TelleTra.Forms.Views.Navigation;
 using DALSALOR.TelleTra.Forms.Views.ShippingQuotes;
 using DALSALOR.TelleTra.Forms.Views.Tracking;
@@ -13,11 +14,13 @@ using DALSALOR.TelleTra.Forms.Views.ViewModels.DeliveryPlanner;
 using DALSALOR.TelleTra.Forms.Views.ViewModels.StartUp;
 using DALSALOR.TelleTra.Forms.Views.Views.Homepage;
 using DALSALOR.TelleTra.Forms.Views.StartUp;
+using DALSALOR.TelleTra.PCL.Resources.Constants;
 using DALSALOR.TelleTra.PCL.Resources.Enumerations;
 using DALSALOR.TelleTra.PCL.Services.Definitions;
 using DALSALOR.TelleTra.PCL.Services.Manager;
 using DALSALOR.TelleTra.PCL.Services.Models.Database;
 using DALSALOR.TelleTra.PCL.Services.Models.DeliveryPlanner;
+using DALSALOR.TelleTra.PCL.Services.Models.Menu;
 using Xamarin.Forms;
 using Xamarin.Forms.Internals;
 using Xunit;
@@ -114,6 +117,35 @@ namespace TelleTra.Forms.Views.Tests
             Assert.Contains("/ums/m.ship?", ship.ContainerView.WebView.Source);
             Assert.Contains("ActionOriginPair=Ship___MobileStartSession", ship.ContainerView.WebView.Source);
             Assert.Contains("/mobile/ratetnthome?", quote.ContainerView.WebView.Source);
+        }
+
+        [Fact]
+        public async Task MenuContact_DialsTheLocalesSupportNumber()
+        {
+            using var backend = TelleTraBackend.Backend.Start(0);
+            var webDomain = AppConstants.APP_WEB_DOMAIN;
+            var output = Android.App.ActivityHost.Output;
+            var intents = new System.IO.StringWriter();
+            try
+            {
+                AppConstants.APP_WEB_DOMAIN = backend.Url;
+                Android.App.ActivityHost.Output = intents;
+                StartAtHome(new CardsKept());
+                var menu = (MenuPage)((MainMasterDetailNav)Application.Current.MainPage).Master;
+                await menu.UpdateMenuItemsCollection();
+                var contact = menu.FindByName<ListView>("MainMenuListView").ItemsSource.Cast<MenuPageItems>()
+                    .Single(item => item.ClickNavigation == ViewNavigation.ContactUs);
+
+                menu.MainMenuTapped.Execute(contact);
+                await Until(() => intents.ToString().Contains("[intent]"));
+
+                Assert.Contains("[intent] android.intent.action.DIAL tel:1-800-555-0142", intents.ToString());
+            }
+            finally
+            {
+                AppConstants.APP_WEB_DOMAIN = webDomain;
+                Android.App.ActivityHost.Output = output;
+            }
         }
 
         /// <summary>
