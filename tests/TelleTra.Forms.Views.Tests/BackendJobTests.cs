@@ -114,8 +114,8 @@ namespace TelleTra.Forms.Views.Tests
                 var held = await LoginHandler.SendTemporaryPassword(new TempPasswordStruct { userID = "fraudhold", email = "hold@example.com" });
                 Assert.True(held.ContainsError("9651012"));
 
-                // The number ErrorUtils puts into the fraud message for that code.
-                Assert.Equal("1-800-555-0199", await ContactDALSALORHandler.GetFraudPhoneNumber());
+                // The temporary-password page's message for that code holds the fraud number.
+                Assert.Contains("1-800-555-0199", await ErrorUtils.GetErrorMessage(held.Fault.detail?.Errors?.ErrorDetail, ErrorArea.Login, false, false));
             }
         }
 
