@@ -69,8 +69,10 @@ namespace Xamarin.Forms.Platform.Android
 			shown = now;
 			foreach (var page in Enumerable.Reverse (left).Where (p => !now.Contains (p)))
 				page.SendDisappearing ();
-			foreach (var page in now)
+			foreach (var page in now) {
+				FormsScreen.EnableTree (page);
 				RendererTree.Render (page, this);
+			}
 			foreach (var page in now.Where (p => !left.Contains (p)))
 				page.SendAppearing ();
 		}
