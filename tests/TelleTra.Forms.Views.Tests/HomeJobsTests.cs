@@ -19,6 +19,7 @@ using DALSALOR.TelleTra.PCL.Resources.Enumerations;
 using DALSALOR.TelleTra.PCL.Services.Definitions;
 using DALSALOR.TelleTra.PCL.Services.Manager;
 using DALSALOR.TelleTra.PCL.Services.Models.Database;
+using DALSALOR.TelleTra.PCL.Services.Models.Common.LocalStore;
 using DALSALOR.TelleTra.PCL.Services.Models.DeliveryPlanner;
 using DALSALOR.TelleTra.PCL.Services.Models.Menu;
 using Xamarin.Forms;
@@ -145,6 +146,31 @@ namespace TelleTra.Forms.Views.Tests
             {
                 AppConstants.APP_WEB_DOMAIN = webDomain;
                 Android.App.ActivityHost.Output = output;
+            }
+        }
+
+        [Fact]
+        public async Task Menu_OpenedAfterLogin_ShowsTheSignedInEntries()
+        {
+            AppValues.LoggedInState = LoginStateEnum.LOGGED_OUT;
+            StartAtHome(new CardsKept());
+            var shell = (MainMasterDetailNav)Application.Current.MainPage;
+            var menu = (MenuPage)shell.Master;
+            System.Func<IEnumerable<string>> entries = () => ((IEnumerable<MenuPageItems>)menu.FindByName<ListView>("MainMenuListView").ItemsSource).Select(item => item.OptionType).ToList();
+            await Until(() => entries().Contains("Login"));
+
+            // A login pops back to the home page under the same shell; the menu shows its state when opened.
+            AppValues.LoggedInState = LoginStateEnum.LOGGED_IN_NATIVE_MC;
+            try
+            {
+                shell.IsPresented = true;
+                await Until(() => entries().Contains("Logout"));
+                Assert.DoesNotContain("Login", entries());
+                Assert.Contains("Logout", entries());
+            }
+            finally
+            {
+                AppValues.LoggedInState = LoginStateEnum.LOGGED_OUT;
             }
         }
 
