@@ -424,7 +424,8 @@ namespace DALSALOR.TelleTra.Forms.Views.Menu
                 Items.Add(logoutMenuEntry);
             }
             
-
+            // Two rebuilds that overlap at the awaited check above add their last entries to the same collection.
+            Items = new ObservableCollection<MenuPageItems>(Items.Distinct());
             MainMenuListView.ItemsSource = Items;
 
             UpdateMenuColors(false);
