@@ -114,8 +114,9 @@ namespace TelleTra.Forms.Views.Tests
                 var held = await LoginHandler.SendTemporaryPassword(new TempPasswordStruct { userID = "fraudhold", email = "hold@example.com" });
                 Assert.True(held.ContainsError("9651012"));
 
-                // The number ErrorUtils puts into the fraud message for that code.
-                Assert.Equal("1-800-555-0199", await ContactDALSALORHandler.GetFraudPhoneNumber());
+                // The message the temporary password page shows holds the contact number.
+                string message = await ErrorUtils.GetErrorMessage(held.Fault.detail.Errors.ErrorDetail, ErrorArea.Login, false, false);
+                Assert.Contains("1-800-555-0199", message);
             }
         }
 
@@ -228,6 +229,8 @@ namespace TelleTra.Forms.Views.Tests
                 var shipment = new DALSALOR.TelleTra.PCL.Services.Models.Tracking.TrackingDetailsForm { ShipToAddressType = new AddressType { CountryCode = "US" } };
                 var addresses = await new DCOHandler(shipment).GetAddressBookLocationsRequest();
                 Assert.Equal(2, addresses.Count);
+                // The new-address page's address book button hands OneName.
+                Assert.Equal("LOAD_DALSALOR_ADDRESS_SEARCH", DALSALOR.TelleTra.Forms.Common.Utils.DC.DeliveryChangeUtils.GetWhatSearchTypeUserWantsToPerform(SearchAddressBookType.OneName));
             }
         }
 
