@@ -164,14 +164,14 @@ namespace AccessPoint.Droid.Tests
         public void DriverDelivery_OnScreen()
         {
             Drawer("nav_home");
-            KeyIn("ivSmartscan", "1ZAP00103000000180");
+            KeyIn("ivSmartscan", "1ZAP00103000000242");
             Assert.True(Shown("Ivo Petrov"));
-            KeyIn("mainScanFlottingButton", "1ZAP00103000000199");
+            KeyIn("mainScanFlottingButton", "1ZAP00103000000251");
             Assert.True(Shown("Jun Sato"));
             Tap("signSubmit");
-            Assert.True(AccessPointHost.Until(() => device.Package("1ZAP00103000000199").Status == "READY_FOR_CONSIGNEE_PICKUP"));
-            Assert.Equal("READY_FOR_CONSIGNEE_PICKUP", device.Package("1ZAP00103000000180").Status);
-            Assert.True(AccessPointHost.Until(() => CommissionedDevice.Resolve<IInventoryManager>().GetPackageByTrackNo("1ZAP00103000000199")?.PackageStatus == "03"));
+            Assert.True(AccessPointHost.Until(() => device.Package("1ZAP00103000000251").Status == "READY_FOR_CONSIGNEE_PICKUP"));
+            Assert.Equal("READY_FOR_CONSIGNEE_PICKUP", device.Package("1ZAP00103000000242").Status);
+            Assert.True(AccessPointHost.Until(() => CommissionedDevice.Resolve<IInventoryManager>().GetPackageByTrackNo("1ZAP00103000000251")?.PackageStatus == "03"));
         }
 
         // Pickup on screen: the consignee is found by name, the package is scanned for release

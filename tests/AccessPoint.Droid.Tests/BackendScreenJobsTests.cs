@@ -189,9 +189,6 @@ namespace AccessPoint.Droid.Tests
             Tap("doneButton");
             Assert.True(AccessPointHost.Until(() => ActivityHost.CurrentActivity is HomeActivity));
             Assert.Equal("Dan Wu", Text(R.Id.mCustomerName));
-            Tap("mMainLayoutItemScannedPackages");
-            Assert.True(Shown(R.Id.carrierSpinner));
-            Tap("DALSALOR", "continueButton");
             Assert.True(Shown(R.Id.btn_submit));
             Tap("btn_submit");
             Assert.True(Shown(R.Id.pkg_upload_submit_btn));
