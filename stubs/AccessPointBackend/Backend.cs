@@ -602,12 +602,14 @@ namespace AccessPointBackend
                 case "5D":
                 case "8I":
                 case "8J":
-                    if (package == null || package.PreviousStatus == null)
+                    // A cancel undoes the scan it names, from the package's status now: a dropped-off
+                    // package was not at the access point before; a collected or refused one waits
+                    // for its consignee again.
+                    var undone = scan.EventType == "5D" ? "READY_FOR_DALSALOR_PICKUP" : "DISPOSSESSION";
+                    if (package == null || package.Status != undone)
                         return Fault("120105", "Nothing to cancel for " + number);
-                    package.Status = package.PreviousStatus;
-                    package.PreviousStatus = null;
+                    Change(package, scan.EventType == "5D" ? "DROP_OFF" : "READY_FOR_CONSIGNEE_PICKUP");
                     package.DroppedOff = null;
-                    package.UpdateId = State.Touch();
                     break;
                 default:
                     return Fault("120106", "Invalid event type " + scan.EventType);
@@ -627,7 +629,6 @@ namespace AccessPointBackend
 
         void Change(Package package, string status)
         {
-            package.PreviousStatus = package.Status;
             package.Status = status;
             package.UpdateId = State.Touch();
         }

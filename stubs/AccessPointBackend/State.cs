@@ -81,7 +81,6 @@ namespace AccessPointBackend
         /// <summary>Days from today; the last day the consignee may collect.</summary>
         public int CollectWithinDays { get; set; } = 7;
         [JsonIgnore] public long UpdateId { get; set; }
-        [JsonIgnore] public string PreviousStatus { get; set; }
         [JsonIgnore] public DateTime? DroppedOff { get; set; }
     }
 

@@ -157,6 +157,31 @@ namespace AccessPoint.Droid.Tests
             Tap("btnDone");
         }
 
+        // Void on screen: of two packages dropped off, one is voided (cancel drop-off, the first
+        // type): the backend takes it back from the carrier's pickup, the other stays; a number
+        // never dropped off is refused.
+        [Fact]
+        public void Void_DropOffOnScreen()
+        {
+            Drawer("nav_customerdropoff");
+            KeyIn("mainScanFlottingButton", "1ZAP00103000000304", "1ZAP00103000000313");
+            Tap("btnSubmit");
+            Assert.True(AccessPointHost.Until(() => device.Package("1ZAP00103000000313")?.Status == "READY_FOR_DALSALOR_PICKUP"));
+            AccessPointHost.DismissAlerts();
+            Tap("customerDropOffCompleteContinue_button", "btnDone");
+            Drawer("nav_void_shipping");
+            KeyIn("mainScanFlottingButton", "1ZAP00103000000304");
+            Tap("submit_button");
+            Assert.True(AccessPointHost.Until(() => device.Package("1ZAP00103000000304").Status == "DROP_OFF"));
+            Assert.Equal("READY_FOR_DALSALOR_PICKUP", device.Package("1ZAP00103000000313").Status);
+            Tap("alertPositiveButton", "btnVoidAnother");
+            KeyIn("mainScanFlottingButton", "1ZAP00103000000322");
+            Tap("submit_button");
+            var refused = Application.Context.GetString(DALSALOR.AccessPoint.RetailApp.Droid.Resource.String.message_sorry_something_went_wrong);
+            Assert.True(AccessPointHost.Until(() => ActivityHost.Dialogs.Any(d => ActivityHost.FindView(d.ContentView, refused) != null)));
+            AccessPointHost.DismissAlerts();
+        }
+
         // Driver delivery on screen: smart scan of an inbound package opens driver delivery, its
         // scan button adds a second; Submit puts both in the inventory, and the incremental sync
         // brings them to the device.
