@@ -182,6 +182,27 @@ namespace AccessPoint.Droid.Tests
             AccessPointHost.DismissAlerts();
         }
 
+        // Inventory on screen: the search screen finds a consignee's packages by name; a package
+        // waiting for its consignee gets a new shelf location, which reaches the backend.
+        [Fact]
+        public void Inventory_SearchByNameThenShelfLocation()
+        {
+            Drawer("nav_inventory");
+            Tap("searchFilterButton");
+            Assert.True(ActivityHost.Type("inventory_search_text_id", "Carla"));
+            Tap("search button");
+            Assert.True(Shown("1ZAP00103000000046"));
+            Assert.Null(ActivityHost.FindView(ActivityHost.CurrentActivity.ContentView, "Dan Wu"));
+            // Up goes back to the inventory tabs.
+            Tap("android:home");
+            var tab = Application.Context.GetString(DALSALOR.AccessPoint.RetailApp.Droid.Resource.String.ready_for_consignee);
+            Assert.True(AccessPointHost.Until(() => Enumerable.Range(0, 10).Any(n => ActivityHost.Tap(tab + " " + n))));
+            Tap("layout");
+            Assert.True(ActivityHost.Type("et_shelf_location", "C3"));
+            Tap("button_log_pu_continue");
+            Assert.True(AccessPointHost.Until(() => device.Backend.State.Packages.Any(x => x.ShelfLocation == "C3")));
+        }
+
         // Driver delivery on screen: smart scan of an inbound package opens driver delivery, its
         // scan button adds a second; Submit puts both in the inventory, and the incremental sync
         // brings them to the device.
