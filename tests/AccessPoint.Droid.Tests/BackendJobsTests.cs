@@ -29,13 +29,19 @@ namespace AccessPoint.Droid.Tests
     /// licence setting the commissioning would have saved), its app pointed at the backend stand-in
     /// through a pushed config, started from the launcher and signed in.
     /// </summary>
-    public sealed class CommissionedDevice : IDisposable
+    public class CommissionedDevice : IDisposable
     {
         public const string DeviceId = "D-SN-TEST";
 
-        public CommissionedDevice()
+        public CommissionedDevice() : this(false)
+        {
+        }
+
+        protected CommissionedDevice(bool disabled)
         {
             Backend = AccessPointBackend.Backend.Start(0);
+            if (disabled)
+                Backend.State.DisabledDevices.Add(DeviceId);
             ActivityHost.DataDirectory = Path.Combine(Path.GetTempPath(), "accesspoint-backend-tests-" + Guid.NewGuid().ToString("N"));
             string pushed = Directory.CreateDirectory(Path.Combine(ActivityHost.DataDirectory, "external", "DALSALOR")).FullName;
             using (var stream = typeof(App).Assembly.GetManifestResourceStream("DALSALOR.AccessPoint.RetailApp.AppConfig.Production.AppConfig.xml"))
@@ -55,7 +61,7 @@ namespace AccessPoint.Droid.Tests
             App.Container.RegisterInstance<IAppConfig>(new AppConfigRepository(DEPLOYMENT_ENV.PROD, App.Container.Resolve<IEncryptionHelper>()));
             AccessPointHost.Settle();
             ActivityHost.Tap("btnSignIn");
-            SignedIn = AccessPointHost.Until(() => ActivityHost.CurrentActivity is HomeActivity);
+            SignedIn = AccessPointHost.Until(() => ActivityHost.CurrentActivity is HomeActivity || ActivityHost.CurrentActivity is DecommissionedActivity) && ActivityHost.CurrentActivity is HomeActivity;
             AccessPointHost.DismissAlerts();
         }
 
@@ -492,6 +498,26 @@ namespace AccessPoint.Droid.Tests
             {
                 device.Backend.State.DisabledDevices.Clear();
             }
+        }
+    }
+
+    /// <summary>A device the backend has disabled before it signs in.</summary>
+    public sealed class DisabledDevice : CommissionedDevice
+    {
+        public DisabledDevice() : base(true)
+        {
+        }
+    }
+
+    public class SignInOnDisabledDeviceTests : IClassFixture<DisabledDevice>
+    {
+        // The sign-in's first sync is answered 70013: the decommissioned screen opens, not Home.
+        [Fact]
+        public void SignIn_DisabledDevice_OpensTheDecommissionedScreen()
+        {
+            ActivityHost.Loop.Attach();
+            Assert.True(ActivityHost.CurrentActivity is DecommissionedActivity);
+            Assert.False(CommissionedDevice.Resolve<IDeviceCommissionManager>().IsCommissioned());
         }
     }
 }

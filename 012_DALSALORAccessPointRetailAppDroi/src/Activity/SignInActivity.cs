@@ -77,10 +77,22 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Activity
             {
                 CustomProgressDialog progressDialog = GetProgressDialog(Resources.GetString(Resource.String.please_wait));
                 progressDialog.Show();
+                // A disabled device (70013) is told by the event Home listens for; Home is not open yet.
+                bool disabled = false;
+                DeviceDisabledAlertEventHandler onDisabled = (s, e) => disabled = true;
+                App.Container.Resolve<IDeviceDisabledAlert>().ErrorReceived += onDisabled;
                 var response = await syncManager.PerformManualSync(true);
+                App.Container.Resolve<IDeviceDisabledAlert>().ErrorReceived -= onDisabled;
                 // As HomeActivity.PerformFullSync: the full sync brings the messages too.
                 await App.Container.Resolve<IMessageManager>().DownloadAndSaveMessages(false);
                 progressDialog.Dismiss();
+                if (disabled)
+                {
+                    // As HomeActivity_ErrorReceived.
+                    FinishAffinity();
+                    StartActivity(new Intent(Android.App.Application.Context, typeof(DecommissionedActivity)));
+                    return;
+                }
                 if (syncManager.GetAccessPointState() == ProgramState.PENDING)
                 {
                     HandleAlertResponse(response?.ErrorMessage ?? Resources.GetString(Resource.String.alert_message_network_failure));
