@@ -38,23 +38,26 @@ namespace TelleTraBackend
 
         public static void Map(Backend backend, WebApplication app)
         {
-            app.MapPost("/deliverychange/v1/locations", (HttpContext context) => DeliveryInterceptEndpoints.Call(backend, context, null, (s, user, body) =>
+            // The search names no shipment: the session alone is checked, and the search address's country is used.
+            app.MapPost("/deliverychange/v1/locations", (HttpContext context) => DeliveryInterceptEndpoints.Call(backend, context, "", (s, user, body) =>
             {
                 BackendState state = backend.State;
                 JsonNode search = body["searchAddress"];
                 string line = string.Join(" ", new[] { "addressInfo.postalCode", "addressInfo.city", "addressInfo.addressLine1" }
                     .Select(p => Backend.Text(search, p)).Where(t => !string.IsNullOrWhiteSpace(t))).ToUpperInvariant();
                 if (line.Length == 0)
-                    line = (Backend.Text(body, "consigneeAddressZipCode") ?? s.ShipTo?.PostalCode ?? "").ToUpperInvariant();
+                    line = (Backend.Text(body, "consigneeAddressZipCode") ?? "").ToUpperInvariant();
                 Place place = state.Places.FirstOrDefault(p => p.Names.Any(n => line.Contains(n)));
                 if (place == null)
                     return DeliveryInterceptEndpoints.Refuse("900", "No locations were found.");
                 string option = Backend.Text(body, "interceptOption") ?? "RETAIL";
-                bool accessPoints = option.Contains("RETAIL");
+                // AL: access points and stores; UR or a retail option: access points; a will call: stores.
+                bool accessPoints = option.Contains("RETAIL") || option == "UR" || option == "AL", stores = !accessPoints || option == "AL";
                 double radius = double.TryParse(Backend.Text(body, "searchRadius"), NumberStyles.Float, CultureInfo.InvariantCulture, out var r) ? r : 25;
                 int maximum = int.TryParse(Backend.Text(body, "maximumResults"), out var m) ? m : 20;
                 var found = state.Locations
-                    .Where(l => l.Country == (s.ShipTo?.Country ?? "US") && (accessPoints ? l.AccessPointId != null : l.Type == "001" || l.Type == "003"))
+                    .Where(l => l.Country == (Backend.Text(search, "addressInfo.countryCode") ?? "US")
+                        && ((accessPoints && l.AccessPointId != null) || (stores && (l.Type == "001" || l.Type == "003"))))
                     .Select(l => (Location: l, Miles: Distance(place.Latitude, place.Longitude, l.Latitude, l.Longitude)))
                     .Where(p => p.Miles <= radius).OrderBy(p => p.Miles).Take(maximum).ToList();
                 if (found.Count == 0)

@@ -109,7 +109,7 @@ namespace TelleTraBackend
         private static string Money(decimal value) => value.ToString("0.00", CultureInfo.InvariantCulture);
 
         /// <summary>The MychoiceResponse of the tracking answer for a signed-in user.</summary>
-        public static object MyChoice(Shipment s, User user)
+        public static object MyChoice(Shipment s, User user, BackendState state)
         {
             var features = Features(s);
             object Action(string type, bool eligible) => eligible
@@ -141,7 +141,7 @@ namespace TelleTraBackend
                 DcoOptionInfo = c.Type == null ? null : new { DcoExist = "Y", DcoType = c.Type },
                 EnrollmentOptions = new
                 {
-                    EnrollmentNumber = "MYC" + user.UserId.ToUpperInvariant(),
+                    EnrollmentNumber = (string)MyChoiceEnrollmentEndpoints.Mine(state)?.Information["EnrollmentNumber"] ?? "MYC" + user.UserId.ToUpperInvariant(),
                     ExpirationDate = DateTime.Today.AddYears(1).ToString("yyyyMMdd"),
                     ContactInfo = new { Name = user.Name, Phone = new { Number = user.Phone, Extension = user.PhoneExtension }, EmailAddress = user.Email } },
                 DeliveryInstructions = features.ContainsKey("LEAVEAT") ? new
@@ -208,7 +208,8 @@ namespace TelleTraBackend
 
         /// <summary>
         /// Runs a change call under the lock: the session (AuthenticationToken header) and the
-        /// shipment named in the path must exist and the body must parse; the handler does the rest.
+        /// shipment named in the path must exist (unless the call names none: "") and the body must
+        /// parse; the handler does the rest.
         /// </summary>
         public static IResult Call(Backend backend, HttpContext context, string trackingNumber, Func<Shipment, User, JsonNode, IResult> handler)
         {
@@ -231,7 +232,7 @@ namespace TelleTraBackend
                 if (user == null)
                     return Refuse("401", "Sign in to change a delivery.", 401);
                 Shipment shipment = state.FindShipment(trackingNumber ?? Backend.Text(body, "trackingNumber"));
-                if (shipment == null)
+                if (shipment == null && trackingNumber != "")
                     return Refuse("900", "No shipment has this tracking number.");
                 return handler(shipment, user, body ?? new JsonObject());
             }
@@ -277,8 +278,8 @@ namespace TelleTraBackend
             {
                 var rating = Backend.Items(body, "ratingRequest").ToList();
                 string option = rating.Select(r => Backend.Text(r, "interceptOption")).FirstOrDefault() ?? "FD";
-                // The screens ask by feature (FD) or by the change it makes (RA for RMA).
-                option = BaseCharge.ContainsKey(option) ? option : ChangeOfFeature.FirstOrDefault(p => p.Value == option).Key ?? option;
+                // The screens ask by feature (FD), by the change it makes (RA for RMA), or UGR for the SurePost upgrade (UGD).
+                option = option == "UGR" ? "UGD" : BaseCharge.ContainsKey(option) ? option : ChangeOfFeature.FirstOrDefault(p => p.Value == option).Key ?? option;
                 if (!Features(s).ContainsKey(option))
                     return Refuse("635", "This shipment can't take that change.");
                 var charge = Charge(s, option);
@@ -412,6 +413,7 @@ namespace TelleTraBackend
             }));
 
             DeliveryChangeLocations.Map(backend, app);
+            DeliveryChangeDcoEndpoints.Map(backend);
         }
     }
 }

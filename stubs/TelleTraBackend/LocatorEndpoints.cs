@@ -40,10 +40,13 @@ namespace TelleTraBackend
                     string line = Backend.Text(origin, "AddressKeyFormat.SingleLineAddress")?.Trim().ToUpperInvariant();
                     Place place = string.IsNullOrEmpty(line) ? null
                         : state.Places.FirstOrDefault(p => p.Names.Any(name => line.Contains(name)));
-                    if (place == null)
+                    // The pickup-location variant names an access point and no address: the search starts there.
+                    string pointId = Backend.Text(request, "LocationSearchCriteria.AccessPointSearch.PublicAccessPointID");
+                    Location point = place == null && pointId != null ? state.Locations.FirstOrDefault(l => l.AccessPointId == pointId) : null;
+                    if (place == null && point == null)
                         return Error("350205", "The address could not be found.");
-                    latitude = place.Latitude;
-                    longitude = place.Longitude;
+                    latitude = place?.Latitude ?? point.Latitude;
+                    longitude = place?.Longitude ?? point.Longitude;
                 }
 
                 bool metric = Backend.Text(request, "UnitOfMeasurement.Code") == "KM";

@@ -31,10 +31,17 @@ namespace TelleTraBackend
 
         public static string LeaveAtText(string code) => LeaveAtOptions.TryGetValue(code, out var text) ? text : code;
 
-        private static string Encrypt(string plain) => "ENC:" + Convert.ToBase64String(Encoding.UTF8.GetBytes(new string(plain.Reverse().ToArray())));
+        /// <summary>The stand-in's own encoding: the text's bytes XOR the key's, in base64.</summary>
+        private static byte[] Xor(byte[] data, string key)
+        {
+            byte[] k = Encoding.UTF8.GetBytes(string.IsNullOrEmpty(key) ? "-" : key);
+            return data.Select((b, i) => (byte)(b ^ k[i % k.Length])).ToArray();
+        }
 
-        private static string Decrypt(string cipher) =>
-            cipher != null && cipher.StartsWith("ENC:") ? new string(Encoding.UTF8.GetString(Convert.FromBase64String(cipher.Substring(4))).Reverse().ToArray()) : cipher;
+        private static string Encrypt(string plain, string key) => "ENC:" + Convert.ToBase64String(Xor(Encoding.UTF8.GetBytes(plain), key));
+
+        private static string Decrypt(string cipher, string key) =>
+            cipher != null && cipher.StartsWith("ENC:") ? Encoding.UTF8.GetString(Xor(Convert.FromBase64String(cipher.Substring(4)), key)) : cipher;
 
         private static IResult Refuse(string code, string message) => DeliveryInterceptEndpoints.Refuse(code, message);
 
@@ -52,7 +59,7 @@ namespace TelleTraBackend
                     return Refuse("505", "That leave-at choice is not offered.");
                 if (code != null)
                 {
-                    code = Decrypt(code);
+                    code = Decrypt(code, Backend.Text(instructions, "securityCodeDecoder"));
                     if (code.Length < 4 || code.Length > 8 || !code.All(char.IsLetterOrDigit))
                         return Refuse("505", "A security code has 4 to 8 letters or digits.");
                     s.Changes.SecurityCode = code;
@@ -135,10 +142,15 @@ namespace TelleTraBackend
             app.MapPost("/crypto/v1/encryption/cec", async (HttpContext context) =>
             {
                 JsonNode body = await JsonNode.ParseAsync(context.Request.Body);
-                var data = Backend.Items(body, "dataToEncrypt").Select(v => Encrypt(v.ToString())).ToList();
+                // Each datum comes back as a pair: its encrypted text and the key that decodes it.
+                var data = Backend.Items(body, "dataToEncrypt").Select(v =>
+                {
+                    string key = Guid.NewGuid().ToString("N").Substring(0, 8);
+                    return new[] { Encrypt(v.ToString(), key), key };
+                }).ToList();
                 if (data.Count == 0)
                     return Results.Json(new { errors = new[] { new { code = "505", message = "Nothing to encrypt." } } }, Backend.JsonOptions, statusCode: 400);
-                return Results.Json(new { encryptedData = new[] { data } }, Backend.JsonOptions);
+                return Results.Json(new { encryptedData = data }, Backend.JsonOptions);
             });
         }
 

@@ -28,7 +28,7 @@ namespace TelleTraBackend
                     {
                         Response = Backend.Status(),
                         Shipment = new[] { ToShipment(shipment) },
-                        MychoiceResponse = state.SignedIn == null ? null : DeliveryInterceptEndpoints.MyChoice(shipment, state.SignedIn)
+                        MychoiceResponse = state.SignedIn == null ? null : DeliveryInterceptEndpoints.MyChoice(shipment, state.SignedIn, state)
                     }
                 };
             });

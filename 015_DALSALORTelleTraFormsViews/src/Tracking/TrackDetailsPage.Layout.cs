@@ -37,6 +37,10 @@ namespace DALSALOR.TelleTra.Forms.Views.Tracking
             deliveryAlerts.SetBinding(Button.CommandProperty, "DeliveryAlertsClickedCommand");
             DeliveryAlertsSection = new StackLayout { Children = { deliveryAlerts } };
 
+            var surePostUpgrade = new Button { Text = AppStringResources.upgradeThisPackage, AutomationId = "SurePostUpgrade" };
+            surePostUpgrade.SetBinding(Button.CommandProperty, "SPUpgradeClicked");
+            surePostUpgrade.SetBinding(IsVisibleProperty, "ShowSurepostUpgradeSection");
+
             MychoiceSettingsHeaderLabel = new Label { AutomationId = "MychoiceSettingsHeaderLabel", FontAttributes = FontAttributes.Bold };
 
             continueMyChoiceUpsellButton = new Button { AutomationId = "continueMyChoiceUpsellButton" };
@@ -54,6 +58,7 @@ namespace DALSALOR.TelleTra.Forms.Views.Tracking
                         deliveryDate,
                         new TrackDCOView(),
                         new TrackDCRView(),
+                        surePostUpgrade,
                         PackageProgressSection,
                         ShipmentDetailsSection,
                         DeliveryAlertsSection,

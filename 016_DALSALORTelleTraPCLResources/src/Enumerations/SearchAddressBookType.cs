@@ -8,7 +8,7 @@ namespace DALSALOR.TelleTra.PCL.Resources.Enumerations
         Phone,
         Dalsalor,
         // Spellings the callers use: new members first, then aliases of the member they mean.
-        OneName,
+        OneName = Dalsalor,
         PhoneContacts = Phone,
         phoneContacts = Phone,
         LoadPhoneContacts = Phone,
