@@ -68,7 +68,7 @@ namespace TelleTraBackend
                     s.Changes.LeaveAtCode = leaveAt == "00" ? null : leaveAt;
                 string release = Backend.Text(instructions, "allowDriverRelease");
                 if (release != null)
-                    s.Changes.DriverRelease = release == "true" || release == "Y";
+                    s.Changes.DriverRelease = release == "true" || release == "Y" || release == "1";
                 return DeliveryInterceptEndpoints.Done(s, null);
             }));
 

@@ -1,13 +1,16 @@
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
+using DALSALOR.TelleTra.Forms.Common.Utils;
 using DALSALOR.TelleTra.Forms.Common.Utils.DC;
 using DALSALOR.TelleTra.Forms.Common.Utils.Login;
 using DALSALOR.TelleTra.Forms.Views.ViewModels.DCO;
 using DALSALOR.TelleTra.Forms.Views.ViewModels.Login.Service;
 using DALSALOR.TelleTra.PCL.Resources.Constants;
 using DALSALOR.TelleTra.PCL.Services.Definitions;
+using DALSALOR.TelleTra.PCL.Services.Definitions.DeliveryChange;
 using DALSALOR.TelleTra.PCL.Utilities.HttpConnections;
+using DALSALOR.TelleTra.PCL.Utilities.HttpConnections.ETWS;
 using DALSALOR.TelleTra.PCL.Services.Definitions.Tracking;
 using DALSALOR.TelleTra.PCL.Services.Models.Common;
 using DALSALOR.TelleTra.PCL.Services.Models.Common.LocalStore;
@@ -47,6 +50,37 @@ namespace TelleTra.Forms.Views.Tests
             service.RemoveCachedTrackingDetails(trackingNumber);
             var response = await service.GetFullTrackingDetailsWithMyChoiceAsync(trackingNumber, AppValues.SelectedLocale);
             return response.TrackResponse.ToTrackingResult(true, false);
+        }
+
+        private static System.Collections.Generic.Dictionary<string, string> Headers() =>
+            McclUtils.GetMCCLRequestHeaders(AppValues.accessToken, AppValues.AuthenticationToken, AppValues.LoggedInState, AppValues.SelectedLocale, null);
+
+        // The code goes encrypted with its key to the instructions call; /rest/DCO (after the
+        // MyChoice terms) removes it again; a short code is refused.
+        [Fact]
+        public async Task SecurityCode_EncryptedCodeIsSet_TheTermsPathRemovesIt_AShortOneIsRefused()
+        {
+            using (var app = new BackendApp())
+            {
+                await SignIn();
+                async Task<MyChoiceSubmitDeliveryInstructionsResponse> Submit(string code)
+                {
+                    var encrypted = (await BackendApp.Resolve<IEtwsService>().SubmitEncryptAsync(DeliveryInstructionsUtils.GetEncryptRequest(code), EtwsUtils.GetETWSRequestHeaders(AppValues.accessToken),
+                        DeliveryInstructionsUtils.CreateEncryptEndPointUrl(AppConstants.APP_DOMAIN, "/crypto/v1/encryption/cec?flag=0&splitHeaders=true"))).EncryptedData[0];
+                    return await BackendApp.Resolve<IMcclService>().SubmitDeliveryInstructionsAsync(DeliveryInstructionsUtils.GetDeliveryInstructionsRequestForSecurityCode(encrypted[0], encrypted[1]),
+                        Headers(), DeliveryInstructionsUtils.CreateDeliveryInstrucitonsEndPointUrl(AppConstants.APP_DOMAIN, "/mychoice/v2/instructions/", InTransit));
+                }
+                await Submit("4711");
+                Assert.Equal("Y", (await Track(InTransit)).MyChoiceResponse.DeliveryInstructions.SecurityCodeExists);
+                Assert.Equal("4711", app.Backend.State.FindShipment(InTransit).Changes.SecurityCode);
+
+                var removed = await BackendApp.Resolve<IDeliveryChangeService>().SubmitSecurityCodeAsync(InTransit, string.Empty, false);
+                Assert.Null(await TrackingUtils.GetAnyErrorsFromWebResponseAsync(removed));
+                Assert.Null((await Track(InTransit)).MyChoiceResponse.DeliveryInstructions.SecurityCodeExists);
+
+                var refused = await Assert.ThrowsAnyAsync<System.Exception>(() => Submit("12"));
+                Assert.Contains("505", refused.GetType().GetProperty("Content")?.GetValue(refused) as string ?? refused.Message);
+            }
         }
 
         [Fact]
