@@ -46,7 +46,8 @@ namespace Xamarin.Forms.Platform.Android
 				RendererTree.Added (e.Element, this);
 			};
 			application.DescendantRemoved += (s, e) => RendererTree.Removed (e.Element);
-			application.PropertyChanged += (s, e) => { if (e.PropertyName == nameof (Xamarin.Forms.Application.MainPage)) SendPageEvents (); };
+			// A new main page comes with no DescendantAdded for the pages it already holds.
+			application.PropertyChanged += (s, e) => { if (e.PropertyName == nameof (Xamarin.Forms.Application.MainPage)) { FormsScreen.EnableTree (application); SendPageEvents (); } };
 			application.ModalPushed += (s, e) => SendPageEvents ();
 			application.ModalPopped += (s, e) => SendPageEvents ();
 		}
@@ -69,8 +70,10 @@ namespace Xamarin.Forms.Platform.Android
 			shown = now;
 			foreach (var page in Enumerable.Reverse (left).Where (p => !now.Contains (p)))
 				page.SendDisappearing ();
-			foreach (var page in now)
+			foreach (var page in now) {
+				FormsScreen.EnableTree (page);
 				RendererTree.Render (page, this);
+			}
 			foreach (var page in now.Where (p => !left.Contains (p)))
 				page.SendAppearing ();
 		}

@@ -5,6 +5,7 @@ using System.Threading.Tasks;
 using DALSALOR.TelleTra.Forms.Common.UserControls;
 using DALSALOR.TelleTra.Forms.Views;
 using DALSALOR.TelleTra.Forms.Views.CountryLanguageSelection;
+using DALSALOR.TelleTra.Forms.Views.Menu;
 using DALSALOR.TelleTra.Forms.Views.Navigation;
 using DALSALOR.TelleTra.Forms.Views.ShippingQuotes;
 using DALSALOR.TelleTra.Forms.Views.Tracking;
@@ -13,11 +14,14 @@ using DALSALOR.TelleTra.Forms.Views.ViewModels.DeliveryPlanner;
 using DALSALOR.TelleTra.Forms.Views.ViewModels.StartUp;
 using DALSALOR.TelleTra.Forms.Views.Views.Homepage;
 using DALSALOR.TelleTra.Forms.Views.StartUp;
+using DALSALOR.TelleTra.PCL.Resources.Constants;
 using DALSALOR.TelleTra.PCL.Resources.Enumerations;
 using DALSALOR.TelleTra.PCL.Services.Definitions;
 using DALSALOR.TelleTra.PCL.Services.Manager;
 using DALSALOR.TelleTra.PCL.Services.Models.Database;
+using DALSALOR.TelleTra.PCL.Services.Models.Common.LocalStore;
 using DALSALOR.TelleTra.PCL.Services.Models.DeliveryPlanner;
+using DALSALOR.TelleTra.PCL.Services.Models.Menu;
 using Xamarin.Forms;
 using Xamarin.Forms.Internals;
 using Xunit;
@@ -71,6 +75,32 @@ namespace TelleTra.Forms.Views.Tests
         }
 
         [Fact]
+        public async Task TrackCard_MoreOptionsRemoveTakesTheNumberOffTheList()
+        {
+            var viewModel = StartAtHome(new CardsKept());
+            var store = ServiceContainer.Resolve<ITrackingDbService>();
+            await store.SaveItemAsync(new TrackingItem { TrackingNumber = TRACKING_NUMBER, CurrentStatus = "005", StatusDescription = "On the Way", TimeStamp = System.DateTime.Now });
+            var trackTab = new TrackTab { BindingContext = viewModel };
+            await viewModel.RefreshTrackTabAsync();
+
+            var buttons = Descendants(Card(trackTab)).OfType<Button>().ToList();
+            var remove = buttons.Single(button => button.AutomationId == "RemoveFromListButton");
+            Assert.False(remove.IsVisible);
+            var more = buttons.Single(button => button.AutomationId == "MoreOptionsButton");
+            more.Command.Execute(more.CommandParameter);
+            Assert.True(remove.IsVisible);
+
+            Xamarin.Forms.MessagingCenter.Subscribe<Page, AlertArguments>(this, Page.AlertSignalName, (page, alert) => alert.SetResult(true));
+            foreach (var page in ((NavigationPage)((MainMasterDetailNav)Application.Current.MainPage).Detail).Navigation.NavigationStack.ToList())
+                typeof(VisualElement).GetProperty("IsPlatformEnabled", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic)
+                    .SetValue(page, true);
+            remove.Command.Execute(remove.CommandParameter);
+            await Until(() => !store.HasItemAsync(TRACKING_NUMBER).GetAwaiter().GetResult());
+            Xamarin.Forms.MessagingCenter.Unsubscribe<Page, AlertArguments>(this, Page.AlertSignalName);
+            Assert.False(await store.HasItemAsync(TRACKING_NUMBER));
+        }
+
+        [Fact]
         public async Task EmptyTrackingNumber_FieldShowsItsMessage()
         {
             var viewModel = StartAtHome(new CardsKept());
@@ -114,6 +144,60 @@ namespace TelleTra.Forms.Views.Tests
             Assert.Contains("/ums/m.ship?", ship.ContainerView.WebView.Source);
             Assert.Contains("ActionOriginPair=Ship___MobileStartSession", ship.ContainerView.WebView.Source);
             Assert.Contains("/mobile/ratetnthome?", quote.ContainerView.WebView.Source);
+        }
+
+        [Fact]
+        public async Task MenuContact_DialsTheLocalesSupportNumber()
+        {
+            using var backend = TelleTraBackend.Backend.Start(0);
+            var webDomain = AppConstants.APP_WEB_DOMAIN;
+            var output = Android.App.ActivityHost.Output;
+            var intents = new System.IO.StringWriter();
+            try
+            {
+                AppConstants.APP_WEB_DOMAIN = backend.Url;
+                Android.App.ActivityHost.Output = intents;
+                StartAtHome(new CardsKept());
+                var menu = (MenuPage)((MainMasterDetailNav)Application.Current.MainPage).Master;
+                await menu.UpdateMenuItemsCollection();
+                var contact = menu.FindByName<ListView>("MainMenuListView").ItemsSource.Cast<MenuPageItems>()
+                    .Single(item => item.ClickNavigation == ViewNavigation.ContactUs);
+
+                menu.MainMenuTapped.Execute(contact);
+                await Until(() => intents.ToString().Contains("[intent]"));
+
+                Assert.Contains("[intent] android.intent.action.DIAL tel:1-800-555-0142", intents.ToString());
+            }
+            finally
+            {
+                AppConstants.APP_WEB_DOMAIN = webDomain;
+                Android.App.ActivityHost.Output = output;
+            }
+        }
+
+        [Fact]
+        public async Task Menu_OpenedAfterLogin_ShowsTheSignedInEntries()
+        {
+            AppValues.LoggedInState = LoginStateEnum.LOGGED_OUT;
+            StartAtHome(new CardsKept());
+            var shell = (MainMasterDetailNav)Application.Current.MainPage;
+            var menu = (MenuPage)shell.Master;
+            System.Func<IEnumerable<string>> entries = () => ((IEnumerable<MenuPageItems>)menu.FindByName<ListView>("MainMenuListView").ItemsSource).Select(item => item.OptionType).ToList();
+            await Until(() => entries().Contains("Login"));
+
+            // A login pops back to the home page under the same shell; the menu shows its state when opened.
+            AppValues.LoggedInState = LoginStateEnum.LOGGED_IN_NATIVE_MC;
+            try
+            {
+                shell.IsPresented = true;
+                await Until(() => entries().Contains("Logout"));
+                Assert.DoesNotContain("Login", entries());
+                Assert.Contains("Logout", entries());
+            }
+            finally
+            {
+                AppValues.LoggedInState = LoginStateEnum.LOGGED_OUT;
+            }
         }
 
         /// <summary>
