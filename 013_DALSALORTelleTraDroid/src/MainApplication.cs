@@ -64,6 +64,7 @@ namespace DALSALOR.TelleTra.Droid
             ServiceContainer.Register<ILoggingService>(new LoggingService());
             ServiceContainer.Register<IPropertyService>(new PropertyMockService());
             ServiceContainer.Register<IGeocodeService>(new GeocodeService());
+            ServiceContainer.Register<IContactsService>(new DroidContactsService());
             ServiceContainer.Register<IDialogProvider>(new DialogProvider());
 
             var deviceInfoService = new DeviceInfoService();

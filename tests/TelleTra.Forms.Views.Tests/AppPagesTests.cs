@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -6,11 +7,14 @@ using System.Threading.Tasks;
 using Android.App;
 using DALSALOR.TelleTra.Droid;
 using DALSALOR.TelleTra.Forms.Views;
+using DALSALOR.TelleTra.Forms.Views.DCO.AlternateAddress.AddressBook;
 using DALSALOR.TelleTra.Forms.Views.Tracking;
 using DALSALOR.TelleTra.Forms.Views.ViewModels.MyChoice.MembershipInformation;
 using DALSALOR.TelleTra.Forms.Views.ViewModels.DCO;
 using DALSALOR.TelleTra.PCL.Resources.Constants;
+using DALSALOR.TelleTra.PCL.Services.Definitions;
 using DALSALOR.TelleTra.PCL.Services.Manager;
+using DALSALOR.TelleTra.PCL.Services.Models.AddressBook;
 using DALSALOR.TelleTra.PCL.Services.Models.Common;
 using DALSALOR.TelleTra.PCL.Services.Models.Common.LocalStore;
 using DALSALOR.TelleTra.PCL.Services.Services;
@@ -168,6 +172,37 @@ namespace TelleTra.Forms.Views.Tests
             {
                 AppConstants.APP_DOMAIN = domain;
             }
+        }
+
+        // Select contact on a delivery change: the device's contacts that have an address are
+        // listed by name with address and phone, and the one tapped goes back to the page that
+        // asked for it.
+        [Fact]
+        public void SelectContact_ListsTheDevicesContactsWithAnAddress_AndReturnsTheOneTapped()
+        {
+            var contacts = Path.Combine(ActivityHost.DataDirectory, "contacts.txt");
+            File.WriteAllLines(contacts, new[] { "Tom Becker|2125550187|300 Park Ave|New York|NY|10022-4611|US", "No Address|4045550100", "Maria Lopez||55 Glenlake Pkwy|Atlanta|GA|30328|US" });
+            var receiver = new ContactReceiver();
+            var page = new ContactAddressBookPage();
+            var viewModel = (PhoneContactsAddressViewModel)page.BindingContext;
+            RunningTelleTra.Run(() => App.NavigationService.PushAsync(page, new Dictionary<string, object> { { "CONTACT_DATA_KEY", receiver } }));
+            File.Delete(contacts);
+
+            Assert.Equal(new[] { "Maria Lopez", "Tom Becker" }, viewModel.Entries.Select(e => e.Name));
+            var tom = viewModel.Entries[1];
+            Assert.Equal(("2125550187", "300 Park Ave", "New York", "NY", "10022"), (tom.Phone.Number, tom.ConvertedAddress.AddressLine[0], tom.ConvertedAddress.City, tom.PhysicalAddress.StateProvince, tom.ConvertedAddress.PostalCode));
+            Assert.Null(viewModel.Entries[0].Phone.Number);
+
+            page.FindByName<ListView>("ListOfLocationsView").SelectedItem = tom;
+            Assert.True(RunningTelleTra.Until(() => receiver.Contact != null));
+            Assert.Same(tom, receiver.Contact);
+        }
+
+        private sealed class ContactReceiver : IReturnContactData
+        {
+            public object Contact { get; private set; }
+
+            public void ReturnContactData(object contactdata) => Contact = contactdata;
         }
     }
 
