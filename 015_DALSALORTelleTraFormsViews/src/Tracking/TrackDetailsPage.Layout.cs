@@ -51,6 +51,10 @@ namespace DALSALOR.TelleTra.Forms.Views.Tracking
             deliveryAlerts.SetBinding(Button.CommandProperty, "DeliveryAlertsClickedCommand");
             DeliveryAlertsSection = new StackLayout { Children = { deliveryAlerts } };
 
+            var surePostUpgrade = new Button { Text = AppStringResources.upgradeThisPackage, AutomationId = "SurePostUpgrade" };
+            surePostUpgrade.SetBinding(Button.CommandProperty, "SPUpgradeClicked");
+            surePostUpgrade.SetBinding(IsVisibleProperty, "ShowSurepostUpgradeSection");
+
             MychoiceSettingsHeaderLabel = new Label { AutomationId = "MychoiceSettingsHeaderLabel", FontAttributes = FontAttributes.Bold };
 
             continueMyChoiceUpsellButton = new Button { AutomationId = "continueMyChoiceUpsellButton" };
@@ -68,6 +72,7 @@ namespace DALSALOR.TelleTra.Forms.Views.Tracking
                         deliveryDate,
                         new TrackDCOView(),
                         new TrackDCRView(),
+                        surePostUpgrade,
                         PackageProgressSection,
                         ShipmentDetailsSection,
                         DeliveryAlertsSection,
