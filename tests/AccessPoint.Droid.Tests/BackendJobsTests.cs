@@ -122,6 +122,14 @@ namespace AccessPoint.Droid.Tests
             Tap("android:home", item);
         }
 
+        // Back to Home, as Done would, from a screen whose Up is no drawer.
+        static void LeaveForHome()
+        {
+            AccessPointHost.DismissAlerts();
+            ((HomeActivity)ActivityHost.CurrentActivity).NavigateandClearBackstack(DALSALOR.AccessPoint.RetailApp.Droid.Utils.EFragmentIdentifier.Home);
+            ActivityHost.Loop.RunFor(TimeSpan.FromMilliseconds(500));
+        }
+
         // The scan screen from a button, each code keyed in (a refused one answers with an alert),
         // then Done back to Home.
         static void KeyIn(string button, params string[] codes)
@@ -185,7 +193,7 @@ namespace AccessPoint.Droid.Tests
             Tap("submit_button");
             var refused = Application.Context.GetString(DALSALOR.AccessPoint.RetailApp.Droid.Resource.String.message_sorry_something_went_wrong);
             Assert.True(AccessPointHost.Until(() => ActivityHost.Dialogs.Any(d => ActivityHost.FindView(d.ContentView, refused) != null)));
-            AccessPointHost.DismissAlerts();
+            LeaveForHome();
         }
 
         // Inventory on screen: the search screen finds a consignee's packages by name; a package
@@ -207,6 +215,7 @@ namespace AccessPoint.Droid.Tests
             Assert.True(ActivityHost.Type("et_shelf_location", "C3"));
             Tap("button_log_pu_continue");
             Assert.True(AccessPointHost.Until(() => device.Backend.State.Packages.Any(x => x.ShelfLocation == "C3")));
+            LeaveForHome();
         }
 
         // Driver delivery on screen: smart scan of an inbound package opens driver delivery, its
