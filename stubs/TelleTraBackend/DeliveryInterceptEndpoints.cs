@@ -46,7 +46,7 @@ namespace TelleTraBackend
         /// <summary>Intercept charge in USD before the service factor, by intercept option.</summary>
         private static readonly Dictionary<string, decimal> BaseCharge = new Dictionary<string, decimal>
         {
-            { "FD", 5.00m }, { "RMA", 7.50m }, { "RTS", 10.00m }, { "RD", 14.00m }, { "RETAIL", 0m }, { "WC", 5.00m }, { "LWN", 0m },
+            { "FD", 5.00m }, { "RMA", 7.50m }, { "RTS", 0m }, { "RD", 14.00m }, { "RETAIL", 0m }, { "WC", 5.00m }, { "LWN", 0m },
             { "UFD", 8.95m }, { "URD", 8.95m }, { "URETAIL", 8.95m }, { "UWC", 8.95m }, { "UGD", 8.95m }, { "CDW", 4.99m }
         };
 

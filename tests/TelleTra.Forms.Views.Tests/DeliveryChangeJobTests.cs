@@ -83,6 +83,19 @@ namespace TelleTra.Forms.Views.Tests
             }
         }
 
+        // The return screen checks its requester fields in the context a field starts in: the
+        // name and phone from the tracking form pass, an emptied phone doesn't.
+        [Fact]
+        public async Task ReturnToSender_RequesterFromTheTrackForm_Passes_AnEmptiedPhoneDoesNot()
+        {
+            var requester = ReturnToSenderUtils.SetupRequestorInformation(new TrackingDetailsForm { RequesterName = "Jane Doe", RequesterPhoneNumber = "(404) 555-0134" });
+            Assert.True(await requester.NameFieldData.GetIsValid());
+            Assert.True(await requester.TelephoneFieldData.GetIsValid());
+
+            requester.Telephone = string.Empty;
+            Assert.False(await requester.TelephoneFieldData.GetIsValid());
+        }
+
         [Fact]
         public async Task Eligibility_DeliveredTakesNoChange_AChangeLeavesOnlyItsCancel()
         {

@@ -58,15 +58,13 @@ namespace DALSALOR.TelleTra.Forms.Common.Utils.DC
         public static ContactInfo SetupRequestorInformation(TrackingDetailsForm trackForm)
         {
             ContactInfo requestorInfo = new ContactInfo();
-            requestorInfo.Name = trackForm?.RequesterName;
-            requestorInfo.Telephone = GetRequesterPhoneNumber(trackForm);
-            requestorInfo.PhoneExt = trackForm?.RequesterPhoneExt;
-            // Setting IsRequired runs the fields' check, so it comes after their values (as the
-            // reschedule set-up does); the fields check nothing when a value changes later.
             requestorInfo.NameFieldData.IsRequired = true;
             requestorInfo.TelephoneFieldData.IsRequired = true;
             requestorInfo.NameFieldData.UserMessage = null;
             requestorInfo.TelephoneFieldData.UserMessage = null;
+            requestorInfo.Name = trackForm?.RequesterName;
+            requestorInfo.Telephone = GetRequesterPhoneNumber(trackForm);
+            requestorInfo.PhoneExt = trackForm?.RequesterPhoneExt;
             return requestorInfo;
         }
 

@@ -10,9 +10,10 @@ namespace DALSALOR.TelleTra.PCL.Services.Models.Common
     {
         None = 0,
         /// <summary>
-        /// No particular context: a check asked for in it is never handled.
+        /// No particular context: a check asked for in it is never handled. A flag of its own, so
+        /// None, the context a field is in until a screen sets another, is handled.
         /// </summary>
-        Any = 0,
+        Any = 1073741824,
         Other = 1,
         Edit = 2,
         Focused = 4,
