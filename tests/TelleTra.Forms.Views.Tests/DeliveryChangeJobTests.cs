@@ -96,6 +96,31 @@ namespace TelleTra.Forms.Views.Tests
             Assert.False(await requester.TelephoneFieldData.GetIsValid());
         }
 
+        // An existing change is cancelled with the requester the cancel screen builds; the next
+        // tracking shows no change and the original date.
+        [Fact]
+        public async Task CancelExistingChange_NextTrackingShowsNoChange()
+        {
+            using (var app = new BackendApp())
+            {
+                await SignIn();
+                var shipment = app.Backend.State.FindShipment(InTransit);
+                string original = shipment.ScheduledDelivery;
+                DeliveryInterceptEndpoints.Apply(shipment, "FD");
+                shipment.ScheduledDelivery = "20991231";
+                var form = await Track(InTransit);
+
+                var user = CancelDeliveryChangeViewModel.CreateUserContactInfoObject("Jane Doe", "4045550134");
+                var response = await BackendApp.Resolve<IMcclService>().SubmitCancelDeliveryChange(DeliveryChangeUtils.GetCancelDeliveryRequest(form, user), Headers(),
+                    DeliveryChangeUtils.CreateCancelDeliveryEndPointUrl(AppConstants.APP_DOMAIN, "/deliveryintercept/v2/cancel/{0}?loc={1}", InTransit, AppValues.SelectedLocale));
+                Assert.True((await McclUtils.GetMcclResponseStatus(response.CancelDeliveryResponse)).IsSuccess);
+
+                var next = await Track(InTransit);
+                Assert.Null(next.MyChoiceResponse.DcoOptionInfo?.DcoType);
+                Assert.Equal(original, shipment.ScheduledDelivery);
+            }
+        }
+
         [Fact]
         public async Task Eligibility_DeliveredTakesNoChange_AChangeLeavesOnlyItsCancel()
         {
