@@ -83,6 +83,44 @@ namespace TelleTra.Forms.Views.Tests
             }
         }
 
+        // The return screen checks its requester fields in the context a field starts in: the
+        // name and phone from the tracking form pass, an emptied phone doesn't.
+        [Fact]
+        public async Task ReturnToSender_RequesterFromTheTrackForm_Passes_AnEmptiedPhoneDoesNot()
+        {
+            var requester = ReturnToSenderUtils.SetupRequestorInformation(new TrackingDetailsForm { RequesterName = "Jane Doe", RequesterPhoneNumber = "(404) 555-0134" });
+            Assert.True(await requester.NameFieldData.GetIsValid());
+            Assert.True(await requester.TelephoneFieldData.GetIsValid());
+
+            requester.Telephone = string.Empty;
+            Assert.False(await requester.TelephoneFieldData.GetIsValid());
+        }
+
+        // An existing change is cancelled with the requester the cancel screen builds; the next
+        // tracking shows no change and the original date.
+        [Fact]
+        public async Task CancelExistingChange_NextTrackingShowsNoChange()
+        {
+            using (var app = new BackendApp())
+            {
+                await SignIn();
+                var shipment = app.Backend.State.FindShipment(InTransit);
+                string original = shipment.ScheduledDelivery;
+                DeliveryInterceptEndpoints.Apply(shipment, "FD");
+                shipment.ScheduledDelivery = "20991231";
+                var form = await Track(InTransit);
+
+                var user = CancelDeliveryChangeViewModel.CreateUserContactInfoObject("Jane Doe", "4045550134");
+                var response = await BackendApp.Resolve<IMcclService>().SubmitCancelDeliveryChange(DeliveryChangeUtils.GetCancelDeliveryRequest(form, user), Headers(),
+                    DeliveryChangeUtils.CreateCancelDeliveryEndPointUrl(AppConstants.APP_DOMAIN, "/deliveryintercept/v2/cancel/{0}?loc={1}", InTransit, AppValues.SelectedLocale));
+                Assert.True((await McclUtils.GetMcclResponseStatus(response.CancelDeliveryResponse)).IsSuccess);
+
+                var next = await Track(InTransit);
+                Assert.Null(next.MyChoiceResponse.DcoOptionInfo?.DcoType);
+                Assert.Equal(original, shipment.ScheduledDelivery);
+            }
+        }
+
         [Fact]
         public async Task Eligibility_DeliveredTakesNoChange_AChangeLeavesOnlyItsCancel()
         {
