@@ -27,7 +27,8 @@ namespace TelleTraBackend
         public static readonly (string Start, string End)[] Windows = { ("090000", "110000"), ("110000", "130000"), ("130000", "150000"), ("150000", "170000") };
 
         /// <summary>Package alert types the stand-in offers.</summary>
-        private static readonly string[] AlertTypes = { "DBDALERT", "DODALERT", "DELCONFALERT", "SCHEDULEUPDATEALERT" };
+        /// <summary>Alert types by their eligibility key, with the number an alert carries as its alertType.</summary>
+        private static readonly Dictionary<string, int> AlertTypes = new Dictionary<string, int> { ["DBDALERT"] = 1, ["DODALERT"] = 2, ["DELCONFALERT"] = 5, ["SCHEDULEUPDATEALERT"] = 3 };
 
         public static string LeaveAtText(string code) => LeaveAtOptions.TryGetValue(code, out var text) ? text : code;
 
@@ -126,7 +127,7 @@ namespace TelleTraBackend
                 {
                     string type = Backend.Text(alert, "alertType");
                     string to = Backend.Text(alert, "deliveryAddressValue");
-                    if (!AlertTypes.Contains(type) || string.IsNullOrWhiteSpace(to))
+                    if (!AlertTypes.Values.Any(t => t.ToString() == type) || string.IsNullOrWhiteSpace(to))
                         return Refuse("505", "An alert needs a known type and an address.");
                 }
                 foreach (JsonNode alert in alerts)
@@ -167,12 +168,12 @@ namespace TelleTraBackend
                     multipiece = false,
                     deliveryAlerts = s.Changes.Alerts.Select(a => a.Split('|')).Select(p => new
                     {
-                        alertType = p[0], mediaType = p[1], deliveryAddressValue = p[2], sendToName = user.Name, langPreference = "en_US", removeAlert = false
+                        alertType = int.Parse(p[0]), alertEligibility = s.Delivered ? "DISPLAY" : "MODIFY", mediaType = p[1], deliveryAddressValue = p[2], sendToName = user.Name, langPreference = "en_US", removeAlert = false
                     }).ToList(),
                     phoneList = new[] { new { cntryCode = "1", phoneNumber = user.Phone } },
                     deliveryAlertsEligibility = new
                     {
-                        commonEligibilityMap = AlertTypes.ToDictionary(t => t, t => new { createEligibility = eligible, modifyEligibility = eligible, cancelEligibility = eligible, displayEligibility = "ELIGIBLE" })
+                        commonEligibilityMap = AlertTypes.Keys.ToDictionary(t => t, t => new { createEligibility = eligible, modifyEligibility = eligible, cancelEligibility = eligible, displayEligibility = "ELIGIBLE" })
                     }
                 }
             }, Backend.JsonOptions);

@@ -83,6 +83,29 @@ namespace TelleTra.Forms.Views.Tests
             }
         }
 
+        // The alert the selection page builds (its type as a number) goes to the alert preference
+        // call with the recipient's address; the details page's next read of the alerts shows it,
+        // with the eligibility its alerts section checks.
+        [Fact]
+        public async Task DeliveryAlerts_TheCheckedAlertIsSaved_AndTheDetailsReadItBack()
+        {
+            using (new BackendApp())
+            {
+                await SignIn();
+                var alert = DeliveryAlertsSelectionPackageUtils.GetAlertEmailMediaType(true, DeliveryAlertType.Day_Before, new TrackingDetailsForm(), new List<DeliveryAlert>(), AppValues.SelectedLocale).Single();
+                alert.DeliveryAddressValue = "jd@example.org";
+                string url = DeliveryAlertsSelectionPackageUtils.CreateDeliveryAlertsEndPointUrl(AppConstants.APP_DOMAIN, "/mychoice/v2/alertpreference/{0}?loc={1}", InTransit, AppValues.SelectedLocale);
+                var mccl = BackendApp.Resolve<IMcclService>();
+                var saved = await mccl.SubmitDeliveryAlertsResponseAsync(DeliveryAlertsSelectionPackageUtils.CreateDeliveryAlertsRequest(InTransit, new List<DeliveryAlert> { alert }, "XK"), Headers(), url);
+                Assert.True((await saved.DeliveryAlertResponse.GetMcclResponseStatus()).IsSuccess);
+
+                var read = (await mccl.GetDeliveryAlertsResponseAsync(Headers(), url)).DeliveryAlertResponse;
+                var form = new TrackingDetailsForm { DeliveryAlert = new DeliveryAlertType { DeliveryAlertsType = read.DeliveryAlerts } };
+                Assert.Equal("jd@example.org", form.DeliveryAlert.getDeliveryAlertByType(DeliveryAlertType.Day_Before).DeliveryAddressValue);
+                Assert.True(TrackingUtils.GetDeliveryAlertType(form));
+            }
+        }
+
         [Fact]
         public async Task Eligibility_DeliveredTakesNoChange_AChangeLeavesOnlyItsCancel()
         {
