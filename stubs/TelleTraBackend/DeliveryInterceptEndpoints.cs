@@ -162,8 +162,9 @@ namespace TelleTraBackend
                     CdwModifyEligible = "Y",
                     CdwExists = c.WindowStart == null ? null : "true",
                     PackageDisplayInstructions = c.WindowStart == null ? "00" : "03",
-                    ConfirmedDeliveryWindowStartTime = c.WindowStart,
-                    ConfirmedDeliveryWindowEndTime = c.WindowEnd,
+                    // The booked window as the details show it (HHmm); the offered ones as booked (HHmmss).
+                    ConfirmedDeliveryWindowStartTime = c.WindowStart?.Substring(0, 4),
+                    ConfirmedDeliveryWindowEndTime = c.WindowEnd?.Substring(0, 4),
                     ConfirmedDeliveryTimes = MyChoiceInstructionEndpoints.Windows.Select(w => new { StartTime = w.Start, EndTime = w.End }).ToList()
                 } : null
             };

@@ -106,6 +106,21 @@ namespace TelleTra.Forms.Views.Tests
             }
         }
 
+        // A booked delivery window (as the window page books it, from the offered times) shows on
+        // the next tracking details as its time range.
+        [Fact]
+        public async Task ConfirmedDeliveryWindow_BookedShowsOnTheDetailsAsItsTimeRange()
+        {
+            using (var app = new BackendApp())
+            {
+                await SignIn();
+                var offered = (await Track(InTransit)).MyChoiceResponse.DeliveryWindow.ConfirmedDeliveryTimes[0];
+                var changes = app.Backend.State.FindShipment(InTransit).Changes;
+                (changes.WindowStart, changes.WindowEnd) = (offered.StartTime, offered.EndTime);
+                Assert.Matches("^9:00.AM - 11:00.AM$", (await Track(InTransit)).DeliveryTimeValue);
+            }
+        }
+
         [Fact]
         public async Task Eligibility_DeliveredTakesNoChange_AChangeLeavesOnlyItsCancel()
         {
