@@ -152,16 +152,15 @@ namespace Android.App
 		// one naming none takes only an intent without a URI.
 		static bool DataMatches (IntentFilterAttribute f, string data)
 		{
-			var scheme = f.DataScheme ?? f.DataSchemes?.FirstOrDefault ();
-			if (scheme == null)
+			if (f.DataScheme == null && f.DataSchemes == null)
 				return string.IsNullOrEmpty (data) || f.DataMimeType != null || f.DataMimeTypes != null;
 			if (!System.Uri.TryCreate (data, UriKind.Absolute, out var uri))
 				return false;
 			bool In (string one, string [] many, string value) => one == null && many == null
 				|| string.Equals (one, value, StringComparison.OrdinalIgnoreCase) || many?.Contains (value, StringComparer.OrdinalIgnoreCase) == true;
+			var prefixes = (f.DataPathPrefixes ?? System.Array.Empty<string> ()).Append (f.DataPathPrefix).Where (p => p != null).ToList ();
 			return In (f.DataScheme, f.DataSchemes, uri.Scheme) && In (f.DataHost, f.DataHosts, uri.Host)
-				&& (f.DataPathPrefix == null && f.DataPathPrefixes == null
-					|| new [] { f.DataPathPrefix }.Concat (f.DataPathPrefixes ?? System.Array.Empty<string> ()).Any (p => p != null && uri.AbsolutePath.StartsWith (p, StringComparison.Ordinal)));
+				&& (prefixes.Count == 0 || prefixes.Any (p => uri.AbsolutePath.StartsWith (p, StringComparison.Ordinal)));
 		}
 
 		internal static void StartActivity (Context from, Intent intent, int requestCode)
