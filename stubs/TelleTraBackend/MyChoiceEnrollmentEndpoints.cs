@@ -138,7 +138,11 @@ namespace TelleTraBackend
                 {
                     if (string.IsNullOrWhiteSpace(Backend.Text(member, "FirstName")) || string.IsNullOrWhiteSpace(Backend.Text(member, "LastName")))
                         return Backend.Fault("9650110", "A household member needs a first and a last name.");
-                    members.Add(member.DeepClone());
+                    // Fields left empty (no middle initial, no suffix) are not kept.
+                    var kept = (JsonObject)member.DeepClone();
+                    foreach (string empty in kept.Where(p => p.Value is JsonValue v && v.ToString() == "").Select(p => p.Key).ToList())
+                        kept.Remove(empty);
+                    members.Add(kept);
                 }
                 e.Information["HouseHoldMembers"] = members;
                 return Answer(e);
@@ -313,6 +317,23 @@ namespace TelleTraBackend
             // The renewal page: an AutoRenewalIndicator sent (empty) turns automatic renewal on, none turns it off.
             Enrolled(backend, "UpdateMembershipInfoRequest", (e, request) =>
             {
+                // The delivery address page sends the member's name, address and description with it.
+                JsonNode address = request["EnrollmentInformation"]?["DeliveryAddress"], name = request["EnrollmentInformation"]?["PrimaryContactInfo"];
+                if (address != null && (string.IsNullOrWhiteSpace(Backend.Text(address, "AddressLine1")) || string.IsNullOrWhiteSpace(Backend.Text(address, "PostalCode"))
+                    || string.IsNullOrWhiteSpace(Backend.Text(name, "FirstName")) || string.IsNullOrWhiteSpace(Backend.Text(name, "LastName"))))
+                    return Backend.Fault("9650150", "The name and delivery address are incomplete.");
+                if (address != null)
+                {
+                    var saved = new JsonObject();
+                    foreach (string field in new[] { "AddressLine1", "AddressLine2", "AddressLine3", "City", "PostalCode" })
+                        if (Backend.Text(address, field) is string value)
+                            saved[field] = value;
+                    saved["StateProvince"] = Backend.Text(address, "StateProvince") ?? Backend.Text(address, "StateProvinceCode");
+                    saved["Country"] = Backend.Text(address, "Country") ?? Backend.Text(address, "CountryCode") ?? "US";
+                    e.Information["DeliveryAddress"] = saved;
+                    e.Information["PrimaryContactInfo"] = new JsonObject { ["FirstName"] = Backend.Text(name, "FirstName"), ["MiddleInitial"] = Backend.Text(name, "MiddleInitial"), ["LastName"] = Backend.Text(name, "LastName"), ["Suffix"] = Backend.Text(name, "Suffix") };
+                    e.Information["EnrollmentDescription"] = Backend.Text(request, "EnrollmentInformation.EnrollmentDescription") ?? Backend.Text(address, "AddressLine1");
+                }
                 e.Information["AutoRenewalIndicator"] = request["AutoRenewalIndicator"] != null ? "" : "N";
                 return Answer(e);
             });

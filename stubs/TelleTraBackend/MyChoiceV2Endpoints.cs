@@ -17,6 +17,8 @@ namespace TelleTraBackend
     public static class MyChoiceV2Endpoints
     {
         private static readonly Random Codes = new Random();
+        // A wrong code: a fault code the app's error table does not list, so its screens show the description.
+        private const string WrongCode = "9651095";
 
         /// <summary>A value at a dotted path, names matched whatever their case.</summary>
         public static string Field(JsonNode node, string path)
@@ -130,7 +132,7 @@ namespace TelleTraBackend
             {
                 string number = Backend.Text(request, "MatchingEntity.EntityNumber");
                 if (number == null || !e.VerificationCodes.TryGetValue(number, out string code) || code != Backend.Text(request, "ActivationCode")?.Trim())
-                    return Backend.Fault("9651084", "The verification code is not valid.");
+                    return Backend.Fault(WrongCode, "The verification code is not valid.");
                 e.VerificationCodes.Remove(number);
                 Entities(e.Information).First(x => (string)x["EntityNumber"] == number)["EntityStatus"] = "V";
                 return MyChoiceEnrollmentEndpoints.Answer(e);
@@ -139,7 +141,7 @@ namespace TelleTraBackend
             {
                 string number = Backend.Text(request, "MatchingEntity.EntityNumber");
                 if (number == null || !e.VerificationCodes.ContainsKey(number))
-                    return Backend.Fault("9651084", "The verification code is not valid.");
+                    return Backend.Fault(WrongCode, "The verification code is not valid.");
                 e.VerificationCodes[number] = NewCode();
                 if (backend.Log)
                     Console.WriteLine("MyChoice: new verification code " + e.VerificationCodes[number]);

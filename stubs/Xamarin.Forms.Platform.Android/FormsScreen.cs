@@ -225,8 +225,9 @@ namespace Xamarin.Forms.Platform.Android
 			return names;
 		}
 
+		// An x:Name inside a template is no field of the page: XAML keeps it as the element's StyleId.
 		static string NameOf (Element e, Dictionary<Element, string> names) =>
-			names.TryGetValue (e, out var n) ? n : string.IsNullOrEmpty (e.AutomationId) ? null : e.AutomationId;
+			names.TryGetValue (e, out var n) ? n : !string.IsNullOrEmpty (e.AutomationId) ? e.AutomationId : string.IsNullOrEmpty (e.StyleId) ? null : e.StyleId;
 
 		static Node Describe (Element e, Dictionary<Element, string> names)
 		{
@@ -330,10 +331,17 @@ namespace Xamarin.Forms.Platform.Android
 			var nodes = Shown (app).ToList ();
 			// Of several with that name or text, the one that takes a tap (a Button under a title Label).
 			nodes = nodes.Where (n => n.Tap != null).Concat (nodes.Where (n => n.Tap == null)).ToList ();
-			return nodes.FirstOrDefault (n => n.Name == name)
-				?? nodes.FirstOrDefault (n => n.Text != null && n.Text.Trim () == name)
-				?? nodes.FirstOrDefault (n => n.Text != null && string.Equals (n.Text.Trim (), name, StringComparison.OrdinalIgnoreCase))
-				?? nodes.FirstOrDefault (n => n.Text != null && n.Text.StartsWith ("hint: ", StringComparison.Ordinal) && n.Text.Substring (6) == name);
+			// "NAME #N": the Nth of them in screen order (rows of a list that repeat a name).
+			int nth = 1, mark = name.LastIndexOf (" #", StringComparison.Ordinal);
+			if (mark > 0 && int.TryParse (name.Substring (mark + 2), out nth) && nth > 0)
+				name = name.Substring (0, mark);
+			else
+				nth = 1;
+			Node Pick (Func<Node, bool> match) => nodes.Where (match).Skip (nth - 1).FirstOrDefault ();
+			return Pick (n => n.Name == name)
+				?? Pick (n => n.Text != null && n.Text.Trim () == name)
+				?? Pick (n => n.Text != null && string.Equals (n.Text.Trim (), name, StringComparison.OrdinalIgnoreCase))
+				?? Pick (n => n.Text != null && n.Text.StartsWith ("hint: ", StringComparison.Ordinal) && n.Text.Substring (6) == name);
 		}
 
 		public static bool Tap (Application app, string name)
