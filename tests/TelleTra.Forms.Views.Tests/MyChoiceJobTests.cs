@@ -6,6 +6,7 @@ using DALSALOR.TelleTra.Forms.Common.Utils.Planner;
 using DALSALOR.TelleTra.PCL.Resources.Constants;
 using DALSALOR.TelleTra.PCL.Resources.Enumerations;
 using DALSALOR.TelleTra.PCL.Services.Definitions;
+using DALSALOR.TelleTra.PCL.Services.Manager;
 using DALSALOR.TelleTra.PCL.Services.Definitions.Enrollment;
 using DALSALOR.TelleTra.PCL.Services.Models.Common;
 using DALSALOR.TelleTra.PCL.Services.Models.Common.LocalStore;
@@ -14,6 +15,10 @@ using DALSALOR.TelleTra.PCL.Services.Models.MYCWS;
 using DALSALOR.TelleTra.Forms.Views.ViewModels.Login.Service;
 using DALSALOR.TelleTra.Forms.Views.ViewModels.MyChoice.Alerts;
 using DALSALOR.TelleTra.Forms.Views.ViewModels.MyChoice.Enrollment;
+using DALSALOR.TelleTra.Forms.Views.ViewModels.MyChoice.MembershipInformation;
+using DALSALOR.TelleTra.Forms.Views.ViewModels.MyChoice;
+using DALSALOR.TelleTra.Forms.Views.MyChoice;
+using DALSALOR.TelleTra.Forms.Views.MyChoice.MembershipInformation;
 using DALSALOR.TelleTra.Forms.Common.Navigation;
 using DALSALOR.TelleTra.PCL.Resources.Resx;
 using DALSALOR.TelleTra.PCL.Utilities.Utils;
@@ -37,6 +42,9 @@ namespace TelleTra.Forms.Views.Tests
         private static async Task<BackendApp> SignedIn()
         {
             var app = new BackendApp();
+            // The Android head's services the MyChoice pages take (MainApplication registers them).
+            ServiceContainer.Register<ITagManagementService>(new DALSALOR.TelleTra.Droid.Providers.Services.TagManagementService());
+            ServiceContainer.Register<IFraudInfoService>(new DALSALOR.TelleTra.Droid.Providers.Services.FraudInfoService(BackendApp.Resolve<ICacheService>()));
             // The MyChoice countries, as the splash reads them at start.
             AppValues.AvailableMyChoiceCountries = DALSALOR.TelleTra.Forms.Common.Utils.StartUp.SplashScreenViewModelUtility.GetAvailableMCCountries(
                 await DALSALOR.TelleTra.PCL.Utilities.Handlers.MCHandler.GetAvailableMCCountries(), DALSALOR.TelleTra.PCL.Resources.Readers.ResourceReader.GetSupportedMyChoiceCountriesFromXml());
@@ -114,6 +122,31 @@ namespace TelleTra.Forms.Views.Tests
         }
 
         [Fact]
+        public async Task DeliveryAddressPage_SavesTheChangedNameAndAddress_EmptyLastNameIsRefused()
+        {
+            using (await SignedIn())
+            using (var dialogs = new Dialogs())
+            {
+                // A member with an address changes it on the delivery address page, as the home's edit button opens it.
+                var form = (DeliveryAddressPageViewModel)(await dialogs.Open(new DeliveryAddressPage(), Enrollment)).BindingContext;
+                form.LastNameFieldData.Value = "";
+                await form.SaveButtonClicked();
+                Assert.Equal(AppStringResources.reviewInputs, await dialogs.Next());
+
+                form.FirstNameFieldData.Value = "Janet";
+                form.LastNameFieldData.Value = "Doe-Smith";
+                form.SelectedAddress.PhysicalAddress.AddressLine1FieldData.Value = "12 Oak St";
+                form.SelectedAddress.PhysicalAddress.PostalCodeFieldData.Value = "30305";
+                form.AddressDescription = "Home on Oak";
+                await form.SaveButtonClicked();
+                Assert.Equal(AppStringResources.addressUpdateSuccessful, await dialogs.Next());
+                var saved = (await Details()).MCEnrollmentResponse.EnrollmentInformation;
+                Assert.Equal(("Janet", "Doe-Smith", "12 Oak St", "30305", "Home on Oak"),
+                    (saved.PrimaryContactInfo.FirstName, saved.PrimaryContactInfo.LastName, saved.DeliveryAddress.AddressLine1, saved.DeliveryAddress.PostalCode, saved.EnrollmentDescription));
+            }
+        }
+
+        [Fact]
         public async Task MatchingPhone_AddVerifyWithTheCodeThenRemove()
         {
             using (var app = await SignedIn())
@@ -128,15 +161,26 @@ namespace TelleTra.Forms.Views.Tests
                 await Assert.ThrowsAsync<BadRequestException>(() => service.AddPackageMatchingEntityPostAsync<MYCEnrollmentResponse>(MyChoiceEnrollmentUtils.CreateMYCWSChangeEnrollmentEntityRequest(Enrollment, phone), endpoint, headers));
 
                 var entity = MembershipInfoUtils.GetMatchingEntityInfoFromEntityValue((await Details()).MCEnrollmentResponse.EnrollmentInformation.MatchingEntities, "4045550188");
-                var matching = BackendApp.Resolve<IPackageMatchingService>();
-                Assert.True((await matching.VerifyEnrollmentEntityAsync(Enrollment, entity, "000000", AppValues.SelectedLocale, Os)).HasError);
-                string code = app.Backend.State.MyChoiceEnrollment.VerificationCodes[entity.EntityNumber];
-                var verified = await matching.VerifyEnrollmentEntityAsync(Enrollment, entity, code, AppValues.SelectedLocale, Os);
-                Assert.Equal(AppConstants.MATCHING_ENTITY_STATUS_VERIFIED, verified.MCEnrollmentResponse.EnrollmentInformation.MatchingEntities.EnrollmentEntity.Single(e => e.EntityValue == "4045550188").EntityStatus);
+                using (var dialogs = new Dialogs())
+                {
+                    // The verify page as the app opens it: a wrong code shows the service's message, the code sent verifies.
+                    var verify = await dialogs.Open(new VerifyPhoneNoEntityPage(), new Dictionary<string, object> { { "ENROLLMENT_NUMBER", Enrollment }, { "ENTITY_STATE_ENUM", MatchingEntityStateEnum.UNVERIFIED }, { "MCE_ENTITY_TYPE", entity } });
+                    var verifying = (VerifyPhoneNoEntityViewModel)verify.BindingContext;
+                    verifying.VerificationCode = "000000";
+                    verifying.VerifyButtonCommand.Execute(null);
+                    Assert.Equal("The verification code is not valid.", await dialogs.Next());
+                    verifying.VerificationCode = app.Backend.State.MyChoiceEnrollment.VerificationCodes[entity.EntityNumber];
+                    verifying.VerifyButtonCommand.Execute(null);
+                    Assert.Equal(AppStringResources.package_matching_preference_updated, await dialogs.Next());
+                    Assert.Equal(AppConstants.MATCHING_ENTITY_STATUS_VERIFIED, (await Details()).MCEnrollmentResponse.EnrollmentInformation.MatchingEntities.EnrollmentEntity.Single(e => e.EntityValue == "4045550188").EntityStatus);
 
-                var removed = await service.DeletePackageMatchingEntityDeleteAsync<MYCEnrollmentResponse>(MyChoiceEnrollmentUtils.CreateMYCWSChangeEnrollmentEntityRequest(Enrollment, entity), endpoint, headers);
-                Assert.True(MembershipInfoUtils.IsSuccessMYCWSResponse(removed));
-                Assert.DoesNotContain((await Details()).MCEnrollmentResponse.EnrollmentInformation.MatchingEntities.EnrollmentEntity, e => e.EntityValue == "4045550188");
+                    // The row's delete button on the MyChoice home, confirmed.
+                    var home = (MyChoiceHomePageViewModel)(await dialogs.Open(new MyChoiceHomePage(), Enrollment)).BindingContext;
+                    home.DeleteIconCommand.Execute(home.Entities.Single(e => e.EntityValue == "4045550188"));
+                    Assert.NotNull(await dialogs.Next());
+                    await dialogs.Until(() => home.Entities.All(e => e.EntityValue != "4045550188"));
+                    Assert.DoesNotContain((await Details()).MCEnrollmentResponse.EnrollmentInformation.MatchingEntities.EnrollmentEntity, e => e.EntityValue == "4045550188");
+                }
             }
         }
 
@@ -303,5 +347,49 @@ namespace TelleTra.Forms.Views.Tests
                 Assert.True(VacationSettingsUtils.IsRescheduleInterceptOrAccessorialChargeZero(charge));
             }
         }
+    }
+    /// <summary>
+    /// Pages opened as the app opens them (pushed with their navigation data) on a platform that
+    /// shows their dialogs: each dialog's message is kept, and the dialog answered with Accept.
+    /// </summary>
+    internal sealed class Dialogs : System.IDisposable
+    {
+        private static readonly System.Reflection.PropertyInfo PlatformEnabled = typeof(Xamarin.Forms.VisualElement).GetProperty("IsPlatformEnabled",
+            System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic);
+        private readonly System.Collections.Concurrent.ConcurrentQueue<string> _messages = new System.Collections.Concurrent.ConcurrentQueue<string>();
+
+        public bool Accept { get; set; } = true;
+
+        public Dialogs()
+        {
+            Xamarin.Forms.MessagingCenter.Subscribe<Xamarin.Forms.Page, Xamarin.Forms.Internals.AlertArguments>(this, Xamarin.Forms.Page.AlertSignalName, (page, alert) =>
+            {
+                _messages.Enqueue(alert.Message);
+                alert.SetResult(Accept);
+            });
+        }
+
+        public async Task<Xamarin.Forms.Page> Open(Xamarin.Forms.Page page, object navigationData)
+        {
+            PlatformEnabled.SetValue(page, true);
+            await DALSALOR.TelleTra.Forms.Views.App.NavigationService.PushAsync(page, navigationData);
+            return page;
+        }
+
+        /// <summary>The next dialog's message (null if none came within ten seconds).</summary>
+        public async Task<string> Next()
+        {
+            string message = null;
+            await Until(() => _messages.TryDequeue(out message));
+            return message;
+        }
+
+        public async Task Until(System.Func<bool> done)
+        {
+            for (int i = 0; i < 100 && !done(); i++)
+                await Task.Delay(100);
+        }
+
+        public void Dispose() => Xamarin.Forms.MessagingCenter.Unsubscribe<Xamarin.Forms.Page, Xamarin.Forms.Internals.AlertArguments>(this, Xamarin.Forms.Page.AlertSignalName);
     }
 }
