@@ -45,6 +45,7 @@ namespace TelleTra.Forms.Views.Tests
             // The Android head's services the MyChoice pages take (MainApplication registers them).
             ServiceContainer.Register<ITagManagementService>(new DALSALOR.TelleTra.Droid.Providers.Services.TagManagementService());
             ServiceContainer.Register<IFraudInfoService>(new DALSALOR.TelleTra.Droid.Providers.Services.FraudInfoService(BackendApp.Resolve<ICacheService>()));
+            ServiceContainer.Register<IVoiceOverService>(new DALSALOR.TelleTra.Droid.Providers.Services.DroidVoiceOverService());
             // The MyChoice countries, as the splash reads them at start.
             AppValues.AvailableMyChoiceCountries = DALSALOR.TelleTra.Forms.Common.Utils.StartUp.SplashScreenViewModelUtility.GetAvailableMCCountries(
                 await DALSALOR.TelleTra.PCL.Utilities.Handlers.MCHandler.GetAvailableMCCountries(), DALSALOR.TelleTra.PCL.Resources.Readers.ResourceReader.GetSupportedMyChoiceCountriesFromXml());
@@ -81,18 +82,30 @@ namespace TelleTra.Forms.Views.Tests
         }
 
         [Fact]
-        public async Task HouseholdMembers_SavedListIsReadBack_MemberWithoutLastNameIsRefused()
+        public async Task HouseholdMembers_AddedAndDeletedOnTheirPages_MemberWithoutFirstNameIsRefused()
         {
             using (await SignedIn())
+            using (var dialogs = new Dialogs())
             {
-                var service = BackendApp.Resolve<IMembershipInfoService>();
-                var members = new List<MCEContactInfoType> { new MCEContactInfoType { FirstName = "John", LastName = "Doe" }, new MCEContactInfoType { FirstName = "Amy", LastName = "Doe" } };
-                var saved = await service.UpdateHouseholdInfoAsync(Enrollment, members, "", AppValues.SelectedLocale, Os);
-                Assert.Equal("1", saved.MCEnrollmentResponse.Response.ResponseStatus.Code);
+                var members = await dialogs.Open(new HouseholdMembersPage(), new Dictionary<string, object> { { "ENROLLMENT_NUMBER", Enrollment } });
+                ((HouseholdMembersViewModel)members.BindingContext).AddHouseHoldMembersCommand.Execute(null);
+                var add = (AddHouseholdMemberViewModel)(await dialogs.Current<AddHouseholdMemberPage>()).BindingContext;
+                await add.SaveButtonClicked();
+                Assert.Equal(AppStringResources.reviewInputs, await dialogs.Next());
+                add.FirstNameFieldData.Value = "Amy";
+                add.LastNameFieldData.Value = "Doe";
+                await add.SaveButtonClicked();
+                Assert.Equal(AppStringResources.householdMemberSuccessful, await dialogs.Next());
                 Assert.Equal(new[] { "John", "Amy" }, (await Details()).MCEnrollmentResponse.EnrollmentInformation.HouseHoldMembers.Select(m => m.FirstName));
 
-                var refused = await service.UpdateHouseholdInfoAsync(Enrollment, new List<MCEContactInfoType> { new MCEContactInfoType { FirstName = "Kim" } }, "", AppValues.SelectedLocale, Os);
-                Assert.True(refused.HasError);
+                // The list opened again after the save: the first member's row opens its page, whose delete takes it off.
+                var list = (HouseholdMembersViewModel)(await dialogs.Current<HouseholdMembersPage>(members)).BindingContext;
+                await dialogs.Until(() => list.MembersContactList?.Count == 2);
+                list.SelectedItemCommand.Execute(list.MembersContactList[0]);
+                var edit = (AddHouseholdMemberViewModel)(await dialogs.Current<AddHouseholdMemberPage>()).BindingContext;
+                edit.DeleteHouseHoldMembersCommand.Execute(null);
+                Assert.Equal(AppStringResources.householdMemberSuccessful, await dialogs.Next());
+                Assert.Equal(new[] { "Amy" }, (await Details()).MCEnrollmentResponse.EnrollmentInformation.HouseHoldMembers.Select(m => m.FirstName));
             }
         }
 
@@ -380,8 +393,18 @@ namespace TelleTra.Forms.Views.Tests
         public async Task<string> Next()
         {
             string message = null;
-            await Until(() => _messages.TryDequeue(out message));
+            // A page the app pushed itself is shown when the dialog waits on it.
+            await Until(() => { PlatformEnabled.SetValue(DALSALOR.TelleTra.Forms.Views.App.NavigationService.CurrentPage, true); return _messages.TryDequeue(out message); });
             return message;
+        }
+
+        /// <summary>The current page once it is a T (other than not).</summary>
+        public async Task<T> Current<T>(Xamarin.Forms.Page not = null) where T : Xamarin.Forms.Page
+        {
+            await Until(() => DALSALOR.TelleTra.Forms.Views.App.NavigationService.CurrentPage is T page && page != not);
+            var shown = (T)DALSALOR.TelleTra.Forms.Views.App.NavigationService.CurrentPage;
+            PlatformEnabled.SetValue(shown, true);
+            return shown;
         }
 
         public async Task Until(System.Func<bool> done)
