@@ -19,6 +19,8 @@ using DALSALOR.TelleTra.Forms.Views.ViewModels.MyChoice.MembershipInformation;
 using DALSALOR.TelleTra.Forms.Views.ViewModels.MyChoice;
 using DALSALOR.TelleTra.Forms.Views.MyChoice;
 using DALSALOR.TelleTra.Forms.Views.MyChoice.MembershipInformation;
+using DALSALOR.TelleTra.Forms.Views.MyChoice.DeliveryOptions;
+using DALSALOR.TelleTra.Forms.Views.ViewModels.MyChoice.DeliveryOptions;
 using DALSALOR.TelleTra.Forms.Common.Navigation;
 using DALSALOR.TelleTra.PCL.Resources.Resx;
 using DALSALOR.TelleTra.PCL.Utilities.Utils;
@@ -46,6 +48,7 @@ namespace TelleTra.Forms.Views.Tests
             ServiceContainer.Register<ITagManagementService>(new DALSALOR.TelleTra.Droid.Providers.Services.TagManagementService());
             ServiceContainer.Register<IFraudInfoService>(new DALSALOR.TelleTra.Droid.Providers.Services.FraudInfoService(BackendApp.Resolve<ICacheService>()));
             ServiceContainer.Register<IVoiceOverService>(new DALSALOR.TelleTra.Droid.Providers.Services.DroidVoiceOverService());
+            ServiceContainer.Register<ISoftInputService>(new DALSALOR.TelleTra.Droid.Providers.Services.SoftInputService());
             // The MyChoice countries, as the splash reads them at start.
             AppValues.AvailableMyChoiceCountries = DALSALOR.TelleTra.Forms.Common.Utils.StartUp.SplashScreenViewModelUtility.GetAvailableMCCountries(
                 await DALSALOR.TelleTra.PCL.Utilities.Handlers.MCHandler.GetAvailableMCCountries(), DALSALOR.TelleTra.PCL.Resources.Readers.ResourceReader.GetSupportedMyChoiceCountriesFromXml());
@@ -211,7 +214,19 @@ namespace TelleTra.Forms.Views.Tests
                 Assert.True((await service.UpdateDriverInstructionAsync(Enrollment, "99", false, AppValues.SelectedLocale, Os)).HasError);
 
                 Assert.True((await service.UpdateSecurityCodeAsync(Enrollment, "#1", AppValues.SelectedLocale, Os)).HasError);
-                Assert.Equal("Y", (await service.UpdateSecurityCodeAsync(Enrollment, "4711", AppValues.SelectedLocale, Os)).MCEnrollmentResponse.EnrollmentInformation.DeliveryInstructions.SecurityCodeEntIndicator);
+                using (var dialogs = new Dialogs())
+                {
+                    // The security code page as the preferences open it: two codes that differ are refused, matching ones saved.
+                    var code = (SecurityCodePreferenceViewModel)(await dialogs.Open(new SecurityCodePreferenceView(), new SecurityCodePreferencesNavigationInfo { EnrollmentNumber = Enrollment, IsPreferences = true })).BindingContext;
+                    code.SecCodeOneFieldData.Value = "4711";
+                    code.SecCodeTwoFieldData.Value = "4712";
+                    code.SecurityCodeSubmitCommand.Execute(null);
+                    Assert.Equal(AppStringResources.securityCodeNotMatchingError, await dialogs.Next());
+                    code.SecCodeTwoFieldData.Value = "4711";
+                    code.SecurityCodeSubmitCommand.Execute(null);
+                    Assert.Equal(AppStringResources.securityCodeUpdated, await dialogs.Next());
+                    Assert.Equal("Y", (await Details()).MCEnrollmentResponse.EnrollmentInformation.DeliveryInstructions.SecurityCodeEntIndicator);
+                }
                 var surePost = await service.UpdateSurePostOrBasicPackageSettingsAsync(Enrollment, new SurePostOrBasicPackageSettingType { AutoUpgradeIndicator = "Y" }, AppValues.SelectedLocale, Os);
                 Assert.Equal("Y", surePost.MCEnrollmentResponse.EnrollmentInformation.SurePostOrBasicPackageSetting.AutoUpgradeIndicator);
 
