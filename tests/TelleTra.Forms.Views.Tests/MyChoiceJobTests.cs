@@ -66,18 +66,15 @@ namespace TelleTra.Forms.Views.Tests
         public async Task MyChoiceHome_MemberSeesItsEnrollmentAndPreferenceRows()
         {
             using (await SignedIn())
+            using (var dialogs = new Dialogs())
             {
                 var service = BackendApp.Resolve<IEnrollmentService>();
-                var summaries = await service.GetEnrollmentSummaryAsync(AppValues.UserID, AppValues.SelectedLocale);
-                Assert.True(MyChoiceHomePageViewModelUtils.UserHasEnrollments(summaries));
-                var details = (await service.GetEnrollmentDetailsAsync(Enrollment, AppValues.SelectedLocale, Os)).MCEnrollmentResponse;
-                var subcategories = await service.GetSubCategoriesAsync(Enrollment, details.EnrollmentInformation.DeliveryAddress.ToAddressType(), AppValues.SelectedLocale);
-
-                Assert.True(MyChoiceHomePageViewModelUtils.IsActiveEnrollment(details));
-                Assert.True(MyChoiceHomePageViewModelUtils.ShowDeliveryOptions(details, subcategories, null));
-                Assert.True(MyChoiceHomePageViewModelUtils.IsAlertsEligible(subcategories));
-                Assert.True(MyChoiceHomePageViewModelUtils.ShowVacationOption(details, subcategories, null));
-                Assert.True(MyChoiceHomePageViewModelUtils.IsUpgradeToPremiumEligible(details, subcategories));
+                // The MyChoice home as the menu's Settings opens it.
+                var home = (MyChoiceHomePageViewModel)(await dialogs.Open(new MyChoiceHomePage(), null)).BindingContext;
+                Assert.True(home.IsActiveEnrollment);
+                Assert.True(home.ShowDeliveryOptions && home.ShowAlerts && home.ShowVacations && home.ShowHouseHoldMembers && home.IsUpgradeToPremiumEligible);
+                Assert.Equal(new[] { PackageMatchingEntityType.Address, PackageMatchingEntityType.Email }, home.Entities.Select(e => e.EntityType));
+                Assert.Equal("jane.doe@example.com", home.Entities[1].EntityValue);
 
                 // A number that is not the member's is a fault the page shows.
                 Assert.True((await service.GetEnrollmentDetailsNoCacheAsync("MC0000000", AppValues.SelectedLocale, Os)).HasError);
