@@ -1,9 +1,10 @@
 // Stand-in for the backend's location finder: /rest/Locator (LocatorRequest) places the origin
 // (a geocode, or an address line matched against the seed's places and locations), then lists the
-// seed's locations inside the search radius, nearest first, filtered by the location types asked
-// for (option type 01) and by access point id or status. An address it can't place gets error
-// 350205, a search with nothing in range 350201. The answer also lists the location types and
-// services (option type 03) that the country's locations offer, for the filters page.
+// seed's locations inside the search radius, nearest first, filtered by the filter page's search
+// options (option type 02: any of the location types asked for; 03: every service asked for; 04:
+// the programs) and by access point id or status. An address it can't place gets error 350205, a
+// search with nothing in range 350201. The answer also lists the location types and services that
+// the country's locations offer; request option 24 asks for that list alone, for the filter page.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -16,8 +17,14 @@ namespace TelleTraBackend
     {
         private static readonly Dictionary<string, string> TypeNames = new Dictionary<string, string>
         {
-            { "001", "DALSALOR Store" }, { "002", "DALSALOR Drop Box" }, { "003", "DALSALOR Customer Center" },
-            { "018", "DALSALOR Access Point" }, { "019", "DALSALOR Access Point Locker" }
+            { "04", "DALSALOR Store" }, { "03", "DALSALOR Drop Box" }, { "01", "DALSALOR Customer Center" },
+            { "15", "DALSALOR Access Point" }, { "16", "DALSALOR Access Point Locker" }
+        };
+
+        // The filter page's location type codes (option type 02) of the seed's location types.
+        private static readonly Dictionary<string, string> FilterTypes = new Dictionary<string, string>
+        {
+            { "001", "04" }, { "002", "03" }, { "003", "01" }, { "018", "15" }, { "019", "16" }
         };
 
         private static readonly Dictionary<string, string> ServiceNames = new Dictionary<string, string>
@@ -33,6 +40,9 @@ namespace TelleTraBackend
             {
                 JsonNode origin = request["OriginAddress"];
                 string country = Backend.Text(origin, "AddressKeyFormat.CountryCode") ?? "US";
+                var inCountry = state.Locations.Where(l => l.Country == country).ToList();
+                if (Backend.Items(request["Request"], "RequestOption").Any(option => option?.ToString() == "24"))
+                    return Answer(null, null, inCountry, Enumerable.Empty<object>());
                 double? latitude = Number(Backend.Text(origin, "Geocode.Latitude"));
                 double? longitude = Number(Backend.Text(origin, "Geocode.Longitude"));
                 if (latitude == null || longitude == null)
@@ -52,16 +62,16 @@ namespace TelleTraBackend
                 bool metric = Backend.Text(request, "UnitOfMeasurement.Code") == "KM";
                 double radius = Number(Backend.Text(request, "LocationSearchCriteria.SearchRadius")) ?? 100;
                 int maximum = (int)(Number(Backend.Text(request, "LocationSearchCriteria.MaximumListSize")) ?? 50);
-                var types = Backend.Items(request["LocationSearchCriteria"], "SearchOption")
-                    .Where(option => Backend.Text(option, "OptionType.Code") == "01")
-                    .SelectMany(option => Backend.Items(option, "OptionCode").Select(code => Backend.Text(code, "Code")))
-                    .ToList();
+                var options = Backend.Items(request["LocationSearchCriteria"], "SearchOption")
+                    .ToLookup(option => Backend.Text(option, "OptionType.Code"), option => Backend.Items(option, "OptionCode").Select(code => Backend.Text(code, "Code")));
+                var types = options["02"].SelectMany(codes => codes).ToList();
+                var services = options["03"].Concat(options["04"]).SelectMany(codes => codes).ToList();
                 string accessPointId = Backend.Text(request, "LocationSearchCriteria.AccessPointSearch.PublicAccessPointID");
                 bool accessPointsOnly = Backend.Text(request, "LocationSearchCriteria.AccessPointSearch.AccessPointStatus") == "01";
-
                 var found = state.Locations
                     .Where(l => l.Country == country)
-                    .Where(l => types.Count == 0 || types.Contains(l.Type))
+                    .Where(l => types.Count == 0 || types.Contains(FilterTypes[l.Type]))
+                    .Where(l => services.All(l.Services.Contains))
                     .Where(l => accessPointId == null || l.AccessPointId == accessPointId)
                     .Where(l => !accessPointsOnly || l.AccessPointId != null)
                     .Select(l => new { Location = l, Distance = Distance(latitude.Value, longitude.Value, l.Latitude, l.Longitude) * (metric ? 1.609344 : 1) })
@@ -72,26 +82,27 @@ namespace TelleTraBackend
                 if (found.Count == 0)
                     return Error("350201", "No locations were found.");
 
-                var inCountry = state.Locations.Where(l => l.Country == country).ToList();
-                return new
-                {
-                    LocatorResponse = new
-                    {
-                        Response = new { ResponseStatusCode = "1", ResponseStatusDescription = "Success" },
-                        Geocode = new { Latitude = Text(latitude.Value), Longitude = Text(longitude.Value) },
-                        SearchResults = new
-                        {
-                            AvailableLocationAttributes = new[]
-                            {
-                                Attribute("01", "Location", inCountry.Select(l => l.Type), TypeNames),
-                                Attribute("03", "Additional Services", inCountry.SelectMany(l => l.Services), ServiceNames)
-                            },
-                            DropLocation = found.Select(item => ToDropLocation(item.Location, item.Distance, metric)).ToList()
-                        }
-                    }
-                };
+                return Answer(latitude, longitude, inCountry, found.Select(item => ToDropLocation(item.Location, item.Distance, metric)));
             });
         }
+
+        private static object Answer(double? latitude, double? longitude, List<Location> inCountry, IEnumerable<object> dropLocations) => new
+        {
+            LocatorResponse = new
+            {
+                Response = new { ResponseStatusCode = "1", ResponseStatusDescription = "Success" },
+                Geocode = latitude == null ? null : new { Latitude = Text(latitude.Value), Longitude = Text(longitude.Value) },
+                SearchResults = new
+                {
+                    AvailableLocationAttributes = new[]
+                    {
+                        Attribute("02", "Location", inCountry.Select(l => FilterTypes[l.Type]), TypeNames),
+                        Attribute("03", "Additional Services", inCountry.SelectMany(l => l.Services), ServiceNames)
+                    }.Where(a => a != null).ToList(),
+                    DropLocation = dropLocations.ToList()
+                }
+            }
+        };
 
         private static object ToDropLocation(Location l, double distance, bool metric) => new
         {
@@ -109,17 +120,49 @@ namespace TelleTraBackend
             Geocode = new { Latitude = Text(l.Latitude), Longitude = Text(l.Longitude) },
             PhoneNumber = l.Phone,
             StandardHoursOfOperation = l.Hours,
+            OperatingHours = OperatingHours(l.Hours),
             LocationAttribute = new[]
             {
-                Attribute("01", "Location", new[] { l.Type }, TypeNames),
+                Attribute("02", "Location", new[] { FilterTypes[l.Type] }, TypeNames),
                 Attribute("03", "Additional Services", l.Services, ServiceNames)
             }.Where(a => a != null).ToList(),
             AccessPointInformation = l.AccessPointId == null ? null : new { PublicAccessPointID = l.AccessPointId, AccessPointStatus = new { Code = "01", Description = "Active" } }
         };
 
+        private static readonly string[] Days = { "SUN", "MON", "TUE", "WED", "THU", "FRI", "SAT" };
+
+        /// <summary>
+        /// The seed's hours text ("Mon-Fri: 8:00am - 7:00pm; Sat: 9:00am - 5:00pm", "Mon-Sun: Open 24
+        /// Hours") as the week's standard hours (type 10, days 1-7 from Sunday); a day the text leaves
+        /// out is closed. Null when the text holds no opening hours.
+        /// </summary>
+        private static object OperatingHours(string text)
+        {
+            var days = new object[7];
+            foreach (string[] part in (text ?? "").Split(';').Select(p => p.Split(new[] { ':' }, 2)).Where(p => p.Length == 2))
+            {
+                string[] range = part[0].Trim().ToUpperInvariant().Split('-');
+                int first = Array.IndexOf(Days, range[0]), last = Array.IndexOf(Days, range[range.Length - 1]);
+                bool allDay = part[1].Trim().Equals("Open 24 Hours", StringComparison.OrdinalIgnoreCase);
+                string[] times = part[1].Split(" - ").Select(t => t.Trim()).ToArray();
+                if (first < 0 || last < first || (!allDay && times.Length != 2))
+                    continue;
+                for (int day = first; day <= last; day++)
+                    days[day] = allDay ? new { Day = (day + 1).ToString(), Open24HoursIndicator = "" }
+                        : new { Day = (day + 1).ToString(), OpenHours = new[] { Hhmm(times[0]) }, CloseHours = new[] { Hhmm(times[1]) } };
+            }
+            if (days.All(day => day == null))
+                return null;
+            var week = days.Select((day, i) => day ?? new { Day = (i + 1).ToString(), ClosedIndicator = "" }).ToList();
+            return new { StandardHours = new[] { new { HoursType = "10", DayOfWeek = week } } };
+        }
+
+        private static string Hhmm(string time) =>
+            DateTime.ParseExact(time, "h:mmtt", CultureInfo.InvariantCulture).ToString("HHmm", CultureInfo.InvariantCulture);
+
         private static object Attribute(string type, string description, IEnumerable<string> codes, Dictionary<string, string> names)
         {
-            var list = codes.Distinct().OrderBy(c => c).Select(c => new { Code = c, Description = names.TryGetValue(c, out var name) ? name : c, Name = names.TryGetValue(c, out var n) ? n : c }).ToList();
+            var list = codes.Distinct().OrderBy(c => c).Select(c => new { Category = "01", Code = c, Description = names.TryGetValue(c, out var name) ? name : c, Name = names.TryGetValue(c, out var n) ? n : c }).ToList();
             return list.Count == 0 ? null : new { OptionType = new { Code = type, Description = description }, OptionCode = list };
         }
 

@@ -2,6 +2,8 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using DALSALOR.TelleTra.Forms.Common.Utils.Login;
+using DALSALOR.TelleTra.Forms.Views.Locator;
+using DALSALOR.TelleTra.Forms.Views.ViewModels.Locator;
 using DALSALOR.TelleTra.Forms.Views.ViewModels.Login.Service;
 using DALSALOR.TelleTra.PCL.Resources.Constants;
 using DALSALOR.TelleTra.PCL.Resources.Enumerations;
@@ -193,7 +195,7 @@ namespace TelleTra.Forms.Views.Tests
         }
 
         [Fact]
-        public async Task Locator_ListsNearestFirst_FiltersByType_UnknownAddressIsAnError()
+        public async Task Locator_ListsNearestFirst_UnknownAddressIsAnError()
         {
             using (new BackendApp())
             {
@@ -204,11 +206,41 @@ namespace TelleTra.Forms.Views.Tests
                 Assert.True(double.Parse(drop[0].Distance.Value, System.Globalization.CultureInfo.InvariantCulture)
                     <= double.Parse(drop[1].Distance.Value, System.Globalization.CultureInfo.InvariantCulture));
 
-                var accessPoints = await locator.GetLocations(new GlobalLocatorInput { ZipString = "30328", CountryCode = "US", DalsalorAccessPoint = true }, null, 100);
-                Assert.Equal("CORNER MARKET", accessPoints.LocatorResponse.SearchResults.DropLocation.Single().AddressKeyFormat.ConsigneeName);
-
                 var nowhere = await locator.GetLocations(new GlobalLocatorInput { ZipString = "Atlantis", CountryCode = "US" }, null, 100);
                 Assert.Equal(AppStringResources.locator_invalid_serach_key, ErrorUtils.ShowLocationError(nowhere.LocatorResponse.Response.Error));
+            }
+        }
+
+        [Fact]
+        public async Task Locator_FilterPageOffersTheCountrysOptions_AppliedFiltersNarrowTheList_DetailsShowTheHours()
+        {
+            using (new BackendApp())
+            {
+                // The filter page reports its choices as MainApplication registers it.
+                DALSALOR.TelleTra.PCL.Services.Manager.ServiceContainer.Register<DALSALOR.TelleTra.PCL.Services.Definitions.ITagManagementService>(new DALSALOR.TelleTra.Droid.Providers.Services.TagManagementService());
+                var search = new GlobalLocatorInput { ZipString = "30328", CountryCode = "US" };
+                GlobalLocatorInput applied = null;
+                var filters = (LocationFiltersViewModel)new LocationsFilterPage(search, input => applied = input).ViewModel;
+                await filters.InitAsync(new Dictionary<string, object> { { "GLOBAL_LOCATOR_INPUT", search }, { "CURRENT_LatLng_POSITION", null } });
+                Assert.True(filters.ShowPackageSupplies && filters.ShowNotaryService && filters.ShowDalsalorAccessPoint);
+                Assert.False(filters.ShowMailBoxRentals || filters.ShowDalsalorCustomerCenter);
+
+                filters.PackageSupplies = true;
+                filters.SetFiltersCommand.Execute(null);
+                for (int i = 0; applied == null && i < 200; i++)
+                    await Task.Delay(50);
+                var locator = BackendApp.Resolve<ILocatorService>();
+                var found = (await locator.GetLocations(applied, null, 100)).LocatorResponse.SearchResults.DropLocation;
+                Assert.Equal(new[] { "CORNER MARKET", "DALSALOR STORE 1022" }, found.Select(l => l.AddressKeyFormat.ConsigneeName));
+
+                var store = found[1];
+                Assert.True(store.ShouldShowHours);
+                Assert.Equal(3, store.WorkingHoursList.Count);
+                Assert.Equal(AppStringResources.closed, store.WorkingHoursList[0].HoursItem);
+
+                applied.DalsalorAccessPoint = applied.NotaryService = true;
+                var none = await locator.GetLocations(applied, null, 100);
+                Assert.Equal("350201", none.LocatorResponse.Response.Error.Single().ErrorCode);
             }
         }
 

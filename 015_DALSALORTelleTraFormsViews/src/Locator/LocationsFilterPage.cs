@@ -57,7 +57,12 @@ namespace DALSALOR.TelleTra.Forms.Views.Locator
 
             ViewModel = new LocationFiltersViewModel(input, ServiceContainer.Resolve<ILocatorService>())
             {
-                FilterSelected = filterSelected
+                FilterSelected = filterSelected,
+                // Every section of the page is shown open.
+                ShowLocationType = true,
+                ShowLocationFilters = true,
+                ShowOtherServices = true,
+                ShowSortBy = true
             };
         }
 

@@ -2,12 +2,14 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
+using DALSALOR.TelleTra.PCL.Resources.Constants;
 using DALSALOR.TelleTra.PCL.Resources.Readers;
 using DALSALOR.TelleTra.PCL.Services.Models.Common;
 using DALSALOR.TelleTra.PCL.Services.Models.Common.LocalStore;
 using DALSALOR.TelleTra.PCL.Services.Models.Locator;
 using AddressType = DALSALOR.TelleTra.PCL.Services.Models.Common.AddressType;
 using RequestType = DALSALOR.TelleTra.PCL.Services.Models.Common.RequestType;
+using FilterCode = System.Tuple<System.Func<DALSALOR.TelleTra.PCL.Services.Models.Locator.GlobalLocatorInput, bool>, string, string>;
 
 namespace DALSALOR.TelleTra.PCL.Utilities.Utils
 {
@@ -30,22 +32,33 @@ namespace DALSALOR.TelleTra.PCL.Utilities.Utils
 
         public const string MAXIMUM_LIST_SIZE = "50";
 
-        private const string LOCATION_TYPE_OPTION = "01";
-
         private const string REQUEST_ACTION = "Locator";
 
         private const string REQUEST_OPTION_LOCATIONS = "1";
 
+        /// <summary>The options the country's locations offer (for the filter page), no search.</summary>
+        private const string REQUEST_OPTION_AVAILABLE_SERVICES = "24";
+
         private const string REQUEST_OPTION_PICKUP = "64";
 
-        // Location type codes of the filter switches, sent as one search option.
-        private static readonly KeyValuePair<Func<GlobalLocatorInput, bool>, string>[] LocationTypeCodes =
+        // The filter switches, each an option code of its option type (LocationsContants), sent
+        // as one search option per option type.
+        private static readonly FilterCode[] FilterCodes =
         {
-            new KeyValuePair<Func<GlobalLocatorInput, bool>, string>(i => i.DalsalorStore, "001"),
-            new KeyValuePair<Func<GlobalLocatorInput, bool>, string>(i => i.DalsalorDropBox, "002"),
-            new KeyValuePair<Func<GlobalLocatorInput, bool>, string>(i => i.DalsalorCustomerCenter, "003"),
-            new KeyValuePair<Func<GlobalLocatorInput, bool>, string>(i => i.DalsalorAccessPoint, "018"),
-            new KeyValuePair<Func<GlobalLocatorInput, bool>, string>(i => i.DalsalorAccessPointLocker, "019"),
+            new FilterCode(i => i.DalsalorStore, LocationsContants.LOCATION_TYPE_OPTION_CODE, LocationsContants.LOCATION_TYPE_DALSALOR_STORE_CODE),
+            new FilterCode(i => i.DalsalorDropBox, LocationsContants.LOCATION_TYPE_OPTION_CODE, LocationsContants.LOCATION_TYPE_DALSALOR_DROP_BOX),
+            new FilterCode(i => i.DalsalorCustomerCenter, LocationsContants.LOCATION_TYPE_OPTION_CODE, LocationsContants.LOCATION_TYPE_DALSALOR_CUSTOMER_CENTER_CODE),
+            new FilterCode(i => i.DalsalorAccessPoint, LocationsContants.LOCATION_TYPE_OPTION_CODE, LocationsContants.LOCATION_TYPE_DALSALOR_AP),
+            new FilterCode(i => i.DalsalorAccessPointLocker, LocationsContants.LOCATION_TYPE_OPTION_CODE, LocationsContants.LOCATION_TYPE_DALSALOR_AP_LOCKER),
+            new FilterCode(i => i.PackageSupplies, LocationsContants.ADDITIONAL_SERVICES_OPTION_CODE, LocationsContants.ADDITIONAL_SERVICES_PKG_SUPPLIES),
+            new FilterCode(i => i.OfficeSupplies, LocationsContants.ADDITIONAL_SERVICES_OPTION_CODE, LocationsContants.ADDITIONAL_SERVICES_OFF_SUPPLIES),
+            new FilterCode(i => i.CopyAndFax, LocationsContants.ADDITIONAL_SERVICES_OPTION_CODE, LocationsContants.ADDITIONAL_SERVICES_COPY_FAX),
+            new FilterCode(i => i.NotaryService, LocationsContants.ADDITIONAL_SERVICES_OPTION_CODE, LocationsContants.ADDITIONAL_SERVICES_NOTARY_SERVICE),
+            new FilterCode(i => i.MailBoxRentals, LocationsContants.ADDITIONAL_SERVICES_OPTION_CODE, LocationsContants.ADDITIONAL_SERVICES_MAILBOX_RENTALS),
+            new FilterCode(i => i.DalsalorReturns, LocationsContants.ADDITIONAL_SERVICES_OPTION_CODE, LocationsContants.ADDITIONAL_SERVICES_DALSALOR_RETURNS),
+            new FilterCode(i => i.Staffedlocation, LocationsContants.ADDITIONAL_SERVICES_OPTION_CODE, LocationsContants.ADDITIONAL_SERVICES_STAFFED_LOCATION),
+            new FilterCode(i => i.MobileBarcodeScanner, LocationsContants.ADDITIONAL_SERVICES_OPTION_CODE, LocationsContants.ADDITIONAL_SERVICES_MOBILE_BARCODE_SCANNER),
+            new FilterCode(i => i.PayByDALSALORAccount, LocationsContants.PROGRAM_TYPE_OPTION_CODE, LocationsContants.PROGRAM_TYPE_PAY_USING_DALSALOR_ACCOUNT),
         };
 
         /// <summary>
@@ -54,7 +67,7 @@ namespace DALSALOR.TelleTra.PCL.Utilities.Utils
         /// </summary>
         public static LocatorRequest GetLocationRequest(GlobalLocatorInput input, string radius)
         {
-            var request = NewRequest(input, REQUEST_OPTION_LOCATIONS);
+            var request = NewRequest(input, input != null && input.GetAvailableServices ? REQUEST_OPTION_AVAILABLE_SERVICES : REQUEST_OPTION_LOCATIONS);
             request.LocationSearchCriteria = new LocationSearchCriteriaType
             {
                 MaximumListSize = MAXIMUM_LIST_SIZE,
@@ -135,19 +148,13 @@ namespace DALSALOR.TelleTra.PCL.Utilities.Utils
 
         private static List<SearchOptionType> GetSearchOptions(GlobalLocatorInput input)
         {
-            var codes = input == null ? new List<string>() : LocationTypeCodes.Where(p => p.Key(input)).Select(p => p.Value).ToList();
-            if (codes.Count == 0)
-            {
-                return null;
-            }
-            return new List<SearchOptionType>
-            {
-                new SearchOptionType
+            var options = input == null ? new List<SearchOptionType>() : FilterCodes.Where(f => f.Item1(input)).GroupBy(f => f.Item2)
+                .Select(g => new SearchOptionType
                 {
-                    OptionType = new CodeType { Code = LOCATION_TYPE_OPTION },
-                    OptionCode = codes.Select(c => new OptionCodeType { Code = c }).ToList()
-                }
-            };
+                    OptionType = new CodeType { Code = g.Key },
+                    OptionCode = g.Select(f => new OptionCodeType { Code = f.Item3 }).ToList()
+                }).ToList();
+            return options.Count == 0 ? null : options;
         }
 
         private static bool IsMetricCountry(string countryCode)
