@@ -75,7 +75,7 @@ namespace TelleTra.Forms.Views.Tests
         }
 
         [Fact]
-        public async Task TrackCard_MoreOptionsRemoveTakesTheNumberOffTheList()
+        public async Task TrackCard_NicknameIsSavedWithItsNumber_MoreOptionsRemoveTakesTheNumberOffTheList()
         {
             var viewModel = StartAtHome(new CardsKept());
             var store = ServiceContainer.Resolve<ITrackingDbService>();
@@ -84,6 +84,15 @@ namespace TelleTra.Forms.Views.Tests
             await viewModel.RefreshTrackTabAsync();
 
             var buttons = Descendants(Card(trackTab)).OfType<Button>().ToList();
+            var edit = buttons.Single(button => button.AutomationId == "EditNicknameButton");
+            edit.Command.Execute(edit.CommandParameter);
+            var nickname = Descendants(Card(trackTab)).OfType<Entry>().Single(entry => entry.AutomationId == "NicknameEntry");
+            nickname.Text = "Gadget";
+            nickname.ReturnCommand.Execute(nickname.ReturnCommandParameter);
+            await Until(() => store.GetItemAsync(TRACKING_NUMBER).GetAwaiter().GetResult()?.NickName == "Gadget");
+            Assert.Equal("Gadget", (await store.GetItemAsync(TRACKING_NUMBER)).NickName);
+
+            buttons = Descendants(Card(trackTab)).OfType<Button>().ToList();
             var remove = buttons.Single(button => button.AutomationId == "RemoveFromListButton");
             Assert.False(remove.IsVisible);
             var more = buttons.Single(button => button.AutomationId == "MoreOptionsButton");

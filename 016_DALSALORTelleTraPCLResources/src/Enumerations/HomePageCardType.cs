@@ -13,9 +13,10 @@ namespace DALSALOR.TelleTra.PCL.Resources.Enumerations
         Manage,
         None,
         Shipment,
-        Track,
-        TrackItem,
         Tracking,
+        // The home page reads a tracking card under these names, the card builder sets Tracking.
+        Track = Tracking,
+        TrackItem = Tracking,
         ManageCard = Manage_Card,
         TrackCard = Track_Card
     }
