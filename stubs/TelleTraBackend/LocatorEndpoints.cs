@@ -2,9 +2,10 @@
 // (a geocode, or an address line matched against the seed's places and locations), then lists the
 // seed's locations inside the search radius, nearest first, filtered by the filter page's search
 // options (option type 02: any of the location types asked for; 03: every service asked for; 04:
-// the programs) and by access point id or status. An address it can't place gets error 350205, a
-// search with nothing in range 350201. The answer also lists the location types and services that
-// the country's locations offer; request option 24 asks for that list alone, for the filter page.
+// the programs), by the opening hours asked for (a day and a time span) and by access point id or
+// status. An address it can't place gets error 350205, a search with nothing in range 350201. The
+// answer also lists the location types and services that the country's locations offer; request
+// option 24 asks for that list alone, for the filter page.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -68,10 +69,13 @@ namespace TelleTraBackend
                 var services = options["03"].Concat(options["04"]).SelectMany(codes => codes).ToList();
                 string accessPointId = Backend.Text(request, "LocationSearchCriteria.AccessPointSearch.PublicAccessPointID");
                 bool accessPointsOnly = Backend.Text(request, "LocationSearchCriteria.AccessPointSearch.AccessPointStatus") == "01";
+                string openDay = Backend.Text(request, "LocationSearchCriteria.OpenTimeCriteria.DayOfWeekCode");
                 var found = state.Locations
                     .Where(l => l.Country == country)
                     .Where(l => types.Count == 0 || types.Contains(FilterTypes[l.Type]))
                     .Where(l => services.All(l.Services.Contains))
+                    .Where(l => openDay == null || OpenAt(l, openDay, Backend.Text(request, "LocationSearchCriteria.OpenTimeCriteria.FromTime"),
+                        Backend.Text(request, "LocationSearchCriteria.OpenTimeCriteria.ToTime")))
                     .Where(l => accessPointId == null || l.AccessPointId == accessPointId)
                     .Where(l => !accessPointsOnly || l.AccessPointId != null)
                     .Select(l => new { Location = l, Distance = Distance(latitude.Value, longitude.Value, l.Latitude, l.Longitude) * (metric ? 1.609344 : 1) })
@@ -133,28 +137,56 @@ namespace TelleTraBackend
 
         /// <summary>
         /// The seed's hours text ("Mon-Fri: 8:00am - 7:00pm; Sat: 9:00am - 5:00pm", "Mon-Sun: Open 24
-        /// Hours") as the week's standard hours (type 10, days 1-7 from Sunday); a day the text leaves
-        /// out is closed. Null when the text holds no opening hours.
+        /// Hours") as the week from Sunday: each day's opening and closing time (HHmm; 0000-2400 all
+        /// day), null on a day the text leaves out. Null when the text holds no opening hours.
         /// </summary>
-        private static object OperatingHours(string text)
+        private static (string Open, string Close)?[] Week(string text)
         {
-            var days = new object[7];
+            var days = new (string Open, string Close)?[7];
             foreach (string[] part in (text ?? "").Split(';').Select(p => p.Split(new[] { ':' }, 2)).Where(p => p.Length == 2))
             {
                 string[] range = part[0].Trim().ToUpperInvariant().Split('-');
                 int first = Array.IndexOf(Days, range[0]), last = Array.IndexOf(Days, range[range.Length - 1]);
                 bool allDay = part[1].Trim().Equals("Open 24 Hours", StringComparison.OrdinalIgnoreCase);
                 string[] times = part[1].Split(" - ").Select(t => t.Trim()).ToArray();
-                if (first < 0 || last < first || (!allDay && times.Length != 2))
+                if (first < 0 || last < 0 || (!allDay && times.Length != 2))
                     continue;
-                for (int day = first; day <= last; day++)
-                    days[day] = allDay ? new { Day = (day + 1).ToString(), Open24HoursIndicator = "" }
-                        : new { Day = (day + 1).ToString(), OpenHours = new[] { Hhmm(times[0]) }, CloseHours = new[] { Hhmm(times[1]) } };
+                // A run may pass the week's end: Mon-Sun is Monday to Saturday and then Sunday.
+                for (int day = first, end = (last + 1) % 7; ; day = (day + 1) % 7)
+                {
+                    days[day] = allDay ? ("0000", "2400") : (Hhmm(times[0]), Hhmm(times[1]));
+                    if ((day + 1) % 7 == end)
+                        break;
+                }
             }
-            if (days.All(day => day == null))
-                return null;
-            var week = days.Select((day, i) => day ?? new { Day = (i + 1).ToString(), ClosedIndicator = "" }).ToList();
-            return new { StandardHours = new[] { new { HoursType = "10", DayOfWeek = week } } };
+            return days.Any(day => day != null) ? days : null;
+        }
+
+        /// <summary>The week as standard hours (type 10, days 1-7 from Sunday); a day left out is closed.</summary>
+        private static object OperatingHours(string text)
+        {
+            var week = Week(text);
+            return week == null ? null : new
+            {
+                StandardHours = new[]
+                {
+                    new
+                    {
+                        HoursType = "10",
+                        DayOfWeek = week.Select((day, i) => day == null ? new { Day = (i + 1).ToString(), ClosedIndicator = "" }
+                            : day.Value.Open == "0000" && day.Value.Close == "2400" ? (object)new { Day = (i + 1).ToString(), Open24HoursIndicator = "" }
+                            : new { Day = (i + 1).ToString(), OpenHours = new[] { day.Value.Open }, CloseHours = new[] { day.Value.Close } }).ToList()
+                    }
+                }
+            };
+        }
+
+        /// <summary>Whether the location is open all the asked time (HHmm) on the day (1-7 from Sunday).</summary>
+        private static bool OpenAt(Location l, string day, string from, string to)
+        {
+            var week = Week(l.Hours);
+            var hours = week != null && int.TryParse(day, out int d) && d >= 1 && d <= 7 ? week[d - 1] : null;
+            return hours != null && string.CompareOrdinal(hours.Value.Open, from ?? "") <= 0 && string.CompareOrdinal(hours.Value.Close, to ?? from ?? "") >= 0;
         }
 
         private static string Hhmm(string time) =>

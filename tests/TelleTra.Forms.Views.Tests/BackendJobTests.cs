@@ -212,7 +212,7 @@ namespace TelleTra.Forms.Views.Tests
         }
 
         [Fact]
-        public async Task Locator_FilterPageOffersTheCountrysOptions_AppliedFiltersNarrowTheList_DetailsShowTheHours()
+        public async Task Locator_FilterPageOffersTheCountrysOptions_AppliedFiltersAndOpeningHoursNarrowTheList_DetailsShowTheHours()
         {
             using (new BackendApp())
             {
@@ -237,6 +237,11 @@ namespace TelleTra.Forms.Views.Tests
                 Assert.True(store.ShouldShowHours);
                 Assert.Equal(3, store.WorkingHoursList.Count);
                 Assert.Equal(AppStringResources.closed, store.WorkingHoursList[0].HoursItem);
+
+                // Open on Sunday from 8 to 9 pm: the corner market (every day to 10 pm) and the locker.
+                var open = new GlobalLocatorInput { ZipString = "30328", CountryCode = "US", UseOpenTime = true, DayOfWeek = 0, OpenTime = "2000", CloseTime = "2100" };
+                Assert.Equal(new[] { "CORNER MARKET", "DALSALOR LOCKER GLENLAKE" },
+                    (await locator.GetLocations(open, null, 100)).LocatorResponse.SearchResults.DropLocation.Select(l => l.AddressKeyFormat.ConsigneeName));
 
                 applied.DalsalorAccessPoint = applied.NotaryService = true;
                 var none = await locator.GetLocations(applied, null, 100);
