@@ -1,7 +1,8 @@
 // Stand-in for the delivery-change location search: POST /deliverychange/v1/locations lists the
 // seed's locations near the search address (or the consignee's postal code), nearest first: access
 // points for a redirect (interceptOption RETAIL/URETAIL), stores and customer centers for a will
-// call (WC/SDWC/UWC). A place it can't find, or nothing in range, gets code 900 (no locations).
+// call (WC/SDWC/UWC); the filters STAFFED_LOCATIONS_ONLY and LOCKER_LOCATIONS_ONLY leave lockers out
+// or keep only them. A place it can't find, or nothing in range, gets code 900 (no locations).
 using System;
 using System.Globalization;
 using System.Linq;
@@ -18,7 +19,8 @@ namespace TelleTraBackend
             locationId = l.LocationID,
             publicLocationId = l.AccessPointId ?? l.LocationID,
             name = l.Name,
-            locationType = new { code = l.AccessPointId != null ? "UAP" : "STR", description = l.AccessPointId != null ? "Access Point" : "Store" },
+            locationType = l.Type,
+            customerCenter = l.Type == "001",
             storeAddress = new { addressLine1 = l.AddressLine, city = l.City, state = l.State, postalCode = l.PostalCode, countryCode = l.Country },
             storeContactInfo = new { telephone = l.Phone },
             latitude = l.Latitude.ToString(CultureInfo.InvariantCulture),
@@ -34,6 +36,28 @@ namespace TelleTraBackend
             double rad = Math.PI / 180, dLat = (lat2 - lat1) * rad, dLon = (lon2 - lon1) * rad;
             double a = Math.Sin(dLat / 2) * Math.Sin(dLat / 2) + Math.Cos(lat1 * rad) * Math.Cos(lat2 * rad) * Math.Sin(dLon / 2) * Math.Sin(dLon / 2);
             return 3958.8 * 2 * Math.Atan2(Math.Sqrt(a), Math.Sqrt(1 - a));
+        }
+
+        /// <summary>The will-call facility of a shipment: the customer center nearest its ship-to address.</summary>
+        public static Location Facility(BackendState state, Shipment s)
+        {
+            string line = ((s.ShipTo?.PostalCode ?? "") + " " + (s.ShipTo?.City ?? "")).ToUpperInvariant();
+            Place place = state.Places.FirstOrDefault(p => p.Names.Any(n => line.Contains(n)));
+            return place == null ? null : state.Locations.Where(l => l.Type == "001")
+                .OrderBy(l => Distance(place.Latitude, place.Longitude, l.Latitude, l.Longitude)).FirstOrDefault();
+        }
+
+        /// <summary>
+        /// The access point a redirected shipment waits at, as the track answer's package names it: an
+        /// address of type 05 and the Redirect block (its public id, which the details page looks up
+        /// on the locator); nulls when the shipment is not redirected to one.
+        /// </summary>
+        public static (object Address, object Redirect) PickupPoint(BackendState state, Shipment s)
+        {
+            Location l = state.Locations.FirstOrDefault(x => x.LocationID == s.Changes.LocationId && x.AccessPointId != null);
+            return l == null ? (null, null) : (
+                new { Type = new { Code = "05", Description = "Access Point" }, Address = new { AddressLine = new[] { l.AddressLine }, City = l.City, StateProvinceCode = l.State, PostalCode = l.PostalCode, CountryCode = l.Country } },
+                new { CompanyName = l.Name, LocationID = l.AccessPointId, PickupDate = s.ScheduledDelivery });
         }
 
         public static void Map(Backend backend, WebApplication app)
@@ -55,9 +79,11 @@ namespace TelleTraBackend
                 bool accessPoints = option.Contains("RETAIL") || option == "UR" || option == "AL", stores = !accessPoints || option == "AL";
                 double radius = double.TryParse(Backend.Text(body, "searchRadius"), NumberStyles.Float, CultureInfo.InvariantCulture, out var r) ? r : 25;
                 int maximum = int.TryParse(Backend.Text(body, "maximumResults"), out var m) ? m : 20;
+                var filters = Backend.Items(body, "locationFilters").Select(f => f?.ToString()).ToList();
                 var found = state.Locations
                     .Where(l => l.Country == (Backend.Text(search, "addressInfo.countryCode") ?? "US")
-                        && ((accessPoints && l.AccessPointId != null) || (stores && (l.Type == "001" || l.Type == "003"))))
+                        && ((accessPoints && l.AccessPointId != null) || (stores && (l.Type == "001" || l.Type == "003")))
+                        && !(filters.Contains("STAFFED_LOCATIONS_ONLY") && l.Type == "019") && (!filters.Contains("LOCKER_LOCATIONS_ONLY") || l.Type == "019"))
                     .Select(l => (Location: l, Miles: Distance(place.Latitude, place.Longitude, l.Latitude, l.Longitude)))
                     .Where(p => p.Miles <= radius).OrderBy(p => p.Miles).Take(maximum).ToList();
                 if (found.Count == 0)

@@ -378,7 +378,8 @@ namespace TelleTraBackend
                         return Refuse("635", "This shipment can't be picked up there.");
                     string id = Backend.Text(body, "dalsalorLocation.locationId") ?? Backend.Text(body, "dalsalorLocation.publicLocationId")
                         ?? Backend.Text(body, "originalPublicLocationId");
-                    Location location = state.Locations.FirstOrDefault(l => l.LocationID == id || (l.AccessPointId != null && l.AccessPointId == id));
+                    Location location = state.Locations.FirstOrDefault(l => l.LocationID == id || (l.AccessPointId != null && l.AccessPointId == id))
+                        ?? (kind == "willcall" && id == null ? DeliveryChangeLocations.Facility(state, s) : null);
                     if (location == null)
                         return Refuse("900", "No location has this id.");
                     if ((kind == "uap") != (location.AccessPointId != null))

@@ -27,7 +27,7 @@ namespace TelleTraBackend
                     TrackResponse = new
                     {
                         Response = Backend.Status(),
-                        Shipment = new[] { ToShipment(shipment) },
+                        Shipment = new[] { ToShipment(shipment, state) },
                         MychoiceResponse = state.SignedIn == null ? null : DeliveryInterceptEndpoints.MyChoice(shipment, state.SignedIn, state)
                     }
                 };
@@ -49,8 +49,9 @@ namespace TelleTraBackend
             CountryCode = address.Country
         };
 
-        private static object ToShipment(Shipment shipment)
+        private static object ToShipment(Shipment shipment, BackendState state)
         {
+            var pickup = DeliveryChangeLocations.PickupPoint(state, shipment);
             var status = CurrentStatus(shipment);
             var currentStatus = new { Code = status.Code, Description = status.Description };
             TrackingEvent delivered = shipment.EventsNewestFirst.FirstOrDefault(e => e.Type == "D");
@@ -96,8 +97,10 @@ namespace TelleTraBackend
                         PackageAddress = new object[]
                         {
                             new { Type = new { Code = "01", Description = "Shipper Address" }, Address = Address(shipment.ShipFrom) },
-                            new { Type = new { Code = "02", Description = "ShipTo Address" }, Address = Address(shipment.ShipTo) }
+                            new { Type = new { Code = "02", Description = "ShipTo Address" }, Address = Address(shipment.ShipTo) },
+                            pickup.Address
                         },
+                        Redirect = pickup.Redirect,
                         Activity = activity
                     }
                 }

@@ -236,7 +236,8 @@ namespace Xamarin.Forms.Platform.Android
 				node.Text = l.Text ?? l.FormattedText?.ToString ();
 				break;
 			case Button b:
-				node.Text = b.Text;
+				// A button with only an icon shows (and is tapped by) its image file, as a user sees the icon.
+				node.Text = b.Text ?? (b.ImageSource as FileImageSource)?.File;
 				node.Tap = () => ((IButtonController) b).SendClicked ();
 				break;
 			case ImageButton ib:

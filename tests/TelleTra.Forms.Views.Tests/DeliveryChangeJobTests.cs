@@ -29,7 +29,7 @@ namespace TelleTra.Forms.Views.Tests
     /// the MCCL service as the app joins them, against the backend stand-in: each change reaches
     /// the backend and the next tracking answer shows it; and the rules they rest on.
     /// </summary>
-    public class DeliveryChangeJobTests
+    public partial class DeliveryChangeJobTests
     {
         private const string InTransit = "1ZX1R1701390295764";
         private const string Attempted = "1ZX1R1704390295767";

@@ -1,0 +1,75 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading.Tasks;
+using DALSALOR.TelleTra.Forms.Common.Utils;
+using DALSALOR.TelleTra.Forms.Common.Utils.DC;
+using DALSALOR.TelleTra.PCL.Resources.Constants;
+using DALSALOR.TelleTra.PCL.Resources.Models;
+using DALSALOR.TelleTra.PCL.Services.Definitions.Locator;
+using DALSALOR.TelleTra.PCL.Utilities.HttpConnections;
+using DALSALOR.TelleTra.PCL.Services.Models.Locator;
+using DALSALOR.TelleTra.PCL.Services.Models.MCCL;
+using DALSALOR.TelleTra.PCL.Services.Models.Profile;
+using DALSALOR.TelleTra.PCL.Services.Models.Request;
+using DALSALOR.TelleTra.PCL.Services.Models.Tracking;
+using DALSALOR.TelleTra.PCL.Utilities.HttpConnections.MCCL;
+using Xunit;
+
+namespace TelleTra.Forms.Views.Tests
+{
+    /// <summary>Pick up at an access point or a facility: the pickup summary's search, the submission page's requests.</summary>
+    public partial class DeliveryChangeJobTests
+    {
+        /// <summary>The locations the pickup summary lists near the shipment's ship-to address.</summary>
+        private static async Task<List<DalsalorLocation>> PickupLocations(TrackingDetailsForm form)
+        {
+            var request = LocationPickupSummaryUtils.CreateRequestToGetLocations(form.ShipToAddressType.DeepCopyAddressInfo(), form, false);
+            var response = await BackendApp.Resolve<IMcclService>().GetDalsalorLocationsAsync(request, Headers(), AppConstants.APP_DOMAIN + "/deliverychange/v1/locations");
+            Assert.True(LocationPickupSummaryUtils.IsLocationResponseAvailable(response));
+            return response.McclLocationsResponse.DalsalorLocations;
+        }
+
+        // The nearest access point goes to the redirect call; the next tracking names it, and the
+        // details page finds it on the locator.
+        [Fact]
+        public async Task PickupAtAccessPoint_NextTrackingNamesTheAccessPoint()
+        {
+            using (new BackendApp())
+            {
+                await SignIn();
+                var form = await Track(InTransit);
+                var point = (await PickupLocations(form)).First();
+                Assert.Equal(("CORNER MARKET", "UR"), (point.Name, LocationPickupSubmissionUtils.GetInterceptOption(form, point)));
+                var request = LocationPickupSubmissionUtils.CreateDeliveryToDalsalorLocationRequest(point, form, ReturnToSenderUtils.SetupRequestorInformation(form), null, false, "", false, DeviceInformation.OSType);
+                var response = await BackendApp.Resolve<IMcclService>().SubmitDeliveryToDalsalorLocationAsync(request, Headers(), AppConstants.APP_DOMAIN + "/deliveryintercept/v2/redirect/uap/" + InTransit);
+                Assert.True((await McclUtils.GetMcclResponseStatus(response.McclDeliverToDalsalorRetailLocationResponse)).IsSuccess);
+
+                var next = await Track(InTransit);
+                Assert.Equal(("UR", "US00001"), (next.DcoOptionType, next.APAddressLocationID));
+                var located = await BackendApp.Resolve<ILocatorService>().GetLocationRequestForPickupLocation(new GlobalLocatorInput { UseGeocode = true, PublicAccesspointId = next.APAddressLocationID, CountryCode = "US" });
+                Assert.Equal("CORNER MARKET", TrackingUtils.GetLocationData(located.LocatorResponse, next.APAddressLocationID).AddressKeyFormat.ConsigneeName);
+            }
+        }
+
+        // A customer center in the list is a will call, paid with the user's saved card; the next
+        // tracking shows the change.
+        [Fact]
+        public async Task PickupAtFacility_WillCallAtTheCustomerCenter_NextTrackingShowsIt()
+        {
+            using (new BackendApp())
+            {
+                await SignIn();
+                const string secondDay = "1ZX1R1703390295766";
+                var form = await Track(secondDay);
+                var center = (await PickupLocations(form)).Single(l => l.CustomerCenter);
+                Assert.True(LocationPickupSubmissionUtils.IsInterceptOptionAnyTypeOfWillCall(LocationPickupSubmissionUtils.GetInterceptOption(form, center), center));
+                var card = (await BackendApp.Resolve<IProfileService>().PostAsync<ProfileGetPaymentListResponseExt>(new JsonRequest(new ProfileGetPaymentListRequest())))
+                    .ProfileGetPaymentListResponse.PaymentInfoList.PaymentInfo.First();
+                var request = LocationPickupSubmissionUtils.CreateWillCallRequest(form, ReturnToSenderUtils.SetupRequestorInformation(form), card, true, false, "", DeviceInformation.OSType);
+                var response = await BackendApp.Resolve<IMcclService>().SubmitWillCallAsync(request, Headers(), AppConstants.APP_DOMAIN + "/deliveryintercept/v2/willcall/" + secondDay);
+                Assert.True((await McclUtils.GetMcclResponseStatus(response.McclWillCallResponse)).IsSuccess);
+                Assert.Equal("WC", (await Track(secondDay)).DcoOptionType);
+            }
+        }
+    }
+}
