@@ -82,7 +82,7 @@ namespace TelleTraBackend
                 var filters = Backend.Items(body, "locationFilters").Select(f => f?.ToString()).ToList();
                 var found = state.Locations
                     .Where(l => l.Country == (Backend.Text(search, "addressInfo.countryCode") ?? "US")
-                        && ((accessPoints && l.AccessPointId != null) || (stores && (l.Type == "001" || l.Type == "003")))
+                        && ((accessPoints && l.AccessPointId != null) || (stores && (l.Type == "001" || l.Type == "002")))
                         && !(filters.Contains("STAFFED_LOCATIONS_ONLY") && l.Type == "019") && (!filters.Contains("LOCKER_LOCATIONS_ONLY") || l.Type == "019"))
                     .Select(l => (Location: l, Miles: Distance(place.Latitude, place.Longitude, l.Latitude, l.Longitude)))
                     .Where(p => p.Miles <= radius).OrderBy(p => p.Miles).Take(maximum).ToList();

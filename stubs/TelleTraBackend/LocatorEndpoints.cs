@@ -22,10 +22,11 @@ namespace TelleTraBackend
             { "15", "DALSALOR Access Point" }, { "16", "DALSALOR Access Point Locker" }
         };
 
-        // The filter page's location type codes (option type 02) of the seed's location types.
+        // The filter page's location type codes (option type 02) of the seed's location types
+        // (001 customer center and 002 store as in LocationsContants; 003 a drop box).
         private static readonly Dictionary<string, string> FilterTypes = new Dictionary<string, string>
         {
-            { "001", "04" }, { "002", "03" }, { "003", "01" }, { "018", "15" }, { "019", "16" }
+            { "001", "01" }, { "002", "04" }, { "003", "03" }, { "018", "15" }, { "019", "16" }
         };
 
         private static readonly Dictionary<string, string> ServiceNames = new Dictionary<string, string>

@@ -223,7 +223,7 @@ namespace TelleTra.Forms.Views.Tests
                 var filters = (LocationFiltersViewModel)new LocationsFilterPage(search, input => applied = input).ViewModel;
                 await filters.InitAsync(new Dictionary<string, object> { { "GLOBAL_LOCATOR_INPUT", search }, { "CURRENT_LatLng_POSITION", null } });
                 Assert.True(filters.ShowPackageSupplies && filters.ShowNotaryService && filters.ShowDalsalorAccessPoint);
-                Assert.False(filters.ShowMailBoxRentals || filters.ShowDalsalorCustomerCenter);
+                Assert.False(filters.ShowMailBoxRentals || filters.ShowDalsalorStore);
 
                 filters.PackageSupplies = true;
                 filters.SetFiltersCommand.Execute(null);
