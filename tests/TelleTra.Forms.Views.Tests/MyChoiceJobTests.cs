@@ -20,6 +20,8 @@ using DALSALOR.TelleTra.Forms.Views.ViewModels.MyChoice;
 using DALSALOR.TelleTra.Forms.Views.MyChoice;
 using DALSALOR.TelleTra.Forms.Views.MyChoice.MembershipInformation;
 using DALSALOR.TelleTra.Forms.Views.MyChoice.DeliveryOptions;
+using DALSALOR.TelleTra.Forms.Views.MyChoice.Vacations;
+using DALSALOR.TelleTra.Forms.Views.ViewModels.MyChoice.Vacations;
 using DALSALOR.TelleTra.Forms.Views.ViewModels.MyChoice.DeliveryOptions;
 using DALSALOR.TelleTra.Forms.Common.Navigation;
 using DALSALOR.TelleTra.PCL.Resources.Resx;
@@ -279,9 +281,39 @@ namespace TelleTra.Forms.Views.Tests
                 var changed = (await Save("12/21/2026", "12/28/2026")).MCEnrollmentResponse.EnrollmentInformation.VacationInformation;
                 Assert.Equal(number, changed.VacationNumber);
                 Assert.Equal("12/28/2026", changed.VacationEndDate);
+            }
+        }
 
-                var removed = await myChoice.PostAsync<MCEnrollmentResponseExt>(VacationSettingsUtils.RemoveVacationOptionsRequest(Enrollment, number, AppValues.SelectedLocale, Os));
-                Assert.Null(removed.MCEnrollmentResponse.EnrollmentInformation.VacationInformation);
+        [Fact]
+        public async Task Vacation_DatesAndSettingsPages_SaveWithACardThenRemove()
+        {
+            using (await SignedIn())
+            using (var dialogs = new Dialogs())
+            {
+                // The home's Delivery holds row: the dates page first (the enrollment read as the home reads it).
+                await BackendApp.Resolve<IEnrollmentService>().GetEnrollmentDetailsAsync(Enrollment, AppValues.SelectedLocale, Os);
+                var dates = (VacationDatesViewModel)(await dialogs.Open(new VacationDatesPage(), new VacationNavigationInfo(typeof(MyChoiceHomePage)) { EnrollmentNumber = Enrollment })).BindingContext;
+                dates.SelectedEndDate = dates.SelectedStartDate.AddDays(20);
+                dates.DatesSelectedCommand.Execute(null);
+                Assert.Equal(AppStringResources.delivery_hold_error_greaterthan14days, await dialogs.Next());
+                dates.SelectedEndDate = dates.SelectedStartDate.AddDays(4);
+                dates.DatesSelectedCommand.Execute(null);
+
+                // Rescheduled delivery, which a basic member pays for: refused without a card, saved with the first one.
+                var settings = (VacationSettingsViewModel)(await dialogs.Current<VacationSettingsPage>()).BindingContext;
+                settings.RadioButtonSelectedIndex = 1;
+                settings.VacationDeliveryOptionCheckedCommand.Execute(1);
+                await dialogs.Until(() => settings.IsPaymentViewVisible && settings.PaymentPickerList?.Count > 0);
+                settings.SubmitSaveVacationCommand.Execute(null);
+                Assert.Equal(AppStringResources.no_card_selected, await dialogs.Next());
+                settings.SelectedPaymentItem = settings.PaymentPickerList[0];
+                settings.SubmitSaveVacationCommand.Execute(null);
+                Assert.Equal(AppStringResources.delivery_hold_settings_updated, await dialogs.Next());
+                Assert.NotNull((await Details()).MCEnrollmentResponse.EnrollmentInformation.VacationInformation);
+
+                settings.SubmitRemoveVacationCommand.Execute(null);
+                Assert.Equal(AppStringResources.delivery_hold_request_cancelled, await dialogs.Next());
+                Assert.Null((await Details()).MCEnrollmentResponse.EnrollmentInformation.VacationInformation);
             }
         }
 
