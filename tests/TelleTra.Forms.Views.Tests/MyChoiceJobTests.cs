@@ -350,12 +350,17 @@ namespace TelleTra.Forms.Views.Tests
         public async Task DeliveryPlanner_ManageTabListsTheShipmentsToTheEnrollmentAddress()
         {
             using (await SignedIn())
+            using (var dialogs = new Dialogs())
             {
-                var summary = AppValues.MyChoiceEnrollments.Single();
-                var headers = new Dictionary<string, string> { { AppConstants.ACCESS_LICENSE_NUMBER, AppValues.accessToken }, { AppConstants.AUTHENTICATION_TOKEN, AppValues.AuthenticationToken }, { "addresstoken", summary.AddressToken } };
-                var planner = await BackendApp.Resolve<IDeliveryPlannerService>().GetDeliveryPlannerShipmentsAsync(DeliveryPlannerUtils.GetDeliveryPlannerRequest(summary), AppValues.SelectedLocale, headers);
-                Assert.True(DeliveryPlannerUtils.IsMyChoicePlannerResponseSuccessful(planner));
-                Assert.Equal(new[] { "1ZX1R1701390295764", "1ZX1R1703390295766", "1ZX1R1705390295768" }, planner.Response.Shipments.Select(s => s.TrackingNumber).OrderBy(t => t));
+                // The home page's Manage tab, refreshed as its pull does (with the head's card preferences and assistant).
+                ServiceContainer.Register<ICardPreferenceService>(new DALSALOR.TelleTra.Droid.Providers.Services.CardPreferenceService());
+                ServiceContainer.Register<IVirtualAssistantService>(new DALSALOR.TelleTra.Droid.Providers.Services.DroidVirtualAssistantService());
+                var home = (DALSALOR.TelleTra.Forms.Views.ViewModels.DeliveryPlanner.HomePageViewModel)(await dialogs.Open(new DALSALOR.TelleTra.Forms.Views.Views.Homepage.HomePage(), null)).BindingContext;
+                AppValues.HasMyChoice = true; // as the country selection sets it for a MyChoice country
+                await home.RefreshManageTabAsync();
+                await dialogs.Until(() => home.HomepageManageCardDataGroups?.Count > 0);
+                Assert.Equal(new[] { "1ZX1R1701390295764", "1ZX1R1703390295766", "1ZX1R1705390295768" },
+                    home.HomepageManageCardDataGroups.SelectMany(g => g).Where(c => c.TrackingNumber != null).Select(c => c.TrackingNumber).OrderBy(t => t));
             }
         }
 
