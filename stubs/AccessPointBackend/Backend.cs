@@ -409,6 +409,14 @@ namespace AccessPointBackend
                     return Error(400, "70810", "No open carton to close");
                 carton.Closed = true;
                 carton.Weight = request.CartonWeight;
+                // The returns not picked for the bag stay in an open carton of the same sort type.
+                var left = State.Rmas.Where(r => r.CartonID == carton.CartonID && request.RmaIdList != null && request.RmaIdList.Count > 0 && !request.RmaIdList.Contains(r.RmaID)).ToList();
+                if (left.Count > 0)
+                {
+                    var open = new Carton { CartonID = State.Cartons.Count + 1, CartonSortType = carton.CartonSortType };
+                    State.Cartons.Add(open);
+                    left.ForEach(r => r.CartonID = open.CartonID);
+                }
                 data.CartonID = carton.CartonID.ToString(CultureInfo.InvariantCulture);
                 data.CartonLabelFormat = "ZPL";
                 data.CartonLabelImage = Label("CARTON " + carton.CartonID + " " + carton.Weight.ToString(CultureInfo.InvariantCulture) + " " + request.CartonWeightUOM);
@@ -432,6 +440,7 @@ namespace AccessPointBackend
                         if (carton == null)
                             State.Cartons.Add(carton = new Carton { CartonID = State.Cartons.Count + 1, CartonSortType = rma.CartonSortType });
                         rma.CartonID = carton.CartonID;
+                        rma.AlternateTrackingNumber = request.AlternateTrackingNumber;
                     }
                     data.CartonID = rma.CartonID.Value.ToString(CultureInfo.InvariantCulture);
                     break;
@@ -453,6 +462,7 @@ namespace AccessPointBackend
         {
             RmaId = rma.RmaID,
             TrackingNumber = rma.TrackingNumber,
+            AlternateTrackingNumber = rma.AlternateTrackingNumber,
             CartonSortType = rma.CartonSortType,
             ReturnCenterName = rma.ReturnCenterName,
             ReceptionDate = Now,
@@ -460,7 +470,7 @@ namespace AccessPointBackend
             LabelImage = label ? Label("RMA " + rma.RmaID + " " + rma.TrackingNumber) : null
         };
 
-        System.Collections.Generic.List<CartonStatus> CartonStatuses() => State.Cartons.Select(x => new CartonStatus
+        System.Collections.Generic.List<CartonStatus> CartonStatuses() => State.Cartons.Where(x => !x.Closed).Select(x => new CartonStatus
         {
             CartonSortType = x.CartonSortType,
             CloseIndicator = x.Closed ? "true" : "false",

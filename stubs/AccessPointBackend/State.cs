@@ -115,6 +115,8 @@ namespace AccessPointBackend
         public string TrackingNumber { get; set; }
         public string CartonSortType { get; set; } = "01";
         public string ReturnCenterName { get; set; }
+        /// <summary>The pre-label linked to the return when it was accepted.</summary>
+        [JsonIgnore] public string AlternateTrackingNumber { get; set; }
         [JsonIgnore] public int? CartonID { get; set; }
         [JsonIgnore] public bool Scanned { get; set; }
     }

@@ -451,7 +451,8 @@ namespace AccessPoint.Droid.Tests
             Assert.Equal("1", accepted.ResponseData.CartonID);
             Assert.False(CommissionedDevice.Run(() => manager.TriggerConsolidateReturnAPICall("RMA_VALIDATION", scanContent: "1ZRMA0000000000001")).IsSuccessResponse);
             var closed = CommissionedDevice.Run(() => manager.TriggerConsolidateReturnAPICall("CARTON_CLOSE", sortType: "01", cartonWeight: 3, uom: "LBS", cartonId: 1));
-            Assert.Equal("true", Assert.Single(closed.ResponseData.CartonStatus).CloseIndicator);
+            Assert.Equal("1", closed.ResponseData.CartonID);
+            Assert.Empty(closed.ResponseData.CartonStatus);
         }
 
         // The licensing service refuses the access licence: without a stored licence the

@@ -7,6 +7,7 @@ using Android.Widget;
 using DALSALOR.AccessPoint.RetailApp.Droid.Activity;
 using DALSALOR.AccessPoint.RetailApp.Droid.CustomControl;
 using DALSALOR.AccessPoint.RetailApp.Droid.Utils;
+using DALSALOR.AccessPoint.RetailApp.Interface;
 using Xunit;
 using R = DALSALOR.AccessPoint.RetailApp.Droid.Resource;
 
@@ -171,6 +172,29 @@ namespace AccessPoint.Droid.Tests
             Assert.True(AccessPointHost.Until(() => ActivityHost.CurrentActivity is HomeActivity));
             Tap("BtnDone");
             Assert.True(AccessPointHost.Until(() => device.Backend.State.Rmas.First(x => x.RmaID == "E5000000005").CartonID != null));
+        }
+
+        // Close bag lists the returns of the open carton by pre-label: an unknown pre-label is not
+        // found, the keyed one is picked, and with its weight the carton closes and its label prints.
+        [Fact]
+        public void CloseBag_ClosesTheCartonWithItsWeight()
+        {
+            using var printer = new AccessPoint.Tests.FakeLabelPrinter("zpl", 9100);
+            var manager = CommissionedDevice.Resolve<IConsolidationManager>();
+            Assert.True(CommissionedDevice.Run(() => manager.TriggerConsolidateReturnAPICall("RMA_ACCEPTED", trackingNumber: "1ZRMA0000000000002", rmaId: "RMA0002", sortType: "EATN", alternateTrackingNumber: "ZA0000000017")).IsSuccessResponse);
+            Tap("android:home", "nav_closepolybag", "rdbBag", "BtnNext");
+            Assert.True(Shown(R.Id.lblBagCountTitle));
+            Assert.True(ActivityHost.Type("txtPackageRefNumber", "ZA0000000099"));
+            Assert.Equal(String(R.String.lbn_package_not_found), Text(R.Id.txtToastMessage));
+            Assert.True(ActivityHost.Type("txtPackageRefNumber", "ZA0000000017"));
+            Assert.StartsWith(String(R.String.lbl_Packages) + " 1/", Text(R.Id.lblBagCountTitle));
+            Tap("btnCloseAndShip");
+            Assert.True(ActivityHost.Type("txtWeight", "7"));
+            Tap("btnSubmit");
+            Assert.True(AccessPointHost.Until(() => printer.Printed.Contains("CARTON") && !ActivityHost.Dialogs.Any(d => d is CustomProgressDialog)));
+            var carton = device.Backend.State.Cartons.First(x => x.CartonID == device.Backend.State.Rmas.First(r => r.RmaID == "RMA0002").CartonID);
+            Assert.True(carton.Closed);
+            Assert.Equal(7, carton.Weight);
         }
 
         // The consignee collects a package and takes the MyChoice offer: a mistyped e-mail

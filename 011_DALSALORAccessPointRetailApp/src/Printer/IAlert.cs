@@ -15,10 +15,11 @@ namespace DALSALOR.AccessPoint.RetailApp.Printer
         /// </summary>
         PRINTER_SEARCH,
         Preparing,
-        DiscoveryCompleted,
         PrintingCompleted,
         LowBattery,
-        PaperError
+        PaperError,
+        /// <summary>The head's name for DISCOVERY_FINISHED, which the printer raises.</summary>
+        DiscoveryCompleted = DISCOVERY_FINISHED
     }
 
     /// <summary>
