@@ -379,7 +379,7 @@ namespace AccessPointBackend
                 {
                     CurrentLocalDateTime = Now,
                     NumberOfPackages = ticket.TrackingNumbers.Count,
-                    Packages = ticket.TrackingNumbers.Select((x, i) => new PackageInformation { TrackingNumber = x, LeadPackageIndicator = i == 0, PackageWeight = "1.0", PackageWeightUOM = "LBS" }).ToList(),
+                    Packages = ticket.TrackingNumbers.Select((x, i) => new PackageInformation { PackageInternalID = (i + 1).ToString(CultureInfo.InvariantCulture), TrackingNumber = x, LeadPackageIndicator = i == 0, PackageWeight = "1.0", PackageWeightUOM = "LBS" }).ToList(),
                     MoniesDue = new MoniesDue { Type = "PayAtStore", Amount = ticket.Amount, Currency = State.Currency, Date = DateTime.Today.ToString("yyyyMMdd") }
                 }
             });
@@ -537,6 +537,7 @@ namespace AccessPointBackend
             string number = scan?.TrackingNumber?.FirstOrDefault()?.Value
                 ?? scan?.ElectronicATN
                 ?? scan?.PackageInfo?.FirstOrDefault()?.StickerNumber
+                ?? scan?.PackageInfo?.FirstOrDefault()?.TrackingNumber?.FirstOrDefault()?.Value
                 ?? scan?.ID?.FirstOrDefault(x => x.Type != "01")?.Value;
             if (string.IsNullOrEmpty(number))
                 return Fault("120100", "No package in the scan");
@@ -563,7 +564,8 @@ namespace AccessPointBackend
                         dropped.DroppedOff = DateTime.Now;
                     }
                     response.ScheduledPickupDate = new Soap.DateTimeType { Date = DateTime.Today.AddDays(1).ToString("yyyyMMdd") };
-                    response.PackageInfo = shipped.Select(x => new Soap.PackageInfoType { TrackingNumber = new[] { new Soap.TrackingNumberType { Value = x } }, LabelImage = Label("DROP-OFF " + x) }).ToArray();
+                    // Each package comes back under the ID it was sent with, with its label.
+                    response.PackageInfo = shipped.Select(x => new Soap.PackageInfoType { ID = scan.PackageInfo?.FirstOrDefault(p => p.TrackingNumber?.Any(t => t.Value == x) == true)?.ID, TrackingNumber = new[] { new Soap.TrackingNumberType { Value = x } }, LabelImage = Label("DROP-OFF " + x) }).ToArray();
                     break;
                 case "ZP":
                     if (package == null)

@@ -125,14 +125,46 @@ namespace AccessPoint.Droid.Tests
         }
 
         // A shipping ticket is re-rated by the backend: its two packages and the payment due; a
-        // ticket number with a wrong check digit is refused.
+        // ticket number with a wrong check digit is refused. Paid in full (a short payment is
+        // refused), it is dropped off: the packages wait for the carrier and their labels print.
         [Fact]
-        public void ShippingTicket_ReRated()
+        public void ShippingTicket_ReRatedThenDroppedOff()
         {
+            using var printer = new AccessPoint.Tests.FakeLabelPrinter("zpl", 9100);
             Assert.Single(SmartScan("86816390", "86816399"));
             Assert.Equal("86816399", Text(R.Id.ShippingTicketId));
             Assert.Equal("2", Text(R.Id.NumberScannedPackages));
             Assert.Equal("21.30 USD", Text(R.Id.shipmentPaymentValue));
+            Tap("continueButton");
+            Assert.True(ActivityHost.Type("etPaymentReceivedAmt", "20.00"));
+            Tap("btnSubmit");
+            Assert.StartsWith(String(R.String.PaymentDetailsAlertMsg), AlertMessage());
+            AccessPointHost.DismissAlerts();
+            Assert.True(ActivityHost.Type("etPaymentReceivedAmt", "21.30"));
+            Tap("btnSubmit");
+            Assert.Equal("86816399", Text(R.Id.ShippingTicketSummary_tvShippingTicketId));
+            Assert.True(AccessPointHost.Until(() => printer.Printed.Contains("1ZAP00103000000206") && !ActivityHost.Dialogs.Any(d => d is CustomProgressDialog)));
+            Assert.Equal("READY_FOR_DALSALOR_PICKUP", device.Package("1ZAP00103000000199").Status);
+        }
+
+        // An eATN dropped off without printing: Submit waits for the package's pre-label, keyed
+        // in on the scan screen; then the drop-off goes to the backend and the receipt opens.
+        [Fact]
+        public void EatnDropOff_PreLabelKeyedIn()
+        {
+            Assert.Empty(SmartScan("E4004312896"));
+            Tap("AppidmntN", "ContinueButton");
+            Assert.True(Shown(R.Id.button_eatn_package_submit));
+            Assert.False(Home.FindViewById(R.Id.button_eatn_package_submit).Enabled);
+            Tap("scan button");
+            Assert.True(AccessPointHost.Until(() => ActivityHost.CurrentActivity is ScanActivity));
+            Tap("scanKeyInButton");
+            Assert.True(ActivityHost.Type("package_ref_no", "ZA0000000016"));
+            Tap("bAddItem");
+            Assert.True(AccessPointHost.Until(() => ActivityHost.CurrentActivity is HomeActivity && Home.FindViewById(R.Id.button_eatn_package_submit).Enabled));
+            Tap("button_eatn_package_submit");
+            Assert.True(Shown(R.Id.btnGetReciept));
+            Assert.Equal("READY_FOR_DALSALOR_PICKUP", device.Package("1ZAP00103000000237")?.Status);
         }
 
         // A labelless return for a shipper whose consignee pays: after the notice, the backend's

@@ -219,6 +219,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Utils
                 case ScanModule.PackageDropOff:
                 case ScanModule.ShippingTicketDropOff:
                 case ScanModule.LabellessReturn:
+                case ScanModule.PRE_ROUTESCAN:
                     return BusinessConstant.ScanXD;
                 case ScanModule.CancelDropOff:
                     return BusinessConstant.Scan5D;
