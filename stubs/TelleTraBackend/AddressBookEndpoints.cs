@@ -24,6 +24,7 @@ namespace TelleTraBackend
                         AddressNickname = item.Address.Tag,
                         Name = item.Address.Name,
                         ContactName = item.Address.Name,
+                        Phone = item.Address.Phone == null ? null : new { Number = item.Address.Phone },
                         Tags = new[] { new { TagID = item.Id, TagClassificationCode = "01", TagDescription = item.Address.Tag } },
                         PhysicalAddress = new
                         {

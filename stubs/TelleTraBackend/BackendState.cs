@@ -117,6 +117,7 @@ namespace TelleTraBackend
         public string State { get; set; }
         public string PostalCode { get; set; }
         public string Country { get; set; }
+        public string Phone { get; set; }
     }
 
     public sealed class Place

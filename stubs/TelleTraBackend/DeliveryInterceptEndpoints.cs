@@ -31,6 +31,8 @@ namespace TelleTraBackend
         public string WindowStart { get; set; }
         public string WindowEnd { get; set; }
         public bool Upgraded { get; set; }
+        /// <summary>The service before a SurePost upgrade.</summary>
+        public string OriginalService { get; set; }
         public List<string> Alerts { get; set; } = new List<string>();
     }
 
@@ -397,12 +399,20 @@ namespace TelleTraBackend
             {
                 if (!IsSurePost(s))
                     return Refuse("635", "Only a SurePost parcel can be upgraded.");
-                var refused = CheckPayment(s, user, body, "UGD");
+                // UGR upgrades the parcel to Ground; UWC upgrades it and holds it for pickup.
+                string type = Backend.Text(body, "requestType");
+                if (type != "UGR" && type != "UWC")
+                    return Refuse("505", "The upgrade type is not one on offer.");
+                string option = type == "UGR" ? "UGD" : "UWC";
+                var refused = CheckPayment(s, user, body, option);
                 if (refused != null)
                     return refused;
+                if (type == "UWC")
+                    Apply(s, "UWC");
                 s.Changes.Upgraded = true;
+                s.Changes.OriginalService = s.Service;
                 s.Service = "DALSALOR Ground";
-                return Done(s, "UGD");
+                return Done(s, option);
             }));
 
             app.MapPost("/deliveryintercept/v2/cancel/{tn}", (HttpContext context, string tn) => Call(backend, context, tn, (s, user, body) =>

@@ -9,6 +9,9 @@ namespace TelleTraBackend
 {
     public static class TrackEndpoints
     {
+        /// <summary>The service code of SurePost (one of those the app counts as SurePost).</summary>
+        private const string SurePostCode = "092";
+
         private static readonly Regex WellFormed = new Regex("^(1Z[0-9A-Z]{16}|[0-9]{10,34}|[A-Z]{1,2}[0-9]{9,20}[A-Z]{0,2})$");
 
         public static void Map(Backend backend)
@@ -73,14 +76,23 @@ namespace TelleTraBackend
             {
                 InquiryNumber = new { Code = "01", Description = "ShipmentIdentificationNumber", Value = shipment.TrackingNumber },
                 ShipmentType = new { Code = "01", Description = "Small Package" },
-                DCOTypeRequested = shipment.Changes.Type,
+                // An upgraded SurePost parcel: G (to Ground) unless the upgrade made a change of its own.
+                DCOTypeRequested = shipment.Changes.Type ?? (shipment.Changes.Upgraded ? "G" : null),
+                UpgradeStatus = shipment.Changes.Upgraded ? "S" : null,
+                ServiceLevel = shipment.Changes.Upgraded ? new
+                {
+                    OriginalServiceLevelCode = SurePostCode,
+                    OriginalBrandedServiceDescription = shipment.Changes.OriginalService,
+                    BusServiceLevelCode = "003",
+                    BrandedServiceDescription = shipment.Service
+                } : null,
                 ShipmentAddress = new object[]
                 {
                     new { Type = new { Code = "01", Description = "Shipper Address" }, CompanyName = shipment.ShipperName, Address = Address(shipment.ShipFrom) },
                     new { Type = new { Code = "02", Description = "ShipTo Address" }, Address = Address(shipment.ShipTo) }
                 },
                 ShipmentWeight = weight,
-                Service = new { Code = "003", Description = shipment.Service },
+                Service = new { Code = DeliveryInterceptEndpoints.IsSurePost(shipment) ? SurePostCode : "003", Description = shipment.Service },
                 CurrentStatus = currentStatus,
                 PickupDate = shipment.Events.Where(e => e.Type == "P").Select(e => e.Date).FirstOrDefault(),
                 DeliveryDetail = deliveryDetail,

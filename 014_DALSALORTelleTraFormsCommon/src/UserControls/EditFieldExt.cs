@@ -353,8 +353,23 @@ namespace DALSALOR.TelleTra.Forms.Common.UserControls
                     field.AutoCapitalization = data.AutoCapitalization;
                 field.Text = data.Value?.ToString();
                 field.ErrorMessage = data.UserMessage;
+                field.WatchValue(data.Value);
             }
         }
+
+        private INotifyPropertyChanged _watchedValue;
+
+        // A picker item (a state) takes its description after it is set: the text follows it.
+        private void WatchValue(object value)
+        {
+            if (_watchedValue != null)
+                _watchedValue.PropertyChanged -= WatchedValue_PropertyChanged;
+            _watchedValue = value as INotifyPropertyChanged;
+            if (_watchedValue != null)
+                _watchedValue.PropertyChanged += WatchedValue_PropertyChanged;
+        }
+
+        private void WatchedValue_PropertyChanged(object sender, PropertyChangedEventArgs e) => Text = sender.ToString();
 
         private void DataSource_PropertyChanged(object sender, PropertyChangedEventArgs e)
         {
@@ -364,6 +379,7 @@ namespace DALSALOR.TelleTra.Forms.Common.UserControls
                 var text = data.Value?.ToString();
                 if (Text != text)
                     Text = text;
+                WatchValue(data.Value);
             }
             else if (e.PropertyName == nameof(IValidationFieldData.UserMessage))
             {

@@ -23,6 +23,8 @@ namespace DALSALOR.TelleTra.Forms.Views.Tracking
             status.SetBinding(Label.TextProperty, "StatusDescription");
             var deliveryDate = new Label { AutomationId = "DeliveryDate" };
             deliveryDate.SetBinding(Label.TextProperty, "DeliveryDate");
+            var serviceUpgrade = new Label { AutomationId = "ServiceUpgradeMessage" };
+            serviceUpgrade.SetBinding(Label.TextProperty, "ServiceUpgradeMessage");
 
             var progress = new Label { AutomationId = "PackageProgressText" };
             progress.SetBinding(Label.TextProperty, "PackageProgressText");
@@ -70,6 +72,7 @@ namespace DALSALOR.TelleTra.Forms.Views.Tracking
                         new TrackNumberAndNickNameView(),
                         status,
                         deliveryDate,
+                        serviceUpgrade,
                         new TrackDCOView(),
                         new TrackDCRView(),
                         surePostUpgrade,
