@@ -7,6 +7,7 @@ using DALSALOR.TelleTra.Forms.Common.Utils.Login;
 using DALSALOR.TelleTra.Forms.Views.ViewModels.DCO;
 using DALSALOR.TelleTra.Forms.Views.ViewModels.Login.Service;
 using DALSALOR.TelleTra.PCL.Resources.Constants;
+using DALSALOR.TelleTra.PCL.Resources.Enumerations;
 using DALSALOR.TelleTra.PCL.Services.Definitions;
 using DALSALOR.TelleTra.PCL.Services.Definitions.DeliveryChange;
 using DALSALOR.TelleTra.PCL.Utilities.HttpConnections;
@@ -15,8 +16,10 @@ using DALSALOR.TelleTra.PCL.Services.Definitions.Tracking;
 using DALSALOR.TelleTra.PCL.Services.Models.Common;
 using DALSALOR.TelleTra.PCL.Services.Models.Common.LocalStore;
 using DALSALOR.TelleTra.PCL.Services.Models.MCCL;
+using DALSALOR.TelleTra.PCL.Services.Models.Request;
 using DALSALOR.TelleTra.PCL.Services.Models.Tracking;
 using DALSALOR.TelleTra.PCL.Utilities.Extensions;
+using DALSALOR.TelleTra.PCL.Utilities.Handlers;
 using DALSALOR.TelleTra.PCL.Utilities.HttpConnections.MCCL;
 using DALSALOR.TelleTra.PCL.Utilities.Utils;
 using TelleTraBackend;
@@ -34,6 +37,7 @@ namespace TelleTra.Forms.Views.Tests
         private const string InTransit = "1ZX1R1701390295764";
         private const string Attempted = "1ZX1R1704390295767";
         private const string Delivered = "1ZX1R1702390295765";
+        private const string SurePost = "1ZX1R1705390295768";
 
         private static async Task SignIn()
         {
@@ -51,6 +55,10 @@ namespace TelleTra.Forms.Views.Tests
             var response = await service.GetFullTrackingDetailsWithMyChoiceAsync(trackingNumber, AppValues.SelectedLocale);
             return response.TrackResponse.ToTrackingResult(true, false);
         }
+
+        private static async Task<DALSALOR.TelleTra.PCL.Services.Models.Profile.ProfilePaymentInfoType> FirstSavedCard() =>
+            (await BackendApp.Resolve<IProfileService>().PostAsync<DALSALOR.TelleTra.PCL.Services.Models.Profile.ProfileGetPaymentListResponseExt>(
+                new JsonRequest(new DALSALOR.TelleTra.PCL.Services.Models.Profile.ProfileGetPaymentListRequest()))).ProfileGetPaymentListResponse.PaymentInfoList.PaymentInfo[0];
 
         private static System.Collections.Generic.Dictionary<string, string> Headers() =>
             McclUtils.GetMCCLRequestHeaders(AppValues.accessToken, AppValues.AuthenticationToken, AppValues.LoggedInState, AppValues.SelectedLocale, null);
@@ -80,6 +88,53 @@ namespace TelleTra.Forms.Views.Tests
 
                 var refused = await Assert.ThrowsAnyAsync<System.Exception>(() => Submit("12"));
                 Assert.Contains("505", refused.GetType().GetProperty("Content")?.GetValue(refused) as string ?? refused.Message);
+            }
+        }
+
+        // The upgrade the SurePost page sends (UGR, paid with a saved card) is applied: the next
+        // tracking shows the upgrade from SurePost and offers it no more; a second one is refused.
+        [Fact]
+        public async Task SurePostUpgrade_NextTrackingShowsTheUpgrade_ASecondIsRefused()
+        {
+            using (new BackendApp())
+            {
+                await SignIn();
+                var form = await Track(SurePost);
+                Assert.True(form.Eligibility.UpgradeDCO);
+                var request = SurepostUpgradeUtils.GetSurePostUpgradeRequest(form, true, await FirstSavedCard(), null, McclUtils.SetupRequestorInformation(form, null), 958, OSTypEnum.Android);
+                string url = $"{AppConstants.APP_DOMAIN}/deliveryintercept/v2/upgrade/{SurePost}?loc={AppValues.SelectedLocale}";
+                var mccl = BackendApp.Resolve<IMcclService>();
+                Assert.True((await (await mccl.SubmitUpradeSurePostPackageAsync(request, Headers(), url)).McclServiceUpgradeResponse.GetMcclResponseStatus()).IsSuccess);
+
+                var next = await Track(SurePost);
+                Assert.Contains("DALSALOR SurePost", next.ServiceUpgradeText);
+                Assert.False(next.Eligibility.UpgradeDCO || next.Eligibility.UpgradeGround);
+                var refused = await Assert.ThrowsAnyAsync<System.Exception>(() => mccl.SubmitUpradeSurePostPackageAsync(request, Headers(), url));
+                Assert.Contains("635", refused.GetType().GetProperty("Content")?.GetValue(refused) as string ?? refused.Message);
+            }
+        }
+
+        // An address book entry (with the recipient phone the new-address page takes from it) goes,
+        // as the review page sends it with a saved card, to the redirect call; the next tracking
+        // shows the change and the new address.
+        [Fact]
+        public async Task DeliverToAnotherAddress_FromTheAddressBook_NextTrackingShowsTheRedirect()
+        {
+            using (new BackendApp())
+            {
+                await SignIn();
+                var form = await Track(InTransit);
+                var work = (await new DCOHandler(form).GetAddressBookLocationsRequest()).Single(a => a.Phone?.Number == "4045550188");
+                var address = AlternateAddressUtils.GetDeliveryAddressRequestObject(work.PhysicalAddress, work.Name, work.Phone.Number, null);
+                var request = AlternateAddressUtils.CreateDeliverToAlternateAddressRequest(InTransit, DeliveryChangeUtils.CreateRequesterInfo(form), null,
+                    PaymentUtils.CreatePaymentContainer(await FirstSavedCard(), "USD"), address, null);
+                var response = await BackendApp.Resolve<IMcclService>().SubmitDeliverToAnotherAddressAsync(request, Headers(),
+                    AlternateAddressUtils.CreateDeliverToAlternateAddressEndPointUrl(AppConstants.APP_DOMAIN, "/deliveryintercept/v2/{0}/{1}?loc={2}", "redirect/address", InTransit, AppValues.SelectedLocale));
+                Assert.True((await McclUtils.GetMcclResponseStatus(response.AlternateAddressResponse)).IsSuccess);
+
+                var next = await Track(InTransit);
+                Assert.Equal("AA", next.DcoOptionType);
+                Assert.Equal(("30309", "GA"), (next.ShipToAddressType.PostalCode, next.ShipToAddressType.StateProvinceCode));
             }
         }
 
