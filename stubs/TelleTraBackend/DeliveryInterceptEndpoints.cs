@@ -99,13 +99,17 @@ namespace TelleTraBackend
             return dates;
         }
 
-        /// <summary>Intercept, tax and total charge of a change on the shipment (USD, 2 decimals).</summary>
-        public static (decimal Intercept, decimal Tax, decimal Total) Charge(Shipment s, string option)
+        /// <summary>
+        /// Intercept, accessorial, tax and total charge of a change on the shipment (USD, 2
+        /// decimals). The SurePost upgrade's fee is accessorial: the SurePost screens show what the
+        /// total holds past the intercept as the upgrade.
+        /// </summary>
+        public static (decimal Intercept, decimal Accessorial, decimal Tax, decimal Total) Charge(Shipment s, string option)
         {
             decimal factor = s.Service?.Contains("Next Day") == true ? 2m : s.Service?.Contains("2nd Day") == true ? 1.5m : 1m;
-            decimal intercept = Math.Round((BaseCharge.TryGetValue(option ?? "", out var b) ? b : 0m) * factor, 2);
-            decimal tax = Math.Round(intercept * TaxRate, 2);
-            return (intercept, tax, intercept + tax);
+            decimal fee = Math.Round((BaseCharge.TryGetValue(option ?? "", out var b) ? b : 0m) * factor, 2);
+            decimal tax = Math.Round(fee * TaxRate, 2);
+            return option == "UGD" ? (0m, fee, tax, fee + tax) : (fee, 0m, tax, fee + tax);
         }
 
         private static string Money(decimal value) => value.ToString("0.00", CultureInfo.InvariantCulture);
@@ -195,14 +199,14 @@ namespace TelleTraBackend
             return Results.Json(new JsonObject { ["response"] = response }, Backend.JsonOptions);
         }
 
-        private static JsonObject ChargeInfo(Shipment s, (decimal Intercept, decimal Tax, decimal Total) charge) => new JsonObject
+        private static JsonObject ChargeInfo(Shipment s, (decimal Intercept, decimal Accessorial, decimal Tax, decimal Total) charge) => new JsonObject
         {
             ["trackingNumber"] = s.TrackingNumber,
             ["interceptCharge"] = Money(charge.Intercept),
-            ["accessorialCharge"] = "0.00",
+            ["accessorialCharge"] = Money(charge.Accessorial),
             ["transportationCharge"] = "0.00",
             ["totalTax"] = Money(charge.Tax),
-            ["preTaxTotalCharge"] = Money(charge.Intercept),
+            ["preTaxTotalCharge"] = Money(charge.Intercept + charge.Accessorial),
             ["totalCharge"] = Money(charge.Total),
             ["chargeCurrency"] = "USD",
             ["serviceDesc"] = s.Service,
@@ -294,10 +298,10 @@ namespace TelleTraBackend
                         success = true,
                         chargeInfo = new[] { ChargeInfo(s, charge) },
                         interceptGrandTotal = Money(charge.Intercept),
-                        accessorialGrandTotal = "0.00",
+                        accessorialGrandTotal = Money(charge.Accessorial),
                         transportationGrandTotal = "0.00",
                         taxesGrandTotal = Money(charge.Tax),
-                        preTaxGrandTotal = Money(charge.Intercept),
+                        preTaxGrandTotal = Money(charge.Intercept + charge.Accessorial),
                         grandTotalCharge = Money(charge.Total)
                     }
                 }, Backend.JsonOptions);
