@@ -30,7 +30,7 @@ namespace TelleTraBackend
                     TrackResponse = new
                     {
                         Response = Backend.Status(),
-                        Shipment = new[] { ToShipment(shipment) },
+                        Shipment = new[] { ToShipment(shipment, state) },
                         MychoiceResponse = state.SignedIn == null ? null : DeliveryInterceptEndpoints.MyChoice(shipment, state.SignedIn, state)
                     }
                 };
@@ -52,8 +52,9 @@ namespace TelleTraBackend
             CountryCode = address.Country
         };
 
-        private static object ToShipment(Shipment shipment)
+        private static object ToShipment(Shipment shipment, BackendState state)
         {
+            var pickup = DeliveryChangeLocations.PickupPoint(state, shipment);
             var status = CurrentStatus(shipment);
             var currentStatus = new { Code = status.Code, Description = status.Description };
             TrackingEvent delivered = shipment.EventsNewestFirst.FirstOrDefault(e => e.Type == "D");
@@ -108,8 +109,10 @@ namespace TelleTraBackend
                         PackageAddress = new object[]
                         {
                             new { Type = new { Code = "01", Description = "Shipper Address" }, Address = Address(shipment.ShipFrom) },
-                            new { Type = new { Code = "02", Description = "ShipTo Address" }, Address = Address(shipment.ShipTo) }
+                            new { Type = new { Code = "02", Description = "ShipTo Address" }, Address = Address(shipment.ShipTo) },
+                            pickup.Address
                         },
+                        Redirect = pickup.Redirect,
                         Activity = activity
                     }
                 }
