@@ -379,7 +379,7 @@ namespace AccessPointBackend
                 {
                     CurrentLocalDateTime = Now,
                     NumberOfPackages = ticket.TrackingNumbers.Count,
-                    Packages = ticket.TrackingNumbers.Select((x, i) => new PackageInformation { TrackingNumber = x, LeadPackageIndicator = i == 0, PackageWeight = "1.0", PackageWeightUOM = "LBS" }).ToList(),
+                    Packages = ticket.TrackingNumbers.Select((x, i) => new PackageInformation { PackageInternalID = (i + 1).ToString(CultureInfo.InvariantCulture), TrackingNumber = x, LeadPackageIndicator = i == 0, PackageWeight = "1.0", PackageWeightUOM = "LBS" }).ToList(),
                     MoniesDue = new MoniesDue { Type = "PayAtStore", Amount = ticket.Amount, Currency = State.Currency, Date = DateTime.Today.ToString("yyyyMMdd") }
                 }
             });
@@ -409,6 +409,14 @@ namespace AccessPointBackend
                     return Error(400, "70810", "No open carton to close");
                 carton.Closed = true;
                 carton.Weight = request.CartonWeight;
+                // The returns not picked for the bag stay in an open carton of the same sort type.
+                var left = State.Rmas.Where(r => r.CartonID == carton.CartonID && request.RmaIdList != null && request.RmaIdList.Count > 0 && !request.RmaIdList.Contains(r.RmaID)).ToList();
+                if (left.Count > 0)
+                {
+                    var open = new Carton { CartonID = State.Cartons.Count + 1, CartonSortType = carton.CartonSortType };
+                    State.Cartons.Add(open);
+                    left.ForEach(r => r.CartonID = open.CartonID);
+                }
                 data.CartonID = carton.CartonID.ToString(CultureInfo.InvariantCulture);
                 data.CartonLabelFormat = "ZPL";
                 data.CartonLabelImage = Label("CARTON " + carton.CartonID + " " + carton.Weight.ToString(CultureInfo.InvariantCulture) + " " + request.CartonWeightUOM);
@@ -432,6 +440,7 @@ namespace AccessPointBackend
                         if (carton == null)
                             State.Cartons.Add(carton = new Carton { CartonID = State.Cartons.Count + 1, CartonSortType = rma.CartonSortType });
                         rma.CartonID = carton.CartonID;
+                        rma.AlternateTrackingNumber = request.AlternateTrackingNumber;
                     }
                     data.CartonID = rma.CartonID.Value.ToString(CultureInfo.InvariantCulture);
                     break;
@@ -453,6 +462,7 @@ namespace AccessPointBackend
         {
             RmaId = rma.RmaID,
             TrackingNumber = rma.TrackingNumber,
+            AlternateTrackingNumber = rma.AlternateTrackingNumber,
             CartonSortType = rma.CartonSortType,
             ReturnCenterName = rma.ReturnCenterName,
             ReceptionDate = Now,
@@ -460,7 +470,7 @@ namespace AccessPointBackend
             LabelImage = label ? Label("RMA " + rma.RmaID + " " + rma.TrackingNumber) : null
         };
 
-        System.Collections.Generic.List<CartonStatus> CartonStatuses() => State.Cartons.Select(x => new CartonStatus
+        System.Collections.Generic.List<CartonStatus> CartonStatuses() => State.Cartons.Where(x => !x.Closed).Select(x => new CartonStatus
         {
             CartonSortType = x.CartonSortType,
             CloseIndicator = x.Closed ? "true" : "false",
@@ -527,6 +537,7 @@ namespace AccessPointBackend
             string number = scan?.TrackingNumber?.FirstOrDefault()?.Value
                 ?? scan?.ElectronicATN
                 ?? scan?.PackageInfo?.FirstOrDefault()?.StickerNumber
+                ?? scan?.PackageInfo?.FirstOrDefault()?.TrackingNumber?.FirstOrDefault()?.Value
                 ?? scan?.ID?.FirstOrDefault(x => x.Type != "01")?.Value;
             if (string.IsNullOrEmpty(number))
                 return Fault("120100", "No package in the scan");
@@ -553,7 +564,8 @@ namespace AccessPointBackend
                         dropped.DroppedOff = DateTime.Now;
                     }
                     response.ScheduledPickupDate = new Soap.DateTimeType { Date = DateTime.Today.AddDays(1).ToString("yyyyMMdd") };
-                    response.PackageInfo = shipped.Select(x => new Soap.PackageInfoType { TrackingNumber = new[] { new Soap.TrackingNumberType { Value = x } }, LabelImage = Label("DROP-OFF " + x) }).ToArray();
+                    // Each package comes back under the ID it was sent with, with its label.
+                    response.PackageInfo = shipped.Select(x => new Soap.PackageInfoType { ID = scan.PackageInfo?.FirstOrDefault(p => p.TrackingNumber?.Any(t => t.Value == x) == true)?.ID, TrackingNumber = new[] { new Soap.TrackingNumberType { Value = x } }, LabelImage = Label("DROP-OFF " + x) }).ToArray();
                     break;
                 case "ZP":
                     if (package == null)
