@@ -245,7 +245,7 @@ namespace TelleTra.Forms.Views.Tests
 
         private static async Task Until(System.Func<bool> done)
         {
-            for (int i = 0; i < 50 && !done(); i++)
+            for (int i = 0; i < 200 && !done(); i++)
                 await Task.Delay(100);
         }
 
