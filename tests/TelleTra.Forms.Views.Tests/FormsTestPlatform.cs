@@ -34,6 +34,8 @@ namespace TelleTra.Forms.Views.Tests
             DependencyService.Register<ISystemResourcesProvider, EmptySystemResources>();
 
             ServiceContainer.Clear();
+            // Pages and view models of an earlier test stay subscribed (until collected) and would answer this test's messages.
+            typeof(Xamarin.Forms.MessagingCenter).GetMethod("ClearSubscribers", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null);
             Preferences = new MemoryPreferences();
             DALSALOR.TelleTra.PCL.Services.Services.Preferences.RegisterService(Preferences);
             DeviceInfo = new TestDeviceInfo { Online = online };

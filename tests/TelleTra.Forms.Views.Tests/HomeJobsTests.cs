@@ -88,8 +88,11 @@ namespace TelleTra.Forms.Views.Tests
             edit.Command.Execute(edit.CommandParameter);
             var nickname = Descendants(Card(trackTab)).OfType<Entry>().Single(entry => entry.AutomationId == "NicknameEntry");
             nickname.Text = "Gadget";
+            // The save ends with a refresh of the home page that rebuilds its cards.
+            bool refreshed = false;
+            viewModel.PropertyChanged += (sender, e) => refreshed |= e.PropertyName == nameof(viewModel.IsRefreshing) && !viewModel.IsRefreshing;
             nickname.ReturnCommand.Execute(nickname.ReturnCommandParameter);
-            await Until(() => store.GetItemAsync(TRACKING_NUMBER).GetAwaiter().GetResult()?.NickName == "Gadget");
+            await Until(() => refreshed);
             Assert.Equal("Gadget", (await store.GetItemAsync(TRACKING_NUMBER)).NickName);
 
             buttons = Descendants(Card(trackTab)).OfType<Button>().ToList();
@@ -168,7 +171,8 @@ namespace TelleTra.Forms.Views.Tests
                 Android.App.ActivityHost.Output = intents;
                 StartAtHome(new CardsKept());
                 var menu = (MenuPage)((MainMasterDetailNav)Application.Current.MainPage).Master;
-                await menu.UpdateMenuItemsCollection();
+                // The menu lists its entries once its own build has checked the virtual assistant.
+                await Until(() => menu.FindByName<ListView>("MainMenuListView").ItemsSource != null);
                 var contact = menu.FindByName<ListView>("MainMenuListView").ItemsSource.Cast<MenuPageItems>()
                     .Single(item => item.ClickNavigation == ViewNavigation.ContactUs);
 
@@ -191,7 +195,8 @@ namespace TelleTra.Forms.Views.Tests
             StartAtHome(new CardsKept());
             var shell = (MainMasterDetailNav)Application.Current.MainPage;
             var menu = (MenuPage)shell.Master;
-            System.Func<IEnumerable<string>> entries = () => ((IEnumerable<MenuPageItems>)menu.FindByName<ListView>("MainMenuListView").ItemsSource).Select(item => item.OptionType).ToList();
+            // The list has no entries until the menu's own build has checked the virtual assistant.
+            System.Func<IEnumerable<string>> entries = () => ((IEnumerable<MenuPageItems>)menu.FindByName<ListView>("MainMenuListView").ItemsSource)?.Select(item => item.OptionType).ToList() ?? new List<string>();
             await Until(() => entries().Contains("Login"));
 
             // A login pops back to the home page under the same shell; the menu shows its state when opened.
