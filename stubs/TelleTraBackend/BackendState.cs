@@ -188,6 +188,8 @@ namespace TelleTraBackend
         public string Phone { get; set; }
         public string Hours { get; set; }
         public List<string> Services { get; set; } = new List<string>();
+        /// <summary>Latest drop-off (HHmm) by deadline service code (001 ground, 002 air, 003 express, 004 standard).</summary>
+        public Dictionary<string, string> DropOffDeadlines { get; set; } = new Dictionary<string, string>();
     }
 
     public sealed class Promotion

@@ -3,13 +3,16 @@
 // seed's locations inside the search radius, nearest first, filtered by the filter page's search
 // options (option type 02: any of the location types asked for; 03: every service asked for; 04:
 // the programs), by the opening hours asked for (a day and a time span) and by access point id or
-// status. An address it can't place gets error 350205, a search with nothing in range 350201. The
+// status, by the drop-off deadline asked for (service search: the location's latest drop-off for the
+// service code at or after the time) and sorted as asked (SortCriteria: DISTANCE, NAME, OPEN_LATE:
+// latest closing today first). An address it can't place gets error 350205, a search with nothing in range 350201. The
 // answer also lists the location types and services that the country's locations offer; request
 // option 24 asks for that list alone, for the filter page.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
+using System.Text.Json;
 using System.Text.Json.Nodes;
 
 namespace TelleTraBackend
@@ -71,6 +74,9 @@ namespace TelleTraBackend
                 string accessPointId = Backend.Text(request, "LocationSearchCriteria.AccessPointSearch.PublicAccessPointID");
                 bool accessPointsOnly = Backend.Text(request, "LocationSearchCriteria.AccessPointSearch.AccessPointStatus") == "01";
                 string openDay = Backend.Text(request, "LocationSearchCriteria.OpenTimeCriteria.DayOfWeekCode");
+                string dropOffBy = Backend.Text(request, "LocationSearchCriteria.ServiceSearch.Time");
+                string dropOffService = Backend.Text(request, "LocationSearchCriteria.ServiceSearch.ServiceCode.Code") ?? "";
+                string sort = Backend.Text(request, "SortCriteria.SortType");
                 var found = state.Locations
                     .Where(l => l.Country == country)
                     .Where(l => types.Count == 0 || types.Contains(FilterTypes[l.Type]))
@@ -79,9 +85,12 @@ namespace TelleTraBackend
                         Backend.Text(request, "LocationSearchCriteria.OpenTimeCriteria.ToTime")))
                     .Where(l => accessPointId == null || l.AccessPointId == accessPointId)
                     .Where(l => !accessPointsOnly || l.AccessPointId != null)
+                    .Where(l => dropOffBy == null || (l.DropOffDeadlines.TryGetValue(dropOffService, out string last) && string.CompareOrdinal(last, dropOffBy) >= 0))
                     .Select(l => new { Location = l, Distance = Distance(latitude.Value, longitude.Value, l.Latitude, l.Longitude) * (metric ? 1.609344 : 1) })
                     .Where(item => item.Distance <= radius)
-                    .OrderBy(item => item.Distance)
+                    .OrderBy(item => sort == "NAME" ? item.Location.Name : "", StringComparer.Ordinal)
+                    .ThenByDescending(item => sort == "OPEN_LATE" ? Week(item.Location.Hours)?[(int)DateTime.Now.DayOfWeek]?.Close ?? "" : "", StringComparer.Ordinal)
+                    .ThenBy(item => item.Distance)
                     .Take(maximum)
                     .ToList();
                 if (found.Count == 0)
@@ -129,7 +138,7 @@ namespace TelleTraBackend
             LocationAttribute = new[]
             {
                 Attribute("02", "Location", new[] { FilterTypes[l.Type] }, TypeNames),
-                Attribute("03", "Additional Services", l.Services, ServiceNames)
+                DropOffAttribute(Attribute("03", "Additional Services", l.Services, ServiceNames), l.DropOffDeadlines)
             }.Where(a => a != null).ToList(),
             AccessPointInformation = l.AccessPointId == null ? null : new { PublicAccessPointID = l.AccessPointId, AccessPointStatus = new { Code = "01", Description = "Active" } }
         };
@@ -197,6 +206,25 @@ namespace TelleTraBackend
         {
             var list = codes.Distinct().OrderBy(c => c).Select(c => new { Category = "01", Code = c, Description = names.TryGetValue(c, out var name) ? name : c, Name = names.TryGetValue(c, out var n) ? n : c }).ToList();
             return list.Count == 0 ? null : new { OptionType = new { Code = type, Description = description }, OptionCode = list };
+        }
+
+        /// <summary>
+        /// The services attribute with the location's drop-off deadlines added as category 07 codes
+        /// (the deadline's service code), each the same latest pickup time every day from Sunday.
+        /// </summary>
+        private static object DropOffAttribute(object services, Dictionary<string, string> deadlines)
+        {
+            if (deadlines.Count == 0)
+                return services;
+            var codes = JsonSerializer.SerializeToNode(services)?["OptionCode"]?.AsArray() ?? new JsonArray();
+            foreach (var deadline in deadlines.OrderBy(d => d.Key))
+                codes.Add(JsonSerializer.SerializeToNode(new
+                {
+                    Category = "07",
+                    Code = deadline.Key,
+                    TransportationPickUpSchedule = new { PickUp = Enumerable.Range(1, 7).Select(day => new { DayOfWeek = day.ToString(), PickUpDetails = new { PickUpTime = deadline.Value } }) }
+                }));
+            return new { OptionType = new { Code = "03", Description = "Additional Services" }, OptionCode = codes };
         }
 
         private static object Error(string code, string description) => new

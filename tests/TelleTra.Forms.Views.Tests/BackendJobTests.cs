@@ -212,7 +212,7 @@ namespace TelleTra.Forms.Views.Tests
         }
 
         [Fact]
-        public async Task Locator_FilterPageOffersTheCountrysOptions_AppliedFiltersAndOpeningHoursNarrowTheList_DetailsShowTheHours()
+        public async Task Locator_FilterPageOffersTheCountrysOptions_AppliedFiltersOpeningHoursAndDropOffDeadlineNarrowTheList_SortedAsChosen_DetailsShowHoursAndDeadlines()
         {
             using (new BackendApp())
             {
@@ -242,6 +242,14 @@ namespace TelleTra.Forms.Views.Tests
                 var open = new GlobalLocatorInput { ZipString = "30328", CountryCode = "US", UseOpenTime = true, DayOfWeek = 0, OpenTime = "2000", CloseTime = "2100" };
                 Assert.Equal(new[] { "CORNER MARKET", "DALSALOR LOCKER GLENLAKE" },
                     (await locator.GetLocations(open, null, 100)).LocatorResponse.SearchResults.DropLocation.Select(l => l.AddressKeyFormat.ConsigneeName));
+
+                // Ground drop-off until 6 pm or later, by name: the drop box and the store (both 6:30 pm), whose details show both deadlines.
+                var late = new GlobalLocatorInput { ZipString = "30328", CountryCode = "US", UseDropOffDeadline = true, DropOffEndTime = "1800", ServiceType = "01", SortByLocation = "NAME" };
+                var dropOff = (await locator.GetLocations(late, null, 100)).LocatorResponse.SearchResults.DropLocation;
+                Assert.Equal(new[] { "DALSALOR DROP BOX", "DALSALOR STORE 1022" }, dropOff.Select(l => l.AddressKeyFormat.ConsigneeName));
+                var deadlines = LocatorUtils.GetDropOffDeadlinesDisplayList(dropOff[1].LocationAttribute, "US");
+                Assert.Equal(new[] { AppStringResources.ground_deadline, AppStringResources.air_deadline }, deadlines.Select(row => row.Split('|')[0]));
+                Assert.Contains("6:30", deadlines[0]);
 
                 applied.DalsalorAccessPoint = applied.NotaryService = true;
                 var none = await locator.GetLocations(applied, null, 100);

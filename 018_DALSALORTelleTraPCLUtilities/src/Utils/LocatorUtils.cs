@@ -61,6 +61,14 @@ namespace DALSALOR.TelleTra.PCL.Utilities.Utils
             new FilterCode(i => i.PayByDALSALORAccount, LocationsContants.PROGRAM_TYPE_OPTION_CODE, LocationsContants.PROGRAM_TYPE_PAY_USING_DALSALOR_ACCOUNT),
         };
 
+        // The filter page's drop-off service types (01 ground, 02 air; outside US and PR 04
+        // standard, 03 express) as the drop-off deadline service codes.
+        private static readonly Dictionary<string, string> DropOffDeadlineCodes = new Dictionary<string, string>
+        {
+            { "01", LocationsContants.DROPOFF_DEADLINE_GROUND }, { "02", LocationsContants.DROPOFF_DEADLINE_AIR },
+            { "03", LocationsContants.DROPOFF_DEADLINE_EXPRESS }, { "04", LocationsContants.DROPOFF_DEADLINE_STANDARD }
+        };
+
         /// <summary>
         /// A locations search around the input's position (UseGeocode) or its address text, with its
         /// filters, radius in miles as text (e.g. "100").
@@ -82,6 +90,18 @@ namespace DALSALOR.TelleTra.PCL.Utilities.Utils
                     FromTime = input.OpenTime,
                     ToTime = input.CloseTime
                 };
+            }
+            if (input != null && input.UseDropOffDeadline && !string.IsNullOrEmpty(input.DropOffEndTime) && DropOffDeadlineCodes.ContainsKey(input.ServiceType ?? ""))
+            {
+                request.LocationSearchCriteria.ServiceSearch = new ServiceSearchType
+                {
+                    Time = input.DropOffEndTime,
+                    ServiceCode = new List<CodeType> { new CodeType { Code = DropOffDeadlineCodes[input.ServiceType] } }
+                };
+            }
+            if (!string.IsNullOrEmpty(input?.SortByLocation))
+            {
+                request.SortCriteria = new SortCriteriaType { SortType = input.SortByLocation };
             }
             if (input != null && !string.IsNullOrEmpty(input.PublicAccesspointId))
             {
@@ -270,35 +290,23 @@ namespace DALSALOR.TelleTra.PCL.Utilities.Utils
         }
 
         /// <summary>
-        /// The drop-off deadlines of a location as table rows "label|time", one per option code of
-        /// the attribute groups whose option type is a drop-off deadline; null when there are none.
+        /// The drop-off deadlines of a location as table rows "label|time": today's ground (outside
+        /// US and PR standard) and air (express) deadline as DropLocationType reads them from the
+        /// services attribute's pickup schedules; null when there are none.
         /// </summary>
         public static List<string> GetDropOffDeadlinesDisplayList(List<LocationAttributesType> attributes, string countryCode)
         {
-            if (attributes == null)
+            if (attributes == null || countryCode == null)
             {
                 return null;
             }
-            var rows = new List<string>();
-            foreach (var attribute in attributes.Where(a => a?.OptionType != null && IsDropOffDeadline(a.OptionType)))
+            var location = new DropLocationType { LocationAttribute = attributes, AddressKeyFormat = new AddressKeyFormatType { CountryCode = countryCode } };
+            var rows = new[]
             {
-                foreach (var option in attribute.OptionCode ?? new List<OptionCodeType>())
-                {
-                    if (option == null)
-                    {
-                        continue;
-                    }
-                    var time = TimeConverter.FormatTimeWithoutSeconds(option.Code);
-                    rows.Add((option.Name ?? string.Empty) + "|" + time);
-                }
-            }
+                new[] { location.GetGroundDropOffDeadLinesHoursLabel, location.getDropOffDeadLinesGround },
+                new[] { location.GetAirDropOffDeadLinesHoursLabel, location.getDropOffDeadLinesAir }
+            }.Where(row => row[1] != "-").Select(row => string.Join("|", row)).ToList();
             return rows.Count > 0 ? rows : null;
-        }
-
-        private static bool IsDropOffDeadline(CodeType optionType)
-        {
-            return optionType.Code == "04" ||
-                   (optionType.Description ?? string.Empty).IndexOf("drop", StringComparison.OrdinalIgnoreCase) >= 0;
         }
     }
 }
