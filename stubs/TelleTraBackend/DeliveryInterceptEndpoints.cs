@@ -159,7 +159,7 @@ namespace TelleTraBackend
                     SecurityCodeEligible = "Y",
                     SecurityCodeExists = c.SecurityCode == null ? null : "Y",
                     DriverReleaseEligible = "Y",
-                    DriverReleaseExists = c.DriverRelease ? "Y" : null,
+                    DriverReleaseExists = c.DriverRelease ? "" : null, // present and empty, as the release page reads it
                     AllowDriverRelease = c.DriverRelease ? "Y" : null
                 } : null,
                 DeliveryWindow = features.ContainsKey("CDW") ? new
