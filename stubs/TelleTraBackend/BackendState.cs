@@ -16,6 +16,9 @@ namespace TelleTraBackend
         public List<Shipment> Shipments { get; set; } = new List<Shipment>();
         public List<Location> Locations { get; set; } = new List<Location>();
         public List<Place> Places { get; set; } = new List<Place>();
+
+        /// <summary>The first place one of whose names the (upper-case) text holds; null for none.</summary>
+        public Place PlaceIn(string text) => Places.FirstOrDefault(p => p.Names.Any(n => text.Contains(n)));
         public List<Promotion> Promotions { get; set; } = new List<Promotion>();
         public List<Contact> Contacts { get; set; } = new List<Contact>();
         public List<JsonElement> VirtualAssistantEligibleLocales { get; set; } = new List<JsonElement>();

@@ -31,20 +31,13 @@ namespace TelleTraBackend
             upslocker = l.Type == "019"
         };
 
-        private static double Distance(double lat1, double lon1, double lat2, double lon2)
-        {
-            double rad = Math.PI / 180, dLat = (lat2 - lat1) * rad, dLon = (lon2 - lon1) * rad;
-            double a = Math.Sin(dLat / 2) * Math.Sin(dLat / 2) + Math.Cos(lat1 * rad) * Math.Cos(lat2 * rad) * Math.Sin(dLon / 2) * Math.Sin(dLon / 2);
-            return 3958.8 * 2 * Math.Atan2(Math.Sqrt(a), Math.Sqrt(1 - a));
-        }
-
         /// <summary>The will-call facility of a shipment: the customer center nearest its ship-to address.</summary>
         public static Location Facility(BackendState state, Shipment s)
         {
             string line = ((s.ShipTo?.PostalCode ?? "") + " " + (s.ShipTo?.City ?? "")).ToUpperInvariant();
-            Place place = state.Places.FirstOrDefault(p => p.Names.Any(n => line.Contains(n)));
+            Place place = state.PlaceIn(line);
             return place == null ? null : state.Locations.Where(l => l.Type == "001")
-                .OrderBy(l => Distance(place.Latitude, place.Longitude, l.Latitude, l.Longitude)).FirstOrDefault();
+                .OrderBy(l => LocatorEndpoints.Distance(place.Latitude, place.Longitude, l.Latitude, l.Longitude)).FirstOrDefault();
         }
 
         /// <summary>
@@ -71,7 +64,7 @@ namespace TelleTraBackend
                     .Select(p => Backend.Text(search, p)).Where(t => !string.IsNullOrWhiteSpace(t))).ToUpperInvariant();
                 if (line.Length == 0)
                     line = (Backend.Text(body, "consigneeAddressZipCode") ?? "").ToUpperInvariant();
-                Place place = state.Places.FirstOrDefault(p => p.Names.Any(n => line.Contains(n)));
+                Place place = state.PlaceIn(line);
                 if (place == null)
                     return DeliveryInterceptEndpoints.Refuse("900", "No locations were found.");
                 string option = Backend.Text(body, "interceptOption") ?? "RETAIL";
@@ -84,7 +77,7 @@ namespace TelleTraBackend
                     .Where(l => l.Country == (Backend.Text(search, "addressInfo.countryCode") ?? "US")
                         && ((accessPoints && l.AccessPointId != null) || (stores && (l.Type == "001" || l.Type == "002")))
                         && !(filters.Contains("STAFFED_LOCATIONS_ONLY") && l.Type == "019") && (!filters.Contains("LOCKER_LOCATIONS_ONLY") || l.Type == "019"))
-                    .Select(l => (Location: l, Miles: Distance(place.Latitude, place.Longitude, l.Latitude, l.Longitude)))
+                    .Select(l => (Location: l, Miles: LocatorEndpoints.Distance(place.Latitude, place.Longitude, l.Latitude, l.Longitude)))
                     .Where(p => p.Miles <= radius).OrderBy(p => p.Miles).Take(maximum).ToList();
                 if (found.Count == 0)
                     return DeliveryInterceptEndpoints.Refuse("900", "No locations were found.");

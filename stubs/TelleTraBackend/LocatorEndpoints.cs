@@ -54,7 +54,7 @@ namespace TelleTraBackend
                 {
                     string line = Backend.Text(origin, "AddressKeyFormat.SingleLineAddress")?.Trim().ToUpperInvariant();
                     Place place = string.IsNullOrEmpty(line) ? null
-                        : state.Places.FirstOrDefault(p => p.Names.Any(name => line.Contains(name)));
+                        : state.PlaceIn(line);
                     // The pickup-location variant names an access point and no address: the search starts there.
                     string pointId = Backend.Text(request, "LocationSearchCriteria.AccessPointSearch.PublicAccessPointID");
                     Location point = place == null && pointId != null ? state.Locations.FirstOrDefault(l => l.AccessPointId == pointId) : null;
@@ -238,7 +238,7 @@ namespace TelleTraBackend
         private static string Text(double value) => value.ToString("0.0000", CultureInfo.InvariantCulture);
 
         /// <summary>Great-circle distance in miles.</summary>
-        private static double Distance(double lat1, double lon1, double lat2, double lon2)
+        public static double Distance(double lat1, double lon1, double lat2, double lon2)
         {
             double rad = Math.PI / 180;
             double a = Math.Pow(Math.Sin((lat2 - lat1) * rad / 2), 2)

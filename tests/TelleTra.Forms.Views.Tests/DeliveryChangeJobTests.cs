@@ -87,7 +87,7 @@ namespace TelleTra.Forms.Views.Tests
                 Assert.Null((await Track(InTransit)).MyChoiceResponse.DeliveryInstructions.SecurityCodeExists);
 
                 var refused = await Assert.ThrowsAnyAsync<System.Exception>(() => Submit("12"));
-                Assert.Contains("505", refused.GetType().GetProperty("Content")?.GetValue(refused) as string ?? refused.Message);
+                Assert.Contains("505", Refusal(refused));
             }
         }
 
@@ -110,7 +110,7 @@ namespace TelleTra.Forms.Views.Tests
                 Assert.Contains("DALSALOR SurePost", next.ServiceUpgradeText);
                 Assert.False(next.Eligibility.UpgradeDCO || next.Eligibility.UpgradeGround);
                 var refused = await Assert.ThrowsAnyAsync<System.Exception>(() => mccl.SubmitUpradeSurePostPackageAsync(request, Headers(), url));
-                Assert.Contains("635", refused.GetType().GetProperty("Content")?.GetValue(refused) as string ?? refused.Message);
+                Assert.Contains("635", Refusal(refused));
             }
         }
 
@@ -256,7 +256,7 @@ namespace TelleTra.Forms.Views.Tests
 
                 // A change the shipment can't take is refused with the code the screens show.
                 var refused = await Assert.ThrowsAnyAsync<System.Exception>(() => Charges(Delivered, "FD"));
-                Assert.Contains("635", refused.GetType().GetProperty("Content")?.GetValue(refused) as string ?? refused.Message);
+                Assert.Contains("635", Refusal(refused));
             }
         }
 
