@@ -272,68 +272,25 @@ namespace AccessPoint.Droid.Tests
             Assert.Equal(2, CommissionedDevice.Resolve<IMessageManager>().FillMessageDataFromDB().Count);
         }
 
-        // A driver delivers two packages: the one on its way to the access point becomes inventory,
-        // the one that is not is refused; the incremental sync brings the change to the device.
+        // A driver delivers a package not on its way to the access point: the backend refuses it
+        // and the refusal lands in the list the driver delivery screen alerts with. (The screen
+        // test submits only packages on their way.)
         [Fact]
-        public void DriverDelivery_ThenIncrementalSync()
+        public void DriverDelivery_OfAPackageNotOnItsWay_IsRefused()
         {
-            var packages = CommissionedDevice.Resolve<IPackageManager>();
-            Assert.True(CommissionedDevice.Call(() => packages.SubmitScans(new List<ScanDetails>
-            {
-                CommissionedDevice.Scan("1ZAP00103000000000", ScanModule.PackageDelivery),
-                CommissionedDevice.Scan("1ZAP00103000000082", ScanModule.PackageDelivery)
-            })));
-            Assert.Equal("READY_FOR_CONSIGNEE_PICKUP", device.Package("1ZAP00103000000000").Status);
+            Assert.True(CommissionedDevice.Call(() => CommissionedDevice.Resolve<IPackageManager>().SubmitScans(new List<ScanDetails> { CommissionedDevice.Scan("1ZAP00103000000082", ScanModule.PackageDelivery) })));
             Assert.Equal("LABEL_CREATED", device.Package("1ZAP00103000000082").Status);
             Assert.Contains("1ZAP00103000000082", PackageManager.InvalidStatusPackages);
-
-            Assert.True(CommissionedDevice.Call(() => CommissionedDevice.Resolve<ISyncManager>().PerformManualSync(false)).IsSuccessResponse);
-            Assert.Equal("03", CommissionedDevice.Resolve<IInventoryManager>().GetPackageByTrackNo("1ZAP00103000000000").PackageStatus);
         }
 
-        // A customer drops off a new package and one already dropped off here; the new one is
-        // ready for the carrier and gets its receipt, the other is reported as a duplicate.
+        // A package already dropped off here is refused by the backend and reported as a duplicate
+        // on the drop-off's complete screen. (On screen the key-in refuses it first, as the
+        // device's inventory holds it.)
         [Fact]
-        public void DropOff_WithReceipt()
+        public void DropOff_AlreadyDroppedOffHere_IsReportedAsADuplicate()
         {
-            var dropOff = CommissionedDevice.Resolve<ICustomerDropOffManager>();
-            var response = CommissionedDevice.Call(() => dropOff.SubmitScans(new List<ScanDetails>
-            {
-                CommissionedDevice.Scan("1ZAP00103000000126", ScanModule.PackageDropOff),
-                CommissionedDevice.Scan("1ZAP00103000000055", ScanModule.PackageDropOff)
-            }));
-            Assert.True(response.IsSuccessResponse);
-            Assert.Equal("READY_FOR_DALSALOR_PICKUP", device.Package("1ZAP00103000000126").Status);
+            CommissionedDevice.Call(() => CommissionedDevice.Resolve<ICustomerDropOffManager>().SubmitScans(new List<ScanDetails> { CommissionedDevice.Scan("1ZAP00103000000055", ScanModule.PackageDropOff) }));
             Assert.Contains("1ZAP00103000000055", CustomerDropOffManager.DuplicateDropOffSameAPPackages);
-
-            var receipt = CommissionedDevice.Call(() => CommissionedDevice.Resolve<IXOLTPackageManager>().GetRestReceipt(new ReceiptData
-            {
-                ServiceType = eReceiptServiceType.DROPOFF,
-                RequestType = eReceiptRequestType.PRINT,
-                TrackingNumbers = response.TrackingNumbers
-            }, "US", "false"));
-            Assert.True(receipt.IsSuccessResponse);
-            Assert.Contains("1ZAP00103000000126", System.Text.Encoding.UTF8.GetString(Convert.FromBase64String(receipt.ReceiptContent)));
-        }
-
-        // The consignee collects a package: it leaves the access point, and the answer offers
-        // MyChoice, which the enrollment then sends.
-        [Fact]
-        public void Pickup_OffersMyChoice_ThenEnrollment()
-        {
-            var pickup = CommissionedDevice.Resolve<ICustomerPickupManager>();
-            var package = CommissionedDevice.Scan("1ZAP00103000000037", ScanModule.PackagePickUp).ToPickupPackageForProcessing();
-            Assert.Equal("Dan Wu", package.ConsigneeName);
-            var response = CommissionedDevice.Run(() => pickup.SubmitPickUpPackages(new List<CPPackageData> { package }));
-            Assert.True(response.IsSuccessResponse);
-            Assert.Equal("DISPOSSESSION", device.Package("1ZAP00103000000037").Status);
-            Assert.NotNull(response.MyChoiceEnrollment);
-            Assert.Equal("Dan", response.MyChoiceEnrollment.ConsigneeFirstName);
-
-            // As the MyChoice details screen saves what the consignee typed.
-            pickup.SaveMyChoiceEnrollmentDataToDB(response.MyChoiceEnrollment, new MyChoiceEnrollment { TrackingNumber = response.MyChoiceEnrollment.TrackingNumber, FirstName = "Dan", LastName = "Wu", Email = "dan@example.com" });
-            Assert.True(CommissionedDevice.Run(() => pickup.UploadMyChoiceData()));
-            Assert.Contains(device.Backend.State.Enrollments, x => x.TrackingNumber == "1ZAP00103000000037" && x.ConsigneeEmailAddress == "dan@example.com");
         }
 
         // A package that is not waiting for its consignee cannot be collected.
@@ -344,115 +301,6 @@ namespace AccessPoint.Droid.Tests
             CommissionedDevice.Run(() => CommissionedDevice.Resolve<ICustomerPickupManager>().SubmitPickUpPackages(new List<CPPackageData> { package }));
             Assert.Contains("1ZAP00103000000019", CustomerPickupManager.InvalidStatusPackages);
             Assert.Equal("INBOUND", device.Package("1ZAP00103000000019").Status);
-        }
-
-        // Inventory search finds a package by its number (an unknown number is invalid), and its
-        // shelf location goes to the backend.
-        [Fact]
-        public void InventorySearch_AndShelfLocation()
-        {
-            var search = CommissionedDevice.Resolve<ISearchManager>();
-            var found = CommissionedDevice.Call(() => search.PerformRegularSearchAsync("1ZAP00103000000046", BarcodeType.TrackingNumber, null));
-            Assert.Equal("Carla Meyer", Assert.Single(found).ConsigneeName);
-            var unknown = CommissionedDevice.Call(() => search.PerformRegularSearchAsync("1ZAP00103000000135", BarcodeType.TrackingNumber, null));
-            Assert.Equal("09", Assert.Single(unknown).PackageStatus);
-
-            var shelf = CommissionedDevice.Call(() => CommissionedDevice.Resolve<IInventoryManager>().UpdateShelfLocation(new ShelflocationDtls { TrackingNumber = "1ZAP00103000000046", ShelfLocation = "C3" }));
-            Assert.True(shelf.IsSuccessResponse);
-            Assert.Equal("C3", device.Package("1ZAP00103000000046").ShelfLocation);
-        }
-
-        // A drop-off voided at the counter goes back to what it was before.
-        [Fact]
-        public void Void_OfADropOff_RevertsIt()
-        {
-            CommissionedDevice.Call(() => CommissionedDevice.Resolve<ICustomerDropOffManager>().SubmitScans(new List<ScanDetails> { CommissionedDevice.Scan("1ZAP00103000000144", ScanModule.PackageDropOff) }));
-            Assert.Equal("READY_FOR_DALSALOR_PICKUP", device.Package("1ZAP00103000000144").Status);
-            var cancel = CommissionedDevice.Call(() => CommissionedDevice.Resolve<ICustomerPickupManager>().SubmitCancelScan(CommissionedDevice.Scan("1ZAP00103000000144", ScanModule.CancelDropOff)));
-            Assert.True(cancel.IsSuccessResponse);
-            Assert.Equal("DROP_OFF", device.Package("1ZAP00103000000144").Status);
-            var again = CommissionedDevice.Call(() => CommissionedDevice.Resolve<ICustomerPickupManager>().SubmitCancelScan(CommissionedDevice.Scan("1ZAP00103000000144", ScanModule.CancelDropOff)));
-            Assert.False(again.IsSuccessResponse);
-        }
-
-        // Messages come down with their read flags; one marked read goes up to the backend.
-        [Fact]
-        public void Messages_RetrieveAndRead()
-        {
-            var messages = CommissionedDevice.Resolve<IMessageManager>();
-            Assert.True(CommissionedDevice.Call(() => messages.DownloadAndSaveMessages(true)));
-            var list = messages.FillMessageDataFromDB();
-            Assert.Equal(2, list.Count);
-            Assert.Equal(1, messages.GetUnReadMessageCount());
-
-            Assert.True(CommissionedDevice.Call(() => messages.UpdateMessageReadIndicator(list.First(x => x.MessageIdentifier == "101"))));
-            // The read flag goes up in the background.
-            Assert.True(AccessPointHost.Until(() => device.Backend.State.Messages.First(x => x.MsgId == "101").Read));
-            Assert.Equal(0, messages.GetUnReadMessageCount());
-        }
-
-        // Drop-off asks whether a package needs a commercial invoice.
-        [Fact]
-        public void CommercialInvoiceCheck()
-        {
-            var dropOff = CommissionedDevice.Resolve<ICustomerDropOffManager>();
-            Assert.True(CommissionedDevice.Run(() => dropOff.CommercialInvoiceRequiredSync("1ZAP00103000000073")).IsCommercialInvoiceRequired);
-            Assert.False(CommissionedDevice.Run(() => dropOff.CommercialInvoiceRequiredSync("1ZAP00103000000082")).IsCommercialInvoiceRequired);
-        }
-
-        // A smart pickup access point learns whether the carrier comes: it does while packages wait.
-        [Fact]
-        public void SmartPickupIndicator()
-        {
-            var status = CommissionedDevice.Run(() => CommissionedDevice.Resolve<ICustomerDropOffManager>().DownloadSmartPickupScheduledStatus());
-            Assert.Equal("true", status.Response.PickupScheduled);
-        }
-
-        // A shipping ticket is re-rated: its packages and the amount due; an unknown ticket is refused.
-        [Fact]
-        public void ShippingTicket_ReRate()
-        {
-            var manager = CommissionedDevice.Resolve<IShippingTicketDropOffManager>();
-            var rerate = CommissionedDevice.Run(() => manager.DownloadShippingTicket(new ScanDetails { Barcode = new BarcodeBase("ST00000001", ScanModule.ShippingTicketDropOff, BarcodeType.ShippingTicketId), ScanTime = DateTime.Now, DetectedCarriers = new List<Carrier>() }));
-            Assert.True(rerate.IsSuccessResponse);
-            Assert.Equal(2, rerate.ShippingTicketDetails.PreLabelPackages.Count);
-            Assert.Equal(18.4m, rerate.ShippingTicketDetails.PaymentRequired);
-            var unknown = CommissionedDevice.Run(() => manager.DownloadShippingTicket(new ScanDetails { Barcode = new BarcodeBase("ST00000009", ScanModule.ShippingTicketDropOff, BarcodeType.ShippingTicketId), ScanTime = DateTime.Now, DetectedCarriers = new List<Carrier>() }));
-            Assert.False(unknown.IsSuccessResponse);
-        }
-
-        // An eATN scan brings the packages behind the code.
-        [Fact]
-        public void Eatn_PackageInfo()
-        {
-            var info = CommissionedDevice.Run(() => CommissionedDevice.Resolve<ICustomerDropOffManager>().DownloadEATNPackage(new ScanDetails { Barcode = new BarcodeBase("E123456789", ScanModule.PackageDropOff, BarcodeType.eATNNumber), ScanTime = DateTime.Now, DetectedCarriers = new List<Carrier>() }));
-            Assert.True(info.IsSuccessResponse);
-            Assert.Equal(1, info.EATNDetails.PackageCount);
-        }
-
-        // A labelless return lists the access point's shippers and rates the chosen one.
-        [Fact]
-        public void LabellessReturn_Rate()
-        {
-            var manager = CommissionedDevice.Resolve<ILabellessReturnManager>();
-            var shipper = manager.GetShipperList().First(x => x.AccountInformation.AccountNumber == "S10002");
-            var rate = CommissionedDevice.Call(() => manager.GetShipperRate(shipper));
-            Assert.True(rate.IsSuccessResponse);
-            Assert.Equal(7.5m, rate.LabellessReturnDetails.PaymentReqdAmt);
-        }
-
-        // A consolidated return is validated, accepted into a carton and the carton closed.
-        [Fact]
-        public void ConsolidatedReturn_AcceptAndCloseBag()
-        {
-            var manager = CommissionedDevice.Resolve<IConsolidationManager>();
-            Assert.Equal("RMA0001", CommissionedDevice.Run(() => manager.TriggerConsolidateReturnAPICall("RMA_VALIDATION", scanContent: "1ZRMA0000000000001")).ResponseData.RMADetail.RmaId);
-            var accepted = CommissionedDevice.Run(() => manager.TriggerConsolidateReturnAPICall("RMA_ACCEPTED", trackingNumber: "1ZRMA0000000000001", rmaId: "RMA0001", sortType: "01"));
-            Assert.Equal("1", accepted.ResponseData.CartonID);
-            Assert.False(CommissionedDevice.Run(() => manager.TriggerConsolidateReturnAPICall("RMA_VALIDATION", scanContent: "1ZRMA0000000000001")).IsSuccessResponse);
-            var closed = CommissionedDevice.Run(() => manager.TriggerConsolidateReturnAPICall("CARTON_CLOSE", sortType: "01", cartonWeight: 3, uom: "LBS", cartonId: 1));
-            Assert.Equal("1", closed.ResponseData.CartonID);
-            Assert.Empty(closed.ResponseData.CartonStatus);
         }
 
         // The licensing service refuses the access licence: without a stored licence the

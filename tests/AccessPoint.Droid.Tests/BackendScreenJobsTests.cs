@@ -101,6 +101,7 @@ namespace AccessPoint.Droid.Tests
             Tap("btn_confirm");
             Assert.True(AccessPointHost.Until(() => device.Backend.State.Messages.First(x => x.MsgId == "101").Read));
             Assert.True(AccessPointHost.Until(() => !Home.FindViewById(R.Id.btn_confirm).Enabled));
+            Assert.Equal(0, CommissionedDevice.Resolve<IMessageManager>().GetUnReadMessageCount());
         }
 
         // While packages wait for the carrier, Home shows the smart pickup indicator.

@@ -1,9 +1,8 @@
 // A loopback XOLT SOAP service for the tests: records each request body and answers with the
-// response the test sets (a ScanResponse by default, or a SOAP fault with an error code).
+// response the test sets (a ScanResponse, or a SOAP fault with an error code).
 using System;
 using System.Collections.Generic;
 using System.IO;
-using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
@@ -37,11 +36,6 @@ namespace AccessPoint.Tests
         /// </summary>
         public string FaultCode { get; set; }
 
-        /// <summary>
-        /// The tracking numbers a package-information request is answered with.
-        /// </summary>
-        public List<string> PackagesBehindCode { get; } = new List<string>();
-
         public FakeXoltService(string url)
         {
             Url = url;
@@ -72,14 +66,6 @@ namespace AccessPoint.Tests
                     context.Response.StatusCode = 500;
                     var errors = new Errors { ErrorDetail = new[] { new ErrorDetailType { Severity = "Hard", Code = FaultCode, Description = "Refused" } } };
                     answer = Envelope("<soapenv:Fault><faultcode>Client</faultcode><faultstring>An exception has been raised as a result of client data.</faultstring><detail>" + Serialize(errors) + "</detail></soapenv:Fault>");
-                }
-                else if (body.Contains("GetPackageInfoRequest"))
-                {
-                    answer = Envelope(Serialize(new GetPackageInfoResponse
-                    {
-                        Response = new ResponseType { ResponseStatus = "1" },
-                        PackageInfo = PackagesBehindCode.Select(x => new PackageInfoType { TrackingNumber = new[] { new TrackingNumberType { Value = x } } }).ToArray()
-                    }));
                 }
                 else
                 {

@@ -52,22 +52,5 @@ namespace AccessPoint.Tests
                 Assert.Equal("L1", Utility.GetAccessLicenseNumber());
             }
         }
-
-        [Fact]
-        public void MessagesAreCountedUnreadUntilRead()
-        {
-            using (var host = new AppHost())
-            {
-                var repository = host.Resolve<IMesagesRepository>();
-                repository.SaveItem(new Message { MessageIdentifier = "M1", Subject = "One" });
-                repository.SaveItem(new Message { MessageIdentifier = "M2", Subject = "Two", isRead = true });
-
-                Assert.Equal(1, repository.GetUnReadMessageCount());
-                var first = repository.GetMessagebyID("M1");
-                first.isRead = true;
-                repository.SaveItem(first);
-                Assert.Equal(0, repository.GetUnReadMessageCount());
-            }
-        }
     }
 }
