@@ -138,6 +138,30 @@ namespace WIFI.Tests
         }
 
         [Fact]
+        public void UnitPage_OpenedAfterAnother_NeverShowsTheOthersReading()
+        {
+            LogIn("user", "1234");
+            Assert.True(Until(() => Top is DALSALORListView && ListModel.Total == "03"), Screen());
+            Tap("UPS-02");
+            Assert.True(Until(() => Top is DALSALORPage && (Label(Top, "Status") ?? "").Contains("Utility Fail")), Screen());
+            ActivityHost.Back();
+            Assert.True(Until(() => Top is DALSALORListView), Screen());
+
+            Tap("UPS-01");
+            Assert.True(Until(() => Top is DALSALORPage), Screen());
+            Page page = Top;
+            Assert.Equal("UPS-01", page.Title);
+            bool others = false;
+            Assert.True(Until(() =>
+            {
+                string status = Label(page, "Status") ?? "";
+                others |= status.Contains("Utility Fail");
+                return status.Contains("On-Line");
+            }), Screen());
+            Assert.False(others, "UPS-01's page showed UPS-02's reading");
+        }
+
+        [Fact]
         public void SingleConnect_ReadsTheUnitDirectly()
         {
             Type("Entry_ip", "127.0.0.1:" + host.Normal.EndPoint.Port);
@@ -146,6 +170,7 @@ namespace WIFI.Tests
 
             Assert.True(Until(() => Top is DALSALORPage), Screen());
             Page page = Top;
+            Assert.Equal("127.0.0.1:" + host.Normal.EndPoint.Port, page.Title);
             Assert.True(Until(() => Label(page, "BatteryCapacity") == "Battery Capacity : 100 %"), Screen());
             Assert.Contains("On-Line", Label(page, "Status"));
 
@@ -214,7 +239,7 @@ namespace WIFI.Tests
 
             Tap("Self Test Ten Seconds");
             Assert.True(Until(() => host.Normal.TestInProgress), Screen());
-            Assert.True(Until(() => Label(page, "Status").Contains("Test in Progress")), Screen());
+            Assert.True(Until(() => (Label(page, "Status") ?? "").Contains("Test in Progress")), Screen());
 
             Tap("Cancel Test");
             Assert.True(Until(() => !host.Normal.TestInProgress && !Label(page, "Status").Contains("Test in Progress")), Screen());

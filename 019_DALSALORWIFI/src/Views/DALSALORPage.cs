@@ -26,10 +26,12 @@ namespace DALSALOR.WIFI.Views
         private readonly Label buzzer = NewLabel("Buzzer");
         private readonly InfoPage infoPage = new InfoPage();
         private readonly CommandPage commandPage = new CommandPage();
+        // The unit read last; over the gateway each read of this unit replaces it.
+        private readonly ResponseAll lastRead = MainService.DalsalorComm.Response;
 
         public DALSALORPage()
         {
-            Title = DALSALORComm.SelectDevice;
+            Title = MainService.ConnectType == ConnectType.Server ? DALSALORComm.SelectDevice : Xamarin.Essentials.Preferences.Get("connect_ip", "");
             Children.Add(new ContentPage
             {
                 Title = "Status",
@@ -45,7 +47,6 @@ namespace DALSALOR.WIFI.Views
             });
             Children.Add(infoPage);
             Children.Add(commandPage);
-            ShowStatus();
         }
 
         private static Label NewLabel(string automationId)
@@ -75,7 +76,7 @@ namespace DALSALOR.WIFI.Views
 
         private void OnUpdate(object sender, EventArgs e)
         {
-            if (!MainService.IsConnect)
+            if (!MainService.IsConnect || MainService.ConnectType == ConnectType.Server && MainService.DalsalorComm.Response == lastRead)
                 return;
             Device.BeginInvokeOnMainThread(() =>
             {
