@@ -199,7 +199,7 @@ namespace AccessPointBackend
         /// <summary>
         /// The packages of a query changed after the request's update id (all of them on a full
         /// download), a page at a time; the answer's update id is where the next request goes on.
-        /// DROP_OFF is today's drop-offs, always whole.
+        /// DROP_OFF is today's drop-offs, always whole, and READY_FOR_DALSALOR_PICKUP leaves them out.
         /// </summary>
         Answer PackageVisibility(PackageVisibilityRequest request)
         {
@@ -208,7 +208,7 @@ namespace AccessPointBackend
             long after = long.TryParse(request.RequestUpdateID, out long id) ? id : 0;
             var matching = request.QueryType == "DROP_OFF"
                 ? State.Packages.Where(x => x.DroppedOff?.Date == DateTime.Today && x.Status == "READY_FOR_DALSALOR_PICKUP").ToList()
-                : State.Packages.Where(x => x.UpdateId > after && x.Status == (request.QueryType == "DISPOSSESSIONS" ? "DISPOSSESSION" : request.QueryType)).OrderBy(x => x.UpdateId).ToList();
+                : State.Packages.Where(x => x.UpdateId > after && x.Status == (request.QueryType == "DISPOSSESSIONS" ? "DISPOSSESSION" : request.QueryType) && (request.QueryType != "READY_FOR_DALSALOR_PICKUP" || x.DroppedOff?.Date != DateTime.Today)).OrderBy(x => x.UpdateId).ToList();
             var page = request.QueryType == "DROP_OFF" ? matching : matching.Take(PageSize).ToList();
             bool more = page.Count < matching.Count;
             return Json(new PackageVisibilityResponse

@@ -17,7 +17,7 @@ namespace AccessPoint.Droid.Tests
     /// fragments. Training mode reads the demo database and calls no backend.
     /// </summary>
     [Collection("AccessPoint")]
-    public class TrainingModeJobTests
+    public partial class TrainingModeJobTests
     {
         static HomeActivity Home => (HomeActivity)ActivityHost.CurrentActivity;
 

@@ -317,9 +317,10 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Activity
                                     break;
                                 case (int)ActionId.ACTION_DROP_OFF:
                                 case (int)ActionId.ACTION_PICK_UP:
-                                    // HandleScanDetailsReturn numbers its flows its own way: 3 drop-off, 2 pickup.
+                                case (int)ActionId.ACTION_INVENTORY:
+                                    // HandleScanDetailsReturn numbers its flows its own way: 3 drop-off, 2 pickup, 4 inventory.
                                     HandleScanDetailsReturn((List<ScanDetails>)scannedPackageList,
-                                    requestCode == (int)ActionId.ACTION_DROP_OFF ? 3 : 2, resultLit);
+                                    requestCode == (int)ActionId.ACTION_DROP_OFF ? 3 : requestCode == (int)ActionId.ACTION_PICK_UP ? 2 : 4, resultLit);
                                     break;
 
                                 case (int)ActionId.ACTION_EATN:

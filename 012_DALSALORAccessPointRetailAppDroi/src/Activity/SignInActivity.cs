@@ -95,7 +95,8 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Activity
                 }
                 if (syncManager.GetAccessPointState() == ProgramState.PENDING)
                 {
-                    HandleAlertResponse(response?.ErrorMessage ?? Resources.GetString(Resource.String.alert_message_network_failure));
+                    // As HomeActivity shows a failed sync: the code's own text, else the generic one.
+                    HandleAlertResponse(App.Container.Resolve<IFileManager>().GetLocalizedMessage(response?.ErrorCode));
                     return;
                 }
             }

@@ -4,7 +4,7 @@ using Android.Content;
 namespace DALSALOR.AccessPoint.RetailApp.Droid.CustomControl
 {
     /// <summary>
-    /// Pickup search by customer name or by tracking number.
+    /// Pickup or inventory search by customer name or by tracking number.
     /// </summary>
     public class CustomSearchOptionsAlert : CustomRadioOptionsAlert
     {
@@ -13,7 +13,16 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.CustomControl
         {
         }
 
-        public void SetupSearchOptionClick(EventHandler handler) => SetupClick(handler);
+        public void SetupSearchOptionClick(EventHandler handler)
+        {
+            // The inventory search checks the two options under its own ids.
+            if (handler.Target is Fragments.InventorySearchFragment)
+            {
+                FindViewById(Resource.Id.rbtnShipperName).Id = Resource.Id.ship_customer_radioId;
+                FindViewById(Resource.Id.rbtnTrackingNumber).Id = Resource.Id.tracking_num_radioId;
+            }
+            SetupClick(handler);
+        }
 
         public void SetupSelectedOption(PickUpSearchType type) =>
             Select(type == PickUpSearchType.TrackingNumber ? Resource.Id.rbtnTrackingNumber : Resource.Id.rbtnShipperName);
