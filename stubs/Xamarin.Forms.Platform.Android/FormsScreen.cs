@@ -149,10 +149,6 @@ namespace Xamarin.Forms.Platform.Android
 					.Concat (new [] { list.FooterElement }.SelectMany (f => f == null ? Enumerable.Empty<(Node, int)> () : WalkElement (f, inner, names)));
 				foreach (var x in rows)
 					yield return x;
-				// A footer view (controls under the rows) is on the screen too.
-				if (lv.Footer is Element footer)
-					foreach (var x in WalkElement (footer, inner, names))
-						yield return x;
 				yield break;
 			}
 			if (e is ItemsView iv) {
@@ -402,6 +398,9 @@ namespace Xamarin.Forms.Platform.Android
 				return false;
 			// A field made of several views (a label, an entry, buttons) takes the text in its entry.
 			var element = node.Element is Layout ? Descendants (node.Element).OfType<InputView> ().FirstOrDefault () ?? node.Element : node.Element;
+			// As with a tap, a disabled field or entry takes no input.
+			if (node.Element is VisualElement target && !target.IsEnabled || element is VisualElement ve && !ve.IsEnabled)
+				return true;
 			// A TEXT that ends with a newline ends with the Enter key (a keyboard's Done or Search):
 			// an entry raises Completed, a search bar searches; alone it leaves the text as it is.
 			bool enter = text.EndsWith ("\n", StringComparison.Ordinal) && !(element is Editor);
@@ -440,9 +439,11 @@ namespace Xamarin.Forms.Platform.Android
 				sw.IsToggled = text == "on" || text == "true";
 				return true;
 			case View field when Descendants (field).OfType<InputView> ().FirstOrDefault () is InputView inner:
-				// A form field control: its text goes into the entry it holds.
-				inner.Focus ();
-				inner.Text = text;
+				// A form field control: its text goes into the entry it holds, if that is enabled.
+				if (inner.IsEnabled) {
+					inner.Focus ();
+					inner.Text = text;
+				}
 				return true;
 			}
 			return false;
