@@ -351,6 +351,9 @@ namespace DALSALOR.TelleTra.Forms.Common.UserControls
                     field.Keyboard = ToKeyboard(data.Keyboard);
                 if (data.AutoCapitalization != AutoCapitalizationOption.None)
                     field.AutoCapitalization = data.AutoCapitalization;
+                // The field's name is its hint, unless the page gives one.
+                if (field.Placeholder == null)
+                    field.Placeholder = data.Name;
                 field.Text = data.Value?.ToString();
                 field.ErrorMessage = data.UserMessage;
                 field.WatchValue(data.Value);

@@ -180,12 +180,12 @@ namespace DALSALOR.TelleTra.Forms.Views.Navigation
         }
 
         /// <summary>
-        /// A tracking call to action opens the package, a web one its follow-my-delivery page; the
-        /// MyChoice ones open the settings.
+        /// A tracking call to action (or a link's TRACK action) opens the package, a web one its
+        /// follow-my-delivery page; the MyChoice ones open the settings.
         /// </summary>
         private async Task OpenIntentAsync(IntentInformation intent)
         {
-            switch (intent.CallToActionType)
+            switch (intent.CallToAction == CallToAction.TRACK ? CallToActionType.TRACKING : intent.CallToActionType)
             {
                 case CallToActionType.TRACKING:
                 case CallToActionType.PACKAGE:

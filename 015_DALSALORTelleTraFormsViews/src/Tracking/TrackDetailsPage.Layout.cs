@@ -1,3 +1,4 @@
+using DALSALOR.TelleTra.Forms.Common.Converters;
 using DALSALOR.TelleTra.PCL.Resources.Resx;
 using Xamarin.Forms;
 
@@ -22,7 +23,7 @@ namespace DALSALOR.TelleTra.Forms.Views.Tracking
             var status = new Label { AutomationId = "StatusDescription", FontAttributes = FontAttributes.Bold };
             status.SetBinding(Label.TextProperty, "StatusDescription");
             var deliveryDate = new Label { AutomationId = "DeliveryDate" };
-            deliveryDate.SetBinding(Label.TextProperty, "DeliveryDate");
+            deliveryDate.SetBinding(Label.TextProperty, "DeliveryDate", converter: new DateConverter());
             var serviceUpgrade = new Label { AutomationId = "ServiceUpgradeMessage" };
             serviceUpgrade.SetBinding(Label.TextProperty, "ServiceUpgradeMessage");
 
@@ -42,7 +43,7 @@ namespace DALSALOR.TelleTra.Forms.Views.Tracking
                 var activity = new Label();
                 activity.SetBinding(Label.TextProperty, new MultiBinding
                 {
-                    Bindings = { new Binding("Date"), new Binding("Time"), new Binding("PackageProgressAddress"), new Binding("Status") },
+                    Bindings = { new Binding("Date", converter: new DateConverter()), new Binding("Time", converter: new TimeConverter()), new Binding("PackageProgressAddress"), new Binding("Status") },
                     StringFormat = "{0} {1} {2}: {3}"
                 });
                 return activity;

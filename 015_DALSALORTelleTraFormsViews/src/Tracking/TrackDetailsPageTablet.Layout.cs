@@ -1,3 +1,4 @@
+using DALSALOR.TelleTra.Forms.Common.Converters;
 using DALSALOR.TelleTra.Forms.Common.UserControls;
 using DALSALOR.TelleTra.PCL.Resources.Resx;
 using Xamarin.Forms;
@@ -22,7 +23,7 @@ namespace DALSALOR.TelleTra.Forms.Views.Tracking
             var status = new Label { AutomationId = "StatusDescription", FontAttributes = FontAttributes.Bold };
             status.SetBinding(Label.TextProperty, "StatusDescription");
             var deliveryDate = new Label { AutomationId = "DeliveryDate" };
-            deliveryDate.SetBinding(Label.TextProperty, "DeliveryDate");
+            deliveryDate.SetBinding(Label.TextProperty, "DeliveryDate", converter: new DateConverter());
 
             ProgressToggle = new ButtonExt { Text = AppStringResources.expand_progress, AutomationId = "ProgressToggle" };
             var progress = new Label { AutomationId = "PackageProgressText" };

@@ -125,7 +125,9 @@ namespace DALSALOR.TelleTra.PCL.Services.Models.Common
 
                 // Notification has priority: when a context is in both option sets, the reset
                 // branch is not reached.
-                if (ErrorNotificationOptions != UIValidationContext.Any && arg.ValidationContext != UIValidationContext.Any && ErrorNotificationOptions.HasFlag (arg.ValidationContext)) {
+                // None, the context a field starts in, is checked but, like Any, neither sets nor clears
+                // the message (HasFlag(None) holds for every option set).
+                if (ErrorNotificationOptions != UIValidationContext.Any && arg.ValidationContext != UIValidationContext.Any && arg.ValidationContext != UIValidationContext.None && ErrorNotificationOptions.HasFlag (arg.ValidationContext)) {
                     //Error Notification
                     if (HandlerType == FieldHandlerType.NullOrEmptyChecker) {
                         // Here res true means empty, so the message appears only for an empty
@@ -144,7 +146,7 @@ namespace DALSALOR.TelleTra.PCL.Services.Models.Common
                         }
                     }
 
-                } else if (ErrorResetOptions != UIValidationContext.Any && arg.ValidationContext != UIValidationContext.Any && ErrorResetOptions.HasFlag (arg.ValidationContext)) {
+                } else if (ErrorResetOptions != UIValidationContext.Any && arg.ValidationContext != UIValidationContext.Any && arg.ValidationContext != UIValidationContext.None && ErrorResetOptions.HasFlag (arg.ValidationContext)) {
 
                     arg.UserMessage = null;
                 }

@@ -109,7 +109,8 @@ namespace DALSALOR.TelleTra.PCL.Services.Models.Common
         { }
 
         /// <summary>
-        /// Field set up by its placeholder, a required flag, an input mask, the null-or-empty
+        /// Field set up by its placeholder (its Name, where the first commit's callers put a field's
+        /// hint), a required flag, an input mask, the null-or-empty
         /// checker run on focus changes and the validator of the input. clearInput empties the
         /// starting value; preventUserInput and enabledInView decide whether the field can be
         /// edited. The picker and dependency arguments are not used by this field.
@@ -133,7 +134,7 @@ namespace DALSALOR.TelleTra.PCL.Services.Models.Common
             Func<IValidationFieldData, Task<bool>> validateFocusedHandler = null,
             Func<IValidationFieldData, Task<bool>> validateInputHandler = null) :
             this(
-                description: placeHolder,
+                name: placeHolder,
                 value: clearInput ? default(TValueType) : rawValue,
                 isEnabled: enabledInView,
                 maxLength: maxLength,
