@@ -539,6 +539,10 @@ namespace AccessPointBackend
                 ?? scan?.PackageInfo?.FirstOrDefault()?.StickerNumber
                 ?? scan?.PackageInfo?.FirstOrDefault()?.TrackingNumber?.FirstOrDefault()?.Value
                 ?? scan?.ID?.FirstOrDefault(x => x.Type != "01")?.Value;
+            // A labelless return to print comes without a package: its number is made here, on the
+            // shipper's account, and the drop-off below gives it its label.
+            if (string.IsNullOrEmpty(number) && scan?.ShipperInfo?.ShipperInformation != null && scan.PrintIndicator == "Y")
+                number = TrackingNumber(scan.ShipperInfo.ShipperInformation.AccountNumber + "90" + (State.Packages.Count + 1).ToString("D7", CultureInfo.InvariantCulture));
             if (string.IsNullOrEmpty(number))
                 return Fault("120100", "No package in the scan");
             var package = Find(number);
@@ -644,6 +648,11 @@ namespace AccessPointBackend
             package.Status = status;
             package.UpdateId = State.Touch();
         }
+
+        // 1Z, the number and its check digit: letters count as digits (A 2, B 3, ... I 0, J 1, ...),
+        // every second one twice, and the digit tops the sum up to a multiple of ten.
+        static string TrackingNumber(string number) =>
+            "1Z" + number + (10 - number.Select((c, i) => (char.IsDigit(c) ? c - '0' : (char.ToUpperInvariant(c) - 'A' + 2) % 10) * (i % 2 + 1)).Sum() % 10) % 10;
 
         static string Label(string text) =>
             Convert.ToBase64String(Encoding.UTF8.GetBytes("^XA^CF0,40^FO20,20^FD" + text + "^FS^XZ"));

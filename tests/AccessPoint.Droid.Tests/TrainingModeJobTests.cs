@@ -291,7 +291,7 @@ namespace AccessPoint.Droid.Tests
                 // taken as a return; then the polybag label it goes into.
                 Scan("mainScanFlottingButton", false, "E4097379089");
                 Assert.Equal("1ZX5R6611307693115", Text(R.Id.TrackingNumber));
-                Scan("scan button", false, "1Z999AA10123456784");
+                Scan("scan button", false, "ZA0000000008");
                 Tap("BtnDone");
                 Assert.NotNull(Shown(R.Id.btnGetReciept));
                 Tap("btnDone");
@@ -375,7 +375,7 @@ namespace AccessPoint.Droid.Tests
         [Fact]
         public void Eatn_Submitted_PrintsItsLabelOnTheWifiPrinter()
         {
-            // A ZPL label printer on the loopback print port (the PrintServerIp default): it
+            // A ZPL label printer on the loopback print port (where network discovery finds it): it
             // answers the language query and keeps what it is sent.
             using var printer = new AccessPoint.Tests.FakeLabelPrinter("zpl", 9100);
             StartTraining();
@@ -386,6 +386,54 @@ namespace AccessPoint.Droid.Tests
                 Tap("ContinueButton", "button_eatn_package_submit");
                 Assert.True(AccessPointHost.Until(() => printer.Printed.Contains("^XZ"), 30));
                 AccessPointHost.Until(() => ActivityHost.Dialogs.All(d => !(d is CustomProgressDialog)), 5);
+            }
+            finally
+            {
+                SignOut();
+            }
+        }
+
+        [Fact]
+        public void DriverDelivery_DeliveredPackage_WaitsForItsConsigneeInPickup()
+        {
+            StartTraining();
+            try
+            {
+                Drawer("nav_home");
+                Scan("ivSmartscan", false, "1ZTRN0010300301004");
+                Tap("signSubmit");
+                Assert.NotNull(Shown(R.Id.ivSmartscan));
+                Drawer("nav_pickup");
+                Assert.True(AccessPointHost.Until(() => ActivityHost.FindView(Home.ContentView, "1ZTRN0010300301004") != null));
+            }
+            finally
+            {
+                SignOut();
+            }
+        }
+
+        [Fact]
+        public void ConsolidatedReturns_PolybagLabel_IsCheckedAsAPreLabel()
+        {
+            StartTraining();
+            try
+            {
+                Drawer("menu_consolidate_return");
+                Scan("mainScanFlottingButton", false, "E4097379089");
+                // A label with a wrong check digit is refused on the scan screen; the right one is
+                // taken.
+                Tap("scan button");
+                Assert.True(AccessPointHost.Until(() => ActivityHost.CurrentActivity is ScanActivity));
+                Tap("scanKeyInButton");
+                Assert.True(ActivityHost.Type("package_ref_no", "ZA0000000009"));
+                Tap("bAddItem");
+                Assert.True(AccessPointHost.Until(() => ActivityHost.Dialogs.Any(d => d is CustomAlertDialog)));
+                Assert.IsType<ScanActivity>(ActivityHost.CurrentActivity);
+                AccessPointHost.DismissAlerts();
+                Assert.True(ActivityHost.Type("package_ref_no", "ZA0000000008"));
+                Tap("bAddItem");
+                Assert.True(AccessPointHost.Until(() => ActivityHost.CurrentActivity is HomeActivity));
+                Assert.NotNull(Shown(R.Id.BtnDone));
             }
             finally
             {

@@ -1,10 +1,10 @@
 namespace DALSALOR.AccessPoint.RetailApp.Utils
 {
     /// <summary>
-    /// Sub status set on a package picked up by the carrier.
+    /// Sub status set on a package delivered by the driver: ready for its consignee's pickup (03).
     /// </summary>
     public enum PackageSubStatus
     {
-        Pickup = 2
+        Pickup = 3
     }
 }

@@ -113,7 +113,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments.Base
             }
         }
 
-        public void Print(Android.Content.Context context, string printFileName, List<string> labelList, bool isPdfPrinting = true)
+        public void Print(Android.Content.Context context, string printFileName, List<string> labelList, bool isPdfPrinting = false)
         {
             // Thermal printers (ZPL or EPL) go through discovery and the callback. Report prints
             // and every other label format fall through to Android system printing below.
