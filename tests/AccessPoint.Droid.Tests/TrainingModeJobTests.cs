@@ -219,6 +219,23 @@ namespace AccessPoint.Droid.Tests
         }
 
         [Fact]
+        public void DropOff_ShippingTicket_OpensItsDetailsWithThePaymentDue()
+        {
+            StartTraining();
+            try
+            {
+                Drawer("nav_customerdropoff");
+                Scan("mainScanFlottingButton", true, "86816399");
+                Assert.Equal("86816399", Text(R.Id.ShippingTicketId));
+                Assert.Equal("25.25 USD", Text(R.Id.shipmentPaymentValue));
+            }
+            finally
+            {
+                SignOut();
+            }
+        }
+
+        [Fact]
         public void Pickup_TickedPackage_IsScannedForRelease()
         {
             StartTraining();

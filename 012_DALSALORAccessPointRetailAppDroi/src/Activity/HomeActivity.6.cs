@@ -318,6 +318,9 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Activity
                                 case (int)ActionId.ACTION_DROP_OFF:
                                 case (int)ActionId.ACTION_PICK_UP:
                                 case (int)ActionId.ACTION_INVENTORY:
+                                    // A drop-off scan gives back an eATN or a shipping ticket as the print label scan does.
+                                    if (requestCode == (int)ActionId.ACTION_DROP_OFF && (resultType == "SCAN_EATN" || resultType == "SCAN_SHIPPING_TICKET"))
+                                        goto case (int)ActionId.ACTION_EATN;
                                     // HandleScanDetailsReturn numbers its flows its own way: 3 drop-off, 2 pickup, 4 inventory.
                                     HandleScanDetailsReturn((List<ScanDetails>)scannedPackageList,
                                     requestCode == (int)ActionId.ACTION_DROP_OFF ? 3 : requestCode == (int)ActionId.ACTION_PICK_UP ? 2 : 4, resultLit);
