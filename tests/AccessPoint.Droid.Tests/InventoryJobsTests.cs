@@ -1,4 +1,6 @@
+using Android.App;
 using Android.Views;
+using Android.Widget;
 using DALSALOR.AccessPoint.RetailApp.Droid.CustomControl;
 using Xunit;
 using R = DALSALOR.AccessPoint.RetailApp.Droid.Resource;
@@ -20,6 +22,11 @@ namespace AccessPoint.Droid.Tests
                 Tap("searchFilterButton", "search_filter_button_id");
                 Scan("tracking_num_radioId", false, "1ZTRN0010300401003");
                 Assert.Equal("1ZTRN0010300401003", ((CustomSearchEditText)Shown(R.Id.inventory_search_text_id)).GetText());
+                // The search lists that package alone.
+                Tap(Application.Context.GetString(R.String.search_button));
+                var list = (ViewGroup)Shown(R.Id.inventory_packages_listview_id);
+                Assert.True(AccessPointHost.Until(() => list.ChildCount == 1));
+                Assert.Equal("1ZTRN0010300401003", ((TextView)list.GetChildAt(0).FindViewById(R.Id.textview_trackingnumber)).Text);
             }
             finally
             {

@@ -107,6 +107,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Utils
         TRACKING = TrackingNumber,
         Tracking = TrackingNumber,
         TrackingNo = TrackingNumber,
+        Eatn = TrackingNumber, // the inventory search's tracking number, searched and given its carriers as one
         ShippingTicket = ShippingTicketId,
         SHIPPING_TICKET = ShippingTicketId,
         ShippingTicketID = ShippingTicketId,
@@ -114,7 +115,6 @@ namespace DALSALOR.AccessPoint.RetailApp.Utils
         Prelabel = PreLabelPackageId,
         PPATN = PpATNNumber,
         EATN = eATNNumber,
-        Eatn = eATNNumber,
         EATNPackage = eATNNumber,
         /// <summary>
         /// Kinds of code the scanners report that the access point does not validate itself
