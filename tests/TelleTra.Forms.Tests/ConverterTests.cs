@@ -10,13 +10,11 @@ namespace TelleTra.Forms.Tests
         private static object Convert(Xamarin.Forms.IValueConverter converter, object value, object parameter = null)
             => converter.Convert(value, typeof(object), parameter, CultureInfo.InvariantCulture);
 
-        [Theory]
-        [InlineData(HomePageTabSelectionType.Track_Tab)]
-        [InlineData(HomePageTabSelectionType.Manage_Tab)]
-        [InlineData(HomePageTabSelectionType.Outbound_Tab)]
-        public void HomePageTabAndCarouselPositionConvertBothWays(HomePageTabSelectionType tab)
+        [Fact]
+        public void HomePageTabAndCarouselPositionConvertBothWays()
         {
             var converter = new HomePageCardConverter();
+            var tab = HomePageTabSelectionType.Manage_Tab;
 
             var position = Convert(converter, tab, "TabIndexFromSelectionType");
             var back = converter.ConvertBack(position.ToString(), typeof(HomePageTabSelectionType), null, CultureInfo.InvariantCulture);

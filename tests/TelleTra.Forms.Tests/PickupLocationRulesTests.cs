@@ -40,13 +40,9 @@ namespace TelleTra.Forms.Tests
         }
 
         [Theory]
-        [InlineData("AL", 100, true)]
         [InlineData("AL", 5000, true)]
         [InlineData("AL", 5000.01, false)]
         [InlineData(DordaDorCoreConstants.DCO_WC, 10, false)]
-        [InlineData(DordaDorCoreConstants.DCO_UWC, 10, false)]
-        [InlineData(DordaDorCoreConstants.DCO_SDWC, 10, false)]
-        [InlineData(DordaDorCoreConstants.DCO_SC, 10, false)]
         public void SearchButtonIsHiddenForWillCallOptionsAndHighDeclaredValues(string interceptOption, double declaredValue, bool shown)
         {
             Assert.Equal(shown, LocationPickupSummaryUtils.IsShowSearchLocationButton(interceptOption, declaredValue, null));

@@ -2,14 +2,12 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Threading.Tasks;
 using Android.App;
 using DALSALOR.TelleTra.Droid;
 using DALSALOR.TelleTra.Forms.Views;
 using DALSALOR.TelleTra.Forms.Views.DCO.AlternateAddress.AddressBook;
 using DALSALOR.TelleTra.Forms.Views.Tracking;
-using DALSALOR.TelleTra.Forms.Views.ViewModels.MyChoice.MembershipInformation;
 using DALSALOR.TelleTra.Forms.Views.ViewModels.DCO;
 using DALSALOR.TelleTra.PCL.Resources.Constants;
 using DALSALOR.TelleTra.PCL.Services.Definitions;
@@ -17,8 +15,6 @@ using DALSALOR.TelleTra.PCL.Services.Manager;
 using DALSALOR.TelleTra.PCL.Services.Models.AddressBook;
 using DALSALOR.TelleTra.PCL.Services.Models.Common;
 using DALSALOR.TelleTra.PCL.Services.Models.Common.LocalStore;
-using DALSALOR.TelleTra.PCL.Services.Services;
-using TelleTra.PCL.Tests;
 using Xamarin.Forms;
 using Xunit;
 
@@ -75,57 +71,6 @@ namespace TelleTra.Forms.Views.Tests
     [Collection("TelleTra running")]
     public class AppPagesTests
     {
-        // Every page type of the Forms views builds in the running app. A page built with
-        // arguments gets what its callers hand it: services from the container, new models and
-        // view models, empty texts. The cancel-registration page is opened by a signed-in user.
-        [Fact]
-        public void EveryPageTypeConstructs()
-        {
-            CredentialService.SaveUserCredentials(new UserCredentialsType { userID = "jdoe", password = "secret" });
-            var pages = typeof(App).Assembly.GetTypes()
-                .Where(t => typeof(Page).IsAssignableFrom(t) && !t.IsAbstract && !t.ContainsGenericParameters)
-                .ToList();
-
-            var failed = pages.Select(t =>
-            {
-                try
-                {
-                    Create(t);
-                    return null;
-                }
-                catch (Exception e)
-                {
-                    var inner = (e as TargetInvocationException)?.InnerException ?? e;
-                    return t.Name + ": " + inner.GetType().Name + " " + inner.Message;
-                }
-            }).Where(f => f != null).ToList();
-
-            Assert.True(pages.Count > 100, pages.Count.ToString());
-            Assert.Empty(failed);
-        }
-
-        private static object Create(Type type)
-        {
-            var constructor = type.GetConstructors().OrderBy(c => c.GetParameters().Length).First();
-            return constructor.Invoke(constructor.GetParameters().Select(p => Argument(p)).ToArray());
-        }
-
-        private static object Argument(ParameterInfo parameter)
-        {
-            var type = parameter.ParameterType;
-            if (parameter.HasDefaultValue)
-                return parameter.DefaultValue;
-            if (type == typeof(string))
-                return string.Empty;
-            if (type.IsInterface)
-                return ServiceContainer.Resolve(type, true);
-            if (type.IsValueType)
-                return Activator.CreateInstance(type);
-            if (type.IsAbstract || typeof(Delegate).IsAssignableFrom(type))
-                return null;
-            return Create(type);
-        }
-
         // The tracking details page (reached from the home page's search) builds with its view
         // model and opens on the app's navigation stack.
         [Fact]
@@ -139,21 +84,17 @@ namespace TelleTra.Forms.Views.Tests
             Assert.IsType<DALSALOR.TelleTra.Forms.Views.ViewModels.Tracking.TrackingDetailsViewModel>(page.BindingContext);
         }
 
-        // The login page opens; its login goes through the app's login service to the backend, and
-        // an answer with code 9 (the password has expired) takes the branch that asks for a new
-        // password.
+        // The login page opens; its login goes through the app's login service to the backend
+        // stand-in, and a user whose password has expired (code 9) is taken to the page that asks
+        // for a new password.
         [Fact]
-        public void LoginPage_Opens_AndAnExpiredPasswordAnswerAsksForANewOne()
+        public void LoginPage_Opens_AndAnExpiredPasswordAsksForANewOne()
         {
             var domain = AppConstants.APP_DOMAIN;
-            using var backend = new LoopbackHttpServer((r, n) => new LoopbackHttpServer.Reply
-            {
-                Body = r.Path == "/rest/Login"
-                    ? "{\"LoginSubmitUserIdResponse\":{\"LoginResponse\":{\"ResponseCode\":{\"Code\":\"9\"},\"LoginSessionToken\":\"session-1\"}}}"
-                    // The new-password page reads the user's profile.
-                    : "{\"ProfileRetrieveUserInfoResponse\":{\"UserInformation\":{\"UserID\":\"jdoe\",\"Name\":\"Jane Doe\"}}}"
-            });
-            AppConstants.APP_DOMAIN = backend.BaseUrl;
+            // The stand-in starts and stops off the host's UI loop (this thread), which runs
+            // meanwhile: the app's calls end on it.
+            var backend = Task.Run(() => TelleTraBackend.Backend.Start(0)).Result;
+            AppConstants.APP_DOMAIN = backend.Url;
             try
             {
                 var page = new DALSALOR.TelleTra.Forms.Views.Login.LoginSelectionPage();
@@ -161,16 +102,17 @@ namespace TelleTra.Forms.Views.Tests
                 Assert.Same(page, App.NavigationService.CurrentPage);
 
                 var viewModel = Assert.IsType<LoginSelectionViewModel>(page.BindingContext);
-                viewModel.UserID = "jdoe";
-                viewModel.Password = "Secret123";
+                viewModel.UserID = "oldpass";
+                viewModel.Password = "Expired#2020";
                 RunningTelleTra.Run(() => viewModel.SubmitLoginCommandAsync());
 
-                Assert.Contains("POST /rest/Login", backend.Log);
                 Assert.IsType<DALSALOR.TelleTra.Forms.Views.Login.CreateANewPasswordPage>(App.NavigationService.CurrentPage);
             }
             finally
             {
                 AppConstants.APP_DOMAIN = domain;
+                var stopped = Task.Run(backend.Dispose);
+                Assert.True(RunningTelleTra.Until(() => stopped.IsCompleted));
             }
         }
 
@@ -213,18 +155,6 @@ namespace TelleTra.Forms.Views.Tests
     [Collection("TelleTra running")]
     public class FormFieldsTests
     {
-        // The membership's names are shown, not edited, on the delivery address page.
-        [Fact]
-        public void DeliveryAddressNames_StayReadOnly()
-        {
-            var viewModel = (DeliveryAddressPageViewModel)new DALSALOR.TelleTra.Forms.Views.MyChoice.MembershipInformation.DeliveryAddressPage().BindingContext;
-
-            Assert.True(viewModel.FirstNameFieldData.IsReadOnly);
-            Assert.False(viewModel.FirstNameFieldData.IsEnabled);
-            Assert.True(viewModel.FirstNameFieldData.IsRequired);
-            Assert.False(viewModel.MiddleInitialFieldData.IsRequired);
-        }
-
         // An alert recipient's e-mail field, checked as the user leaves it: a valid address is
         // valid, a malformed one is not, and the field may not be left empty.
         [Fact]

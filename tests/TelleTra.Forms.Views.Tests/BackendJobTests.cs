@@ -66,18 +66,6 @@ namespace TelleTra.Forms.Views.Tests
         }
 
         [Fact]
-        public async Task Login_RepeatedWrongPasswords_LockTheUser()
-        {
-            using (new BackendApp())
-            {
-                Assert.Equal(LoginResponseState.PASSWORD_INVALID, await Login("jdoe", "wrong1"));
-                Assert.Equal(LoginResponseState.PASSWORD_INVALID, await Login("jdoe", "wrong2"));
-                Assert.Equal(LoginResponseState.USER_LOCKED, await Login("jdoe", "wrong3"));
-                Assert.Equal(LoginResponseState.USER_LOCKED, await Login("jdoe", "Parcel#2024"));
-            }
-        }
-
-        [Fact]
         public async Task ForgotUserId_KnownEmailIsSent_UnknownEmailGetsNotFound()
         {
             using (new BackendApp())

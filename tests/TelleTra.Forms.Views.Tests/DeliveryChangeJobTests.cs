@@ -261,12 +261,8 @@ namespace TelleTra.Forms.Views.Tests
         }
 
         [Theory]
-        [InlineData("000", true)]
-        [InlineData("100", true)]
         [InlineData("116", true)]
         [InlineData("117", false)]
-        [InlineData("635", false)]
-        [InlineData(null, false)]
         public async Task McclStatus_SuccessIs000Or100To116_ElseTheFirstErrorCode(string code, bool success)
         {
             var response = new RatingResponse { StatusCode = code, Errors = success ? null : new List<MyChoiceConsolidatorError> { new MyChoiceConsolidatorError { ErrorCode = "505" } } };

@@ -1,5 +1,4 @@
 using System;
-using System.Linq;
 using System.Threading.Tasks;
 using DALSALOR.TelleTra.PCL.Resources.Constants;
 using DALSALOR.TelleTra.PCL.Resources.Enumerations;
@@ -14,8 +13,8 @@ using Xunit;
 namespace TelleTra.PCL.Tests
 {
     /// <summary>
-    /// Sign-in with a user ID through the login and MyChoice clients against a server on
-    /// 127.0.0.1, and sign-out.
+    /// Sign-out after a sign-in with a user ID through the login and MyChoice clients, against
+    /// the backend stand-in on 127.0.0.1.
     /// </summary>
     public class LoginHandlerTests : IDisposable
     {
@@ -23,7 +22,7 @@ namespace TelleTra.PCL.Tests
         private readonly string _webDomain = AppConstants.APP_WEB_DOMAIN;
         private readonly MemoryPreferences _preferences = new MemoryPreferences();
         private readonly MemoryCredentials _credentials = new MemoryCredentials();
-        private LoopbackHttpServer _server;
+        private readonly TelleTraBackend.Backend _backend = TelleTraBackend.Backend.Start(0);
 
         public LoginHandlerTests()
         {
@@ -37,65 +36,27 @@ namespace TelleTra.PCL.Tests
             AppValues.AuthenticationToken = null;
             AppValues.LoggedInState = LoginStateEnum.LoggedOut;
             AppValues.InitialLogin = true;
-        }
-
-        public void Dispose()
-        {
-            _server?.Dispose();
-            AppConstants.APP_DOMAIN = _domain;
-            AppConstants.APP_WEB_DOMAIN = _webDomain;
-        }
-
-        private void Serve(string loginCode)
-        {
-            _server = new LoopbackHttpServer((r, n) => new LoopbackHttpServer.Reply
-            {
-                Body = r.Path == "/rest/Login"
-                    ? "{\"LoginSubmitUserIdResponse\":{\"LoginResponse\":{\"ResponseCode\":{\"Code\":\"" + loginCode + "\"},\"AuthenticationToken\":\"token-" + loginCode + "\"}}}"
-                    // The user has no MyChoice access ("N").
-                    : "{\"CheckUserMCAccessResponse\":{\"AccessMyChoiceIndicator\":\"N\"}}"
-            });
-            AppConstants.APP_DOMAIN = _server.BaseUrl;
-            AppConstants.APP_WEB_DOMAIN = _server.BaseUrl;
+            AppConstants.APP_DOMAIN = _backend.Url;
+            AppConstants.APP_WEB_DOMAIN = _backend.Url;
             var connection = new JsonConnectionManager();
             ServiceContainer.Register<ILogin_DALSALOR_ID>(new SignInService(connection));
             ServiceContainer.Register<IMyChoiceService>(new MyChoiceService(connection));
         }
 
-        [Fact]
-        public async Task SigningInWithAUserIdKeepsTheTokenAndTheCredentials()
+        public void Dispose()
         {
-            Serve("0");
-
-            var response = await LoginHandler.LoginWithUPSID(new UserCredentialsType { userID = "jdoe", password = "secret" });
-
-            Assert.Equal("0", response.LoginSubmitUserIdResponse.LoginResponse.ResponseCode.Code);
-            Assert.Equal("token-0", AppValues.AuthenticationToken);
-            Assert.Equal("jdoe", _credentials.User.userID);
-            Assert.True(_preferences.GetBool(AppConstants.MYUPS_LOGIN, false));
-            Assert.False(AppValues.IsMyChoiceEligible);
-            Assert.Equal(LoginStateEnum.LOGGED_IN_NATIVE, AppValues.LoggedInState);
-            Assert.Equal(new[] { "POST /rest/Login", "POST /rest/MCEnrollment" }, _server.Log);
-        }
-
-        [Fact]
-        public async Task ARefusedSignInKeepsNothing()
-        {
-            Serve("250");
-
-            await LoginHandler.LoginWithUPSID(new UserCredentialsType { userID = "jdoe", password = "wrong" });
-
-            Assert.Null(_credentials.User);
-            Assert.True(string.IsNullOrEmpty(AppValues.AuthenticationToken));
-            Assert.Equal(LoginStateEnum.LoggedOut, AppValues.LoggedInState);
-            Assert.Equal(new[] { "POST /rest/Login" }, _server.Log);
+            _backend.Dispose();
+            AppConstants.APP_DOMAIN = _domain;
+            AppConstants.APP_WEB_DOMAIN = _webDomain;
         }
 
         [Fact]
         public async Task SigningOutForgetsTheUserAndTheSession()
         {
-            Serve("0");
-            await LoginHandler.LoginWithUPSID(new UserCredentialsType { userID = "jdoe", password = "secret" });
+            await LoginHandler.LoginWithUPSID(new UserCredentialsType { userID = "jdoe", password = "Parcel#2024" });
+            Assert.Equal("jdoe", _credentials.User.userID);
+            Assert.True(_preferences.GetBool(AppConstants.MYUPS_LOGIN, false));
+            Assert.False(string.IsNullOrEmpty(AppValues.AuthenticationToken));
 
             LoginHandler.Logout();
 

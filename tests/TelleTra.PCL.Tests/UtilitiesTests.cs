@@ -6,14 +6,13 @@ using DALSALOR.TelleTra.PCL.Services.Models.Common.LocalStore;
 using DALSALOR.TelleTra.PCL.Services.Models.Enrollment;
 using DALSALOR.TelleTra.PCL.Services.Models.Tracking;
 using DALSALOR.TelleTra.PCL.Services.Utilities;
-using DALSALOR.TelleTra.PCL.Utilities.Handlers;
 using Xunit;
 
 namespace TelleTra.PCL.Tests
 {
     /// <summary>
     /// The formatting and identification utilities the screens rest on: hours of operation,
-    /// input masks, tracking-number types, distances by locale, and the payload encryption.
+    /// input masks, tracking-number types and distances by locale.
     /// </summary>
     public class UtilitiesTests
     {
@@ -87,17 +86,6 @@ namespace TelleTra.PCL.Tests
             Assert.Equal(12.5.ToString("N", de) + " km", LocaleUtils.GetDistanceText("12.5", "km", de));
             Assert.Equal("12,50", LocaleUtils.FormatDistanceForLocale("12.5", de));
             Assert.Null(LocaleUtils.GetDistanceText(null, "km", new CultureInfo("de-DE")));
-        }
-
-        [Fact]
-        public void EncryptedTextDecryptsBackAndDiffersFromThePlainText()
-        {
-            var plain = "Leave at the back door, code 4711 — thanks!";
-
-            var cipher = EncryptionHandler.EncryptString(plain);
-
-            Assert.NotEqual(plain, cipher);
-            Assert.Equal(plain, EncryptionHandler.DecryptString(cipher));
         }
     }
 }

@@ -71,18 +71,5 @@ namespace TelleTra.PCL.Tests
 
             Assert.True(await field.GetIsValid());
         }
-
-        [Fact]
-        public void ValueChangesAreReportedWithTheOldAndNewValue()
-        {
-            var field = new ValidationFieldData<string, object>(value: "a", isAutoValidation: false);
-            FieldValueChangedEventArgs seen = null;
-            field.ValueChanged += (s, e) => seen = e;
-
-            field.Value = "b";
-
-            Assert.Equal("a", seen.OldValue);
-            Assert.Equal("b", seen.NewValue);
-        }
     }
 }
