@@ -108,6 +108,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Utils
         Tracking = TrackingNumber,
         TrackingNo = TrackingNumber,
         Eatn = TrackingNumber, // the inventory search's tracking number, searched and given its carriers as one
+        QR = TrackingNumber, // the same for the Pickup screen's search (and its rows' TrackNo)
         ShippingTicket = ShippingTicketId,
         SHIPPING_TICKET = ShippingTicketId,
         ShippingTicketID = ShippingTicketId,
@@ -142,8 +143,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Utils
         GS1PS = 29,
         GS1_128 = 30,
         Code128 = 31,
-        PDF417 = 32,
-        QR = 33
+        PDF417 = 32
     }
 
     /// <summary>
