@@ -248,13 +248,13 @@ namespace TelleTra.Forms.Views.Tests
             return (Frame)((IElementController)cell.View).LogicalChildren.OfType<HomepageCardView>().Single().Content;
         }
 
-        private static async Task Until(System.Func<bool> done)
+        internal static async Task Until(System.Func<bool> done)
         {
             for (int i = 0; i < 200 && !done(); i++)
                 await Task.Delay(100);
         }
 
-        private static IEnumerable<Element> Descendants(Element element)
+        internal static IEnumerable<Element> Descendants(Element element)
         {
             foreach (var child in ((IElementController)element).LogicalChildren)
             {

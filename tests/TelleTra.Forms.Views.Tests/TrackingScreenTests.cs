@@ -86,20 +86,8 @@ namespace TelleTra.Forms.Views.Tests
         private static string Text(Element page, string automationId) =>
             Descendants(page).OfType<Label>().FirstOrDefault(l => l.AutomationId == automationId)?.Text;
 
-        private static async Task Until(System.Func<bool> done)
-        {
-            for (int i = 0; i < 200 && !done(); i++)
-                await Task.Delay(100);
-        }
+        private static Task Until(System.Func<bool> done) => HomeJobsTests.Until(done);
 
-        private static IEnumerable<Element> Descendants(Element element)
-        {
-            foreach (var child in ((IElementController)element).LogicalChildren)
-            {
-                yield return child;
-                foreach (var descendant in Descendants(child))
-                    yield return descendant;
-            }
-        }
+        private static IEnumerable<Element> Descendants(Element element) => HomeJobsTests.Descendants(element);
     }
 }
