@@ -38,7 +38,9 @@ namespace DALSALOR.TelleTra.PCL.Mock
         public Task<TrackServiceResponse> GetTrackList(Services.Models.Common.Locale locale)
         {
             // Returns the same response object every time, so edits made through AddOrUpdateItem
-            // or DeleteItem show up in later results.
+            // or DeleteItem show up in later results. Signals the list as TrackHistoryService's
+            // SaveToCache does after a retrieve, so the home page builds its cards.
+            DALSALOR.TelleTra.PCL.Services.Services.MessagingCenter.Send<ITrackListService>(this, "TRACK_LIST_UPDATED");
             return Task.FromResult(_serviceResponse);
         }
 

@@ -90,8 +90,6 @@ namespace TelleTra.Mock.Tests
         private static HomePageViewModel StartAtHome()
         {
             FormsTestPlatform.Reset(online: false);
-            FormsTestPlatform.Preferences.SetBool("User_Accepted_Eula", true);
-            FormsTestPlatform.Preferences.SetString("APP_ONBOARDINGCARDS_VERSION", "ONBOARDING_VERSION_1");
             var device = new DeviceParts();
             ServiceContainer.Register<ISoftInputService>(device);
             ServiceContainer.Register<ICardPreferenceService>(device);
@@ -101,6 +99,11 @@ namespace TelleTra.Mock.Tests
             CredentialService.RegisterService(new TelleTra.PCL.Tests.MemoryCredentials());
 
             var app = new App(null);
+            // The preferences are the mock's, which App registers: the terms accepted there, then the splash as the terms page opens it.
+            var preferences = ServiceContainer.Resolve<IPreferencesService>();
+            preferences.SetBool("User_Accepted_Eula", true);
+            preferences.SetString("APP_ONBOARDINGCARDS_VERSION", "ONBOARDING_VERSION_1");
+            App.NavigationService.SetMainPage(new SplashPage()).GetAwaiter().GetResult();
             var splash = (SplashViewModel)((SplashPage)app.MainPage).BindingContext;
             splash.IsDotAnimationVisible = true;
             splash.GetSupportedMCCountries().GetAwaiter().GetResult();

@@ -11,22 +11,11 @@ namespace DALSALOR.TelleTra.PCL.Services.Services
     /// </summary>
     public static class Preferences
     {
-        private static IPreferencesService _registeredService;
-
         /// <summary>
-        /// The registered provider for this service
+        /// The registered provider for this service: the one in ServiceContainer at each call, so
+        /// the front and the pages share one store (in mock mode the mock that App registers).
         /// </summary>
-        public static IPreferencesService RegisteredService
-        {
-            get
-            {
-                if (_registeredService == null)
-                {
-                    _registeredService = ServiceContainer.Resolve<IPreferencesService>();
-                }
-                return _registeredService;
-            }
-        }
+        public static IPreferencesService RegisteredService => ServiceContainer.Resolve<IPreferencesService>();
 
         /// <summary>
         /// Register a provider for this service.
@@ -35,7 +24,6 @@ namespace DALSALOR.TelleTra.PCL.Services.Services
         public static void RegisterService(IPreferencesService service)
         {
             ServiceContainer.Register<IPreferencesService>(service);
-            _registeredService = service;
         }
 
         public static string GetString(string key, string defaultValue = null)
