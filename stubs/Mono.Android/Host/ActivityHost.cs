@@ -180,6 +180,8 @@ namespace Android.App
 		static void DoStart (Activity caller, System.Type type, Intent intent, int requestCode)
 		{
 			System.Threading.Interlocked.Decrement (ref pendingStarts);
+			// A start from another thread may come after the last activity finished: the app runs again.
+			IsClosed = false;
 			var attr = type.GetCustomAttribute<ActivityAttribute> ();
 			var mode = attr?.LaunchMode ?? LaunchMode.Multiple;
 			var top = stack.LastOrDefault ();
