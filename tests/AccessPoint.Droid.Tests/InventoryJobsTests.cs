@@ -9,10 +9,22 @@ namespace AccessPoint.Droid.Tests
 {
     /// <summary>
     /// The inventory screen's jobs in training mode, where training mode opens: the search by
-    /// tracking number and the screen's scan button.
+    /// tracking number and the screen's scan button; the Pickup screen's search by tracking number.
     /// </summary>
     public partial class TrainingModeJobTests
     {
+        // The search option's scanner takes the code into the search box, and the search lists
+        // that package alone.
+        static void SearchListsOnly(string option, string code, int searchBox, int list, int rowNumber)
+        {
+            Scan(option, false, code);
+            Assert.Equal(code, ((CustomSearchEditText)Shown(searchBox)).GetText());
+            Tap(Application.Context.GetString(R.String.search_button));
+            var rows = (ViewGroup)Shown(list);
+            Assert.True(AccessPointHost.Until(() => rows.ChildCount == 1));
+            Assert.Equal(code, ((TextView)rows.GetChildAt(0).FindViewById(rowNumber)).Text);
+        }
+
         [Fact]
         public void InventorySearch_TrackingNumberOption_ScansTheNumberIntoTheSearch()
         {
@@ -20,13 +32,7 @@ namespace AccessPoint.Droid.Tests
             try
             {
                 Tap("searchFilterButton", "search_filter_button_id");
-                Scan("tracking_num_radioId", false, "1ZTRN0010300401003");
-                Assert.Equal("1ZTRN0010300401003", ((CustomSearchEditText)Shown(R.Id.inventory_search_text_id)).GetText());
-                // The search lists that package alone.
-                Tap(Application.Context.GetString(R.String.search_button));
-                var list = (ViewGroup)Shown(R.Id.inventory_packages_listview_id);
-                Assert.True(AccessPointHost.Until(() => list.ChildCount == 1));
-                Assert.Equal("1ZTRN0010300401003", ((TextView)list.GetChildAt(0).FindViewById(R.Id.textview_trackingnumber)).Text);
+                SearchListsOnly("tracking_num_radioId", "1ZTRN0010300401003", R.Id.inventory_search_text_id, R.Id.inventory_packages_listview_id, R.Id.textview_trackingnumber);
             }
             finally
             {
@@ -43,6 +49,23 @@ namespace AccessPoint.Droid.Tests
                 Scan("mainScanFlottingButton", true, "1Z999AA10123456784", "1Z999AA10123456793");
                 Assert.Equal("2", Text(R.Id.tvLoadBadgeCount));
                 Assert.Equal(2, ((ViewGroup)Shown(R.Id.rvLoadList)).ChildCount);
+            }
+            finally
+            {
+                SignOut();
+            }
+        }
+
+        [Fact]
+        public void PickupSearch_TrackingNumber_ListsThatPackage()
+        {
+            StartTraining();
+            try
+            {
+                Drawer("nav_pickup");
+                Tap("searchfilterbutton");
+                // Of the packages waiting for their consignee, the search lists that one alone.
+                SearchListsOnly("rbtnTrackingNumber", "1ZTRN0010300103004", R.Id.pickup_search_edit_text, R.Id.pickupRecyclerView, R.Id.textViewPackageID);
             }
             finally
             {
