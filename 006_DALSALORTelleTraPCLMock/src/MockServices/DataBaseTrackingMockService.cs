@@ -81,6 +81,10 @@ namespace DALSALOR.TelleTra.PCL.Mock.MockServices
         {
             MockFileReader mockFileReader = new MockFileReader();
             TrackServiceResponse response = mockFileReader.ReadJsonFile<TrackServiceResponse>(GetDatabaseTrackingResponseFileName());
+            // Keeps the list and signals it as DatabaseTrackingService's refresh does, so the home
+            // page builds its cards.
+            TrackingItems = response?.Items ?? new TrackingItemList();
+            DALSALOR.TelleTra.PCL.Services.Services.MessagingCenter.Send<ITrackListService>(this, "TRACK_LIST_UPDATED");
             return Task.FromResult(response);
         }
 
@@ -102,9 +106,9 @@ namespace DALSALOR.TelleTra.PCL.Mock.MockServices
         }
 
         /// <summary>
-        /// Always null. This service keeps no list for ITrackListService.
+        /// Null until GetTrackingListWithUpdatedData runs; then the list it read.
         /// </summary>
-        public TrackingItemList TrackingItems => null;
+        public TrackingItemList TrackingItems { get; private set; }
 
         private string GetDatabaseTrackingResponseFileName()
         {
