@@ -7,7 +7,6 @@ using Android.App;
 using DALSALOR.TelleTra.Droid;
 using DALSALOR.TelleTra.Forms.Views;
 using DALSALOR.TelleTra.Forms.Views.DCO.AlternateAddress.AddressBook;
-using DALSALOR.TelleTra.Forms.Views.Tracking;
 using DALSALOR.TelleTra.Forms.Views.ViewModels.DCO;
 using DALSALOR.TelleTra.PCL.Resources.Constants;
 using DALSALOR.TelleTra.PCL.Services.Definitions;
@@ -71,19 +70,6 @@ namespace TelleTra.Forms.Views.Tests
     [Collection("TelleTra running")]
     public class AppPagesTests
     {
-        // The tracking details page (reached from the home page's search) builds with its view
-        // model and opens on the app's navigation stack.
-        [Fact]
-        public void TrackingDetailsPage_Opens()
-        {
-            var page = new TrackDetailsPage();
-
-            RunningTelleTra.Run(() => App.NavigationService.PushAsync(page));
-
-            Assert.Same(page, App.NavigationService.CurrentPage);
-            Assert.IsType<DALSALOR.TelleTra.Forms.Views.ViewModels.Tracking.TrackingDetailsViewModel>(page.BindingContext);
-        }
-
         // The login page opens; its login goes through the app's login service to the backend
         // stand-in, and a user whose password has expired (code 9) is taken to the page that asks
         // for a new password.

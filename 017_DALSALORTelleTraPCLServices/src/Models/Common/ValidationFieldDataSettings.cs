@@ -109,8 +109,8 @@ namespace DALSALOR.TelleTra.PCL.Services.Models.Common
         { }
 
         /// <summary>
-        /// Field set up by its placeholder (its Name, where the first commit's callers put a field's
-        /// hint), a required flag, an input mask, the null-or-empty
+        /// Field set up by its placeholder (kept as its Name, which the entry shows as its hint), a
+        /// required flag, an input mask, the null-or-empty
         /// checker run on focus changes and the validator of the input. clearInput empties the
         /// starting value; preventUserInput and enabledInView decide whether the field can be
         /// edited. The picker and dependency arguments are not used by this field.
