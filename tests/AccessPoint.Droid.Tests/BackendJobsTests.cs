@@ -171,9 +171,10 @@ namespace AccessPoint.Droid.Tests
             Tap("btnDone");
         }
 
-        // Void on screen: of two packages dropped off, one is voided (cancel drop-off, the first
-        // type): the backend takes it back from the carrier's pickup, the other stays; a number
-        // never dropped off is refused.
+        // Void on screen: a number never dropped off is refused, and the refusal is final (it is
+        // not queued to fail every later sync). Of two packages dropped off, one is then voided
+        // (cancel drop-off, the first type): the backend takes it back from the carrier's pickup,
+        // the other stays, and the sync after the void takes it off the device.
         [Fact]
         public void Void_DropOffOnScreen()
         {
@@ -184,15 +185,20 @@ namespace AccessPoint.Droid.Tests
             AccessPointHost.DismissAlerts();
             Tap("customerDropOffCompleteContinue_button", "btnDone");
             Drawer("nav_void_shipping");
-            KeyIn("mainScanFlottingButton", "1ZAP00103000000304");
-            Tap("submit_button");
-            Assert.True(AccessPointHost.Until(() => device.Package("1ZAP00103000000304").Status == "DROP_OFF"));
-            Assert.Equal("READY_FOR_DALSALOR_PICKUP", device.Package("1ZAP00103000000313").Status);
-            Tap("alertPositiveButton", "btnVoidAnother");
             KeyIn("mainScanFlottingButton", "1ZAP00103000000322");
             Tap("submit_button");
             var refused = Application.Context.GetString(DALSALOR.AccessPoint.RetailApp.Droid.Resource.String.message_sorry_something_went_wrong);
             Assert.True(AccessPointHost.Until(() => ActivityHost.Dialogs.Any(d => ActivityHost.FindView(d.ContentView, refused) != null)));
+            // Up on the refused void asks to clear its session: yes opens the void screen anew.
+            AccessPointHost.DismissAlerts();
+            Tap("android:home", "alertPositiveButton");
+            KeyIn("mainScanFlottingButton", "1ZAP00103000000304");
+            Tap("submit_button");
+            Assert.True(AccessPointHost.Until(() => device.Package("1ZAP00103000000304").Status == "DROP_OFF"));
+            Assert.Equal("READY_FOR_DALSALOR_PICKUP", device.Package("1ZAP00103000000313").Status);
+            var inventory = CommissionedDevice.Resolve<IInventoryManager>();
+            Assert.True(AccessPointHost.Until(() => inventory.GetPackageByTrackNo("1ZAP00103000000304") == null));
+            Assert.NotNull(inventory.GetPackageByTrackNo("1ZAP00103000000313"));
             LeaveForHome();
         }
 

@@ -324,8 +324,9 @@ namespace AccessPoint.Droid.Tests
         }
 
         [Fact]
-        public void CloseBag_ListsTheTrainingCarton()
+        public void CloseBag_TrainingCarton_PrintsItsLabelAndReprintsIt()
         {
+            using var printer = new AccessPoint.Tests.FakeLabelPrinter("zpl", 9100);
             StartTraining();
             try
             {
@@ -333,6 +334,22 @@ namespace AccessPoint.Droid.Tests
                 Tap("BtnNext");
                 Assert.True(AccessPointHost.Until(() => Text(R.Id.lblBagCountTitle)?.EndsWith("0/2") == true));
                 Assert.Equal(2, ((ViewGroup)Shown(R.Id.rvPpATN)).ChildCount);
+                // The training access point has a scale: Close and ship asks for the weight, and
+                // Submit closes the carton and prints its label.
+                Tap("chkSelectAll", "btnCloseAndShip");
+                Assert.True(ActivityHost.Type("txtWeight", "7"));
+                Tap("btnSubmit");
+                Assert.True(AccessPointHost.Until(() => printer.Printed.Contains("TRAINING CARTON 1"), 30));
+                AccessPointHost.Until(() => ActivityHost.Dialogs.All(d => !(d is CustomProgressDialog)), 5);
+                // Close poly bag then offers the carton for reprint, and it prints again.
+                Drawer("nav_closepolybag");
+                Tap("rdbReprintPackageLabels", "BtnNext");
+                var reprint = (ViewGroup)ActivityHost.FindView(ActivityHost.Dialogs.Last().ContentView, "reprintList");
+                Assert.StartsWith("1 ", ((TextView)reprint.GetChildAt(0)).Text);
+                ActivityHost.TapView(reprint.GetChildAt(0));
+                Assert.True(AccessPointHost.Until(() => printer.Printed.Split("TRAINING CARTON 1").Length == 3, 30));
+                AccessPointHost.Until(() => ActivityHost.Dialogs.All(d => !(d is CustomProgressDialog)), 5);
+                Tap("reprintClose");
             }
             finally
             {

@@ -64,7 +64,7 @@ namespace AccessPoint.Tests
                 host.Resolve<IDemoManager>().SetupDemoDB("GB");
                 var manager = host.Resolve<IConsolidationManager>();
                 var open = manager.TriggerConsolidateReturnAPICall(ConsolidatedReturnsAPITypes.RMA_ACCEPTED, "RMA0001");
-                var closed = manager.TriggerConsolidateReturnAPICall(ConsolidatedReturnsAPITypes.CARTON_CLOSE, "CT0001");
+                var closed = manager.TriggerConsolidateReturnAPICall(ConsolidatedReturnsAPITypes.CARTON_CLOSE, cartonId: 1);
 
                 Assert.True(open.IsSuccessResponse);
                 Assert.Equal("N", open.ResponseData.CartonStatus.Single().CloseIndicator);
