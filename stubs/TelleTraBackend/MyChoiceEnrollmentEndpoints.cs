@@ -197,17 +197,30 @@ namespace TelleTraBackend
                 var setting = (JsonObject)(e.Information["SurePostOrBasicPackageSetting"] ?? (e.Information["SurePostOrBasicPackageSetting"] = new JsonObject()));
                 var sent = (request["SurePostOrBasicPackageSetting"] as JsonObject) ?? new JsonObject();
                 setting["AutoUpgradeIndicator"] = sent["AutoUpgradeIndicator"]?.DeepClone();
-                var kept = Backend.Items(sent["SurePostOrBasicPackageNotify"]?["AlertDestinations"], "AlertDestination")
-                    .Where(d => Backend.Text(d, "RemoveDestinationIndicator") != "true").Select(d => d.DeepClone()).ToArray();
-                setting["SurePostOrBasicPackageNotify"] = kept.Length == 0 ? null : new JsonObject { ["AlertDestinations"] = new JsonObject { ["AlertDestination"] = new JsonArray(kept) } };
-                foreach (string key in new[] { "AutoUpgradeIndicator", "SurePostOrBasicPackageNotify" }.Where(k => setting[k] == null))
-                    setting.Remove(key);
+                // A notify block sent replaces the member's, less the destinations marked for removal;
+                // none sent (auto-upgrade) leaves it, so a later notify choice has one to fill.
+                if (sent["SurePostOrBasicPackageNotify"] is JsonObject notify)
+                {
+                    var kept = Backend.Items(notify["AlertDestinations"], "AlertDestination")
+                        .Where(d => Backend.Text(d, "RemoveDestinationIndicator") != "true").Select(d => d.DeepClone()).ToArray();
+                    setting["SurePostOrBasicPackageNotify"] = new JsonObject { ["Type"] = notify["Type"]?.DeepClone(),
+                        ["AlertDestinations"] = kept.Length == 0 ? null : new JsonObject { ["AlertDestination"] = new JsonArray(kept) } };
+                }
+                if (setting["AutoUpgradeIndicator"] == null)
+                    setting.Remove("AutoUpgradeIndicator");
                 return Answer(e);
             });
             Enrolled(backend, "UpdateDeliveryOptionsRequest", (e, request) =>
             {
-                if (Backend.Text(request, "PackageDeliveryOptions.DeliveryPreference") == null)
+                string preference = Backend.Text(request, "PackageDeliveryOptions.DeliveryPreference");
+                if (preference == null)
                     return Backend.Fault("9650140", "Choose a delivery option.");
+                // An empty preference removes the member's choice, which costs nothing.
+                if (preference.Length == 0)
+                {
+                    e.Information.Remove("PackageDeliveryOptions");
+                    return Answer(e);
+                }
                 if (!IsPremium(e) && request["PaymentInformation"] == null && request["AccountInformation"] == null)
                     return Backend.Fault("9650141", "A payment is needed for this delivery option.");
                 e.Information["PackageDeliveryOptions"] = request["PackageDeliveryOptions"].DeepClone();

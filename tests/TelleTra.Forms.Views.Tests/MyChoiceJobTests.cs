@@ -237,6 +237,24 @@ namespace TelleTra.Forms.Views.Tests
         }
 
         [Fact]
+        public async Task SurePostPage_TappedAutoUpgradeIsSaved()
+        {
+            using (var app = await SignedIn())
+            using (var dialogs = new Dialogs())
+            {
+                // A premium member's page opens on "do not notify"; a tap on auto-upgrade, then Submit.
+                app.Backend.State.MyChoiceEnrollment.Information["EnrollmentTypeCode"] = AppConstants.ENROLLMENT_TYPE_PREMIUM;
+                var page = await dialogs.Open(new PackageUpgradeOptionsPage(), Enrollment);
+                var options = (PackageUpgradeOptionsViewModel)page.BindingContext;
+                await dialogs.Until(() => options.DoNotNotifyMeOptionSelected);
+                ((DALSALOR.TelleTra.Forms.Common.UserControls.CheckBox)page.FindByName("packUpgradeCheckBox")).SendClicked();
+                options.SubmitUpgradeOption.Execute(null);
+                Assert.Equal(AppStringResources.update_driver_instructions, await dialogs.Next());
+                Assert.Equal("true", (await Details()).MCEnrollmentResponse.EnrollmentInformation.SurePostOrBasicPackageSetting.AutoUpgradeIndicator);
+            }
+        }
+
+        [Fact]
         public async Task StandingAlerts_SmsNumberIsRegisteredAndAlertsReadBack()
         {
             using (await SignedIn())

@@ -7,8 +7,9 @@ namespace DALSALOR.TelleTra.Forms.Common.UserControls
     /// <summary>
     /// Check box with its text: a button showing a checked or unchecked box image beside the text
     /// (on the text's left unless RelativeToTextLayout is Right, Spacing apart). A tap toggles
-    /// IsChecked while IsClickable; each change raises CheckedChanged and runs CheckChangedCommand
-    /// with the new state. Being a text element, it takes the label styles the pages give it.
+    /// IsChecked while IsClickable and then runs CheckChangedCommand with the new state; each
+    /// change, a binding's too, raises CheckedChanged. Being a text element, it takes the label
+    /// styles the pages give it.
     /// </summary>
     public class CheckBox : Button
     {
@@ -42,8 +43,11 @@ namespace DALSALOR.TelleTra.Forms.Common.UserControls
             UpdateLayout();
             Clicked += (s, e) =>
             {
-                if (IsClickable)
-                    IsChecked = !IsChecked;
+                if (!IsClickable)
+                    return;
+                IsChecked = !IsChecked;
+                if (CheckChangedCommand?.CanExecute(IsChecked) == true)
+                    CheckChangedCommand.Execute(IsChecked);
             };
         }
 
@@ -111,8 +115,6 @@ namespace DALSALOR.TelleTra.Forms.Common.UserControls
             var isChecked = (bool)newValue;
             checkBox.UpdateImage();
             checkBox.CheckedChanged?.Invoke(checkBox, new CheckBoxEventArgs(isChecked));
-            if (checkBox.CheckChangedCommand?.CanExecute(isChecked) == true)
-                checkBox.CheckChangedCommand.Execute(isChecked);
         }
     }
 
