@@ -1,13 +1,14 @@
 // Stand-in for the WIFI app's gateway server and UPS units, started by hand:
 //   dotnet run --project stubs/WifiGateway -- [--host 127.0.0.1] [--port 32767] [--unit-port N]
-//       [--account NAME:PASSWORD]... [--engineer NAME:PASSWORD]...
+//       [--account NAME:PASSWORD]... [--engineer NAME:PASSWORD]... [--delay MS]
 // starts two units on loopback (UPS-01 normal, UPS-02 on battery after a utility failure, so an
 // alarm; their ports printed, from --unit-port on if given), lists a third known unit UPS-03 that
 // does not answer (offline), and the gateway at http://HOST:PORT/ (32767 is the port the app's
 // UrlFormat uses). Accounts default to user:1234 and engineer:5678 (the latter may open
 // engineering mode). In the app type HOST as the connect IP; for Single Connect type a unit's
 // HOST:PORT. A line "add" on standard input starts one more unit (UPS-04, ...) and the gateway
-// lists it from then on. Ctrl+C stops.
+// lists it from then on. --delay holds each unit's every answer MS ms (so the gateway's answers
+// are slow too: a read asks the unit Q1, I and F). Ctrl+C stops.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -23,6 +24,7 @@ namespace WifiGateway
             string host = "127.0.0.1";
             int port = 32767;
             int unitPort = 0;
+            int delay = 0;
             var accounts = new List<Gateway.Account>();
             for (int i = 0; i + 1 < args.Length; i += 2)
             {
@@ -31,6 +33,7 @@ namespace WifiGateway
                     case "--host": host = args[i + 1]; break;
                     case "--port": port = int.Parse(args[i + 1]); break;
                     case "--unit-port": unitPort = int.Parse(args[i + 1]); break;
+                    case "--delay": delay = int.Parse(args[i + 1]); break;
                     case "--account":
                     case "--engineer":
                         string[] pair = args[i + 1].Split(':', 2);
@@ -48,8 +51,8 @@ namespace WifiGateway
             }
 
             IPAddress address = IPAddress.Parse(host);
-            var normal = new UpsUnit("UPS-01", "00A0C9140101").Start(address, unitPort == 0 ? 0 : unitPort);
-            var alarm = new UpsUnit("UPS-02", "00A0C9140102") { UtilityFail = true, OffLine = true, BatteryVoltage = 12.8, InputVoltage = 0 }
+            var normal = new UpsUnit("UPS-01", "00A0C9140101") { Delay = delay }.Start(address, unitPort == 0 ? 0 : unitPort);
+            var alarm = new UpsUnit("UPS-02", "00A0C9140102") { UtilityFail = true, OffLine = true, BatteryVoltage = 12.8, InputVoltage = 0, Delay = delay }
                 .Start(address, unitPort == 0 ? 0 : unitPort + 1);
             var known = new List<Gateway.KnownUnit>
             {
@@ -74,7 +77,7 @@ namespace WifiGateway
                     if (line.Trim() != "add")
                         continue;
                     int no = known.Count + added.Count + 1;
-                    var unit = new UpsUnit("UPS-" + no.ToString("00"), "00A0C91401" + no.ToString("00")).Start(address, unitPort == 0 ? 0 : unitPort + no - 1);
+                    var unit = new UpsUnit("UPS-" + no.ToString("00"), "00A0C91401" + no.ToString("00")) { Delay = delay }.Start(address, unitPort == 0 ? 0 : unitPort + no - 1);
                     added.Add(unit);
                     gateway.Add(new Gateway.KnownUnit { DeviceName = unit.Name, Mac = unit.Mac, Address = host + ":" + unit.EndPoint.Port });
                     Console.WriteLine("unit " + unit.Name + " MAC " + unit.Mac + " at " + host + ":" + unit.EndPoint.Port);

@@ -3,7 +3,7 @@
 // return; a command may come after the unit's MAC and a space (direct mode). Q1 (status), I
 // (company, model, version, MAC) and F (ratings) are read; T, Tnn, TL, CT, Q, C, S.n / Snn and
 // S.nRnnnn change the state, so the next Q1 shows them. An accepted command is answered
-// "(ACK <MAC>", anything else "(NAK".
+// "(ACK <MAC>", anything else "(NAK". Each reply is held Delay ms, as a slow unit or network would.
 using System;
 using System.Globalization;
 using System.Net;
@@ -30,6 +30,7 @@ namespace WifiGateway
         public string Name { get; }
         public string Mac { get; }
         public IPEndPoint EndPoint => listener == null ? null : (IPEndPoint)listener.LocalEndpoint;
+        public int Delay { get; set; }
 
         // Machine information (I) and ratings (F).
         public string Company { get; set; } = "DALSALOR";
@@ -121,6 +122,7 @@ namespace WifiGateway
                             }
                             byte[] reply = Encoding.ASCII.GetBytes(Answer(frame.ToString()) + "\r");
                             frame.Clear();
+                            Thread.Sleep(Delay);
                             stream.Write(reply, 0, reply.Length);
                         }
                     }

@@ -23,6 +23,7 @@ namespace WIFI.Tests
         public WifiAppTests(WifiHost host)
         {
             this.host = host;
+            host.Normal.Delay = host.Alarm.Delay = 0;
             ToLogin();
             ((LoginPageViewModel)Top.BindingContext).IsSingle = false;
         }
@@ -54,6 +55,27 @@ namespace WIFI.Tests
             return ((IElementController)element).LogicalChildren.Select(child => FindLabel(child, automationId)).FirstOrDefault(text => text != null);
         }
 
+        /// <summary>Waits for the page's own unit's reading (its status holding own); none with other may come before it.</summary>
+        static void ShowsOnlyItsOwnReading(Page page, string own, string other)
+        {
+            bool others = false;
+            Assert.True(Until(() =>
+            {
+                string status = Label(page, "Status") ?? "";
+                others |= status.Contains(other);
+                return status.Contains(own);
+            }), Screen());
+            Assert.False(others, page.Title + "'s page showed another unit's reading");
+        }
+
+        // With the units' answers held 0.6 s, 1.3 s after a reading is shown the next read of the
+        // unit waits for the gateway's answer, or (Single Connect) has its Q1 answer and waits to ask I.
+        static void BackDuringARead()
+        {
+            ActivityHost.Loop.RunFor(TimeSpan.FromMilliseconds(1300));
+            ActivityHost.Back();
+        }
+
         [Fact]
         public void LogIn_ToTheGateway_ShowsTheUnitList_AndSendsThePushToken()
         {
@@ -72,6 +94,19 @@ namespace WIFI.Tests
 
             Assert.True(Until(() => ActivityHost.Dialogs.Count > 0), Screen());
             Assert.Contains("Account or password error", Screen());
+            Assert.IsType<LoginPage>(Top);
+        }
+
+        [Fact]
+        public void LogIn_WithNoConnectIp_ShowsTheLoginsMessage()
+        {
+            Tap("Entry_clear");
+            Type("Entry_username", "user");
+            Type("Entry_password", "1234");
+            TapLogin();
+
+            Assert.True(Until(() => ActivityHost.Dialogs.Count > 0), Screen());
+            Assert.Contains("Server is disconnected.", Screen());
             Assert.IsType<LoginPage>(Top);
         }
 
@@ -142,28 +177,22 @@ namespace WIFI.Tests
         {
             LogIn("user", "1234");
             Assert.True(Until(() => Top is DALSALORListView && ListModel.Total == "03"), Screen());
+            host.Normal.Delay = host.Alarm.Delay = 600;
             Tap("UPS-02");
             Assert.True(Until(() => Top is DALSALORPage && (Label(Top, "Status") ?? "").Contains("Utility Fail")), Screen());
-            ActivityHost.Back();
+            BackDuringARead();
             Assert.True(Until(() => Top is DALSALORListView), Screen());
 
             Tap("UPS-01");
             Assert.True(Until(() => Top is DALSALORPage), Screen());
-            Page page = Top;
-            Assert.Equal("UPS-01", page.Title);
-            bool others = false;
-            Assert.True(Until(() =>
-            {
-                string status = Label(page, "Status") ?? "";
-                others |= status.Contains("Utility Fail");
-                return status.Contains("On-Line");
-            }), Screen());
-            Assert.False(others, "UPS-01's page showed UPS-02's reading");
+            Assert.Equal("UPS-01", Top.Title);
+            ShowsOnlyItsOwnReading(Top, "On-Line", "Utility Fail");
         }
 
         [Fact]
         public void SingleConnect_ReadsTheUnitDirectly()
         {
+            host.Normal.Delay = host.Alarm.Delay = 600;
             Type("Entry_ip", "127.0.0.1:" + host.Normal.EndPoint.Port);
             ((LoginPageViewModel)Top.BindingContext).IsSingle = true;
             TapLogin();
@@ -179,6 +208,17 @@ namespace WIFI.Tests
             ((CommandPageViewModel)page.LogicalChildren.OfType<CommandPage>().Single().BindingContext).TurnOnBuzzerCommand.Execute(null);
             Assert.True(Until(() => host.Normal.Buzzer != buzzer), Screen());
             Assert.True(Until(() => Label(page, "Buzzer") == (buzzer ? "Buzzer : Off" : "Buzzer : On")), Screen());
+
+            // Then the other unit, while a read of this one is in flight.
+            BackDuringARead();
+            Assert.True(Until(() => Top is LoginPage), Screen());
+            var login = (LoginPageViewModel)Top.BindingContext;
+            login.IsSingle = false;
+            Type("Entry_ip", "127.0.0.1:" + host.Alarm.EndPoint.Port);
+            login.IsSingle = true;
+            TapLogin();
+            Assert.True(Until(() => Top is DALSALORPage && Top != page), Screen());
+            ShowsOnlyItsOwnReading(Top, "Utility Fail", "On-Line");
         }
 
         [Fact]

@@ -287,14 +287,14 @@ namespace DALSALOR.WIFI.ViewModels
         /// </summary>
         public static string remoteData(string urlString, string jsonString)
         {
-            HttpWebRequest request = (HttpWebRequest)WebRequest.Create(urlString);
-            request.ContentType = "application/json";
-            request.Method = "POST";
-            request.Timeout = 5000;
-            request.ReadWriteTimeout = Convert.ToInt32(5000);//5秒
             string result = "";
             try
             {
+                HttpWebRequest request = (HttpWebRequest)WebRequest.Create(urlString);
+                request.ContentType = "application/json";
+                request.Method = "POST";
+                request.Timeout = 5000;
+                request.ReadWriteTimeout = Convert.ToInt32(5000);//5秒
                 // The request body must be fully written and closed before GetResponse sends the
                 // request.
                 using (var streamWriter = new StreamWriter(request.GetRequestStream()))

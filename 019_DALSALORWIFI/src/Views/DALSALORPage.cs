@@ -26,11 +26,15 @@ namespace DALSALOR.WIFI.Views
         private readonly Label buzzer = NewLabel("Buzzer");
         private readonly InfoPage infoPage = new InfoPage();
         private readonly CommandPage commandPage = new CommandPage();
-        // The unit read last; over the gateway each read of this unit replaces it.
-        private readonly ResponseAll lastRead = MainService.DalsalorComm.Response;
+        // Over the gateway, the page's unit: each Q1 answer carries the MAC of the unit read.
+        private readonly string mac = DALSALORComm.SelectMAC;
 
         public DALSALORPage()
         {
+            // In Single Connect, the page's own reading: a read still in flight on the connection
+            // before ends in that page's.
+            if (MainService.ConnectType == ConnectType.Direct)
+                MainService.DalsalorComm = new DALSALORComm();
             Title = MainService.ConnectType == ConnectType.Server ? DALSALORComm.SelectDevice : Xamarin.Essentials.Preferences.Get("connect_ip", "");
             Children.Add(new ContentPage
             {
@@ -76,7 +80,8 @@ namespace DALSALOR.WIFI.Views
 
         private void OnUpdate(object sender, EventArgs e)
         {
-            if (!MainService.IsConnect || MainService.ConnectType == ConnectType.Server && MainService.DalsalorComm.Response == lastRead)
+            string read = MainService.DalsalorComm.Response?.Q1?.MACAddress;
+            if (!MainService.IsConnect || read == null || MainService.ConnectType == ConnectType.Server && read != mac)
                 return;
             Device.BeginInvokeOnMainThread(() =>
             {
