@@ -350,6 +350,12 @@ namespace AccessPoint.Droid.Tests
                 Assert.True(AccessPointHost.Until(() => printer.Printed.Split("TRAINING CARTON 1").Length == 3, 30));
                 AccessPointHost.Until(() => ActivityHost.Dialogs.All(d => !(d is CustomProgressDialog)), 5);
                 Tap("reprintClose");
+                // Bag after Reprint: only Bag ticked (and one print choice), and Next opens the bag list.
+                Tap("rdbBag", "rdbNo");
+                Assert.False(((CompoundButton)Shown(R.Id.rdbReprintPackageLabels)).Checked);
+                Assert.False(((CompoundButton)Shown(R.Id.rdbYes)).Checked);
+                Tap("BtnNext");
+                Assert.True(AccessPointHost.Until(() => Text(R.Id.lblBagCountTitle)?.EndsWith("0/0") == true));
             }
             finally
             {
