@@ -1,7 +1,12 @@
 using System.Threading.Tasks;
+using DALSALOR.TelleTra.Forms.Common.Navigation;
+using DALSALOR.TelleTra.Forms.Common.UserControls;
 using DALSALOR.TelleTra.Forms.Common.Utils;
 using DALSALOR.TelleTra.Forms.Common.Utils.DC;
+using DALSALOR.TelleTra.Forms.Views.DCO;
+using DALSALOR.TelleTra.Forms.Views.ViewModels.DCO;
 using DALSALOR.TelleTra.PCL.Resources.Constants;
+using DALSALOR.TelleTra.PCL.Services.Models.Tracking;
 using DALSALOR.TelleTra.PCL.Services.Models.Common.LocalStore;
 using DALSALOR.TelleTra.PCL.Services.Models.MCCL;
 using DALSALOR.TelleTra.PCL.Resources.Models;
@@ -119,6 +124,29 @@ namespace TelleTra.Forms.Views.Tests
                 Assert.True(TrackingUtils.HasASRSet(await Track(InTransit)));
                 await Release(false);
                 Assert.False(TrackingUtils.HasASRSet(await Track(InTransit)));
+            }
+        }
+
+        // With the release set (as the release page sends it), the page opened again as the
+        // details open it starts ticked; Save without a tap sends nothing: the page closes and the
+        // release stays.
+        [Fact]
+        public async Task DriverReleasePage_ReopenedAndSavedUntouched_KeepsTheRelease()
+        {
+            using (var app = new BackendApp())
+            using (var dialogs = new Dialogs())
+            {
+                await SignIn();
+                await BackendApp.Resolve<IMcclService>().SubmitDeliveryInstructionsAsync(DeliveryInstructionsUtils.GetDeliveryInstructionsRequestASR(true, "", false, MyChoiceUtils.IsEdnEligible(await Track(InTransit))),
+                    Headers(), DeliveryInstructionsUtils.CreateDeliveryInstrucitonsEndPointUrl(AppConstants.APP_DOMAIN, "/mychoice/v2/instructions/", InTransit));
+                var page = await dialogs.Open(new PackageShipmentReleaseView(), new PackageDeliveryInstructionNavigationInfo(new TrackRequestInfo { TrackingNumber = InTransit }, ""));
+                await dialogs.Until(() => ((PackageShipmentReleaseViewModel)page.BindingContext).TrackingNumber != null);
+                Assert.True(((CheckBox)page.FindByName("AgreeCheckBox")).IsChecked);
+                var stack = DALSALOR.TelleTra.Forms.Views.App.NavigationService.NavigationStackCount;
+                ((Xamarin.Forms.Button)page.FindByName("btnShipRelSave")).SendClicked();
+                await dialogs.Until(() => DALSALOR.TelleTra.Forms.Views.App.NavigationService.NavigationStackCount != stack);
+                Assert.Equal(stack - 1, DALSALOR.TelleTra.Forms.Views.App.NavigationService.NavigationStackCount);
+                Assert.True(TrackingUtils.HasASRSet(await Track(InTransit)));
             }
         }
     }

@@ -7,7 +7,8 @@ namespace DALSALOR.TelleTra.Forms.Common.UserControls
     /// <summary>
     /// Check box with its text: a button showing a checked or unchecked box image beside the text
     /// (on the text's left unless RelativeToTextLayout is Right, Spacing apart). A tap toggles
-    /// IsChecked while IsClickable and then runs CheckChangedCommand with the new state; each
+    /// IsChecked while IsClickable; CheckChangedCommand runs with the new state when a tap or a
+    /// binding checks the box, and when a tap clears it (a binding clearing it runs nothing). Each
     /// change, a binding's too, raises CheckedChanged. Being a text element, it takes the label
     /// styles the pages give it.
     /// </summary>
@@ -46,7 +47,7 @@ namespace DALSALOR.TelleTra.Forms.Common.UserControls
                 if (!IsClickable)
                     return;
                 IsChecked = !IsChecked;
-                if (CheckChangedCommand?.CanExecute(IsChecked) == true)
+                if (!IsChecked && CheckChangedCommand?.CanExecute(IsChecked) == true)
                     CheckChangedCommand.Execute(IsChecked);
             };
         }
@@ -115,6 +116,8 @@ namespace DALSALOR.TelleTra.Forms.Common.UserControls
             var isChecked = (bool)newValue;
             checkBox.UpdateImage();
             checkBox.CheckedChanged?.Invoke(checkBox, new CheckBoxEventArgs(isChecked));
+            if (isChecked && checkBox.CheckChangedCommand?.CanExecute(isChecked) == true)
+                checkBox.CheckChangedCommand.Execute(isChecked);
         }
     }
 
