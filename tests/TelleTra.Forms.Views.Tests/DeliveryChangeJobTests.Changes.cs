@@ -142,10 +142,11 @@ namespace TelleTra.Forms.Views.Tests
                 var page = await dialogs.Open(new PackageShipmentReleaseView(), new PackageDeliveryInstructionNavigationInfo(new TrackRequestInfo { TrackingNumber = InTransit }, ""));
                 await dialogs.Until(() => ((PackageShipmentReleaseViewModel)page.BindingContext).TrackingNumber != null);
                 Assert.True(((CheckBox)page.FindByName("AgreeCheckBox")).IsChecked);
-                var stack = DALSALOR.TelleTra.Forms.Views.App.NavigationService.NavigationStackCount;
+                var navigation = DALSALOR.TelleTra.Forms.Views.App.NavigationService;
+                int stack = navigation.NavigationStackCount;
                 ((Xamarin.Forms.Button)page.FindByName("btnShipRelSave")).SendClicked();
-                await dialogs.Until(() => DALSALOR.TelleTra.Forms.Views.App.NavigationService.NavigationStackCount != stack);
-                Assert.Equal(stack - 1, DALSALOR.TelleTra.Forms.Views.App.NavigationService.NavigationStackCount);
+                await dialogs.Until(() => navigation.NavigationStackCount != stack);
+                Assert.Equal(stack - 1, navigation.NavigationStackCount);
                 Assert.True(TrackingUtils.HasASRSet(await Track(InTransit)));
             }
         }
