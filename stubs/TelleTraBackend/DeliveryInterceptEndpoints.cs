@@ -145,6 +145,9 @@ namespace TelleTraBackend
                 },
                 EligibilityOptionList = options,
                 DcoOptionInfo = c.Type == null ? null : new { DcoExist = "Y", DcoType = c.Type },
+                // Present and empty (yes) when the shipment may go to an access point: the pickup summary then offers lockers.
+                PackageEligibility = new[] { "RETAIL", "URETAIL" }.Any(f => features.TryGetValue(f, out var e) && (e.Create || e.Cancel))
+                    ? new { EligibleForLockerIndicator = "" } : null,
                 EnrollmentOptions = new
                 {
                     EnrollmentNumber = (string)MyChoiceEnrollmentEndpoints.Mine(state)?.Information["EnrollmentNumber"] ?? "MYC" + user.UserId.ToUpperInvariant(),

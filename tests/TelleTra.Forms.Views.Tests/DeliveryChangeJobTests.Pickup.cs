@@ -21,16 +21,17 @@ namespace TelleTra.Forms.Views.Tests
     public partial class DeliveryChangeJobTests
     {
         /// <summary>The locations the pickup summary lists near the shipment's ship-to address.</summary>
-        private static async Task<List<DalsalorLocation>> PickupLocations(TrackingDetailsForm form)
+        private static async Task<List<DalsalorLocation>> PickupLocations(TrackingDetailsForm form, bool lockersOnly = false)
         {
-            var request = LocationPickupSummaryUtils.CreateRequestToGetLocations(form.ShipToAddressType.DeepCopyAddressInfo(), form, false);
+            var request = LocationPickupSummaryUtils.CreateRequestToGetLocations(form.ShipToAddressType.DeepCopyAddressInfo(), form, lockersOnly);
             var response = await BackendApp.Resolve<IMcclService>().GetDalsalorLocationsAsync(request, Headers(), AppConstants.APP_DOMAIN + "/deliverychange/v1/locations");
             Assert.True(LocationPickupSummaryUtils.IsLocationResponseAvailable(response));
             return response.McclLocationsResponse.DalsalorLocations;
         }
 
-        // The nearest access point goes to the redirect call; the next tracking names it, and the
-        // details page finds it on the locator.
+        // The package may go to a locker: the lockers-only search lists the locker alone. The nearest
+        // access point goes to the redirect call; the next tracking names it, and the details page
+        // finds it on the locator.
         [Fact]
         public async Task PickupAtAccessPoint_NextTrackingNamesTheAccessPoint()
         {
@@ -38,6 +39,8 @@ namespace TelleTra.Forms.Views.Tests
             {
                 await SignIn();
                 var form = await Track(InTransit);
+                Assert.True(LocationPickupSummaryUtils.ShowLockerCheckboxBasedOnEligibility(form));
+                Assert.Equal("DALSALOR LOCKER GLENLAKE", (await PickupLocations(form, true)).Single().Name);
                 var point = (await PickupLocations(form)).First();
                 Assert.Equal(("CORNER MARKET", "UR"), (point.Name, LocationPickupSubmissionUtils.GetInterceptOption(form, point)));
                 var request = LocationPickupSubmissionUtils.CreateDeliveryToDalsalorLocationRequest(point, form, ReturnToSenderUtils.SetupRequestorInformation(form), null, false, "", false, DeviceInformation.OSType);
