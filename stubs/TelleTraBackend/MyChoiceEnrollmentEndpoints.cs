@@ -164,7 +164,8 @@ namespace TelleTraBackend
             {
                 string code = Backend.Text(request, "LeaveAtCode");
                 JsonObject instructions = Instructions(e.Information);
-                if (string.IsNullOrEmpty(code))
+                // An empty code, or "OO" (the app's code for no preference), removes the leave-at.
+                if (string.IsNullOrEmpty(code) || code == "OO")
                     instructions.Remove("LeaveAt");
                 else if (!e.LeaveAtCodes.Contains(code))
                     return Backend.Fault("9650120", "That place to leave packages is not offered.");

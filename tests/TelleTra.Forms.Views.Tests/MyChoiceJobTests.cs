@@ -225,6 +225,17 @@ namespace TelleTra.Forms.Views.Tests
                     code.SecurityCodeSubmitCommand.Execute(null);
                     Assert.Equal(AppStringResources.securityCodeUpdated, await dialogs.Next());
                     Assert.Equal("Y", (await Details()).MCEnrollmentResponse.EnrollmentInformation.DeliveryInstructions.SecurityCodeEntIndicator);
+
+                    // With Front Door and the release on file, the release page cleared and saved withdraws the release and the leave-at in one answer.
+                    await service.UpdateDriverInstructionAsync(Enrollment, places[0].Code, true, AppValues.SelectedLocale, Os);
+                    var release = await dialogs.Open(new ShipmentReleasePreferenceView(), new Dictionary<string, object> { ["ENROLLMENT_NUMBER"] = Enrollment, ["deliveryChange"] = "EDW" });
+                    await dialogs.Until(() => ((ShipmentReleasePreferenceViewModel)release.BindingContext).ShipRelCheckboxChecked);
+                    ((DALSALOR.TelleTra.Forms.Common.UserControls.CheckBox)release.FindByName("shipReleaseCheckBox")).SendClicked();
+                    ((Xamarin.Forms.Button)release.FindByName("Save")).SendClicked();
+                    Assert.Equal(AppStringResources.shipmentReleaseUpdated, await dialogs.Next());
+                    var instructions = (await Details()).MCEnrollmentResponse.EnrollmentInformation.DeliveryInstructions;
+                    Assert.Null(instructions.LeaveAt);
+                    Assert.Null(instructions.CustomerAuthorizeDriverReleaseInd);
                 }
                 var surePost = await service.UpdateSurePostOrBasicPackageSettingsAsync(Enrollment, new SurePostOrBasicPackageSettingType { AutoUpgradeIndicator = "Y" }, AppValues.SelectedLocale, Os);
                 Assert.Equal("Y", surePost.MCEnrollmentResponse.EnrollmentInformation.SurePostOrBasicPackageSetting.AutoUpgradeIndicator);
