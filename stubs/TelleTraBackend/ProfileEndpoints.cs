@@ -46,7 +46,8 @@ namespace TelleTraBackend
                             PaymentInfo = user.Cards.Select(card => new
                             {
                                 PaymentMediaTypeCode = "01",
-                                IsDefaultIndicator = card.Default ? "Y" : "N",
+                                // Present and empty marks the default card; the others carry none.
+                                IsDefaultIndicator = card.Default ? "" : null,
                                 Card = new
                                 {
                                     CardType = card.Type,

@@ -237,7 +237,7 @@ namespace TelleTra.Forms.Views.Tests
         }
 
         [Fact]
-        public async Task SurePostPage_TappedAutoUpgradeIsSaved()
+        public async Task SurePostPage_TappedAutoUpgradeIsSaved_ReopenedWithTheDefaultCard()
         {
             using (var app = await SignedIn())
             using (var dialogs = new Dialogs())
@@ -251,6 +251,16 @@ namespace TelleTra.Forms.Views.Tests
                 options.SubmitUpgradeOption.Execute(null);
                 Assert.Equal(AppStringResources.update_driver_instructions, await dialogs.Next());
                 Assert.Equal("true", (await Details()).MCEnrollmentResponse.EnrollmentInformation.SurePostOrBasicPackageSetting.AutoUpgradeIndicator);
+
+                // A basic member's page reopened with auto-upgrade on file opens with the default card chosen; Submit untouched saves.
+                app.Backend.State.MyChoiceEnrollment.Information["EnrollmentTypeCode"] = AppConstants.ENROLLMENT_TYPE_BASIC;
+                await Details();
+                options = (PackageUpgradeOptionsViewModel)(await dialogs.Open(new PackageUpgradeOptionsPage(), Enrollment)).BindingContext;
+                await dialogs.Until(() => options.SelectedPaymentItem != null);
+                Assert.True(options.AutoUpgradeOptionSelected && options.ShowPaymentMethod);
+                Assert.EndsWith("4242", options.SelectedPaymentItem?.Description);
+                options.SubmitUpgradeOption.Execute(null);
+                Assert.Equal(AppStringResources.update_driver_instructions, await dialogs.Next());
             }
         }
 
@@ -317,14 +327,16 @@ namespace TelleTra.Forms.Views.Tests
                 dates.SelectedEndDate = dates.SelectedStartDate.AddDays(4);
                 dates.DatesSelectedCommand.Execute(null);
 
-                // Rescheduled delivery, which a basic member pays for: refused without a card, saved with the first one.
+                // Rescheduled delivery, which a basic member pays for: refused without a card, saved with the default card the page chose.
                 var settings = (VacationSettingsViewModel)(await dialogs.Current<VacationSettingsPage>()).BindingContext;
                 settings.RadioButtonSelectedIndex = 1;
                 settings.VacationDeliveryOptionCheckedCommand.Execute(1);
-                await dialogs.Until(() => settings.IsPaymentViewVisible && settings.PaymentPickerList?.Count > 0);
+                await dialogs.Until(() => settings.RequesterInfo != null && settings.IsPaymentViewVisible && settings.PaymentPickerList?.Count > 0);
+                var defaultCard = settings.SelectedPaymentItem;
+                settings.SelectedPaymentItem = null;
                 settings.SubmitSaveVacationCommand.Execute(null);
                 Assert.Equal(AppStringResources.no_card_selected, await dialogs.Next());
-                settings.SelectedPaymentItem = settings.PaymentPickerList[0];
+                settings.SelectedPaymentItem = defaultCard;
                 settings.SubmitSaveVacationCommand.Execute(null);
                 Assert.Equal(AppStringResources.delivery_hold_settings_updated, await dialogs.Next());
                 Assert.NotNull((await Details()).MCEnrollmentResponse.EnrollmentInformation.VacationInformation);
