@@ -6,6 +6,7 @@ using Android.Webkit;
 using Android.Widget;
 using DALSALOR.AccessPoint.RetailApp.Droid.Activity;
 using DALSALOR.AccessPoint.RetailApp.Droid.CustomControl;
+using DALSALOR.AccessPoint.RetailApp.Utils;
 using Xunit;
 using R = DALSALOR.AccessPoint.RetailApp.Droid.Resource;
 
@@ -21,15 +22,16 @@ namespace AccessPoint.Droid.Tests
     {
         static HomeActivity Home => (HomeActivity)ActivityHost.CurrentActivity;
 
-        // Training mode for the US; the start alerts lead on to the inventory screen.
-        static void StartTraining()
+        // Training mode for the US (or the given receipt country); the start alerts lead on to the
+        // inventory screen.
+        static void StartTraining(int country = R.String.receipt_country_us)
         {
             Assert.True(AccessPointHost.Until(() => ActivityHost.CurrentActivity is CommissionActivity));
             AccessPointHost.Settle();
             Assert.True(ActivityHost.Tap("btnTrainingMode"));
             Assert.True(AccessPointHost.Until(() => ActivityHost.CurrentActivity is TrainingModeCountrySelectionActivity));
             Run(300);
-            Assert.True(ActivityHost.Tap(Application.Context.GetString(R.String.receipt_country_us)));
+            Assert.True(ActivityHost.Tap(Application.Context.GetString(country)));
             Assert.True(ActivityHost.Tap("continue_button"));
             Assert.True(AccessPointHost.Until(() => ActivityHost.CurrentActivity is HomeActivity));
             Run(500);
@@ -280,15 +282,26 @@ namespace AccessPoint.Droid.Tests
         [Fact]
         public void LabellessReturn_PickedShipper_Continues()
         {
-            StartTraining();
+            StartTraining(R.String.receipt_country_pl);
             try
             {
                 Drawer("nav_customerdropoff");
-                Tap("txtLabellessReturn", "Training Shipper One");
-                // One print option at a time, and Continue goes on.
+                Tap("txtLabellessReturn", "Training Shipper Two");
+                // One print option at a time, and Continue goes on (after the recipient rate notice).
                 Assert.Equal(R.Id.printOptionYes, ((RadioGroup)Shown(R.Id.radioGroup_printOption)).CheckedRadioButtonId);
                 Tap("done_button");
-                Assert.True(AccessPointHost.Until(() => Text(R.Id.mTextView_LRP_ShipperName) == "Training Shipper One"));
+                AccessPointHost.DismissAlerts();
+                Assert.True(AccessPointHost.Until(() => Text(R.Id.mTextView_LRP_ShipperName) == "Training Shipper Two"));
+                // In PL the VAT check asks for the customer: a consumer's details and the chosen
+                // country are kept, and Continue goes back to the return.
+                Tap("mCheckBox_LRP_CollectVAT", "radio_consumer");
+                Assert.True(ActivityHost.Type("etReturnCustomerName", "Anna Nowak"));
+                Assert.True(ActivityHost.Type("etReturnCustomerAddress1", "ul. Prosta 5"));
+                Assert.True(ActivityHost.Type("etReturnCustomerCity", "Warszawa"));
+                Tap("buttonContinue");
+                Assert.True(AccessPointHost.Until(() => Text(R.Id.mTextView_LRP_ShipperName) == "Training Shipper Two"));
+                var customer = Home.GetProcessData().mLabellessReturnDtls.CustomerDtls;
+                Assert.Equal(("Anna Nowak", eCustomerType.CONSUMER, "PL"), (customer.CustomerName, customer.CustomerType, customer.Address.CountryCode));
             }
             finally
             {

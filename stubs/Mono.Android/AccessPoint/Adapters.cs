@@ -105,7 +105,20 @@ namespace Android.Widget
 
 		public Context Context => context;
 		public override int Count => Items.Count;
-		public override Java.Lang.Object GetItem (int position) => Items [position] as Java.Lang.Object ?? new Java.Lang.String (Items [position]?.ToString ());
+		public override Java.Lang.Object GetItem (int position) => Items [position] switch {
+			Java.Lang.Object item => item,
+			string or null => new Java.Lang.String (Items [position] as string),
+			var item => new JavaObject (item),
+		};
+
+		// A .NET item goes to Java wrapped, as on Android: Instance is the item.
+		sealed class JavaObject : Java.Lang.Object
+		{
+			public JavaObject (object instance) { Instance = instance; }
+			public object Instance { get; }
+			public override string ToString () => Instance.ToString ();
+		}
+
 		public override long GetItemId (int position) => position;
 
 		public virtual void SetDropDownViewResource (int resource) => dropDownResource = resource;
@@ -441,7 +454,7 @@ namespace Android.Widget
 		}
 	}
 
-	// Checking one radio button of the group unchecks the others.
+	// Checking one radio button of the group unchecks the others, after its own listeners.
 	[Register ("android/widget/RadioGroup", DoNotGenerateAcw = true)]
 	public partial class RadioGroup : LinearLayout
 	{
@@ -457,8 +470,8 @@ namespace Android.Widget
 		{
 			base.AddView (child, index);
 			if (child is RadioButton rb) {
-				rb.CheckedChange += (s, e) => {
-					if (e.IsChecked)
+				rb.GroupCheckedChange = isChecked => {
+					if (isChecked)
 						Check (rb.Id);
 				};
 				if (rb.Checked)

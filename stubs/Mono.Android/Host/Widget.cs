@@ -133,8 +133,12 @@ namespace Android.Widget
 				isChecked = value;
 				listener?.OnCheckedChanged (this, value);
 				CheckedChange?.Invoke (this, new CheckedChangeEventArgs (value));
+				GroupCheckedChange?.Invoke (value);
 			}
 		}
+
+		// The radio group's listener, told after the button's own, as on Android.
+		internal Action<bool> GroupCheckedChange;
 
 		public virtual void Toggle () => Checked = !Checked;
 
