@@ -17,12 +17,10 @@ namespace DALSALOR.TelleTra.PCL.Mock
         /// <inheritdoc/>
         public async Task<LoginServiceResponse> LoginToMyDalsalor(UserCredentialsType userCred)
         {
-            // The file's contents are passed in as the user credentials, so the userCred argument
-            // never affects the outcome.
-            var fileRep = new MockFileReader();
-            // This goes through the real login handler rather than straight to a response file, so
-            // whatever that handler returns is what gets converted.
-            var response = await DALSALOR.TelleTra.PCL.Utilities.Handlers.LoginHandler.LoginWithUPSID(fileRep.ReadJsonFile<UserCredentialsType>(this.GetLoginToMyDalsalorMockFileName()));
+            // The credentials typed in go to the real login handler, which logs the member in. Its
+            // login service is SignInMockService, so the response is the scenario's file and the
+            // userCred argument never affects the outcome.
+            var response = await DALSALOR.TelleTra.PCL.Utilities.Handlers.LoginHandler.LoginWithUPSID(userCred);
             return this.ConvertToLoginServiceResponse(response);
         }
 
