@@ -1,5 +1,7 @@
 using System.Collections.Generic;
+using System.Linq;
 using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
 using DALSALOR.TelleTra.Forms.Views.Mocks.MockResponseReader;
 
 namespace DALSALOR.TelleTra.PCL.Mock.MockResponseReader
@@ -16,7 +18,7 @@ namespace DALSALOR.TelleTra.PCL.Mock.MockResponseReader
         {
             var mockFileReader = new MockFileReader();
             var ecosystemProperties = mockFileReader.FromEmbeddedResource(resourceName);
-            _data = JsonConvert.DeserializeObject<IDictionary<string, object>>(ecosystemProperties);
+            _data = JObject.Parse(ecosystemProperties).Properties().ToDictionary(p => p.Name, p => (object)p.Value.ToString(Formatting.None));
         }
 
         /// <summary>
