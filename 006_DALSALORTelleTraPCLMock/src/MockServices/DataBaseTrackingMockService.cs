@@ -91,7 +91,7 @@ namespace DALSALOR.TelleTra.PCL.Mock.MockServices
         public string GetTrackingNumberFromString(string text)
         {
             //###Use the REGEX Pattern to extract the value
-            string url = text.Substring(text.IndexOf('?')).Split('#')[0];
+            string url = text.Substring(Math.Max(0, text.IndexOf('?'))).Split('#')[0];
             string output = System.Text.RegularExpressions.Regex.Match(url, RegexPatternGetTrackingNumberFromString, System.Text.RegularExpressions.RegexOptions.IgnoreCase).Value;
             // If nothing matches, Value is empty and the result is an empty string.
             var newValue = output.Substring(output.IndexOf('=') + 1);
