@@ -333,7 +333,10 @@ namespace DALSALOR.AccessPoint.RetailApp.Manager
                         DateTime? pickupDateAndTime = !DateTime.TryParseExact(res.Response.ScheduledPickupDate, "MM/dd/yyyy HH:mm:ss", CultureInfo.InvariantCulture, DateTimeStyles.None, out responsepickupTime)
                                 ? (DateTime?)null : responsepickupTime;
 
-                        Utility.ValidateScheduledPickupDateWithAccessPointCurrentDate(pickupDateAndTime.Value, DateTime.Now);
+                        if (pickupDateAndTime.HasValue)
+                        {
+                            Utility.ValidateScheduledPickupDateWithAccessPointCurrentDate(pickupDateAndTime.Value, DateTime.Now);
+                        }
                     }
                 }
                 else
@@ -1244,7 +1247,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Manager
                 List<PackageInformation> pkgInfo = null;
                 pkgInfo = new List<PackageInformation>();
 
-                foreach (var package in packageInfos)
+                foreach (var package in packageInfos ?? new List<PackageInfoDtls>())
                 {
                     pkgInfo.Add(
                         new PackageInformation
@@ -1254,7 +1257,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Manager
                             PackageHeight = package.Dimension.Height.ToString(),
                             PackageLength = package.Dimension.Length.ToString(),
                             PackageWidth = package.Dimension.Width.ToString(),
-                            StickerNumber = prelabels.FirstOrDefault().ToUpper(),
+                            StickerNumber = prelabels?.FirstOrDefault()?.ToUpper(),
                             TrackingNumber = package.TrackingNo.ToUpper(),
                             LeadPackageIndicator = false,
                             PackageDimensionUOM = package.Dimension.UoM,
