@@ -1053,7 +1053,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Manager
                                 Barcode = new DALSALORTrackingNumberBarcode(pkg.TrackNo, Utility.GetScanModule(pkg.ScanTypeCode), BarcodeType.TrackingNumber),
                                 ScanTime = pkg.ScanDate,
                                 ConsigneeSignature = pkg.Signature == null ? pkg.AdultSignature : pkg.Signature,
-                                EncryptionKey = string.IsNullOrEmpty(Convert.ToBase64String(pkg.PrivateKey)) ? null : Convert.ToBase64String(pkg.PrivateKey),
+                                EncryptionKey = pkg.PrivateKey == null || string.IsNullOrEmpty(Convert.ToBase64String(pkg.PrivateKey)) ? null : Convert.ToBase64String(pkg.PrivateKey),
                                 ConsigneeName = pkg.ClaimantName,
                                 Reason = pkg.RefusalReasonCode,
                                 AdultSignatureIndicator = pkg.AdultSignatureIndicator,
