@@ -767,7 +767,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Manager
             var labellessPackageList = labellessRepo.GetItems();
             if (labellessPackageList != null)
             {
-                var labell = labellessPackageList.FirstOrDefault(x => x.Id == shipperID);
+                var labell = labellessPackageList.FirstOrDefault(x => x.ShipperID == shipperID);
                 if (labell != null)
                 {
                     App.Container.Resolve<ILogger>().Log(LogLevel.Debug, "<GetLabellessReturnDetails End>");
