@@ -624,23 +624,23 @@ namespace DALSALOR.AccessPoint.RetailApp.Manager
                 var shelfLocationData = shelfLocationRepository.GetItems().FirstOrDefault(x => x.TrackNo.ToUpper()
                     .Equals(shelfLocationDtls.TrackingNumber.ToUpper()));
 
-                // An existing row for the tracking number is saved back unchanged; its location,
-                // sync status and carrier data are not overwritten with the new details.
+                // An existing row for the tracking number is updated with the new location,
+                // sync status and carrier data.
                 if (shelfLocationData == null)
                 {
                     shelfLocationData = new ShelfLocation
                     {
-                        ShelfLoc = shelfLocationDtls.ShelfLocation,
-                        SyncStatus = shelfLocationDtls.SyncStatus,
                         TrackNo = shelfLocationDtls.TrackingNumber
                     };
-                    if (shelfLocationDtls.CarrierInfo != null)
-                    {
-                        shelfLocationData.CarrierType = (int)shelfLocationDtls.CarrierInfo.CarrierType;
-                        // Missing account values are stored as empty strings, never null.
-                        shelfLocationData.AccountNumber = string.IsNullOrEmpty(shelfLocationDtls.CarrierInfo.AccountNumber) ? string.Empty : shelfLocationDtls.CarrierInfo.AccountNumber;
-                        shelfLocationData.AccountCountry = string.IsNullOrEmpty(shelfLocationDtls.CarrierInfo.AccountCountry) ? string.Empty : shelfLocationDtls.CarrierInfo.AccountCountry;
-                    }
+                }
+                shelfLocationData.ShelfLoc = shelfLocationDtls.ShelfLocation;
+                shelfLocationData.SyncStatus = shelfLocationDtls.SyncStatus;
+                if (shelfLocationDtls.CarrierInfo != null)
+                {
+                    shelfLocationData.CarrierType = (int)shelfLocationDtls.CarrierInfo.CarrierType;
+                    // Missing account values are stored as empty strings, never null.
+                    shelfLocationData.AccountNumber = string.IsNullOrEmpty(shelfLocationDtls.CarrierInfo.AccountNumber) ? string.Empty : shelfLocationDtls.CarrierInfo.AccountNumber;
+                    shelfLocationData.AccountCountry = string.IsNullOrEmpty(shelfLocationDtls.CarrierInfo.AccountCountry) ? string.Empty : shelfLocationDtls.CarrierInfo.AccountCountry;
                 }
 
                 shelfLocationRepository.SaveItem(shelfLocationData);
