@@ -443,7 +443,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Manager
                 {
                     AccessPointID = oMessage.AccessPointId,
                     CategoryCode = Convert.ToInt32(oMessage.CategoryCode),
-                    MessageExpiryDate = oMessage.MessageExpiryDate.Value,
+                    MessageExpiryDate = oMessage.MessageExpiryDate.GetValueOrDefault(DateTime.MaxValue),
                     Content = oMessage.Message,
                     CountryCode = oMessage.CountryCode,
                     isRead = oMessage.IsRead,
@@ -476,7 +476,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Manager
                 {
                     message.AccessPointID = oMessage.AccessPointId;
                     message.CategoryCode = Convert.ToInt32(oMessage.CategoryCode);
-                    message.MessageExpiryDate = oMessage.MessageExpiryDate.Value;
+                    message.MessageExpiryDate = oMessage.MessageExpiryDate.GetValueOrDefault(DateTime.MaxValue);
                     message.Content = oMessage.Message;
                     message.CountryCode = oMessage.CountryCode;
                     message.MessageID = oMessage.MessageId;
