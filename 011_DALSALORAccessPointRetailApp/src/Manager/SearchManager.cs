@@ -341,7 +341,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Manager
                             {
                                 // Each match overwrites the one before, so the last constant that
                                 // matches sets CarrierType.
-                                var _carrierType = m.InboundCarrierInformation.CarrierID.ToUpper().Trim();
+                                var _carrierType = m.InboundCarrierInformation?.CarrierID.ToUpper().Trim() ?? "";
 
                                 if (Utility.IsEqual(_carrierType, CarrierTypes.Unknown))
                                 {
