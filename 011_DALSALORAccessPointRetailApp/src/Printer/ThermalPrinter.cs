@@ -192,9 +192,9 @@ namespace DALSALOR.AccessPoint.RetailApp.Printer
 						if(!PostPrintCheckStatus(printer)){
 							App.Container.Resolve<IAlert>().StatusAlert(JobStatus.PRINT_ERROR);
 							App.Container.Resolve<ILogger>().Log(LogLevel.Error,"Printer error: 'PostPrintCheckStatus' failed.");
-							// Stops at the first label that fails the status check, but
-							// PRINT_SUCCESS is still sent after PRINT_ERROR.
-							break;
+							// Stops at the first label that fails the status check, and
+							// PRINT_SUCCESS is not sent after PRINT_ERROR.
+							return;
 						}
 					}
 
