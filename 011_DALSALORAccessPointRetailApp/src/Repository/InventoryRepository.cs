@@ -41,8 +41,8 @@ namespace DALSALOR.AccessPoint.RetailApp.Repository
             lock (locker)
             {
                 App.Container.Resolve<ILogger>().Log(LogLevel.Debug, nameof(UpdatePackages), scanDetail.Barcode.Code);
-                string query = "Update Inventory set ScanTypeCode = ?, SyncStatus";
-                return DatabaseConnection.Execute(query, scanDetail.ScanType);
+                string query = "Update Inventory set ScanTypeCode = ?, SyncStatus = ? WHERE UPPER(TrackNo) = UPPER(?)";
+                return DatabaseConnection.Execute(query, scanDetail.ScanType, false, scanDetail.Barcode.Code);
             }
         }
 
