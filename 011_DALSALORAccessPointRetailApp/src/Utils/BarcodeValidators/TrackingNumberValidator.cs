@@ -13,11 +13,11 @@ namespace DALSALOR.AccessPoint.RetailApp.Utils.BarcodeValidators
     {
         public BarcodeValidationResp Validate(BarcodeBase barcode, List<ScanDetails> scanList)
         {
-            // This dereferences barcode before the null check below, so a null barcode throws
+            // This reads barcode before the null check below, so a null barcode is guarded
             // here, outside the try block.
-            var barcodeCode = barcode.Code == null ? string.Empty : barcode.Code;
+            var barcodeCode = barcode == null || barcode.Code == null ? string.Empty : barcode.Code;
             string aValue = string.Empty;
-            aValue = barcode.ScanModule.ToString("D");
+            aValue = barcode == null ? string.Empty : barcode.ScanModule.ToString("D");
             App.Container.Resolve<ILogger>().Log(LogLevel.Information,
                 string.Format("TrackingNumberValidator --> Validate --> Barcode - {0} --> ScanModule - {1}", barcodeCode, aValue)
                 );
@@ -99,6 +99,9 @@ namespace DALSALOR.AccessPoint.RetailApp.Utils.BarcodeValidators
             catch (Exception ex)
             {
                 App.Container.Resolve<ILogger>().Log(LogLevel.Warning, ex);
+                IsValidBarcode = false;
+                sErrorDescription = "VALIDATION_MSG_PLEASE_ENTER_VALID_TRACKING_NUMBER";
+                errorType = BarcodeErrorType.InvalidBarcode;
             }
 
             var barcodeValidationResp = new BarcodeValidationResp
