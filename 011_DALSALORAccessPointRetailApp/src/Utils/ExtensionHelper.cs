@@ -504,7 +504,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Utils
                 StickerNumber = preLabelPackage.Barcode != null ? preLabelPackage.Barcode.Code : null,
                 Weight = new WeightType
                 {
-                    Weight = Convert.ToString(preLabelPackage.Weight),
+                    Weight = Convert.ToString(preLabelPackage.Weight, CultureInfo.InvariantCulture),
                     UOM = preLabelPackage.WeightUoM
                 },
                 ID = new[] { Convert.ToString(preLabelPackage.Id).ToIDType(((int)PackageIdType.DALSALORPackageId).ToString(BusinessConstant.TwoDigitStringFormat)) },
@@ -521,9 +521,9 @@ namespace DALSALOR.AccessPoint.RetailApp.Utils
             }
             return new DimensionType
             {
-                Height = Convert.ToString( dimension.Height),
-                Width = Convert.ToString(dimension.Width),
-                Length = Convert.ToString(dimension.Length ),
+                Height = Convert.ToString( dimension.Height, CultureInfo.InvariantCulture),
+                Width = Convert.ToString(dimension.Width, CultureInfo.InvariantCulture),
+                Length = Convert.ToString(dimension.Length, CultureInfo.InvariantCulture),
                 UOM = dimension.UoM
             };
         }
@@ -698,7 +698,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Utils
                                 ? Convert.ToInt64(packageInfo.ID.First(x => x.Type == ((int)PackageIdType.DALSALORPackageId).ToString(BusinessConstant.TwoDigitStringFormat)).Value)
                                 : 0,
                 Dimension = packageInfo.Dimension.ToLocal(),
-                Weight = packageInfo.Weight != null && !String.IsNullOrEmpty(packageInfo.Weight.Weight) && Decimal.TryParse(packageInfo.Weight.Weight, out weightValue)
+                Weight = packageInfo.Weight != null && !String.IsNullOrEmpty(packageInfo.Weight.Weight) && Decimal.TryParse(packageInfo.Weight.Weight, NumberStyles.Number, CultureInfo.InvariantCulture, out weightValue)
                 ? weightValue : Decimal.Zero,
                 WeightUoM = packageInfo.Weight != null && !String.IsNullOrEmpty(packageInfo.Weight.UOM) ? packageInfo.Weight.UOM : String.Empty,
                 Barcode = !string.IsNullOrEmpty(packageInfo.StickerNumber) ? new DALSALORPreLabelPackageBarcode(packageInfo.StickerNumber, ScanModule.ShippingTicketDropOff, BarcodeType.PreLabelPackageId) : null,
@@ -944,9 +944,9 @@ namespace DALSALOR.AccessPoint.RetailApp.Utils
 
             return new Dimension
             {
-                Length = !String.IsNullOrEmpty(dimension.Length) && Decimal.TryParse(dimension.Length, out lengthParsedValue) ? lengthParsedValue : Decimal.Zero,
-                Width = !String.IsNullOrEmpty(dimension.Width) && Decimal.TryParse(dimension.Width, out widthParsedValue) ? widthParsedValue : Decimal.Zero,
-                Height = !String.IsNullOrEmpty(dimension.Height) && Decimal.TryParse(dimension.Height, out heightParsedValue) ? heightParsedValue : Decimal.Zero,
+                Length = !String.IsNullOrEmpty(dimension.Length) && Decimal.TryParse(dimension.Length, NumberStyles.Number, CultureInfo.InvariantCulture, out lengthParsedValue) ? lengthParsedValue : Decimal.Zero,
+                Width = !String.IsNullOrEmpty(dimension.Width) && Decimal.TryParse(dimension.Width, NumberStyles.Number, CultureInfo.InvariantCulture, out widthParsedValue) ? widthParsedValue : Decimal.Zero,
+                Height = !String.IsNullOrEmpty(dimension.Height) && Decimal.TryParse(dimension.Height, NumberStyles.Number, CultureInfo.InvariantCulture, out heightParsedValue) ? heightParsedValue : Decimal.Zero,
                 UoM = !String.IsNullOrEmpty(dimension.UOM) ? dimension.UOM : string.Empty
             };
         }
@@ -978,8 +978,12 @@ namespace DALSALOR.AccessPoint.RetailApp.Utils
             if (printerInformationTypes != null && printerInformationTypes.Length > 0)
             {
                 // Only a printer flagged as default is used. If none is flagged,
-                // defaultPrinterInfo is null and the next line throws.
+                // null is returned.
                 var defaultPrinterInfo = printerInformationTypes.ToList().FirstOrDefault(x => !string.IsNullOrEmpty(x.DefaultPrintIndicator) && x.DefaultPrintIndicator.Equals(BusinessConstant.DefaultPrintIndicator));
+                if (defaultPrinterInfo == null)
+                {
+                    return null;
+                }
                 return new PrinterInformationType
                 {
                     PrinterName = defaultPrinterInfo.PrinterName == null ? string.Empty : defaultPrinterInfo.PrinterName,
@@ -1183,10 +1187,10 @@ namespace DALSALOR.AccessPoint.RetailApp.Utils
                 return null;
             }
             DateTime? messageExpiryDateTime = null;
-            if (messageDetails.MessageExpiryDate != null)
+            if (messageDetails.MessageExpiryDate != null && !string.IsNullOrEmpty(messageDetails.MessageExpiryDate.Date))
             {
                 // The expiry date is parsed alone with the short format; its time is ignored, and
-                // an empty date string throws.
+                // an empty date string leaves the expiry date null.
                 messageExpiryDateTime = DateTime.ParseExact(messageDetails.MessageExpiryDate.Date, BusinessConstant.ShortTimeStampFormatter, CultureInfo.InvariantCulture);
             }
             DateTime? messageCreatedDateTime = null;
