@@ -42,7 +42,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Activity
         public void ResetClosePolyBagDownloadTimer()
         {
             App.Container.Resolve<ILogger>().Log(LogLevel.Debug, "<ResetClosePolyBagDownloadTimer Start>");
-            string pTimerID = mClosePolyBagDownloadTimer.GetHashCode().ToString();
+            string pTimerID = mClosePolyBagDownloadTimer?.GetHashCode().ToString();
             App.Container.Resolve<ILogger>().Log(LogLevel.Trace, "ResetClosePolyBagDownloadTimer", "An existing Close Poly Bag Download Timer is reset with ID: " + pTimerID);
             if (mClosePolyBagDownloadTimer != null)
             {
@@ -311,6 +311,8 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Activity
                     // menu and fragment updates inside it go back through RunOnUiThread.
                     Task.Run(async () =>
                     {
+                        try
+                        {
                         // The flag is set before the call and only cleared on a failure response,
                         // so a successful or null response leaves location alert dialogs
                         // suppressed.
@@ -335,17 +337,17 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Activity
                                         // sort type of TTA_SORT, TTA_SOFT, TTS or MIXED sets the
                                         // indicator, and the loop stops there; cartons of other
                                         // sort types are never checked.
-                                        if (cartonstatus.CartonSortType.Equals("TTA_SORT") && cartonstatus.CloseIndicator.ToLower().Equals("true"))
+                                        if ("TTA_SORT".Equals(cartonstatus.CartonSortType) && "true".Equals(cartonstatus.CloseIndicator?.ToLower()))
                                         {
                                             pIsCloseIndicator = true;
                                             break;
                                         }
-                                        if (cartonstatus.CartonSortType.Equals("TTA_SOFT") && cartonstatus.CloseIndicator.ToLower().Equals("true"))
+                                        if ("TTA_SOFT".Equals(cartonstatus.CartonSortType) && "true".Equals(cartonstatus.CloseIndicator?.ToLower()))
                                         {
                                             pIsCloseIndicator = true;
                                             break;
                                         }
-                                        if (cartonstatus.CartonSortType.Equals("TTS") && cartonstatus.CloseIndicator.ToLower().Equals("true"))
+                                        if ("TTS".Equals(cartonstatus.CartonSortType) && "true".Equals(cartonstatus.CloseIndicator?.ToLower()))
                                         {
                                             pIsCloseIndicator = true;
                                             break;
@@ -353,7 +355,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Activity
                                         // For a MIXED carton the count is the number of entries in
                                         // its RmaIdList, for example 12 RMA ids give a count of
                                         // 12; the other sort types leave it at 0.
-                                        if (cartonstatus.CartonSortType.Equals("MIXED") && cartonstatus.CloseIndicator.ToLower().Equals("true"))
+                                        if ("MIXED".Equals(cartonstatus.CartonSortType) && "true".Equals(cartonstatus.CloseIndicator?.ToLower()))
                                         {
                                             pIsCloseIndicator = true;
                                             int Pkglength = cartonstatus.RmaIdList.Count;
@@ -399,6 +401,19 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Activity
 
                             }
 
+                        }
+                        }
+                        catch (Exception ex)
+                        {
+                            _IsIgnoreLocationAlertDialog = false;
+                            App.Container.Resolve<ILogger>().Log(LogLevel.Error, ex, "DownloadClosePolyBagIndicatorInfo Failed");
+                            RunOnUiThread(() =>
+                            {
+                                if (mMenuItemCloseBagAlert != null)
+                                {
+                                    mMenuItemCloseBagAlert.SetVisible(false);
+                                }
+                            });
                         }
                     });
                 }
