@@ -215,16 +215,23 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Activity
                     if (_syncManager != null)
                     {
                         // new Task with an async lambda wraps an async void delegate, so the task
-                        // completes at the first await and any exception in the check is
-                        // unobserved. Alerts raised from here run off the UI thread.
+                        // completes at the first await; an exception in the check is logged
+                        // here. ShowDeviceTimeDiffAlerts posts its own UI work.
                         Task task = new Task(async () =>
                         {
-                            bool IsTimeInSync_ = await _syncManager.IsDeviceDateTimeInSyncWithAP();
-
-                            if (!IsTimeInSync_)
+                            try
                             {
-                                IsDateTimeEnabled = true;
-                                ShowDeviceTimeDiffAlerts();
+                                bool IsTimeInSync_ = await _syncManager.IsDeviceDateTimeInSyncWithAP();
+
+                                if (!IsTimeInSync_)
+                                {
+                                    IsDateTimeEnabled = true;
+                                    ShowDeviceTimeDiffAlerts();
+                                }
+                            }
+                            catch (Exception syncEx)
+                            {
+                                App.Container.Resolve<ILogger>().Log(LogLevel.Error, syncEx, "HomeActivity:OnResume time sync check");
                             }
                         });
                         task.Start();
