@@ -255,8 +255,17 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Activity
                         return value;
                     }).ContinueWith(x =>
                     {
-                        // If the check throws, reading Result rethrows it as an AggregateException
-                        // inside this continuation, and neither branch runs.
+                        // If the check throws, the failure is logged, the progress dialog is
+                        // dismissed, and neither branch runs.
+                        if (x.IsFaulted)
+                        {
+                            App.Container.Resolve<ILogger>().Log(LogLevel.ERROR, "HomeActivity->PerformValidateDateTimeSync failed: " + (x.Exception.InnerException ?? x.Exception).ToString());
+                            RunOnUiThread(() =>
+                            {
+                                mProgressDialog.Dismiss();
+                            });
+                            return;
+                        }
                         var isDeviceDateTimeInSyncWithAP = x.Result;
                         if (isDeviceDateTimeInSyncWithAP)
                         {
