@@ -122,11 +122,11 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Activity
 
 			/// <summary>
 			/// Runs as a task continuation, off the UI thread, so each outcome is posted with
-			/// RunOnUiThread; Result rethrows if the task faulted.
+			/// RunOnUiThread; a faulted or canceled task is treated as no response.
 			/// </summary>
 			public void HandleCommercialInvoiceResponse(System.Threading.Tasks.Task<CommercialInvoiceResp> x)
 			{
-				CommercialInvoiceResp  ins = x.Result;
+				CommercialInvoiceResp  ins = (x.IsFaulted || x.IsCanceled) ? default(CommercialInvoiceResp) : x.Result;
 
 				// A null response (no answer) and a response that does not require an invoice both
 				// go to drop-off, through separate methods.
