@@ -387,7 +387,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Activity
 
                 FileManager manager = new FileManager();
                 string filepath = manager.GetLocalFilePath(filename);
-                string backupPath = Environment.ExternalStorageDirectory.AbsolutePath + "/" + "DALSALORDatabase_Backup.db3";
+                string backupPath = GetExternalFilesDir(null).AbsolutePath + "/" + "DALSALORDatabase_Backup.db3";
                 if (System.IO.File.Exists(filepath))
                 {
                     System.IO.File.Copy(filepath, backupPath, true);

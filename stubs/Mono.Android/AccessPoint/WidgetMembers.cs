@@ -600,6 +600,14 @@ namespace Android.Content
 			}
 		}
 
+		// The app's own folder on external storage: Android/data/<package>/files[/type].
+		public virtual Java.IO.File GetExternalFilesDir (string type)
+		{
+			var path = System.IO.Path.Combine (Android.OS.Environment.ExternalStorageDirectory.AbsolutePath, "Android", "data", Android.App.ActivityHost.PackageName, "files", type ?? string.Empty);
+			Directory.CreateDirectory (path);
+			return new Java.IO.File (path);
+		}
+
 		public virtual TypedArray ObtainStyledAttributes (int [] attrs) => new TypedArray ();
 	}
 }
