@@ -170,11 +170,18 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Activity
                             // The scanned code and its barcode type are both sent to the smart
                             // search.
                             var searchManager = App.Container.Resolve<ISearchManager>();
-                            List<Inventory> items = await searchManager.PerformSmartSearchAsync(scannedItem.Barcode.Code, scannedItem.Barcode.Type);
-                            RunOnUiThread(() =>
+                            List<Inventory> items;
+                            try
                             {
-                                mProgressDialog.Dismiss();
-                            });
+                                items = await searchManager.PerformSmartSearchAsync(scannedItem.Barcode.Code, scannedItem.Barcode.Type);
+                            }
+                            finally
+                            {
+                                RunOnUiThread(() =>
+                                {
+                                    mProgressDialog.Dismiss();
+                                });
+                            }
                             // Any result opens pickup with the found items as the outbound
                             // selection. No result shows SCAN0013.
                             if (items.Any())
