@@ -529,7 +529,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Activity
                     string subMsg = msgConsignee.Substring(0, msgConsignee.IndexOf(temp));
                     // When packages are already held, an other-customer DAO error is shown with
                     // the more specific "do not scan other customer" message.
-                    if (o_ExistingPackages.Count() > 0 && daoValidationResp.LocalizedErrorMessage.Contains(subMsg))
+                    if (o_ExistingPackages != null && o_ExistingPackages.Count() > 0 && daoValidationResp.LocalizedErrorMessage.Contains(subMsg))
                     {
                         this.HandleScanFailureExceptions(App.Container.Resolve<IFileManager>().GetLocalizedMessage("DAO_ERROR_DO_NOT_SCAN_PACKAGES_OF_OTHER_CUSTOMER"));
                         return;
