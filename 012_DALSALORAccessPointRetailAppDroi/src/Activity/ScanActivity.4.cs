@@ -403,6 +403,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Activity
             mAnalysisTimer.Start();
             ToneGenerator tg = new ToneGenerator(Android.Media.Stream.Music, 100);
             tg.StartTone(global::Android.Media.Tone.CdmaPip, 150);
+            new Handler(Looper.MainLooper).PostDelayed(() => tg.Release(), 150);
             if (result.Text != null && result.Text != string.Empty)
             {
                 // All whitespace, not just leading and trailing, is removed; for example "1Z 999
