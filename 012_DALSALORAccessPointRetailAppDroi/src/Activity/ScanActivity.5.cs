@@ -344,7 +344,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Activity
                                                     MaxLogger.Trace(LogLevel.Information, string.Format("Get UPSSURE details for: {0}", barcodeRESP.Barcode.Code));
                                                     UPSSURERequest uPSSURERequest = new UPSSURERequest();
                                                     uPSSURERequest.Code = barcodeRESP.Barcode.Code;
-                                                    uPSSURERequest.CarrierData = carrier.ToString();
+                                                    uPSSURERequest.CarrierData = string.Join(",", carrier);
                                                     var uPSSURERequestList = new List<UPSSURERequest>();
                                                     uPSSURERequestList.Add(uPSSURERequest);
                                                     var uPSSURERequestVM = new UPSSURERequestVM();
@@ -391,7 +391,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Activity
                                                 MaxLogger.Trace(LogLevel.Information, string.Format("Get UPSSURE details for: {0}", barcodeRESP.Barcode.Code));
                                                 UPSSURERequest uPSSURERequest = new UPSSURERequest();
                                                 uPSSURERequest.Code = barcodeRESP.Barcode.Code;
-                                                uPSSURERequest.CarrierData = carrier.ToString();
+                                                uPSSURERequest.CarrierData = string.Join(",", carrierCode);
                                                 var uPSSURERequestList = new List<UPSSURERequest>();
                                                 uPSSURERequestList.Add(uPSSURERequest);
                                                 var uPSSURERequestVM = new UPSSURERequestVM();
@@ -498,6 +498,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Activity
 
                                     Toast.MakeText(this, Resources.GetString(Resource.String.SCAN_RECORDED_SUCCESSFULLY), ToastLength.Long).Show();
 
+                                    IsScanDisabled = false;
                                     scanFragment?.ResumeAnalysis();
                                     #endregion
                                 }
@@ -730,7 +731,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Activity
             {
                 reference = (string)ocrOptions[TrackConstants.TRACK_NUMBER];
                 // The success sound is skipped for manual entry.
-                if(!mIsManualEntry) DeviceAudioFeedbackOutput(success);
+                if(!mIsManualEntry) DeviceAudioFeedbackOutput(!success);
 
                 // Barcode
                 if (barcodes != null && barcodes.Count > 0)
