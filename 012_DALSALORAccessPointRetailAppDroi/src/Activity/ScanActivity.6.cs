@@ -57,7 +57,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Activity
 				});
 
 			// Runs either the response callback or the exception callback; the progress dialog
-			// shown above is dismissed only in the paths that go on to show a popup.
+			// shown above is dismissed in the response paths below.
 			_webServiceClient.SearchVendorListAction("consolidatereturn", scanVLRequest, async delegate (object objResp)
 			{
 				var response = (ConsolidateReturnResponse)objResp;
@@ -74,9 +74,9 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Activity
 						{
 							var msg = VendorListEnum.ALERTMSG_CONSOLIDATEID_ALREADY_EXIST;
 							var AlertMessage = Constant.GetContentForLocale(Utility.GetSelectedLanguage()).SingleOrDefault(x => x.Key == msg);
-							string message = AlertMessage.Key;
-							// When the locale has no entry for the key, no popup is shown and the
-							// progress dialog stays open.
+							string message = AlertMessage.Value;
+							// When the locale has no entry for the key, no popup is shown; the
+							// progress dialog is dismissed and scanning resumes.
 							if (!string.IsNullOrEmpty(message))
 							{
 
@@ -100,6 +100,17 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Activity
 											});
 											AlertDialog.Create();
 											AlertDialog.Show();
+										});
+							}
+							else
+							{
+								RunOnUiThread(
+										delegate ()
+										{
+											((Android.App.Dialog)mProgressDialog).Dismiss();
+											mIsSingleScanEnabled = false;
+											IsScanDisabled = false;
+											scanFragment?.ResumeAnalysis();
 										});
 							}
 						}
