@@ -442,6 +442,10 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Activity
                                                 IsOffline = true
                                             };
                                             App.Container.Resolve<ILogger>().Log(Interface.LogLevel.ERROR, ex.InnerException, $"ValidateBarcode Returns management Failed in ScanActivity. So proceeding with Offline flow");
+                                            RunOnUiThread(() =>
+                                            {
+                                                HideProgressDialog();
+                                            });
                                         }
                                     }
                                     // The package is added with online data, offline data or, if
@@ -475,7 +479,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Activity
                             {
                                 // In the printing country an eATN is never accepted as a return
                                 // label; the user must scan the returns label instead.
-                                if (apDetails.CountryCode.Equals(App.Container.Resolve<IAppConfig>().GetProperty(nameof(Models.Config.CountryCodeCheckForPrintingConsolidatedReturn)), StringComparison.CurrentCultureIgnoreCase))
+                                if (apDetails != null && apDetails.CountryCode.Equals(App.Container.Resolve<IAppConfig>().GetProperty(nameof(Models.Config.CountryCodeCheckForPrintingConsolidatedReturn)), StringComparison.CurrentCultureIgnoreCase))
                                 {
                                     string message = Resources.GetString(Resource.String.msg_CorrectRetrunsLabelForValidationToSucceed);
                                     if (mIsAlertDisplayed)
@@ -601,13 +605,19 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Activity
                                                 });
                                                 // The return skips the break, so a completed eATN
                                                 // download never falls through to later handling.
-                                                // After an exception in the try, the progress dialog
-                                                // is not hidden here and the case ends with break.
+                                                // After an exception in the try, the catch hides the
+                                                // progress dialog and the case ends with break.
                                                 return;
                                             }
                                             catch (System.Exception ex)
                                             {
                                                 App.Container.Resolve<ILogger>().Log(Interface.LogLevel.ERROR, ex, "Returns mgmt eATN flow Failed in ScanActivity. " + ex.InnerException?.ToString());
+                                                string message = DALSALOR.AccessPoint.RetailApp.Utils.Utility.GetApplicationExceptionMessage();
+                                                RunOnUiThread(() =>
+                                                {
+                                                    base.HideProgressDialog();
+                                                    OnFailure(message);
+                                                });
                                             }
                                         }
                                     }
