@@ -147,7 +147,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Activity
                         else
                         {
                        
-                            StartActivity(new Intent(Application.Context, typeof(HomeActivity)));
+                            StartActivity(new Intent(this, typeof(HomeActivity)));
                         }
 
                         // The demo alert preference is applied after home is started, and is
