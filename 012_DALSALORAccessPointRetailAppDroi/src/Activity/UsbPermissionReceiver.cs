@@ -24,9 +24,9 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Activity
             if (intent != null)
             {
                 var action = intent.Action;
-                // Contains checks that the action is a substring of the constant, so an empty
-                // action also passes; a null action throws.
-                if (ACTION_USB_PERMISSION.Contains(intent.Action))
+                // Only an action equal to the constant is handled; a null or other
+                // action is ignored.
+                if (string.Equals(ACTION_USB_PERMISSION, action))
                 {
                     UsbDevice device = (UsbDevice)intent.GetParcelableExtra(UsbManager.ExtraDevice);
                     // Printing starts only when permission was granted and the device extra is
