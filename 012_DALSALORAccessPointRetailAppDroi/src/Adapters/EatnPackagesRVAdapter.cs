@@ -139,6 +139,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Adapters
                     }
                     else
                     {
+                        viewHolder.mPreLabelPackageSummaryLL.Visibility = ViewStates.Gone;
                         if(data !=null && data.Barcode !=null)
                         {
                             viewHolder.mScanLL.Visibility = ViewStates.Visible;
@@ -217,8 +218,8 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Adapters
                 }
 
                 // A recycled row can still hold an earlier package's barcode, so it is cleared
-                // when this package has none.
-                if (data != null && data.Barcode == null)
+                // when this package has none or an empty one.
+                if (data != null && string.IsNullOrEmpty(data.Barcode?.Code))
                 {
                     if (Utility.IsZebraDevice || Utility.IsDeviceBelongsToBelretia())
                     {
