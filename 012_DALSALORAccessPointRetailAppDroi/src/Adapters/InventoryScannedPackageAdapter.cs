@@ -89,8 +89,8 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Adapters
             {
 
 
-                // Stored in a field, not a local, so the spinner handler reads whichever item was
-                // bound most recently, not necessarily this row's item.
+                // Stored in a field, not a local; the spinner handler finds its own row through
+                // the spinner tag.
                 itm = mScannedPackages[position];
 
                 var viewHolder = holder as InventoryViewHolder;
@@ -103,8 +103,13 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Adapters
                 viewHolder.mPackageId.Text = itm.Barcode != null ? itm.Barcode.Code : string.Empty;
 
 
-                // When the item has no scan types the spinner keeps the adapter and selection from
-                // its previous row.
+                if (viewHolder.ScanTypeSelectedHandler != null)
+                {
+                    viewHolder.mReturnOptionsSpinner.ItemSelected -= viewHolder.ScanTypeSelectedHandler;
+                    viewHolder.ScanTypeSelectedHandler = null;
+                }
+
+                // When the item has no scan types the spinner is cleared.
                 if (itm.InventoryScanTypes != null)
                 {
                     var scanTypes = itm.InventoryScanTypes.Select(o => o.Value).ToList();
@@ -122,13 +127,12 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Adapters
                     }
 
                 
-                    // A new handler is added on every bind and none are removed, so a recycled
-                    // spinner fires once for each time it was bound.
-                    viewHolder.mReturnOptionsSpinner.ItemSelected += (sender, e) =>
+                    // The previous row's handler is removed above, so each spinner has one handler.
+                    viewHolder.ScanTypeSelectedHandler = (sender, e) =>
                     {
                         var spinner = sender as Spinner;
                         var itemSelected = spinner.GetItemAtPosition(e.Position);
-                        var selectedScanType = itm.InventoryScanTypes.FirstOrDefault(o => o.Value.Equals(itemSelected.ToString().Trim()));
+                        var selectedScanType = mScannedPackages[(int)spinner.Tag].InventoryScanTypes?.FirstOrDefault(o => o.Value.Equals(itemSelected.ToString().Trim()));
                         if (selectedScanType != null)
                         {
                             //Update the scan type based on user selection.
@@ -148,6 +152,11 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Adapters
                             }
                         }
                     };
+                    viewHolder.mReturnOptionsSpinner.ItemSelected += viewHolder.ScanTypeSelectedHandler;
+                }
+                else
+                {
+                    viewHolder.mReturnOptionsSpinner.Adapter = null;
                 }
 
 
@@ -210,6 +219,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Adapters
             public TextView mPackageStatus { get; private set; }
             public TextView mPaymentRequiredTV { get; private set; }
             public Spinner mReturnOptionsSpinner { get; private set; }
+            public EventHandler<AdapterView.ItemSelectedEventArgs> ScanTypeSelectedHandler { get; set; }
             public TextView mDeleteTV { get; private set; }
             public LinearLayout mMainLayout { get; private set; }
           
