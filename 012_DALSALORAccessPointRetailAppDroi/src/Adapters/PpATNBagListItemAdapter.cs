@@ -89,15 +89,15 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Adapters
                     }
                 };
 
-                // Click comes after the state has changed: a tap that checks the box is undone at
-                // once, so a tap can only uncheck it.
+                // Click comes after the state has changed: a tap that checks the box keeps it
+                // checked and the item's IsSelected follows it.
                 chkIsPackageSelected.Click += (s, e) =>
                 {
                     if (chkIsPackageSelected.Checked != true)
                     {
                         return;
                     }
-                    chkIsPackageSelected.Checked = !chkIsPackageSelected.Checked;
+                    _data.IsSelected = chkIsPackageSelected.Checked;
                 };
             }
         }
@@ -133,15 +133,10 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Adapters
             {
                 var parsedData = holder as PackageViewHolder;
                 parsedData.Data = mClosePolyBagPackages[position];
-                // A new handler is added on every bind and never removed, so a recycled holder
-                // raises PackageClicked once for each time it has been bound.
-                parsedData.chkIsPackageSelected.CheckedChange += (s, e) =>
-                {
-                    if (PackageClicked != null)
-                    {
-                        PackageClicked(s, e);
-                    }
-                };
+                // The handler is removed before being added, so a recycled holder raises
+                // PackageClicked once per change.
+                parsedData.chkIsPackageSelected.CheckedChange -= OnPackageCheckedChange;
+                parsedData.chkIsPackageSelected.CheckedChange += OnPackageCheckedChange;
             }
             catch (Exception)
             {
@@ -170,6 +165,14 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Adapters
         void OnClick(int position)
         {
             ItemClick?.Invoke(this, position);
+        }
+
+        private void OnPackageCheckedChange(object s, CompoundButton.CheckedChangeEventArgs e)
+        {
+            if (PackageClicked != null)
+            {
+                PackageClicked(s, e);
+            }
         }
     }
 }
