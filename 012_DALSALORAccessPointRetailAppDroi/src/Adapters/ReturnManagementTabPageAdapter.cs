@@ -88,23 +88,23 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Adapters
                                     }
                                     // Sort type sets the colour: "TTA_SORT" goes to green,
                                     // "TTA_SOFT" to blue, "TTS" to red. The match is exact and
-                                    // case-sensitive; other types are dropped. A null
-                                    // CartonSortType throws and stops the whole load.
-                                    if(cs.CartonSortType.Equals("TTA_SORT") && cs.RmaIdList != null)
+                                    // case-sensitive; other types, and a null
+                                    // CartonSortType, are dropped.
+                                    if("TTA_SORT".Equals(cs.CartonSortType) && cs.RmaIdList != null)
                                     {
                                         foreach(RMADetail detail in cs.RmaIdList)
                                         {
                                             greenPackages.Add(new ClosePolybagPackage() { RMANumber = detail.RmaId, DropOffDateTime = AccessPoint.RetailApp.Utils.Utility.FormatDroppedOffTimeForCartonStatus(detail.ReceptionDate) });
                                         }
                                     }
-                                    if (cs.CartonSortType.Equals("TTA_SOFT") && cs.RmaIdList != null)
+                                    if ("TTA_SOFT".Equals(cs.CartonSortType) && cs.RmaIdList != null)
                                     {
                                         foreach (RMADetail detail in cs.RmaIdList)
                                         {
                                             bluePackages.Add(new ClosePolybagPackage() { RMANumber = detail.RmaId, DropOffDateTime = AccessPoint.RetailApp.Utils.Utility.FormatDroppedOffTimeForCartonStatus(detail.ReceptionDate) });
                                         }
                                     }
-                                    if (cs.CartonSortType.Equals("TTS") && cs.RmaIdList != null)
+                                    if ("TTS".Equals(cs.CartonSortType) && cs.RmaIdList != null)
                                     {
                                         foreach (RMADetail detail in cs.RmaIdList)
                                         {
