@@ -42,14 +42,14 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Adapters
                         voidTypes.Remove(voidRMA);
                     }
                 }
-                // Set only when the list is not null; with null, ItemCount throws.
+                // Set only when the list is not null; with null, ItemCount reports zero.
                 mVoidTypes = voidTypes;
             }
         }
         #endregion
 
         #region Override Methods
-        public override int ItemCount => mVoidTypes.Count;
+        public override int ItemCount => mVoidTypes?.Count ?? 0;
 
         public override void OnBindViewHolder(RecyclerView.ViewHolder holder, int position)
         {
