@@ -385,9 +385,10 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid
                 }
             }
 
-            // Smart scan builds its intent in AddToSmartScanPickUp, and labelless returns build
-            // theirs in ValidateLabellessPrelabelBarcode. Every other mode is finished here.
-            if (!(mIsFromSmartScan || IsLabellessReturn))
+            // Smart scan builds its intent in AddToSmartScanPickUp, and labelless and pre-label
+            // PPATN returns build theirs in ValidateLabellessPrelabelBarcode. Every other mode is
+            // finished here.
+            if (!(mIsFromSmartScan || IsLabellessReturn || (IsPrelabel_Ppatn_Returns_Package && mViewTitle.Equals(mhomeActivity.Resources.GetString(Resource.String.returns)))))
             {
                 while (IsPendingForAlertAction) ;
                 NaviageToScannedView();
@@ -1046,6 +1047,12 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid
                                                     catch (Exception ex)
                                                     {
                                                         App.Container.Resolve<ILogger>().Log(LogLevel.ERROR, ex, "ValidateBarcode eATN Failed in ScanActivity");
+                                                        mhomeActivity.RunOnUiThread(() =>
+                                                        {
+                                                            mhomeActivity?.ProgressDialog.Dismiss();
+                                                            mhomeActivity?.EnableScannerDevice();
+                                                        });
+                                                        HandleScanFailureExceptions(Utility.GetApplicationExceptionMessage());
                                                     }
                                                 }
                                             }
@@ -1260,6 +1267,12 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid
                                             {
 
                                                 App.Container.Resolve<ILogger>().Log(LogLevel.ERROR, ex, "ValidateBarcode eATN Failed in ScanActivity");
+                                                mhomeActivity.RunOnUiThread(() =>
+                                                {
+                                                    mhomeActivity?.ProgressDialog.Dismiss();
+                                                    mhomeActivity?.EnableScannerDevice();
+                                                });
+                                                HandleScanFailureExceptions(Utility.GetApplicationExceptionMessage());
                                             }
 
                                             #endregion
@@ -1408,6 +1421,12 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid
                                             catch (Exception ex)
                                             {
                                                 App.Container.Resolve<ILogger>().Log(LogLevel.ERROR, ex, "ValidateBarcode ShippingTicketID Failed in ScanActivity");
+                                                mhomeActivity.RunOnUiThread(() =>
+                                                {
+                                                    mhomeActivity?.ProgressDialog.Dismiss();
+                                                    mhomeActivity?.EnableScannerDevice();
+                                                });
+                                                HandleScanFailureExceptions(Utility.GetApplicationExceptionMessage());
                                             }
 
                                             #endregion
@@ -1466,15 +1485,13 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid
                                                 mhomeActivity?.DisableScannerDevice();
                                             });
                                             // When the real-time lookup is needed, it runs on a
-                                            // worker thread. Its continuation raises
-                                            // IsPendingForAlertAction, so RunValidation keeps
-                                            // waiting until the package has been added or the
-                                            // alert has been queued.
+                                            // worker thread, and this call waits for its
+                                            // continuation, so the package has been added or the
+                                            // alert has been queued before RunValidation goes on.
                                             Task.Run(async () => { await Task.Delay(100); App.Container.Resolve<ILogger>().Log(LogLevel.INFO, "APICallLog: RealTimePackageDetails for PickUp Package Start"); App.Container.Resolve<ICustomerPickupManager>().GetRealTimePackageDetails(oScanDetail); }).ContinueWith(t => { 
                                                 App.Container.Resolve<ILogger>().Log(LogLevel.INFO, "APICallLog: RealTimePackageDetails for PickUp Package End"); 
-                                                // This flag is set only inside the continuation. The
-                                                // wait in RunValidation therefore blocks only if the
-                                                // continuation has already started.
+                                                // This flag is set only inside the continuation, which
+                                                // finishes before this call returns.
                                                 IsPendingForAlertAction = true; 
                                                 if (IsPackageAlreadyInventoryAsInvalid(barcode))
                                                 {
@@ -1497,10 +1514,15 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid
                                                 }
                                                 else
                                                 {
+                                                    mhomeActivity.RunOnUiThread(() =>
+                                                    {
+                                                        mhomeActivity?.ProgressDialog.Dismiss();
+                                                        mhomeActivity?.EnableScannerDevice();
+                                                    });
                                                     AddTrackingNumberToPickUpScannedPackagesList(oScanDetail, resp.DetectedCarriers);
                                                 }
                                                 IsPendingForAlertAction = false;
-                                            });
+                                            }).Wait();
                                         }
                                         else
                                         {
