@@ -221,11 +221,9 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments.Base
                     });
                     // With no discovered label printer nothing is sent, but the dialog is still
                     // shown and then hidden.
-                    if (tprinter?.Printer.LabelPrinter != null)
+                    if (tprinter?.Printer.LabelPrinter != null && labels != null && labels.Count > 0)
                     {
-                        // Assumes labels holds at least one entry. An empty or null list throws
-                        // here, and the catch only logs it, so the progress dialog is never
-                        // dismissed.
+                        // Only reached when labels holds at least one entry.
                         App.Container.Resolve<ILogger>().Log(LogLevel.Debug, "Printing lable on thermal printer. Label = " + labels[0]);
                         tprinter.Print("", labels);
                     }
