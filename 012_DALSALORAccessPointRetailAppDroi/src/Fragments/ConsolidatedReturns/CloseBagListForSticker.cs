@@ -521,11 +521,12 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments.ConsolidatedReturns{
                 {
                     this.Activity.RunOnUiThread(() =>
                     {
-                        // The list is fetched once per fragment instance. Later resumes keep the
-                        // existing list and its selections.
+                        // The list is fetched on each resume until it holds packages. Later resumes
+                        // keep the existing list and its selections.
                         if (closeBagList == null)
-                        {
                             closeBagList = new List<PPATNCloseBagPackage>();
+                        if (closeBagList.Count == 0)
+                        {
                             // Demo mode skips the connectivity check. Offline, the list stays
                             // empty and an error is shown.
                             if (!App.IsDemoRunning && !NetworkConnectivityHelper.IsConnected(Activity))
