@@ -197,9 +197,8 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments.ConsolidatedReturns
         {
             string mobileBarcode = processData.ConsolidationEATNListInCurrentSession != null && processData.ConsolidationEATNListInCurrentSession.Count > 0 ? processData.ConsolidationEATNListInCurrentSession.LastOrDefault().Barcode.Code : string.Empty;
             UpdateMobileBarcodePackage(mobileBarcode);
-            // This assumes the last EATN has at least one ppATN package; with none, FirstOrDefault
-            // gives null and reading TrackingNo throws.
-            trackingNoTv.Text = processData.ConsolidationEATNListInCurrentSession != null && processData.ConsolidationEATNListInCurrentSession.Count > 0 ? processData.ConsolidationEATNListInCurrentSession.LastOrDefault().ppATNPackages.FirstOrDefault().TrackingNo : string.Empty;
+            // When the last EATN has no ppATN package, the tracking number shows empty.
+            trackingNoTv.Text = processData.ConsolidationEATNListInCurrentSession != null && processData.ConsolidationEATNListInCurrentSession.Count > 0 ? processData.ConsolidationEATNListInCurrentSession.LastOrDefault().ppATNPackages?.FirstOrDefault()?.TrackingNo ?? string.Empty : string.Empty;
             SetZebraTextViewStatus();
         }
 
