@@ -238,9 +238,8 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments.ConsolidatedReturns
                 consolidated_returnsBtn.Text = Resources.GetString(Resource.String.consolidated_returns_confirmBtn_label);
                 SetConsolidationColorCodeInUI();
                 SetConsolidationEligibilityInUI();
-                // This assumes the session list has an entry and its first ppATN package exists;
-                // it has no null check.
-                TrackingNoTv.Text = processData.ConsolidationEATNListInCurrentSession.LastOrDefault().ppATNPackages.FirstOrDefault().TrackingNo;
+                // A missing session entry or ppATN package leaves the tracking number empty.
+                TrackingNoTv.Text = processData.ConsolidationEATNListInCurrentSession.LastOrDefault()?.ppATNPackages?.FirstOrDefault()?.TrackingNo;
             }
             else
             {
@@ -323,7 +322,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments.ConsolidatedReturns
                 // then sets cartonType to the enum default, and the field is later used by the
                 // after-print dialog.
                 Enum.TryParse(ItemListInCurrentSession.LastOrDefault().ConsolidatedData.Response.ResponseData.RMADetail != null &&
-                !string.IsNullOrEmpty(ItemListInCurrentSession.LastOrDefault().ConsolidatedData.Response.ResponseData.RMADetail.CartonSortType) ? ItemListInCurrentSession.LastOrDefault().ConsolidatedData.Response.ResponseData.RMADetail.CartonSortType.ToUpper() : string.Empty, out cartonType);
+                !string.IsNullOrEmpty(ItemListInCurrentSession.LastOrDefault().ConsolidatedData.Response.ResponseData.RMADetail.CartonSortType) ? ItemListInCurrentSession.LastOrDefault().ConsolidatedData.Response.ResponseData.RMADetail.CartonSortType.ToUpper() : string.Empty, true, out cartonType);
                 switch (cartonType)
                 {
                     case CartonSortType.MediumBlue:
@@ -1392,10 +1391,10 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments.ConsolidatedReturns
                 };
                 // Any package already in the session with the same barcode, compared
                 // case-insensitively, is dropped before the new one is appended, so a code appears
-                // at most once and the re-validated entry becomes the last one. Every entry must
-                // have a non-null Barcode here, including the new package, whose Barcode stays
-                // null when the response carries no tracking number.
-                processData.ConsolidationScannedPackagesListInCurrentSession.RemoveAll(x => x.Barcode.Code.ToUpper() == package.Barcode.Code.ToUpper());
+                // at most once and the re-validated entry becomes the last one. Entries without a
+                // Barcode are not compared, and a new package whose Barcode stays null, when the
+                // response carries no tracking number, removes nothing.
+                processData.ConsolidationScannedPackagesListInCurrentSession.RemoveAll(x => package.Barcode != null && x.Barcode != null && x.Barcode.Code.ToUpper() == package.Barcode.Code.ToUpper());
                 processData.ConsolidationScannedPackagesListInCurrentSession.Add(package);
             }
         }
