@@ -406,12 +406,22 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments.ConsolidatedReturns
                                     else
                                     {
                                         App.Container.Resolve<ILogger>().Log(LogLevel.Error, "ConsolidatedReturnsUSFragment-> Scanned package is empty");
+                                        Activity.RunOnUiThread(() =>
+                                        {
+                                            progressDialog.Dismiss();
+                                            consolidated_returnsBtn.Enabled = true;
+                                        });
                                     }
                                 }
                             }
                             else
                             {
                                 App.Container.Resolve<ILogger>().Log(LogLevel.Error, "ConsolidatedReturnsUSFragment-> Print failed- ConsolidationManager is null");
+                                Activity.RunOnUiThread(() =>
+                                {
+                                    progressDialog.Dismiss();
+                                    consolidated_returnsBtn.Enabled = true;
+                                });
                             }
                         })).Start();
                     }
@@ -503,9 +513,9 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments.ConsolidatedReturns
                     
                 }else
                 {
-                    // Assumes Response, ResponseData and RMADetail are present whenever
-                    // ConsolidatedData is set.
-                    if (scannedItem.ConsolidatedData != null && !string.IsNullOrEmpty(scannedItem.ConsolidatedData.Response.ResponseData.RMADetail.LabelImage))
+                    // Assumes Response and ResponseData are present whenever ConsolidatedData is
+                    // set. Nothing is printed when RMADetail is missing.
+                    if (scannedItem.ConsolidatedData != null && scannedItem.ConsolidatedData.Response.ResponseData.RMADetail != null && !string.IsNullOrEmpty(scannedItem.ConsolidatedData.Response.ResponseData.RMADetail.LabelImage))
                     {
                         GenerateGIFPNGAndPrint(scannedItem.ConsolidatedData.Response.ResponseData.RMADetail.LabelImage);
                     }
@@ -523,7 +533,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments.ConsolidatedReturns
                 }
                 else
                 {
-                    if (scannedItem.ConsolidatedData != null && !string.IsNullOrEmpty(scannedItem.ConsolidatedData.Response.ResponseData.RMADetail.LabelImage))
+                    if (scannedItem.ConsolidatedData != null && scannedItem.ConsolidatedData.Response.ResponseData.RMADetail != null && !string.IsNullOrEmpty(scannedItem.ConsolidatedData.Response.ResponseData.RMADetail.LabelImage))
                     {
                         PrintZPLEPLLabelOnline(scannedItem.ConsolidatedData.Response.ResponseData.RMADetail.LabelImage);
                     }
