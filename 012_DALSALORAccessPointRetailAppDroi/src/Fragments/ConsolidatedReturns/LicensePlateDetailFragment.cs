@@ -118,12 +118,13 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments.ConsolidatedReturns
         }
         /// <summary>
         /// A single page print adapter. The document is created in OnLayout and closed in OnWrite,
-        /// so OnLayout must run before each write.
+        /// and a later write without a new layout builds it again from the last layout attributes.
         /// </summary>
         public class ConsolidationPrintAdapter : PrintDocumentAdapter
         {
             Context context;
             PrintedPdfDocument docToPrint;
+            PrintAttributes printAttributes;
             Bitmap code;          
             public ConsolidationPrintAdapter(Context context,Bitmap CodeImage)
             {
@@ -132,6 +133,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments.ConsolidatedReturns
             }
             public override void OnLayout(PrintAttributes oldAttributes, PrintAttributes newAttributes, CancellationSignal cancellationSignal, LayoutResultCallback callback, Bundle extras)
             {
+                printAttributes = newAttributes;
                 docToPrint = new PrintedPdfDocument(context, newAttributes);
                 PrintDocumentInfo printDocInfo = new PrintDocumentInfo.Builder("Consolidation print")
                         .SetContentType(PrintContentType.Document)
@@ -147,14 +149,17 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments.ConsolidatedReturns
                  
                     // The page is a fixed 660x660 whatever the selected paper size.
                     PdfDocument.PageInfo myPageInfo = new PdfDocument.PageInfo.Builder(660, 660, 1).Create();
+                    if (docToPrint == null)
+                        docToPrint = new PrintedPdfDocument(context, printAttributes);
                     PdfDocument.Page newpage = docToPrint.StartPage(myPageInfo);
                     DrawContent(newpage); //Calls the draw method
                     docToPrint.FinishPage(newpage);
                     WritePrintedPdfDoc(destination);
-                    // After Close and Dispose, a later OnWrite can work only if OnLayout has built
-                    // a new document first.
+                    // After Close and Dispose, a later OnWrite builds a new document unless
+                    // OnLayout has built one first.
                     docToPrint.Close();
                     docToPrint.Dispose();
+                    docToPrint = null;
                     callback.OnWriteFinished(pages);
                
             }
