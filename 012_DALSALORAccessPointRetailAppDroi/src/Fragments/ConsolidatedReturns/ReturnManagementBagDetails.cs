@@ -42,8 +42,8 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments.ConsolidatedReturns
         EditText txtWeight;
 
         /// <summary>
-        /// The title, RMA ids and sort type are kept only in fields and passed unchanged to the
-        /// carton close call.
+        /// The title, RMA ids and sort type are kept in fields, and in the saved instance state for
+        /// a rebuilt fragment, and passed unchanged to the carton close call.
         /// </summary>
         public ReturnManagementBagDetails(string _title, List<string> _rmaIdList, string _cartonSortType)
         {
@@ -52,9 +52,28 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments.ConsolidatedReturns
             cartonSortType = _cartonSortType;
         }
 
+        public ReturnManagementBagDetails()
+        {
+        }
+
         public override void OnCreate(Bundle savedInstanceState)
         {
             base.OnCreate(savedInstanceState);
+            if (savedInstanceState != null)
+            {
+                title = savedInstanceState.GetString("ReturnManagementBagDetails.title");
+                var ids = savedInstanceState.GetStringArrayList("ReturnManagementBagDetails.rmaIdList");
+                rmaIdList = ids != null ? new List<string>(ids) : null;
+                cartonSortType = savedInstanceState.GetString("ReturnManagementBagDetails.cartonSortType");
+            }
+        }
+
+        public override void OnSaveInstanceState(Bundle outState)
+        {
+            base.OnSaveInstanceState(outState);
+            outState.PutString("ReturnManagementBagDetails.title", title);
+            outState.PutStringArrayList("ReturnManagementBagDetails.rmaIdList", rmaIdList);
+            outState.PutString("ReturnManagementBagDetails.cartonSortType", cartonSortType);
         }
 
         public override View OnCreateView(LayoutInflater inflater, ViewGroup container, Bundle savedInstanceState)
@@ -135,7 +154,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments.ConsolidatedReturns
             // dimension unit, including a missing match, is sent as INCH.
             var dimension = new CartonDimension()
             {
-                Uom = weightDimension.UOMDimension.ToLower().Equals("cm") ? "CENTIMETER" : "INCH",
+                Uom = weightDimension != null && weightDimension.UOMDimension.ToLower().Equals("cm") ? "CENTIMETER" : "INCH",
                 Length = int.TryParse(txtLength.Text, out conversionBuffer) ? conversionBuffer : 0,
                 Width = int.TryParse(txtWidth.Text, out conversionBuffer) ? conversionBuffer : 0,
                 Height = int.TryParse(txtHeight.Text, out conversionBuffer) ? conversionBuffer : 0
@@ -145,7 +164,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments.ConsolidatedReturns
             // Weight unit follows the same rule: only "kg" (any case) becomes KILOGRAM, and
             // everything else is sent as POUND.
             var result = consolidationManager.TriggerConsolidateReturnAPICall(ConsolidatedReturnsAPITypes.CARTON_CLOSE, "", null, false, null, cartonSortType,
-                false, rmaIdList, weight, weightDimension.UOMWeight.ToLower().Equals("kg") ? "KILOGRAM" : "POUND", dimension);
+                false, rmaIdList, weight, weightDimension != null && weightDimension.UOMWeight.ToLower().Equals("kg") ? "KILOGRAM" : "POUND", dimension);
 
             if (result != null)
             {
