@@ -155,6 +155,8 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments
             catch (System.Exception ex)
             {
                 App.Container.Resolve<ILogger>().Log(LogLevel.Error, ex, "SubmitScans Failed in CustomerDropOffFragment");
+                mProgressDialog?.Dismiss();
+                ValidateLCOForPackageAndNavigate(false);
             }
 
             return isDropOffScanSuccess;
