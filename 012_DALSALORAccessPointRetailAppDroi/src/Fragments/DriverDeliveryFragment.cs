@@ -227,7 +227,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments
                         List<ScanDetails> selectedList = new List<ScanDetails>();
                         // objAPDetails may be null here when the check failed only because of a
                         // missing carrier.
-                        if (objAPDetails.IsShelfLocationEnabled && objAPDetails.IsShelfLocationRequired)
+                        if (objAPDetails != null && objAPDetails.IsShelfLocationEnabled && objAPDetails.IsShelfLocationRequired)
                         {
                             // When shelf locations are required, every package missing either a
                             // shelf location or a carrier is sent to the info screen together.
