@@ -61,13 +61,14 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments
                 mProcessData = TakeAction.GetProcessData();
                 mBarCodeID.Text = mProcessData.mEATNScanObj.Barcode.Code;
 
-                // The unit comes from the first package only, and reading element 0 throws if the
-                // package list is empty or null. The exception is caught below.
-                string weightDimension = Utility.ConvertWeightDimensionUomForRest(mProcessData.mEATNScanObj.ppATNPackages[0].WeightUoM);
+                // The unit comes from the first package only, and is empty if the package list is
+                // empty or null.
+                string weightDimension = (mProcessData.mEATNScanObj.ppATNPackages?.FirstOrDefault() != null) ?
+                    Utility.ConvertWeightDimensionUomForRest(mProcessData.mEATNScanObj.ppATNPackages.FirstOrDefault().WeightUoM) : string.Empty;
                 // Weights are summed without converting units, so every package is assumed to
                 // share the first one's unit. For example, 2.5 and 1.5 give "4 KG".
                 mShipmentWeight.Text = (mProcessData.mEATNScanObj.ppATNPackages != null) ?
-                    mProcessData.mEATNScanObj.ppATNPackages.Sum(item => item.Weight).ToString() + " " + ((mProcessData.mEATNScanObj.ppATNPackages[0] != null) ?
+                    mProcessData.mEATNScanObj.ppATNPackages.Sum(item => item.Weight).ToString() + " " + ((mProcessData.mEATNScanObj.ppATNPackages.FirstOrDefault() != null) ?
                     weightDimension.ToUpper() : "") : string.Empty;
 
                 mNumberScannedPackages.Text = mProcessData.mEATNScanObj.PackageCount.ToString();
@@ -77,7 +78,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments
 
                 // Select mutates each package in place, so every package's Barcode becomes null in
                 // process data before it is saved back.
-                List<PackageInfoDtls> allPackagesDetails = mProcessData.mEATNScanObj.ppATNPackages.Select(c => { c.Barcode = null; return c; }).ToList();
+                List<PackageInfoDtls> allPackagesDetails = mProcessData.mEATNScanObj.ppATNPackages?.Select(c => { c.Barcode = null; return c; }).ToList();
                 TakeAction.SetProcessData(mProcessData);
             }
             catch (Exception ex)
