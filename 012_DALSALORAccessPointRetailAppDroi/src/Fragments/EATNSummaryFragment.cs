@@ -271,7 +271,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments
                 // whether the offline sync threshold is exceeded.
                 if (IsNetworkAvailable())
                 {
-                    using (ICustomerDropOffManager dropoffManager = App.Container.Resolve<ICustomerDropOffManager>())
+                    ICustomerDropOffManager dropoffManager = App.Container.Resolve<ICustomerDropOffManager>();
                     {
                         // The submit runs off the UI thread. Its continuation also runs on a pool
                         // thread, so every dialog and view change inside it is marshalled with
@@ -283,6 +283,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments
                             return oEATNSubmitResp;
                         }).ContinueWith((x) =>
                         {
+                            dropoffManager.Dispose();
 
                             (Activity).RunOnUiThread(() =>
                             {
@@ -309,7 +310,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments
                                 (Activity).RunOnUiThread(() =>
                                 {
                                     // Reached when the response is null or reports failure.
-                                    HandleAlertResponse(oEATNSubmitResp.ErrorMessage);
+                                    HandleAlertResponse(oEATNSubmitResp != null ? oEATNSubmitResp.ErrorMessage : Resources.GetString(Resource.String.TransDetailSubmitFail));
                                 });
                             }
 
@@ -365,10 +366,9 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments
                         if (!string.IsNullOrEmpty(textInfo))
                         {
                             // The match ignores case and surrounding spaces, so "ab12 " equals
-                            // "AB12". Barcode is not null here only because emptyEatnItem was
-                            // null. That guarantee holds in no-print mode, where the Find call
-                            // ran.
-                            if (mProcessData.mEATNScanObj.ppATNPackages[i].Barcode.Code.ToUpper().Trim() == textInfo.ToUpper().Trim())
+                            // "AB12". In print mode the Find call did not run, so Barcode may
+                            // be null here and is checked first.
+                            if (mProcessData.mEATNScanObj.ppATNPackages[i].Barcode != null && mProcessData.mEATNScanObj.ppATNPackages[i].Barcode.Code.ToUpper().Trim() == textInfo.ToUpper().Trim())
                             {
                                 continue;
                             }
