@@ -152,7 +152,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments
                             mExpListView.SetAdapter(mListAdapter);
                             // A remembered index of 1 is only valid when the invalid group is
                             // shown; when it is absent, this index is past the adapter's groups.
-                            if (_selectedGroupHeader != -1)
+                            if (_selectedGroupHeader != -1 && _selectedGroupHeader < mListAdapter.GroupCount)
                             {
                                 mExpListView.ExpandGroup(_selectedGroupHeader);
                             }
