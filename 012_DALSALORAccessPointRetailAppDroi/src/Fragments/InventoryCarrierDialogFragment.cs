@@ -169,9 +169,9 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments
 
         void MDoneButton_Click(object sender, System.EventArgs e)
         {
-            // Staff must pick a real carrier. The placeholder is rejected with an alert and the
-            // dialog stays open.
-            if (!carrierSpinner.SelectedItem.ToString().Equals(Resources.GetString(Resource.String.generalMerchandise)))
+            // Staff must pick a real carrier. The placeholder, or no selection at all, is rejected
+            // with an alert and the dialog stays open.
+            if (carrierSpinner.SelectedItem != null && !carrierSpinner.SelectedItem.ToString().Equals(Resources.GetString(Resource.String.generalMerchandise)))
             {
                 // Matches by account name. If names repeat, the first carrier with that name wins.
                 mScanDetails.Carrier = mScanDetails.DetectedCarriers.Where(o => o.AccountName.Equals(carrierSpinner.SelectedItem.ToString())).FirstOrDefault();
