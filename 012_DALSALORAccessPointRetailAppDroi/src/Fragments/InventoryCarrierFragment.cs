@@ -134,7 +134,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments
 
                 // The placeholder entry means no carrier was chosen. Saving is blocked only while
                 // the carrier row is visible, and it is hidden for inventory items.
-                if (mCarrierLayout.Visibility == ViewStates.Visible && carrierSpinner.SelectedItem.ToString().Equals(Resources.GetString(Resource.String.lbl_select_select)))
+                if (mCarrierLayout.Visibility == ViewStates.Visible && carrierSpinner.SelectedItem?.ToString() == Resources.GetString(Resource.String.lbl_select_select))
                 {
                     HandleAlertResponse(Resources.GetString(Resource.String.select_Carrier));
                     return;
@@ -157,7 +157,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments
                     // reading this item see the new location even while the write is still
                     // running.
                     mScannedItem.ShelfLocation = shelfLocationET.Text.Trim();
-                    using (var inventoryManager = App.Container.Resolve<IInventoryManager>())
+                    var inventoryManager = App.Container.Resolve<IInventoryManager>();
                     {
                         Activity.RunOnUiThread(() =>
                         {
@@ -176,6 +176,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments
                             SyncStatus = false
                         })).ContinueWith((x) =>
                         {
+                            inventoryManager.Dispose();
                             Activity.RunOnUiThread(() =>
                             {
                                 mProgressDialog.Dismiss();
@@ -201,7 +202,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments
         {
             // The package's carrier is changed only when the carrier row is visible and a real
             // carrier is picked. Otherwise the existing carrier is kept.
-            if (mCarrierLayout.Visibility == ViewStates.Visible && carrierSpinner.SelectedItem.ToString() != Resources.GetString(Resource.String.lbl_select_select))
+            if (mCarrierLayout.Visibility == ViewStates.Visible && carrierSpinner.SelectedItem != null && carrierSpinner.SelectedItem.ToString() != Resources.GetString(Resource.String.lbl_select_select))
             {
                 var selectedcarrier = selectedCArrier();
                 mScannedItem.Carrier = selectedcarrier;
