@@ -143,6 +143,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments
                     mInvalidList = Resolver.Resolve<IInventoryManager>().GetAllPackagesFromInventory(9.ToString("D2"));
                 }).ContinueWith(t =>
                 {
+                    t.GetAwaiter().GetResult();
                     // Each null result becomes an empty list, so the Count calls in the tab titles
                     // never see null.
                     mInboundList = mInboundList == null ? new List<Inventory>() : mInboundList;
