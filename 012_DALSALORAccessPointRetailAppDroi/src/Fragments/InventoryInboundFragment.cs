@@ -74,8 +74,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments
                    {
                        Activity.RunOnUiThread(() =>
                        {
-                           // With no parcels the adapter is not set and the empty view stays as
-                           // the layout defines it.
+                           // With no parcels the adapter is removed and the empty view is shown.
                            if (mInboundList != null && mInboundList.Count > 0)
                            {
                                mEmptyView.Visibility = ViewStates.Invisible;
@@ -124,6 +123,11 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments
                                //Setup Data into Inventory Recycle View
                                mInventoryRV.AddItemDecoration(new Utils.DividerItemDecoration(Activity));
                                mInventoryRV.SetAdapter(mInventoryPackageAdapter);
+                           }
+                           else
+                           {
+                               mInventoryRV.SetAdapter(null);
+                               mEmptyView.Visibility = ViewStates.Visible;
                            }
                        });
                    }
