@@ -172,9 +172,8 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments
                     progressDialog.Hide();
                     var lcoPackageList = ValidateAndShowLCOPopup();
                     // Only a non-empty list counts, because ValidateAndShowLCOPopup never returns
-                    // null. When there are other-carrier packages, this branch always leaves the
-                    // screen. Any payment-due packages kept back are then dropped along with the
-                    // process data.
+                    // null. When there are other-carrier packages, this branch leaves the screen
+                    // unless payment-due packages were kept back; those then stay listed here.
                     if (lcoPackageList != null && lcoPackageList.Count() > 0)
                     {
                         var mTrackingNoString = Utility.GetLCOMessageForTrackingNo(lcoPackageList, true);
@@ -194,14 +193,27 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments
                                 // tapped.
                                 mAlertDialog.SetupPositiveButton(Resources.GetString(Resource.String.OK), (sender, argmts) =>
                                 {
-                                    TakeAction.ClearProcessData();
-                                    App.Container.Resolve<ILogger>().Log(LogLevel.Trace, new string[] { "InventoryScannedPackagesFragment --> Navigating to Smart Scan screen" });
-                                    TakeAction.NavigateandClearBackstack(EFragmentIdentifier.Home);
+                                    if (paymentDuePackages.Any())
+                                    {
+                                        mProcessData.mScannedPackagesList = paymentDuePackages.ToList();
+                                        adapter.updateData(mProcessData.mScannedPackagesList);
+                                    }
+                                    else
+                                    {
+                                        TakeAction.ClearProcessData();
+                                        App.Container.Resolve<ILogger>().Log(LogLevel.Trace, new string[] { "InventoryScannedPackagesFragment --> Navigating to Smart Scan screen" });
+                                        TakeAction.NavigateandClearBackstack(EFragmentIdentifier.Home);
+                                    }
                                     mAlertDialog.Dismiss();
                                 });
                                 mAlertDialog.Create();
                                 mAlertDialog.Show();
                             });
+                        }
+                        else if (paymentDuePackages.Any())
+                        {
+                            mProcessData.mScannedPackagesList = paymentDuePackages.ToList();
+                            adapter.updateData(mProcessData.mScannedPackagesList);
                         }
                         else
                         {
