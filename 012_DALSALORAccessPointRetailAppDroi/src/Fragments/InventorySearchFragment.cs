@@ -54,7 +54,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments
         private PickUpSearchType mSearchOptionType = PickUpSearchType.Shipper_Customer_Name;
         /// <summary>
         /// searchBarcode and detectedCarriers hold the last valid tracking number and its carriers
-        /// until a search completes; a non-null searchBarcode skips validation of the current text.
+        /// until a search completes; a non-null searchBarcode matching the current text skips its validation.
         /// </summary>
         private BarcodeBase searchBarcode;
         private List<Carrier> detectedCarriers;
@@ -169,7 +169,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments
             HideKeyboard(mContentView);
             // Status codes are compared as two-digit strings; for example a status value of 3 is
             // "03".
-            bool canContinue = filteredDataList.Any(inv => inv.PackageStatus.Equals(((int)PackageStatusType.Checked).ToString("D2")));
+            bool canContinue = (mSearchOptionType == PickUpSearchType.Shipper_Customer_Name ? actualDataList : filteredDataList).Any(inv => inv.PackageStatus.Equals(((int)PackageStatusType.Checked).ToString("D2")));
             if (canContinue)
             {
                 var intent = new Android.Content.Intent(Activity, typeof(ScanActivity));
@@ -401,10 +401,10 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments
             }
             else
             {
-                if(searchBarcode == null)
+                if(searchBarcode == null || searchBarcode.Code != mSearchView.GetText().Trim().ToUpper())
                 {
                     // The barcode is validated from the box text only when no earlier validation
-                    // is pending.
+                    // of the same text is pending.
                     this.ValidateTrackNo(mSearchView.GetText().Trim().ToUpper());
                 }
 
@@ -458,24 +458,23 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments
                     return packages;
                 }).ContinueWith(x =>
                 {
-                    if (x.Result != null)
+                    if (!x.IsFaulted && !x.IsCanceled && x.Result != null)
                     {
                         List<Inventory> result = x.Result;
                         searchResult.AddRange(result);
                         // The pending barcode is cleared only on a non-null result, so after a
-                        // null result the next search reuses the same barcode without checking the
-                        // text again.
+                        // null result a search of the same text reuses that barcode without
+                        // validating it again.
                         searchBarcode = null;
                         detectedCarriers = null;
-
-                        // Results replace filteredDataList in place, so the list the adapter holds
-                        // changes before updateData runs on the UI thread.
-                        filteredDataList.Clear();
-                        filteredDataList.AddRange(searchResult);
 
                         Activity.RunOnUiThread(() =>
                         {
                             mProgressDialog.Dismiss();
+                            // Results replace filteredDataList in place on the UI thread, just
+                            // before updateData.
+                            filteredDataList.Clear();
+                            filteredDataList.AddRange(searchResult);
                             adapter.updateData(filteredDataList);
                             if (searchResult.Count() > 0)
                             {
