@@ -280,7 +280,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments
             // own message.
             if (isCustomerTypeSelectionSupported && Utility.GetAccessPointDetails().CountryCode.ToUpper() == "PL")
             {
-                if (mProcessData.mLabellessReturnDtls.Shipper.Payer.Equals(EPayer.Recipient) && mProcessData.mLabellessReturnDtls.CustomerDtls == null)
+                if (mProcessData.mLabellessReturnDtls.Shipper != null && mProcessData.mLabellessReturnDtls.Shipper.Payer.Equals(EPayer.Recipient) && mProcessData.mLabellessReturnDtls.CustomerDtls == null)
                 {
                     string mErrorMessage = string.Empty;
                     mErrorMessage = Resources.GetString(Resource.String.Error_VATNotSelected_Poland);
@@ -294,7 +294,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments
 
             if (isCustomerTypeSelectionSupported && Utility.GetAccessPointDetails().CountryCode.ToUpper() == "IT")
             {
-                if (mProcessData.mLabellessReturnDtls.Shipper.Payer.Equals(EPayer.Recipient) && mProcessData.mLabellessReturnDtls.CustomerDtls == null)
+                if (mProcessData.mLabellessReturnDtls.Shipper != null && mProcessData.mLabellessReturnDtls.Shipper.Payer.Equals(EPayer.Recipient) && mProcessData.mLabellessReturnDtls.CustomerDtls == null)
                 {
                     string mErrorMessage = string.Empty;
                     mErrorMessage = Resources.GetString(Resource.String.Error_VATNotSelected_Italy);
@@ -356,7 +356,11 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments
                             {
                                 mProgressDialog.Dismiss();
                             });
-                            var oLabellessReturnResp = x.Result as AccessPointService.LabellessReturnResp;
+                            if (x.IsFaulted)
+                            {
+                                App.Container.Resolve<ILogger>().Log(LogLevel.Error, x.Exception, "LabelLessReturnProcessFragment-> MContinueButton_Click: Submission failed");
+                            }
+                            var oLabellessReturnResp = x.IsFaulted ? null : x.Result as AccessPointService.LabellessReturnResp;
                             if (oLabellessReturnResp != null && oLabellessReturnResp.IsSuccessResponse)
                             {
                                 mProcessData.mBaseResponse = oLabellessReturnResp;
@@ -384,7 +388,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments
                                 {
                                     Activity.RunOnUiThread(() =>
                                     {
-                                        HandleAlertResponse(oLabellessReturnResp.ErrorMessage);
+                                        HandleAlertResponse(oLabellessReturnResp?.ErrorMessage ?? Utility.GetApplicationExceptionMessage());
 
                                     });
                                 }
