@@ -132,8 +132,8 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments
             else if (!string.IsNullOrEmpty(mShipperAutoCompleteText.Text) && mShipperList.Any(o => o.AccountInformation.AccountName == mShipperAutoCompleteText.Text))
             {
                 // If the text was edited to another existing name, the shipper is picked again by
-                // that name. If no shipper was selected, it stays null and nothing below runs.
-                if ((mSelectedShipper != null) && (mShipperAutoCompleteText.Text != mSelectedShipper.AccountInformation.AccountName))
+                // that name. If no shipper was selected, it is also picked by that name.
+                if ((mSelectedShipper == null) || (mShipperAutoCompleteText.Text != mSelectedShipper.AccountInformation.AccountName))
                 {
                     mSelectedShipper = mShipperList.Find(o => o.AccountInformation.AccountName == mShipperAutoCompleteText.Text);
                 }
@@ -207,10 +207,11 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments
         private async Task ProcessContinueAction()
         {
             //Process some rate here.
+            bIsRateSuccess = true;
             await ProcessShipperRateDetails();
-            // bIsRateSuccess is a field and stays set between attempts. Only the live rate path
+            // bIsRateSuccess is reset before each attempt. Only the live rate path
             // for a Consignee payer sets it, and that path sets it to false only on failure. Every
-            // other path leaves the earlier value.
+            // other path leaves the value true.
             if (!bIsRateSuccess)
                 return;
 
@@ -273,8 +274,8 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments
                     {
                         CustomAlertDialog AlertDialog = new CustomAlertDialog(Activity);
                         AlertDialog.SetupTitle(Resources.GetString(Resource.String.AlertBattryProvisionTitle));
-                        // On failure the response may be null, and its ErrorMessage is read here.
-                        AlertDialog.SetupMessage(oLabellessReturnResp.ErrorMessage);
+                        // On failure the response may be null, and then the generic message is shown.
+                        AlertDialog.SetupMessage(oLabellessReturnResp?.ErrorMessage ?? Utility.GetApplicationExceptionMessage());
                         AlertDialog.SetupPositiveButton(Resources.GetString(Resource.String.AlertBtnOK), (object senderAlert, EventArgs args) =>
                         {
                             AlertDialog.Dismiss();
