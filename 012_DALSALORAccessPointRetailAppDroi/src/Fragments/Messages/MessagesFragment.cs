@@ -152,9 +152,9 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments.Messages
 					{
 						Activity.RunOnUiThread(() =>
 						{
-							// Reading x.Result rethrows if the download task faulted. This happens
-							// inside RunOnUiThread, outside the surrounding try/catch.
-							if (x.Result == true)
+							// x.Result is read only when the download task completed, since this
+							// runs inside RunOnUiThread, outside the surrounding try/catch.
+							if (x.Status == System.Threading.Tasks.TaskStatus.RanToCompletion && x.Result == true)
 							{
                                 LoadData();
                                 // The last sort the user picked is applied again, so a refresh
