@@ -56,8 +56,8 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments
                         mProgressDialog.Show();
                     });
                     // The save runs off the UI thread. The continuation below runs whether or not
-                    // this task faults, so the dialog is always dismissed and navigation always
-                    // happens.
+                    // this task faults, so the dialog is always dismissed; navigation happens only
+                    // when it did not fault.
                     Task.Run(async () =>
                     {
                         // With no enrollment in process data nothing is saved, but the sync is
@@ -97,6 +97,12 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments
                         Activity.RunOnUiThread(() =>
                         {
                             mProgressDialog.Dismiss();
+                            if (x.IsFaulted)
+                            {
+                                App.Container.Resolve<ILogger>().Log(LogLevel.Error, x.Exception, "MyChoiceDetailsFragment: Saving enrollment failed");
+                                HandleAlertResponse(Utility.GetApplicationExceptionMessage());
+                                return;
+                            }
                             // Process data is cleared only after the save task has finished
                             // reading it.
                             TakeAction.ClearProcessData();
