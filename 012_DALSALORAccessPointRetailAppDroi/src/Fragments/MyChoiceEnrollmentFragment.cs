@@ -65,9 +65,9 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments
             mLanguageOption1.Visibility = string.IsNullOrWhiteSpace(mLanguageOption1.Text.Trim()) ? ViewStates.Gone : ViewStates.Visible;
             mLanguageOption2.Visibility = string.IsNullOrWhiteSpace(mLanguageOption2.Text.Trim()) ? ViewStates.Gone : ViewStates.Visible;
 
-            // The language codes are dereferenced here without the null checks used above, so
-            // MyChoiceLanguages must be present by this point.
-            if (!string.IsNullOrWhiteSpace(mProcessData.MyChoiceEnrollmentDetails.MyChoiceLanguages.PrimaryLanguageCode) || !string.IsNullOrEmpty(mProcessData.MyChoiceEnrollmentDetails.Locale))
+            // The language codes are read here only when the process data, its enrollment details
+            // and MyChoiceLanguages are present.
+            if (mProcessData != null && mProcessData.MyChoiceEnrollmentDetails != null && mProcessData.MyChoiceEnrollmentDetails.MyChoiceLanguages != null && (!string.IsNullOrWhiteSpace(mProcessData.MyChoiceEnrollmentDetails.MyChoiceLanguages.PrimaryLanguageCode) || !string.IsNullOrEmpty(mProcessData.MyChoiceEnrollmentDetails.Locale)))
             {
                 // With only a primary language there is nothing to choose, so it is preselected
                 // and written to Locale straight away. With two languages both are cleared so the
@@ -86,7 +86,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments
             
             // This runs after the defaulting above, so a Locale saved on an earlier visit wins
             // over the cleared state.
-            if (mProcessData.MyChoiceEnrollmentDetails != null && !string.IsNullOrEmpty(mProcessData.MyChoiceEnrollmentDetails.Locale))
+            if (mProcessData != null && mProcessData.MyChoiceEnrollmentDetails != null && mProcessData.MyChoiceEnrollmentDetails.MyChoiceLanguages != null && !string.IsNullOrEmpty(mProcessData.MyChoiceEnrollmentDetails.Locale))
             {
                 // When Back button from the Enrollment Summary screen is clicked, Keep the language chosen before
                 if(!string.IsNullOrEmpty(mProcessData.MyChoiceEnrollmentDetails.MyChoiceLanguages.PrimaryLanguageCode) && mProcessData.MyChoiceEnrollmentDetails.MyChoiceLanguages.PrimaryLanguageCode.Equals(mProcessData.MyChoiceEnrollmentDetails.Locale)) {
