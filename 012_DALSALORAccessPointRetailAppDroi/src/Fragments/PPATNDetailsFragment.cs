@@ -56,8 +56,9 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments
             mPrintOption = mContentView.FindViewById<RadioGroup>(Resource.Id.PrintTypeGroup);
             mPrintOptionYes = mContentView.FindViewById<RadioButton>(Resource.Id.PrintNowRadio);
             mPrintOptionNo = mContentView.FindViewById<RadioButton>(Resource.Id.PrintLaterRadio);
-            // The handler is attached before mProcessData is set in OnResume, so a check event
-            // fired before the first resume would hit a null mProcessData.
+            // Process data is read here as well, so a check event fired before the first resume
+            // already has mProcessData to update.
+            mProcessData = TakeAction.GetProcessData();
             mPrintOption.CheckedChange += MPrintTypeGroup_CheckedChange;
             mPrintError = mContentView.FindViewById<TextView>(Resource.Id.PrintOptionErrorTv);
             mTrackingIdBlock = mContentView.FindViewById<LinearLayout>(Resource.Id.layout_trackingid);
@@ -151,8 +152,8 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments
                 ICustomerDropOffManager lCustomerDropOffManager = App.Container.Resolve<ICustomerDropOffManager>();
                 lScanResp = await lCustomerDropOffManager.SubmitppATNPackage(mProcessData.mScannedPackagesList[0]);
 
-                // On the exception path this line is skipped and the catch block does not dismiss
-                // the progress dialog, so it stays on screen.
+                // On the exception path this line is skipped, so the catch block dismisses the
+                // progress dialog instead.
                 mProgressDialog.Dismiss();
                 if (lScanResp != null && lScanResp.IsSuccessResponse)
                 {
@@ -207,6 +208,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments
             catch (Exception e)
             {
                 lScanResp = null;
+                mProgressDialog?.Dismiss();
                 App.Container.Resolve<ILogger>().Log(LogLevel.Error, e, "PerformPPATNSubmit Failed in PPATNDetailsFragment");
             }
             // True only for a non-null success response; this is also false after an exception,
