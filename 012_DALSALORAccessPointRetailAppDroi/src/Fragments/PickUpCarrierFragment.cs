@@ -129,7 +129,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments
         private void MContinueButton_Click(object sender, EventArgs e) {
             // Continuing is blocked while the prompt entry is still selected, which only happens
             // when several carriers were detected.
-            if (carrierSpinner.SelectedItem.ToString() != this.Resources.GetString(Resource.String.select_scan_carrier)) {
+            if (carrierSpinner.SelectedItem?.ToString() != this.Resources.GetString(Resource.String.select_scan_carrier)) {
                 // The chosen carrier is written to the package before ScanDetails is built so the
                 // search request carries it.
                 mProcessData.mSelectedCPPackage.Carrier = mSelectedCarrier;
