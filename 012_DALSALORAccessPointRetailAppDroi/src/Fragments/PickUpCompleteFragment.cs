@@ -370,10 +370,10 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments
         private void MContinueButton_Click(object sender, EventArgs e)     
                 
         {
-            bool cntRef = IfNonRefusedPackageExists();
+            bool cntRef = mProcessData.mCPPackageList != null && IfNonRefusedPackageExists();
             // The payment check is taken before any failure list is cleared. It relies on
             // mCPPackageList having been set in OnResume.
-            var localListPkgRefuseCheck = mProcessData.mCPPackageList.FindAll(x => x.PaymentsReceived != null && !x.IsPackageRefused && x.PaymentsReceived.Any()).ToList();
+            var localListPkgRefuseCheck = mProcessData.mCPPackageList?.FindAll(x => x.PaymentsReceived != null && !x.IsPackageRefused && x.PaymentsReceived.Any()).ToList();
             // The failure state is cleared whatever the destination is, so these parcels do not
             // carry over into the next pick-up.
             failedPackagesOnlyList.Clear();
