@@ -581,12 +581,9 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments
                 return;
             }
 
-            // A barcode that was already validated is reused. Otherwise the typed text is
-            // validated, and a failure leaves searchBarcode null and shows an alert.
-            if (searchBarcode == null)
-            {
-                ValidateTrackNo(mPickUpSearchView.GetText().ToUpper());
-            }
+            // The typed text is validated on every search, and a failure leaves searchBarcode
+            // null and shows an alert.
+            ValidateTrackNo(mPickUpSearchView.GetText().ToUpper());
 
             if (searchBarcode == null)
             {
@@ -634,9 +631,9 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments
                     return result;
                 }).ContinueWith((x) =>
                 {
-                    // x.Result rethrows if the search task faulted. A null result does not clear
-                    // searchBarcode, so the next search retries the same code.
-                    if (x.Result != null)
+                    // x.Result is read only when the search task completed. A failed search or a
+                    // null result takes the else path.
+                    if (x.Status == TaskStatus.RanToCompletion && x.Result != null)
                     {
                         var returnValue = x.Result;
                         searchResult.AddRange(returnValue);
@@ -662,9 +659,10 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments
                     }
                     else
                     {
-                        // The progress dialog is not dismissed on this path.
+                        // The progress dialog is dismissed on this path as well.
                         Activity.RunOnUiThread(() =>
                         {
+                            mProgressDialog.Dismiss();
                             HandleAlertResponse(Resources.GetString(Resource.String.no_package_available));
                         });
                     }
