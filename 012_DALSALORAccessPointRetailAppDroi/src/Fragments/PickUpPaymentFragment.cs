@@ -256,9 +256,9 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments
                 mPackageReleaseCodeTV.Text = Resources.GetString(Resource.String.txt_package_release_barcode);
                 mPackageReleaseBarCodeBlock.Visibility = ViewStates.Visible;
                 mEPRADataBlock.Visibility = ViewStates.Visible;
-                // mProcessData and the selected package are not null-checked on this path. It is
+                // mProcessData and the selected package may be null on this path. It is
                 // reached when either of them is null.
-                mPackageReleaseBarcodeTV.Text = mProcessData.mSelectedCPPackage.TrackNo;
+                mPackageReleaseBarcodeTV.Text = mProcessData?.mSelectedCPPackage?.TrackNo;
             }
         }
 
