@@ -405,8 +405,8 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments
 							Activity.RunOnUiThread(() =>
 							  {
 								  // This runs when the response is null as well as when it reports
-								  // failure, and reads the error message from it.
-								  HandleAlertResponse(mPkgUpResp.ErrorMessage);
+								  // failure; a null response shows the generic message.
+								  HandleAlertResponse(mPkgUpResp?.ErrorMessage ?? Utility.GetApplicationExceptionMessage());
 							  });
 						}
 					}
