@@ -471,9 +471,9 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments
                     Activity.RunOnUiThread(() =>
                     {
                         mProgressDialog.Dismiss();
-                        // A null result is treated as a network failure. A faulted task would
-                        // throw when x.Result is read.
-                        if (x != null && x.Result != null)
+                        // A null result or a faulted or cancelled task is treated as a network
+                        // failure.
+                        if (x != null && !x.IsFaulted && !x.IsCanceled && x.Result != null)
                         {
                             if (x.Result.IsSuccessResponse)
                             {
@@ -674,7 +674,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments
                     mSMSCountryNameList.Add(x.LocalizedText);
                     // Preselects the access point's own country. If it is missing from the list,
                     // the position stays at its previous value, which is 0 at first.
-                    if(x.Code == objAPDetails.CountryCode)
+                    if(objAPDetails != null && x.Code == objAPDetails.CountryCode)
                     {
                         mCurrentCountryPos = mSMSCountryNameList.Count - 1;
                         mDefaultCountryPos = mCurrentCountryPos;
@@ -708,9 +708,8 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments
                 mPrintRadio.Visibility = ViewStates.Gone;
                 mPrintRadio.Enabled = false;
             }
-            // objAPDetails is dereferenced here and in the country loop without the null check
-            // used for mCountryCode.
-            if(!Utility.DoCountrySupportsSMSReceipt(objAPDetails.CountryCode))
+            // SMS is hidden when the access point details are missing.
+            if(objAPDetails == null || !Utility.DoCountrySupportsSMSReceipt(objAPDetails.CountryCode))
             {
                 mSMSRadio.Visibility = ViewStates.Gone;
                 mSMSRadio.Enabled = false;
