@@ -343,7 +343,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments
                     switch (requestCode)
                     {
                         case 15:
-                            string strVal = data.GetStringExtra("SHELF_LOCATION_RESULT").Trim() ?? string.Empty;
+                            string strVal = data.GetStringExtra("SHELF_LOCATION_RESULT")?.Trim() ?? string.Empty;
                             UpdateShelfLocation(strVal);
                             break;
                     }
