@@ -247,9 +247,9 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments
                     {
                         if (IsNetworkAvailable())
                         {
-                            // The manager is disposed when the using block exits, which can happen
-                            // before the background task that uses it has finished.
-                            using (var dropoffManager = App.Container.Resolve<IShippingTicketDropOffManager>())
+                            // The manager is disposed by the background task once the submit
+                            // has finished.
+                            var dropoffManager = App.Container.Resolve<IShippingTicketDropOffManager>();
                             {
                                 Task.Run(async () =>
                                 {
@@ -263,8 +263,11 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments
                                     // holds the values read at submit time.
                                     mProcessData.mShippingTicketScanObj.PaymentReceivedCurrency = mPaymentReceived.GetTextViewValue();
                                     mProcessData.mShippingTicketScanObj.PaymentReceivedAmt = paymentRecd;
-                                    var response = dropoffManager.SubmitShippingTicket(mProcessData.mShippingTicketScanObj);
-                                    return response;
+                                    using (dropoffManager)
+                                    {
+                                        var response = dropoffManager.SubmitShippingTicket(mProcessData.mShippingTicketScanObj);
+                                        return response;
+                                    }
 
                                 }).ContinueWith(x =>
                                 {
@@ -275,7 +278,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments
                                     // Only a successful response replaces the package list and
                                     // scan data. Both the LCO check and the incremental sync run
                                     // on the continuation thread, not the UI thread.
-                                    if (x != null && x.Result != null && x.Result.IsSuccessResponse)
+                                    if (x != null && x.Status == TaskStatus.RanToCompletion && x.Result != null && x.Result.IsSuccessResponse)
                                     {
                                         mProcessData.mBaseResponse = x.Result;
                                         mProcessData.mShippingTicketScanObj.PreLabelPackages = x.Result.PackageInfos;
@@ -292,7 +295,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments
                                             // The server error message is shown when there is a
                                             // response; a missing response falls back to the
                                             // generic submit failure text.
-                                            if (x != null && x.Result != null)
+                                            if (x != null && x.Status == TaskStatus.RanToCompletion && x.Result != null)
                                                 HandleAlertResponse(x.Result.ErrorMessage);
                                             else
                                             {
@@ -307,8 +310,8 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments
                         {
                             var NetworkHelper = new NetworkHelper();
                             // When offline, the APMC threshold message appears only if the sync
-                            // limit is exceeded; otherwise the generic failure is shown. Only the
-                            // first branch dismisses the progress dialog.
+                            // limit is exceeded; otherwise the generic failure is shown. Both
+                            // branches dismiss the progress dialog.
                             if (NetworkHelper.IsAPMCThresholdLimitExceedsForSync())
                             {
                                 HandleAlertResponse(Utility.getAPMCOfflineErrorMessage());
@@ -317,6 +320,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments
                             else
                             {
                                 HandleAlertResponse(Activity.Resources.GetString(Resource.String.TransDetailSubmitFail));
+                                mProgressDialog.Dismiss();
                             }
                         }
                     }
