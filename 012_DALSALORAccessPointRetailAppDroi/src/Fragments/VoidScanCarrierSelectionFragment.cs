@@ -140,8 +140,8 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments
 
         private void MContinueButton_Click(object sender, System.EventArgs e)
         {
-            // If the spinner was never filled, SelectedItem is null and this throws.
-            if (carrierSpinner.SelectedItem.ToString() != Resources.GetString(Resource.String.Label_Select_Company))
+            // If the spinner was never filled, SelectedItem is null and the alert is shown.
+            if (carrierSpinner.SelectedItem != null && carrierSpinner.SelectedItem.ToString() != Resources.GetString(Resource.String.Label_Select_Company))
             {
                 // mSelectedCarrier is set only by the spinner handler; if no selection event
                 // fired, the package's carrier is set to null.
