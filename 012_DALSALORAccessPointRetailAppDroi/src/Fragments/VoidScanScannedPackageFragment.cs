@@ -134,13 +134,21 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments
                     // change is marshalled back with RunOnUiThread.
                     new Thread(new ThreadStart(() =>
                     {
-                        IConsolidationManager mConsolidationManager = App.Container.Resolve<IConsolidationManager>();
+                        ConsolidateReturnResponse consolidateReturnResponse = null;
+                        try
+                        {
+                            IConsolidationManager mConsolidationManager = App.Container.Resolve<IConsolidationManager>();
 
-                        ConsolidateReturnResponse consolidateReturnResponse = mConsolidationManager.TriggerConsolidateReturnAPICall(ConsolidatedReturnsAPITypes.VOID_RMA, null, null, false, mProcessData.mScannedPackagesList[0].Barcode.Code, null);
+                            consolidateReturnResponse = mConsolidationManager.TriggerConsolidateReturnAPICall(ConsolidatedReturnsAPITypes.VOID_RMA, null, null, false, mProcessData.mScannedPackagesList[0].Barcode.Code, null);
+                        }
+                        catch (Exception ex)
+                        {
+                            App.Container.Resolve<ILogger>().Log(LogLevel.Error, ex, new string[] { "VOID_RMA call Failed in VoidScannedPackageFragment with exception " + ex.InnerException });
+                        }
 
-                        // If the call itself throws, the exception is raised on this thread and
-                        // the outer catch never sees it. The progress dialog then stays open.
-                        if (consolidateReturnResponse.IsSuccessResponse)
+                        // If the call throws or returns nothing, it is handled on this thread as
+                        // a failure, so the progress dialog is still dismissed.
+                        if (consolidateReturnResponse != null && consolidateReturnResponse.IsSuccessResponse)
                         {
                             Activity.RunOnUiThread(() =>
                             {
@@ -164,7 +172,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments
                             {
                                 mProgressDialog.Dismiss();
 
-                                string errMessage = UtilityHelper.GetCustomizedErrorMessageForReturnsMgmt(consolidateReturnResponse.ErrorCode, Activity.Resources);
+                                string errMessage = consolidateReturnResponse == null ? null : UtilityHelper.GetCustomizedErrorMessageForReturnsMgmt(consolidateReturnResponse.ErrorCode, Activity.Resources);
                                 // Falls back to the generic message when the error code has no
                                 // customized text.
                                 if (string.IsNullOrEmpty(errMessage))
@@ -206,8 +214,8 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments
                     mProgressDialog = TakeAction.GetProgressDialog(Resources.GetString(Resource.String.message_please_wait));
                     mProgressDialog.Show();
                 });
-                // If the task faults, x.Result below rethrows inside the UI callback, outside the
-                // try/catch here.
+                // If the task faults, the UI callback below treats it as a failure without reading
+                // x.Result.
                 Task.Run(async () =>
                 {
                     // The manager is disposed as soon as the submit finishes.
@@ -223,7 +231,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments
                         bool isIncrementalSuccess = false;
                         // On success the dialog navigates to VoidScanComplete only after OK is
                         // tapped.
-                        if (null != x && x.Result != null && x.Result.IsSuccessResponse)
+                        if (null != x && !x.IsFaulted && x.Result != null && x.Result.IsSuccessResponse)
                         {
                             CustomAlertDialog mAlertDialog = new CustomAlertDialog(Activity);
                             mAlertDialog.SetupTitle(Resources.GetString(Resource.String.popup_message));
@@ -248,7 +256,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments
                         else
                         {
                             // A null result counts as a failure with no details.
-                            if (x != null && x.Result == null)
+                            if (x != null && (x.IsFaulted || x.Result == null))
                             {
                                 HandleAlertResponse(Resources.GetString(Resource.String.message_sorry_something_went_wrong));
                             }
