@@ -3,6 +3,7 @@ using Android.OS;
 using Android.Views.Animations;
 using Android.Widget;
 using System;
+using System.Collections.Generic;
 using Android.Graphics;
 
 namespace DALSALOR.AccessPoint.RetailApp.Droid.Helpers
@@ -16,6 +17,13 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Helpers
         public void ShowToastMesssage(TextView txtToastMessage, string text, long duration = 300)
         {
             txtToastMessage.Text = text;
+
+            CountDownTimerForShowToast pending;
+            if (CountDownTimerForShowToast.Running.TryGetValue(txtToastMessage, out pending))
+            {
+                pending.Cancel();
+                CountDownTimerForShowToast.Running.Remove(txtToastMessage);
+            }
 
             AlphaAnimation alpha = new AlphaAnimation(0.0F, 1.0F);
             alpha.Duration = 300;
@@ -33,6 +41,8 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Helpers
     /// </summary>
     internal class CountDownTimerForShowToast : CountDownTimer
     {
+        internal static readonly Dictionary<TextView, CountDownTimerForShowToast> Running = new Dictionary<TextView, CountDownTimerForShowToast>();
+
         TextView txtToastMessage;
         long _duration;
         public CountDownTimerForShowToast(long millisInFuture, long countDownInterval, TextView tv) : base(millisInFuture, countDownInterval)
@@ -43,6 +53,12 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Helpers
 
         public override void OnFinish()
         {
+            CountDownTimerForShowToast current;
+            if (Running.TryGetValue(txtToastMessage, out current) && current == this)
+            {
+                Running.Remove(txtToastMessage);
+            }
+
             AlphaAnimation alpha = new AlphaAnimation(1F, 0F);
             alpha.Duration = 300;
             alpha.FillAfter = true;
@@ -71,7 +87,13 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Helpers
         public void OnAnimationEnd(Animation animation)
         {
             // A 1 ms tick interval does no work, because OnTick is empty.
+            CountDownTimerForShowToast pending;
+            if (CountDownTimerForShowToast.Running.TryGetValue(_TextView, out pending))
+            {
+                pending.Cancel();
+            }
             CountDownTimerForShowToast timer = new CountDownTimerForShowToast(_duration, 1, _TextView);
+            CountDownTimerForShowToast.Running[_TextView] = timer;
             timer.Start();
         }
 
