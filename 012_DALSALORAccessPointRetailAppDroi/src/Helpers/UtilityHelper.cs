@@ -610,6 +610,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Helpers
                 // Being current resets the reminder counter, so a later outdated build again
                 // allows the full number of Cancel presses.
                 PreferenceManager.GetDefaultSharedPreferences(activity).Edit().PutInt("NumOfAttempts", 0).Apply();
+                PreferenceManager.GetDefaultSharedPreferences(activity).Edit().PutBoolean("isUsingLatestVersion", true).Apply();
                 DoSdkCheck(activity, methodToCall);
             }
             else
