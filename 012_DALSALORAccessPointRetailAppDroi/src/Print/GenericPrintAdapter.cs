@@ -30,6 +30,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Print
         List<Bitmap> mPrintData;
         Context context;
         private PrintedPdfDocument document;
+        private PrintAttributes printAttributes;
 
         private float scale;
 
@@ -41,7 +42,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Print
         }
 
         /// <summary>
-        /// With no bitmaps, OnLayoutFinished is never called and the layout step does not complete.
+        /// With no bitmaps, the layout step is reported as failed.
         /// </summary>
         public override void OnLayout(PrintAttributes oldAttributes, PrintAttributes newAttributes, CancellationSignal cancellationSignal, LayoutResultCallback callback, Bundle extras)
         {
@@ -49,6 +50,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Print
             {
                 // A new document is made on each layout, because attributes such as page size can
                 // change between layout calls.
+                printAttributes = newAttributes;
                 document = new PrintedPdfDocument(context, newAttributes);
                 PrintDocumentInfo info = new PrintDocumentInfo.Builder(mPrintFileName)
                     .SetContentType(PrintContentType.Document)
@@ -58,12 +60,20 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Print
                 // written again.
                 callback.OnLayoutFinished(info, true);
             }
+            else
+            {
+                callback.OnLayoutFailed("Nothing to print");
+            }
         }
 
         public override void OnWrite(PageRange[] pages, ParcelFileDescriptor destination, CancellationSignal cancellationSignal, WriteResultCallback callback)
         {
             if (mPrintData != null && mPrintData.Count > 0)
             {
+                if (document == null)
+                {
+                    document = new PrintedPdfDocument(context, printAttributes);
+                }
                 int i = 0;
                 foreach (var data in mPrintData)
                 {
@@ -80,6 +90,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Print
 
                 document.Close();
                 document.Dispose();
+                document = null;
                 callback.OnWriteFinished(pages);
             }
 
