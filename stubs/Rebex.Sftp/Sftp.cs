@@ -46,6 +46,13 @@ namespace Rebex.Net
             port = serverPort;
         }
 
+        /// <summary>Closes the session, if any.</summary>
+        public void Dispose()
+        {
+            client?.Dispose();
+            client = null;
+        }
+
         public void Login(string userName, string password)
         {
             if (host == null)

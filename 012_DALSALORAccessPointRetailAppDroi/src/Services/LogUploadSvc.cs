@@ -57,6 +57,11 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Services
             }
             catch (Exception ex)
             {
+                if (mSftp != null)
+                {
+                    mSftp.Dispose();
+                    mSftp = null;
+                }
                 App.Container.Resolve<ILogger>().Log(LogLevel.Error, ex);
                 throw ex;
             }
