@@ -379,7 +379,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Utils.Signature
         private void StoreD2Point(Point pt)
         {
             //Store bits of x and y in the data array			
-            if (WriteDataCount < MAX_SIG_WORKSPACE - 4)
+            if (WriteDataCount < NewSigData.Length - 4)
             {
                 // Skips a point equal to the last one stored. WriteDataCount must already be at
                 // least 2 here.
@@ -533,9 +533,8 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Utils.Signature
                     sigDataRef[i] = sigData[i];
                 }
             }
-            // The scratch output holds only coordCount chars; a packed result longer than that
-            // would run past the array in Put_bit.
-            BitBufferRef = new char[coordCount];
+            // The scratch output holds MAX_SIG_DATA chars, the most that Put_bit will write.
+            BitBufferRef = new char[MAX_SIG_DATA];
             short tempSIG_Pack;
             tempSIG_Pack = SIG_Pack1((short)coordCountRef, sigDataRef, BitBufferRef, D2PackRef);
             // Copies back only the bytes that were used; the caller's buffer must hold that many.
