@@ -133,8 +133,11 @@ namespace DALSALOR.TelleTra.Droid
                     // Compute lighting from average intensity of the image.
                     var lightIntensity = currentFrame.LightEstimate.PixelIntensity;
 
-                    DrawObjects(projmtx, viewmtx, lightIntensity);
-                    UpdateAnchors();
+                    lock (mAnchors)
+                    {
+                        DrawObjects(projmtx, viewmtx, lightIntensity);
+                        UpdateAnchors();
+                    }
                 }
             }
             catch (System.Exception e)
@@ -583,11 +586,14 @@ namespace DALSALOR.TelleTra.Droid
         /// </summary>
         private void RemovePoints()
         {
-            foreach (Anchor a in mAnchors?.ToList())
+            lock (mAnchors)
             {
-                a?.Detach();
+                foreach (Anchor a in mAnchors?.ToList())
+                {
+                    a?.Detach();
+                }
+                mAnchors?.Clear();
             }
-            mAnchors?.Clear();
         }
 
         private void RemoveDimension(int dimension)
