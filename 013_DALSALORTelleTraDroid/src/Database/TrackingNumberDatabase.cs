@@ -15,7 +15,7 @@ namespace DALSALOR.TelleTra.Droid.Database
         /// The timeStamp column is filled by SQLite when an insert leaves it out.
         /// </summary>
         private static readonly string DATABASE_CREATE =
-            "create table Tracking_Number_Table( id INTEGER primary key, " +
+            "create table if not exists Tracking_Number_Table( id INTEGER primary key, " +
             "trackingNumbers TEXT, " +
             "nickname TEXT, " +
             "deliveryStatus TEXT, " +
@@ -32,8 +32,8 @@ namespace DALSALOR.TelleTra.Droid.Database
         public static void OnUpgrade(SQLiteDatabase database, int oldVersion,
             int newVersion)
         {
-            // The create statement has no "if not exists", so if the table is already present it
-            // fails on a raised version.
+            // The create statement uses "if not exists", so if the table is already present it
+            // is left as it is on a raised version.
             if (newVersion > oldVersion)
             {
                 OnCreate(database);
