@@ -311,6 +311,7 @@ namespace AndroidX.Core.Content
 		public static Intent RegisterReceiver (Context context, BroadcastReceiver receiver, IntentFilter filter, int flags) => context.RegisterReceiver (receiver, filter);
 		public static Permission CheckSelfPermission (Context context, string permission) => context.CheckSelfPermission (permission);
 		public static void StartActivity (Context context, Intent intent, Bundle options) => context.StartActivity (intent);
+		public static Java.Util.Concurrent.IExecutor GetMainExecutor (Context context) => context.MainExecutor;
 	}
 }
 

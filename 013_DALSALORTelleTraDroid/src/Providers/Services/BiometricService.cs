@@ -96,7 +96,7 @@ namespace DALSALOR.TelleTra.Droid.Providers.Services
                                 .Build();
                 // The callbacks run on the main executor, which lets the handler post UI work
                 // directly.
-                var biometricPrompt = new BiometricPrompt(DordaDorMainActivity.Instance, DordaDorMainActivity.Instance.ApplicationContext.MainExecutor, authenticationCallback);
+                var biometricPrompt = new BiometricPrompt(DordaDorMainActivity.Instance, ContextCompat.GetMainExecutor(DordaDorMainActivity.Instance.ApplicationContext), authenticationCallback);
                 biometricPrompt.Authenticate(prompt);
             }
             catch (Exception ex)
