@@ -70,9 +70,10 @@ namespace DALSALOR.TelleTra.Droid.Providers.Services
 			}
 			catch (Exception ex)
 			{
-				// When Profile throws, tcs is never completed, so GetSolviNiaSessionID does
-				// not return.
+				// When Profile throws, tcs is completed through the same fallback as a failed
+				// profile, so GetSolviNiaSessionID still returns.
 				System.Console.WriteLine("Error generating Session ID" + ex.StackTrace);
+				new CompletionNotifier(tcs).Complete(null);
 			}
 		}
 
