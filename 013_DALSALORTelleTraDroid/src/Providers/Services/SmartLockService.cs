@@ -84,8 +84,7 @@ namespace DALSALOR.TelleTra.Droid.Providers.Services
         }
 
         /// <summary>
-        /// Only runs on API levels below 26. On API 26 and above, the task is returned without ever
-        /// being completed, so callers awaiting it would never continue.
+        /// Only runs on API levels below 26. On API 26 and above, the task completes with null.
         /// </summary>
         public Task<UserCredentialsType> RequestCredentialsAsync(string UserID, string _Password)
         {
@@ -118,6 +117,10 @@ namespace DALSALOR.TelleTra.Droid.Providers.Services
                     })));
                 }
                
+            }
+            else
+            {
+                tcs.TrySetResult(null);
             }
             return tcs.Task;
         }
