@@ -123,6 +123,7 @@ namespace DALSALOR.TelleTra.Droid.Providers.SessionManagement
             catch (Exception ex)
             {
                 ex.Handle();
+                tcs?.TrySetResult(cookies);
             }
 
             return tcs?.Task;
