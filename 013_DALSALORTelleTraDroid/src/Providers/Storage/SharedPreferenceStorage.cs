@@ -53,8 +53,9 @@ namespace DALSALOR.TelleTra.Droid.Providers.Storage
             ISharedPreferencesEditor editor = SharedPreference.Edit();
             foreach (KeyValuePair<string, object> kvp in data)
             {
-                // Only exact string, int, bool and Java Float values are stored; any other type,
-                // including System float, is skipped silently, and a null value throws.
+                // Only exact string, int, bool, float, double (kept as invariant text, as
+                // PreferencesService keeps doubles), long and Java Float values are stored; any
+                // other type is skipped silently, and a null value throws.
                 if (kvp.Value.GetType() == typeof(string))
                 {
                     editor.PutString(kvp.Key, kvp.Value.ToString());
@@ -70,6 +71,18 @@ namespace DALSALOR.TelleTra.Droid.Providers.Storage
                 else if (kvp.Value.GetType() == typeof(Float))
                 {
                     editor.PutFloat(kvp.Key, Float.ParseFloat(kvp.Value.ToString()));
+                }
+                else if (kvp.Value.GetType() == typeof(float))
+                {
+                    editor.PutFloat(kvp.Key, (float)kvp.Value);
+                }
+                else if (kvp.Value.GetType() == typeof(double))
+                {
+                    editor.PutString(kvp.Key, ((double)kvp.Value).ToString("R", System.Globalization.CultureInfo.InvariantCulture));
+                }
+                else if (kvp.Value.GetType() == typeof(long))
+                {
+                    editor.PutLong(kvp.Key, (long)kvp.Value);
                 }
             }
             // Commit writes all the entries in one synchronous step.
