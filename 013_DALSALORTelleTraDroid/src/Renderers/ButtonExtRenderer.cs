@@ -211,9 +211,9 @@ namespace DALSALOR.TelleTra.Droid.Renderers
             if (Element == null || Control == null) {
                 return;
             }
-            // The string must match the bindable property name. This branch recolours every
-            // ButtonExt, whatever its background.
-            if(e.PropertyName == "IsEnabled")
+            // The string must match the bindable property name. This branch recolours only a
+            // ButtonExt whose background is BlueButton.
+            if(e.PropertyName == "IsEnabled" && Element is ButtonExt buttonExt && buttonExt.Background == ButtonBackground.BlueButton)
             {
                 Color textcolor = Resources.GetColor(Element.IsEnabled ? Resource.Color.blue_button_enabled_text_color : Resource.Color.blue_button_disabled_text_color);
                 Control.SetTextColor(textcolor);
