@@ -20,6 +20,7 @@ namespace DALSALOR.TelleTra.Droid.Renderers
         {
             mGapWidth = gapWidth;
             color = bulletColor;
+            mWantColor = true;
             BULLET_RADIUS = bulletRadius;
         }
 
