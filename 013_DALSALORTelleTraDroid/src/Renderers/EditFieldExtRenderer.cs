@@ -68,9 +68,16 @@ namespace DALSALOR.TelleTra.Droid.Renderers
         protected override void OnElementChanged(ElementChangedEventArgs<Xamarin.Forms.View> e)
         {
             base.OnElementChanged(e);
+            if (editField != null)
+            {
+                editField.ErrorClicked -= ShowErrorMessage;
+                editField.UnFocusedAction -= HideErrorMessage;
+                editField.TextChanged -= editField_TextChanged;
+            }
             editField = e.NewElement as EditFieldExt;
-            // The new element is used with no null check, so a null or non-EditFieldExt element
-            // throws here.
+            // A null or non-EditFieldExt element leaves the renderer without subscriptions.
+            if (editField == null)
+                return;
             editField.ErrorClicked += ShowErrorMessage;
             editField.UnFocusedAction += HideErrorMessage;
             editField.TextChanged += editField_TextChanged;
