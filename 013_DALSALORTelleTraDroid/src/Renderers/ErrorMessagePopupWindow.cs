@@ -37,6 +37,10 @@ namespace DALSALOR.TelleTra.Droid.Renderers
 
         public void ShowErrorMessage(string errorMessage)
         {
+            if (_entryView == null)
+            {
+                return;
+            }
             TextView messageContentField = new TextView(_context);
             if (_errorPopup == null)
             {
