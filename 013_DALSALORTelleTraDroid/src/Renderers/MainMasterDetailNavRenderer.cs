@@ -24,6 +24,8 @@ namespace DALSALOR.TelleTra.Droid.Renderers
         /// </summary>
         protected override void OnElementChanged(VisualElement oldElement, VisualElement newElement)
         {
+            base.OnElementChanged(oldElement, newElement);
+
             var element = newElement as nav.MainMasterDetailNav;
 
             DrawerClosed -= MainMasterDetailNavRenderer_DrawerClosed;
