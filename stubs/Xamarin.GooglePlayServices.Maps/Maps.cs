@@ -22,6 +22,19 @@ namespace Android.Gms.Maps
 			global::Android.App.ActivityHost.Loop.Post (() => callback.OnMapReady (map));
 	}
 
+	[Register ("com/google/android/gms/maps/CameraUpdate", DoNotGenerateAcw = true)]
+	public sealed partial class CameraUpdate : Java.Lang.Object
+	{
+		// The camera's new centre (its zoom stays).
+		internal LatLng Target;
+	}
+
+	[Register ("com/google/android/gms/maps/CameraUpdateFactory", DoNotGenerateAcw = true)]
+	public sealed partial class CameraUpdateFactory : Java.Lang.Object
+	{
+		public static CameraUpdate NewLatLng (LatLng latLng) => new CameraUpdate { Target = latLng };
+	}
+
 	[Register ("com/google/android/gms/maps/OnMapReadyCallback", "", "Android.Gms.Maps.IOnMapReadyCallbackInvoker")]
 	public partial interface IOnMapReadyCallback : IJavaObject
 	{
@@ -82,6 +95,7 @@ namespace Android.Gms.Maps
 		public void SetInfoWindowAdapter (IInfoWindowAdapter adapter) => infoWindowAdapter = adapter;
 		public void SetOnCameraMoveStartedListener (IOnCameraMoveStartedListener listener) => cameraMoveStarted = listener;
 		public void SetOnCameraIdleListener (IOnCameraIdleListener listener) => cameraIdle = listener;
+		public void MoveCamera (CameraUpdate update) => CameraPosition = new CameraPosition (update.Target, CameraPosition.Zoom);
 
 		public partial class InfoWindowClickEventArgs : EventArgs
 		{
@@ -142,7 +156,7 @@ namespace Android.Gms.Maps.Model
 			Zoom = zoom;
 		}
 
-		public LatLng Target { get; set; }
+		public LatLng Target { get; }
 		public float Zoom { get; }
 	}
 

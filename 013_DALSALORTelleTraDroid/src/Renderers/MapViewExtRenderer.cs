@@ -182,7 +182,7 @@ namespace DALSALOR.TelleTra.Droid.Renderers
 
         public void SetCenterCoordinate(LatLng location)
         {
-            _control.CameraPosition.Target = new global::Android.Gms.Maps.Model.LatLng(location.Latitude, location.Longitude);
+            _control.MoveCamera(CameraUpdateFactory.NewLatLng(new global::Android.Gms.Maps.Model.LatLng(location.Latitude, location.Longitude)));
         }
 
         /// <summary>
