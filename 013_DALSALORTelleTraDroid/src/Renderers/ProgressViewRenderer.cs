@@ -21,7 +21,7 @@ namespace DALSALOR.TelleTra.Droid.Renderers
                 // On a changed layout the element is laid out at the new bounds, converted from
                 // device pixels to Forms units; otherwise it is only asked to redo its own layout.
                 CurrentElement.Layout(new Xamarin.Forms.Rectangle(Context.FromPixels(left), Context.FromPixels(top),
-                                                       Context.FromPixels(right), Context.FromPixels(bottom)));
+                                                       Context.FromPixels(right - left), Context.FromPixels(bottom - top)));
             }
             else
             {
