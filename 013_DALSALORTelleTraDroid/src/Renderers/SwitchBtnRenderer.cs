@@ -19,9 +19,9 @@ namespace DALSALOR.TelleTra.Droid.Renderers
 
         protected override void Dispose(bool disposing)
         {
-            // Control is used without a null check; Dispose throws if the control was never
-            // created.
-            Control.CheckedChange -= OnCheckedChange;
+            // Control may be null if it was never created, so it is checked first.
+            if (disposing && Control != null)
+                Control.CheckedChange -= OnCheckedChange;
             base.Dispose(disposing);
         }
 
