@@ -89,9 +89,8 @@ namespace DALSALOR.TelleTra.Droid.Renderers.WebViews.Navigation
             {
                 if (cVal.StartsWith(cookieName, true, null) && cVal.Contains("="))
                 {
-                    string[] cookieKeyValPair = cVal.Split("=".ToCharArray());
-                    // A value containing '=' splits into more than two parts and is skipped, so
-                    // "x=a=b" gives null.
+                    string[] cookieKeyValPair = cVal.Split("=".ToCharArray(), 2);
+                    // Only the first '=' separates name from value, so "x=a=b" gives "a=b".
                     if (cookieKeyValPair != null && cookieKeyValPair.Length == 2 && cookieKeyValPair[0] == cookieName)
                     {
                         value = cookieKeyValPair[1];
