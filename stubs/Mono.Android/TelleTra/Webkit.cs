@@ -166,6 +166,7 @@ namespace Android.Webkit
 	{
 		Android.Net.Uri Url { get; }
 		IDictionary<string, string> RequestHeaders { get; }
+		bool IsForMainFrame { get; }
 	}
 
 	public partial class WebResourceResponse

@@ -101,7 +101,7 @@ namespace DALSALOR.TelleTra.Droid.Renderers.WebViews.Navigation
         {
             // Unlike the page callbacks, this dereferences the control without a null or disposed
             // check, and nothing is raised when no error handler is attached.
-            if (_webControl.OnPageLoadError != null)
+            if (request?.IsForMainFrame != false && _webControl.OnPageLoadError != null)
             {
                 var args = new WebviewExtEventArgs(request?.Url?.ToString());
                 // A host lookup failure is reported as the network being off; every other error
