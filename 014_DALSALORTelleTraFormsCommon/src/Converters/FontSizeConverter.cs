@@ -29,7 +29,7 @@ namespace DALSALOR.TelleTra.Forms.Common.Converters
         public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
         {
             double size;
-            if (Enum.TryParse(parameter?.ToString(), true, out NamedSize namedSize))
+            if (Enum.TryParse(parameter?.ToString(), true, out NamedSize namedSize) && Enum.IsDefined(typeof(NamedSize), namedSize))
             {
                 size = Device.GetNamedSize(namedSize, typeof(Label));
                 if (size > StandardSize)
