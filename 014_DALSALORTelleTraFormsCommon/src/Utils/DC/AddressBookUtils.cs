@@ -107,11 +107,12 @@ namespace DALSALOR.TelleTra.Forms.Common.Utils.DC
 		public static AddressBookType BuildAddressBookEntry(AddressBookType newContactEntry)
 		{
 			// Shallow copy: PhysicalAddress and ConvertedAddress are shared with the source entry.
-			// AddressNickname is not copied, so later nickname searches on these entries never
+			// AddressNickname is copied too, so later nickname searches on these entries can
 			// match.
 			return new AddressBookType
 			{
 				Name = newContactEntry?.Name,
+				AddressNickname = newContactEntry?.AddressNickname,
 				ContactName = newContactEntry?.ContactName,
 				ConvertedAddress = newContactEntry?.ConvertedAddress,
 				Phone = newContactEntry?.Phone,
