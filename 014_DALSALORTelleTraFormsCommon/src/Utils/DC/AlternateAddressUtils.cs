@@ -412,7 +412,7 @@ namespace DALSALOR.TelleTra.Forms.Common.Utils.DC
                     AddressLine3 = !string.IsNullOrEmpty(addressBookEntryType?.AddressInformation?.AddressLine3) ? addressBookEntryType?.AddressInformation?.AddressLine3 : null,
                     City = !string.IsNullOrEmpty(addressBookEntryType?.AddressInformation?.City) ? addressBookEntryType?.AddressInformation?.City : null,
                     State = !string.IsNullOrEmpty(addressBookEntryType?.AddressInformation?.StateProvince) ? addressBookEntryType?.AddressInformation?.StateProvince : null,
-                    CountryCode = !string.IsNullOrEmpty(addressBookEntryType?.AddressInformation?.Country) ? addressBookEntryType?.AddressInformation?.Country : null,
+                    CountryCode = !string.IsNullOrEmpty(addressBookEntryType?.AddressInformation?.CountryCode) ? addressBookEntryType?.AddressInformation?.CountryCode : (!string.IsNullOrEmpty(addressBookEntryType?.AddressInformation?.Country) ? addressBookEntryType?.AddressInformation?.Country : null),
                     PostalCode = !string.IsNullOrEmpty(addressBookEntryType?.AddressInformation?.PostalCode) ? addressBookEntryType?.AddressInformation?.PostalCode : null,
                 }
             };
