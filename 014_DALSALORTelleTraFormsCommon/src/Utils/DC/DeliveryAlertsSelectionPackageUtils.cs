@@ -194,7 +194,7 @@ namespace DALSALOR.TelleTra.Forms.Common.Utils.DC
         /// check false it returns a MODIFY request that removes the alert type, with no address and
         /// no name.
         /// </summary>
-        public static DeliveryAlert GetUnCheckedAlertType(DeliveryAlert alert, int alertType, bool check, Locale locale)
+        public static DeliveryAlert GetUnCheckedAlertType(DeliveryAlert alert, string mediaType, int alertType, bool check, Locale locale)
         {
             DeliveryAlert deliveryAlert = new DeliveryAlert();
 
@@ -205,7 +205,8 @@ namespace DALSALOR.TelleTra.Forms.Common.Utils.DC
                 deliveryAlert.RemoveAlert = true;
                 deliveryAlert.AlertType = alertType;
                 deliveryAlert.DeliveryAddressValue = string.Empty;
-                deliveryAlert.MediaType = locale.ToString(); ;
+                deliveryAlert.MediaType = mediaType;
+                deliveryAlert.LangPreference = locale.ToString();
                 deliveryAlert.SendToName = string.Empty;
             }
 
@@ -227,7 +228,7 @@ namespace DALSALOR.TelleTra.Forms.Common.Utils.DC
             }
             else
             {
-                alert = GetUnCheckedAlertType(deliveryAlert, alertType, emailCheck, locale);
+                alert = GetUnCheckedAlertType(deliveryAlert, "04", alertType, emailCheck, locale);
             }
             // allAlertsList must not be null. A null list throws here after the alert has already
             // been built.
@@ -249,7 +250,7 @@ namespace DALSALOR.TelleTra.Forms.Common.Utils.DC
             }
             else
             {
-                alert = GetUnCheckedAlertType(deliveryAlert, alertType, textCheck, locale);
+                alert = GetUnCheckedAlertType(deliveryAlert, "12", alertType, textCheck, locale);
             }
             allAlertsList.Add(alert);
 
