@@ -178,9 +178,9 @@ namespace DALSALOR.TelleTra.Forms.Common.Utils.DC
 
                 if (IsDayNotSaturdayOrSunday(currentDay))
                 {
-                    // Each hour slot is compared with the same slot of the previous day. A merge
-                    // or an added entry can therefore happen once per slot.
-                    if (prevDay != null && currentDay.HoursOfOperation != null && prevDay.HoursOfOperation != null)
+                    // Each hour slot is compared with the same slot of the previous day, when both
+                    // days have as many slots. A merge or an added entry happens at most once per day.
+                    if (prevDay != null && currentDay.HoursOfOperation != null && currentDay.HoursOfOperation.Count > 0 && prevDay.HoursOfOperation?.Count == currentDay.HoursOfOperation.Count)
                     {
                         for (int hoursOfOperationIndex = 0; hoursOfOperationIndex < currentDay.HoursOfOperation.Count; hoursOfOperationIndex++)
                         {
@@ -192,12 +192,12 @@ namespace DALSALOR.TelleTra.Forms.Common.Utils.DC
                                     currentDay.HoursOfOperation[hoursOfOperationIndex].EndTime.Equals(prevDay.HoursOfOperation[hoursOfOperationIndex].EndTime))
                                 {
                                     // Example: after "Monday=9:00 - 17:00", an identical Tuesday
-                                    // replaces it with "Tuesday - Monday=9:00 - 17:00". An
-                                    // identical Wednesday then gives "Wednesday - Monday=…". The
-                                    // newest day comes first and the first day of the run is kept.
+                                    // replaces it with "Monday - Tuesday=9:00 - 17:00". An
+                                    // identical Wednesday then gives "Monday - Wednesday=…". The
+                                    // first day of the run comes first and the newest day is last.
                                     string[] storehours = Regex.Split(dayOperStringList[dayOperStringList.Count - 1],
                                         "=");
-                                    if (storehours.Length == 2)
+                                    if (storehours.Length == 2 && hoursOfOperationIndex == currentDay.HoursOfOperation.Count - 1)
                                     {
                                         dayOperStringList.RemoveAt(dayOperStringList.Count - 1);
                                         // Only the day part is tested for "-", because the hours
@@ -208,9 +208,9 @@ namespace DALSALOR.TelleTra.Forms.Common.Utils.DC
                                             if (storedays.Length == 2)
                                             {
                                                 dayOperStringList.Add(//combined range
-                                                    GetDCODayOfWeek(currentDay.DayOfWeek) +
+                                                    storedays[0] +
                                                     " - " +
-                                                    storedays[1] +
+                                                    GetDCODayOfWeek(currentDay.DayOfWeek) +
                                                     "=" +
                                                     storehours[1]);
                                             }
@@ -218,9 +218,9 @@ namespace DALSALOR.TelleTra.Forms.Common.Utils.DC
                                         else
                                         {
                                             dayOperStringList.Add(//combined range
-                                                GetDCODayOfWeek(currentDay.DayOfWeek) +
-                                                " - " +
                                                 storehours[0] +
+                                                " - " +
+                                                GetDCODayOfWeek(currentDay.DayOfWeek) +
                                                 "=" +
                                                 storehours[1]);
                                         }
@@ -229,11 +229,13 @@ namespace DALSALOR.TelleTra.Forms.Common.Utils.DC
                                 else
                                 {
                                     dayOperStringList.Add(CreateDayOperatingScheduleAsString(currentDay));
+                                    break;
                                 }
                             }
                             else
                             {
                                 dayOperStringList.Add(CreateDayOperatingScheduleAsString(currentDay));
+                                break;
                             }
                         }
                     }
