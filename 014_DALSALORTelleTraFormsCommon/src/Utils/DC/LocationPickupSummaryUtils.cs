@@ -123,8 +123,8 @@ namespace DALSALOR.TelleTra.Forms.Common.Utils.DC
         /// <returns></returns>
         public static bool IsCustomerCenterAvaliable(string interceptOption)
         {
-            // interceptOption must not be null here, because Equals is called on it directly.
-            return interceptOption.Equals(DordaDorCoreConstants.DCO_SDWC) || interceptOption.Equals(DordaDorCoreConstants.DCO_WC) || interceptOption.Equals(DordaDorCoreConstants.DCO_UWC);
+            // A null interceptOption gives false.
+            return interceptOption != null && (interceptOption.Equals(DordaDorCoreConstants.DCO_SDWC) || interceptOption.Equals(DordaDorCoreConstants.DCO_WC) || interceptOption.Equals(DordaDorCoreConstants.DCO_UWC));
         }
 
         /// <summary>
