@@ -105,8 +105,8 @@ namespace DALSALOR.TelleTra.Forms.Common.Utils.DC
             else
             {
                 // Only the first entry in Errors is read, and it takes precedence over the status
-                // code; an empty Errors list makes Errors[0] throw.
-                if (mcclResponse?.Errors != null && !string.IsNullOrEmpty(mcclResponse?.Errors[0]?.ErrorCode))
+                // code; an empty Errors list falls through to the status code.
+                if (mcclResponse?.Errors != null && mcclResponse.Errors.Any() && !string.IsNullOrEmpty(mcclResponse?.Errors[0]?.ErrorCode))
                 {
                     responseObject.ErrorCode = mcclResponse?.Errors[0]?.ErrorCode;
                     responseObject.ErrorDescription = await ErrorUtils.GetMCCLErrorCodeString(mcclResponse?.Errors[0]?.ErrorCode);
