@@ -55,9 +55,8 @@ namespace DALSALOR.TelleTra.Forms.Common.Utils.DC
         public static bool IsSuccessfulRescheduleDeliveryResponse(MyChoiceRescheduleDeliveryResponse response)
         {
             // Only a status code whose text is exactly "000" counts as success. A null response
-            // gives false, but a response with a null RescheduleDeliveryResponseObject still
-            // throws.
-            return response?.RescheduleDeliveryResponseObject.StatusCode?.ToString() == "000";
+            // or a null RescheduleDeliveryResponseObject gives false.
+            return response?.RescheduleDeliveryResponseObject?.StatusCode?.ToString() == "000";
         }
 
         /// <summary>
@@ -103,9 +102,8 @@ namespace DALSALOR.TelleTra.Forms.Common.Utils.DC
                 {
                     EligibilityOptionListType eor = eligibleOptions?[i];
                     // "FD" entries always qualify. "UFD" entries qualify only when SurePost is an
-                    // upgrade or pending. On that branch the intercept type is not null-checked,
-                    // so a null type there throws.
-                    if ((eor?.InterceptType != null && eor.InterceptType.Equals("FD")) || ((trackForm.IsSurePostUpgrade || trackForm.IsSurePostPending) && eor != null && eor.InterceptType.Equals("UFD")))
+                    // upgrade or pending. An entry with a null intercept type never qualifies.
+                    if ((eor?.InterceptType != null && eor.InterceptType.Equals("FD")) || ((trackForm.IsSurePostUpgrade || trackForm.IsSurePostPending) && eor?.InterceptType != null && eor.InterceptType.Equals("UFD")))
                     {
                         return eor?.DateOptions;
                     }
