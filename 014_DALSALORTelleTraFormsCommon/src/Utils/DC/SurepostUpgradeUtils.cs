@@ -125,9 +125,8 @@ namespace DALSALOR.TelleTra.Forms.Common.Utils.DC
                 // Equals is case-sensitive, so lowercase codes never count as will-call.
                 if (surePostData.DCOOptionSelection.Equals("UWC") || surePostData.DCOOptionSelection.Equals("URETAIL"))
                 {
-                    // SelectedDalsalorLocation is not null-checked here. A UWC or URETAIL selection
-                    // with no location throws a NullReferenceException.
-                    if (surePostData.SelectedDalsalorLocation.CustomerCenter && surePostData.IsSurePostWillCall)
+                    // A UWC or URETAIL selection with no location is not treated as will-call.
+                    if ((surePostData.SelectedDalsalorLocation?.CustomerCenter ?? false) && surePostData.IsSurePostWillCall)
                     {
                         return true;
                     }
