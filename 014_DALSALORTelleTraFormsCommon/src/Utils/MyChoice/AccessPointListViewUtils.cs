@@ -142,10 +142,10 @@ namespace DALSALOR.TelleTra.Forms.Common.Utils.MyChoice
         /// <param name="displayLocations">Display locations.</param>
         public static bool IsNotInOneAlternateLocationWithOnlyOneLocationFound(string adlOptionType, AccessPointType accessPointType, List<RetailLocationType> displayLocations)
         {
-            // Unlike the check for no locations, this one expects the access point type to be
-            // NotDefined rather than SelectingAlternateLocation, and it needs exactly one
+            // Like the check for no locations, this one expects the access point type to be
+            // SelectingAlternateLocation, but it needs exactly one
             // location.
-            return adlOptionType != null && adlOptionType.Equals(PreferencesConstants.DELIVERY_PREFERENCES_NOT_IN_1) && accessPointType.Equals(AccessPointType.NotDefined) && displayLocations != null && displayLocations.Count == 1;
+            return adlOptionType != null && adlOptionType.Equals(PreferencesConstants.DELIVERY_PREFERENCES_NOT_IN_1) && accessPointType.Equals(AccessPointType.SelectingAlternateLocation) && displayLocations != null && displayLocations.Count == 1;
         }
 
         #endregion
