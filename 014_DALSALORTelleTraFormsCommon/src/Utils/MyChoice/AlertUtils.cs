@@ -611,7 +611,7 @@ namespace DALSALOR.TelleTra.Forms.Common.Utils.MyChoice
         {
             // A destination is added only when no entry of this code already holds the token, so
             // repeated checks do not create duplicates. An entry that was flagged earlier still
-            // counts as found.
+            // counts as found and is made active again.
             EachAlertDestinationType pushDestination = FindPushAlertDestination(alert, pushToken, mediaType);
             if (pushDestination == null)
             {
@@ -620,6 +620,10 @@ namespace DALSALOR.TelleTra.Forms.Common.Utils.MyChoice
                 {
                     alert.AlertDestinations?.AlertDestination?.Add(newdDestination);
                 }
+            }
+            else
+            {
+                pushDestination.RemoveDestinationIndicator = null;
             }
             return alert;
         }
