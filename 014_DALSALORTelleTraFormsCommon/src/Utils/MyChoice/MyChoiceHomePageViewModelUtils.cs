@@ -273,15 +273,15 @@ namespace DALSALOR.TelleTra.Forms.Common.Utils.MyChoice
                 // The check guards both a null list and an empty one before the loop below.
                 foreach (var alert in response?.EnrollmentInformation?.DeliveryInstructions?.DeliveryAlerts)
                 {
-                    // A non-null result is returned on the first alert, even when that list is
-                    // empty. Later alerts are never checked.
+                    // True is returned on the first alert holding the token. Otherwise later
+                    // alerts are checked.
                     List<EachAlertDestinationType> alertDestinations = GetPushAlertDestinations(alert, pushCode);
 
-                    if (alertDestinations != null)
+                    // Contains tests for the whole token among the MediaSendTo entries, not
+                    // for a substring.
+                    if (alertDestinations != null && alertDestinations.FindAll(item => item.MediaSendTo != null && item.MediaSendTo.Contains(pushToken)).Count > 0)
                     {
-                        // Contains tests for the whole token among the MediaSendTo entries, not
-                        // for a substring.
-                        return alertDestinations.FindAll(item => item.MediaSendTo != null && item.MediaSendTo.Contains(pushToken)).Count > 0;
+                        return true;
                     }
                 }
             }
@@ -453,8 +453,8 @@ namespace DALSALOR.TelleTra.Forms.Common.Utils.MyChoice
             }
             else
             {
-                // This line throws when LastName is null and there is no middle initial.
-                enrollmentDescAndName += contactInfo.LastName.Trim();
+                // A null LastName adds nothing when there is no middle initial.
+                enrollmentDescAndName += contactInfo.LastName?.Trim();
             }
             if (!string.IsNullOrEmpty(contactInfo.Suffix))
             {
