@@ -345,9 +345,9 @@ namespace DALSALOR.TelleTra.Forms.Common.Utils.MyChoice
                 return string.Empty;
             }
             string dateStr;
-            // ParseExact throws when the text does not match the month/day/year pattern in the
-            // given culture; nothing here catches it.
-            System.DateTime parseDate = System.DateTime.ParseExact(rescheduleDeliveryDate, DALSALOR.TelleTra.PCL.Services.Utilities.DateTimeFormatter.MONTH_DAY_YEAR_FORMAT, formattingCulture);
+            // ParseExact throws when the text does not match the invariant month/day/year
+            // pattern; nothing here catches it.
+            System.DateTime parseDate = System.DateTime.ParseExact(rescheduleDeliveryDate, DALSALOR.TelleTra.PCL.Services.Utilities.DateTimeFormatter.MONTH_DAY_YEAR_FORMAT, System.Globalization.CultureInfo.InvariantCulture);
             // Uses the same order of checks as FormatVacationDateBaseOnCountryForUser, but each
             // branch adds the day of the week.
             if (IsSelectedAppLocaleEN_US(appSelectedLocale))
