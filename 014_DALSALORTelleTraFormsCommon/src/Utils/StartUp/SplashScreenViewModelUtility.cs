@@ -25,10 +25,9 @@ namespace DALSALOR.TelleTra.Forms.Common.Utils.StartUp
                 return viewdetails;
             }
 
-            if (LocalStore.AppValues.SelectedLocale.Country == "CN")
+            if (LocalStore.AppValues.SelectedLocale.Country == "CN" && sociallogins.SocialMediaBlackList.CN != null)
             {
-                // Throws if the CN list is null even though the outer list exists, and item.Name
-                // must not be null.
+                // item.Name must not be null.
                 foreach (var item in sociallogins?.SocialMediaBlackList?.CN)
                 {
                     if (item.Name.Equals("FB"))
