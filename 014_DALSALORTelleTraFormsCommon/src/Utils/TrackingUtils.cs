@@ -349,9 +349,10 @@ namespace DALSALOR.TelleTra.Forms.Common.Utils
 
         public static string GetShortAddress(LocationInfo address)
         {
-            // AddressLine is placed into the string with no separator before City, so its text is
-            // joined straight onto the city.
-            return string.Format("{0}{1},{2},{3}", address.AddressLine, address.City,
+            // The first address line, when there is one, is placed before City, separated by a
+            // comma.
+            string line = address.AddressLine?.FirstOrDefault();
+            return string.Format("{0}{1},{2},{3}", string.IsNullOrEmpty(line) ? null : line + ",", address.City,
                                 address.StateOrProvince, address.CountryCode);
         }
 
