@@ -55,6 +55,7 @@ namespace DALSALOR.TelleTra.Forms.Common.Utils.WebViews
             }
             else if (url.ToLower().Contains("maps.google.com/maps"))
             {
+                urlAccepted = false;
                 var payload = new Dictionary<string, object>()
                 {
                     { "mapUrl", url }
