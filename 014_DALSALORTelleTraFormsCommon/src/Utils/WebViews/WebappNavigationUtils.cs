@@ -69,13 +69,14 @@ namespace DALSALOR.TelleTra.Forms.Common.Utils.WebViews
         }
 
         /// <summary>
-        /// Uses a host substring match, so any host containing "dalsalor.com" passes. A relative or
+        /// Accepts a host equal to "dalsalor.com" or ending in ".dalsalor.com". A relative or
         /// malformed url throws UriFormatException.
         /// </summary>
         public static bool IsDalsalorUrl(string url)
         {
             var uri = new Uri(url);
-            if (uri.Host.Contains("dalsalor.com"))
+            if (string.Equals(uri.Host, "dalsalor.com", StringComparison.OrdinalIgnoreCase)
+                || uri.Host.EndsWith(".dalsalor.com", StringComparison.OrdinalIgnoreCase))
             {
                 return true;
             }
