@@ -83,6 +83,7 @@ namespace DALSALOR.TelleTra.Forms.Views
 				{
 					if (value)
 					{
+						DetachHandlers();
 						AttachHandlers();
 						_isViewModelActivityTrackingEnabled = true;
 						OnPropertyChanged();
