@@ -120,9 +120,13 @@ namespace DALSALOR.TelleTra
                     _trackForm = fullTrackingDetails.TrackResponse.ToTrackingResult();
                 }
 
-                if (data.ContainsKey("PARAM_ADDRESS"))
+                if (data.ContainsKey("PARAM_ADDRESS") && data["PARAM_ADDRESS"] != null)
                 {
                     SearchAddress = (AddressType)data["PARAM_ADDRESS"];
+                }
+                else
+                {
+                    SearchAddress = new AddressType();
                 }
                 UpdateView();
             }
@@ -279,9 +283,9 @@ namespace DALSALOR.TelleTra
             ServiceContainer.Resolve<ISoftInputService>(false).HideKeyboard();
             if (LocationPickupSearchUtils.IsValidSearch(SearchAddress))
             {
-                // _trackForm is read without a null check. It stays null when the tracking details
-                // failed to load in InitAsync.
-                var usersSearchAddress = LocationPickupSearchUtils.CleanupSearchAddressForBackend(SearchAddress, _trackForm.ShipToAddressType?.ToLocationInfo().CountryCode);
+                // _trackForm stays null when the tracking details failed to load in InitAsync, and
+                // the country code is then null.
+                var usersSearchAddress = LocationPickupSearchUtils.CleanupSearchAddressForBackend(SearchAddress, _trackForm?.ShipToAddressType?.ToLocationInfo().CountryCode);
 
                 var locationsResponse = await GetDALSALORLocationsFromBackendAsync(usersSearchAddress);
 
@@ -398,9 +402,8 @@ namespace DALSALOR.TelleTra
             FieldData.SetCapOptionsOnFields(autoCapitalizationOption, userEntryFields);
             SearchAddress.Country = ResourceReader.GetFullCountryName(address.CountryCode, LocalStore.AppValues.TranslationCulture);
 
-            // City is trimmed before the empty check, which assumes it is never null. A null City
-            // would throw here.
-            if (!string.IsNullOrEmpty(address.City.Trim()))
+            // City is trimmed before the empty check. A null City is skipped.
+            if (!string.IsNullOrEmpty(address.City?.Trim()))
             {
                 SearchAddress.City = address.City.Trim();
             }
