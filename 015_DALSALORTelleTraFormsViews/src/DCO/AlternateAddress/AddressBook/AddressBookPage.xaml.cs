@@ -105,7 +105,14 @@ namespace DALSALOR.TelleTra.Forms.Views.DCO.AlternateAddress.AddressBook
                 }
             } 
             
-            ((AddressBookViewModel) ViewModel)?.AddressReturnPath?.ReturnContactData(addressBookType);
+            if (_returnContactData != null)
+            {
+                _returnContactData.ReturnContactData(addressBookType);
+            }
+            else
+            {
+                ((AddressBookViewModel) ViewModel)?.AddressReturnPath?.ReturnContactData(addressBookType);
+            }
             // Popping is skipped when the navigation stack is empty.
             if (App.NavigationService.NavigationStackCount > 0)
             {
