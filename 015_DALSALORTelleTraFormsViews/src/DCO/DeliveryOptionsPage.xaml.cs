@@ -31,6 +31,7 @@ namespace DALSALOR.TelleTra.Forms.Views.DCO
         }
         protected override void OnAppearing()
         {            
+            base.OnAppearing();
             // Two screen-view events go out on each appearance, under two separate codes.
             ReportAnalytics("onScreenView", "3.4");
             ReportAnalytics("onScreenView", "3.8");
