@@ -305,16 +305,22 @@ namespace DALSALOR.TelleTra.Forms.Views.Helpers
             {
                 // Ignore because AuthHelper handles authentication
                 response = JsonUtilities.ConvertToJson<MYCEnrollmentResponse>(ex.Content);
+                Progress.Dismiss();
+                await HandleMYCWSResponse(response);
             }
             catch (BadRequestException httpEx)
             {
-                // The error body is parsed only into the local variable. No alert is shown on this
-                // path and the progress indicator stays visible.
+                // The error body is parsed and handed to the same response handling as a normal
+                // reply, after the progress indicator is dismissed.
                 response = JsonUtilities.ConvertToJson<MYCEnrollmentResponse>(httpEx.Content);
+                Progress.Dismiss();
+                await HandleMYCWSResponse(response);
             }
             catch (InternalServerRequestException ex)
             {
                 response = JsonUtilities.ConvertToJson<MYCEnrollmentResponse>(ex.Content);
+                Progress.Dismiss();
+                await HandleMYCWSResponse(response);
             }
             catch (Exception ex)
             {
