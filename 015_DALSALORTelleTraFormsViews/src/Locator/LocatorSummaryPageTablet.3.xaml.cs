@@ -48,8 +48,8 @@ namespace DALSALOR.TelleTra.Forms.Views.Locator
         {
             Pin clp;
             // An address whose postal code equals the default keyword counts as no usable address,
-            // so the user is sent to search. A null PostalCode throws here.
-            if (!CsrApp.LocatorCriteriaDetails.Address.PostalCode.Equals(Constants.LocatorDefaultAddressKeyword))
+            // so the user is sent to search. A null or empty PostalCode is treated the same way.
+            if (!string.IsNullOrEmpty(CsrApp.LocatorCriteriaDetails.Address.PostalCode) && !CsrApp.LocatorCriteriaDetails.Address.PostalCode.Equals(Constants.LocatorDefaultAddressKeyword))
             {
                 clp = new Pin()
                 {
@@ -62,9 +62,8 @@ namespace DALSALOR.TelleTra.Forms.Views.Locator
             }
             else
             {
-                // The "is ClaimsPage[]" test is on the array type of the whole navigation stack,
-                // not on any single page in it.
-                var isCallfromHome = ((NavigationPage)((MasterDetailPage)this.Parent).Detail).Navigation.NavigationStack.ToArray() is ClaimsPage[] cp;
+                // The test checks whether any page in the navigation stack is a ClaimsPage.
+                var isCallfromHome = ((NavigationPage)((MasterDetailPage)this.Parent).Detail).Navigation.NavigationStack.OfType<ClaimsPage>().Any();
                 ((NavigationPage)((MasterDetailPage)this.Parent).Detail).Navigation.PushAsync(new LocationSearchPage(isCallfromHome));
                 return null;
             }
@@ -155,7 +154,7 @@ namespace DALSALOR.TelleTra.Forms.Views.Locator
                 }
                 else
                 {
-                    var isCallfromHome = ((NavigationPage)((MasterDetailPage)this.Parent).Detail).Navigation.NavigationStack.ToArray() is ClaimsPage[] cp;
+                    var isCallfromHome = ((NavigationPage)((MasterDetailPage)this.Parent).Detail).Navigation.NavigationStack.OfType<ClaimsPage>().Any();
                     ((NavigationPage)((MasterDetailPage)this.Parent).Detail).Navigation.PushAsync(new LocationSearchPage(isCallfromHome));
                 }
             }
