@@ -179,11 +179,9 @@ namespace DALSALOR.TelleTra.Forms.Views.Login
                 int passwordCheckLength = passwordCheckEntry.Text.Length;
 
                 // Prefix match: a re-entry is accepted while it equals the start of the password.
-                // For example, with "Abc12!", "Abc" passes and "Abd" fails. This expression runs
-                // before the length test below, so a re-entry longer than the password makes
-                // Substring throw ArgumentOutOfRangeException. The MaxLength of 26 on both fields
-                // does not prevent this case.
-                Boolean passwordCheckIsValid = passwordCheckEntry.Text.Equals((passwordEntry.Text).Substring(0, passwordCheckLength));
+                // For example, with "Abc12!", "Abc" passes and "Abd" fails. A re-entry longer than
+                // the password is never a prefix, so Substring is only taken when it fits.
+                Boolean passwordCheckIsValid = passwordCheckLength <= passwordLength && passwordCheckEntry.Text.Equals((passwordEntry.Text).Substring(0, passwordCheckLength));
                 Boolean incomplete = passwordCheckEntry.Text.Length < passwordEntry.Text.Length;
 
                 // A mismatch is shown for three cases: a re-entry that is too long, one that
