@@ -430,8 +430,8 @@ namespace DALSALOR.TelleTra.Forms.Views
         {
             try
             {
-                // The tap lock is released only on the success path. If LoginAsync or the callback
-                // throws, the catch block leaves the lock held. The 500 ms delay keeps repeated
+                // The tap lock is released on the success path, and by the catch block if
+                // LoginAsync or the callback throws. The 500 ms delay keeps repeated
                 // taps out right after a login finishes.
                 if (TapLockUtility.AcquireTapLock())
                 {
@@ -448,6 +448,7 @@ namespace DALSALOR.TelleTra.Forms.Views
             catch (Exception e)
             {
                 ExceptionHandler.Handle(e, "SocialLoginCommandAsync");
+                TapLockUtility.ReleaseTapLock();
                 DialogService.DisplayAlert(string.Empty, AppStringResources.SYSTEM_UNAVAILABLE, AppStringResources.ok);
             }
         }
@@ -698,10 +699,9 @@ namespace DALSALOR.TelleTra.Forms.Views
                     IsSocialLoginAllowed = false;
                     ShowGooglebutton = ShowTwitterbutton = ShowAmazonbutton = ShowFBbutton = ShowAppleButton = false;
                 }
-                else
+                else if (sociallogins?.SocialMediaBlackList?.CN != null)
                 {
-                    // If CN is null and the count is not 5, the foreach over a null list throws
-                    // NullReferenceException.
+                    // When CN is null, no provider is hidden.
                     foreach (var item in sociallogins?.SocialMediaBlackList?.CN)
                     {
                         if (item.Name.Equals("FB"))
@@ -935,7 +935,7 @@ namespace DALSALOR.TelleTra.Forms.Views
         }
 
         /// <summary>
-        /// The first branch passes NavigatingFromType, while the second passes NavigateToPageType.
+        /// The first and second branches both pass NavigateToPageType.
         /// SignUpCommandAsync builds the same kinds of objects from different fields.
         /// </summary>
         OnBoardingNavigationInfo createOnBoardingNaivgationInfo()
@@ -945,7 +945,7 @@ namespace DALSALOR.TelleTra.Forms.Views
             if (onBoardingNavigationInfo != null && onBoardingNavigationInfo?.NavigateToPageType != null && onBoardingNavigationInfo?.TrackingNumber != null)
             {
                 onboardingNavinfo = new OnBoardingNavigationInfo(onBoardingNavigationInfo?.TrackingNumber,
-                    NavigationService?.CurrentPage.GetType(), onBoardingNavigationInfo?.NavigatingFromType);
+                    NavigationService?.CurrentPage.GetType(), onBoardingNavigationInfo?.NavigateToPageType);
             }
             else if (onBoardingNavigationInfo != null && onBoardingNavigationInfo?.NavigateToPageType != null)
             {
