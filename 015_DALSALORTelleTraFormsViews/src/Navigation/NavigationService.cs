@@ -447,9 +447,10 @@ namespace DALSALOR.TelleTra.Forms.Views.Navigation
                     return new SplashPage();
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                return null;
+                Logger.Debug(ex.Message);
+                return new SplashPage();
             }
         }
 
