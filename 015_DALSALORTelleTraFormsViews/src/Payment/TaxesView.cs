@@ -71,17 +71,18 @@ namespace DALSALOR.TelleTra.Forms.Views.Payment
 
             if (pd != null && pd.Count > 0)
             {
+                grid = new Grid();
+                grid.VerticalOptions = LayoutOptions.FillAndExpand;
+
+                grid.ColumnDefinitions.Add(new ColumnDefinition { Width = new GridLength(1, GridUnitType.Star) });
+                grid.ColumnDefinitions.Add(new ColumnDefinition { Width = new GridLength(1, GridUnitType.Star) });
+
                 for (int i = 0; pd.Count > i; i++)
                 {
-                    grid = new Grid();
-                    grid.VerticalOptions = LayoutOptions.FillAndExpand;
-
                     grid.RowDefinitions.Add(new RowDefinition { Height = GridLength.Auto });
-                    grid.ColumnDefinitions.Add(new ColumnDefinition { Width = new GridLength(1, GridUnitType.Star) });
-                    grid.ColumnDefinitions.Add(new ColumnDefinition { Width = new GridLength(1, GridUnitType.Star) });
 
-                    grid.Children.Add(new Label { Text = pd[i].TaxAmount, Style = new LabelStyles()["PrimaryTextBlack"] as Style }, 1, 0);
-                    grid.Children.Add(new Label { Text = pd[i].TaxType, Style = new LabelStyles()["PrimaryTextBlack"] as Style }, 0, 0);
+                    grid.Children.Add(new Label { Text = pd[i].TaxAmount, Style = new LabelStyles()["PrimaryTextBlack"] as Style }, 1, i);
+                    grid.Children.Add(new Label { Text = pd[i].TaxType, Style = new LabelStyles()["PrimaryTextBlack"] as Style }, 0, i);
                 }
             }
 
