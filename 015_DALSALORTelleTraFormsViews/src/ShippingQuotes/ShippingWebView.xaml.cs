@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.Linq;
 using System.Threading.Tasks;
 using Microsoft.AppCenter.Analytics;
 using DALSALOR.TelleTra.Forms.Common.Utils;
@@ -244,7 +245,7 @@ namespace DALSALOR.TelleTra.Forms.Views.ShippingQuotes
                 PhoneExtentions = selectedContact.Phone?.Extension,
                 Contact = selectedContact.Name,
                 Street = selectedContact.ConvertedAddress?.AddressLine[0],
-                Address2 = selectedContact.ConvertedAddress?.AddressLine?[1],
+                Address2 = selectedContact.ConvertedAddress?.AddressLine?.ElementAtOrDefault(1),
                 City = selectedContact.ConvertedAddress?.City,
                 State = selectedContact.ConvertedAddress?.StateOrProvince?.ToUpper(),
                 Postal = selectedContact.ConvertedAddress?.PostalCode,
