@@ -104,7 +104,7 @@ namespace DALSALOR.TelleTra.Forms.Views.Styles
             Add("TertiaryTextGreenWithGlobalStyle", LabelStyle("TertiaryTextWithGlobalStyle", TextColorSetter(Color.FromHex("#92CB4C"))));
             Add("TertiaryTextBlueWithGlobalStyle", LabelStyle("TertiaryTextWithGlobalStyle", TextColorSetter(Color.FromHex("#33B0CA"))));
             Add("SubTextWithGlobalStyle", LabelStyle("GlobalLabelSubTitleStyle",
-                ResourceSetter(Label.FontSizeProperty, "SubHeaderText"),
+                FontSizeSetter("SubTitle"),
                 TextColorSetter(Color.FromHex("#FFFFFF"))));
             Add("PendingPageLabelBodyBoldStyle", LabelStyle("PrimaryTextBold", TextColorSetter(ColorResources.BlueTextColor)));
             Add("PendingPageLabelBodyRegularStyle", LabelStyle("PrimaryTextBody", TextColorSetter(ColorResources.DarkGrayShade)));
