@@ -59,6 +59,8 @@ namespace DALSALOR.TelleTra.Forms.Views.Tracking
             // Subscriptions are made once per page instance and are removed in OnPoppedOrRemoved,
             // so the page must be popped or removed for them to be released.
             AddSubscribers();
+            // Starts false so a fresh page does not reload before its view model has a request.
+            AppValues.RefreshTrackInformation = false;
             AddAutomationIds();
             // Items are added in order assistant, share, refresh, which sets their order in the
             // toolbar; the assistant item is only present when AppValues.VAEligibility is true at
@@ -239,6 +241,7 @@ namespace DALSALOR.TelleTra.Forms.Views.Tracking
                 AppValues.RefreshTrackInformation)
             {
                 AppValues.RefreshTrackInformation = false;
+                _detailsViewModel.RefreshCommand?.Execute(null);
             }
         }        
 
