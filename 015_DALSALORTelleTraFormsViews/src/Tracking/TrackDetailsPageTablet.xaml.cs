@@ -126,6 +126,7 @@ namespace DALSALOR.TelleTra.Forms.Views.Tracking
 			if (_detailsViewModel != null && LocalStore.AppValues.RefreshTrackInformation)
 			{
 				LocalStore.AppValues.RefreshTrackInformation = false;
+				_detailsViewModel.RefreshCommand?.Execute(null);
 			}
 		}
 		public void DismissKeyboard()
