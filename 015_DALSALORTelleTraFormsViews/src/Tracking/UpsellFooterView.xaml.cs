@@ -15,6 +15,7 @@ namespace DALSALOR.TelleTra.Forms.Views.Tracking
         /// </summary>
         public UpsellFooterView()
         {
+            InitializeComponent();
         }
     }
 }
