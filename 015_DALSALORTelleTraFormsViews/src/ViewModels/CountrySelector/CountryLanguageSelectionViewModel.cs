@@ -725,11 +725,17 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.CountrySelector
 
 			// The blacklist lookup runs before any dialog so the flow decision can include social
 			// providers the new country lacks.
-			MediaBlackList mediaList = await Utils.CheckSocialMediaAvailability(CountrySelected);
+			List<string> socialMediaNotAvailableList;
+			try
+			{
+				MediaBlackList mediaList = await Utils.CheckSocialMediaAvailability(CountrySelected);
 
-			List<string> socialMediaNotAvailableList = CountryLanguageSelectionViewModelUtils.NotAvailableSocialMediaForCountry(CountrySelected, mediaList);
-
-			Progress.Dismiss();
+				socialMediaNotAvailableList = CountryLanguageSelectionViewModelUtils.NotAvailableSocialMediaForCountry(CountrySelected, mediaList);
+			}
+			finally
+			{
+				Progress.Dismiss();
+			}
 			// The flow depends on login state, stored social provider, eligible countries and
 			// unavailable providers; cancelling any dialog leaves the locale unchanged.
 			switch (CountryLanguageSelectionViewModelUtils.GetCountrySelectionOption(AppValues.LoggedInState, _preferencesService.GetString("SocialProviderName", null), AppValues.AvailableMyChoiceCountries, CountrySelected, socialMediaNotAvailableList))
