@@ -497,11 +497,13 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.DCO
                 // The tracking number and locale fill the {0} and {1} slots in the endpoint path.
                 var response = await _mcclService.SubmitDeliveryAlertsResponseAsync(
                     request: request, headers: header, DeliveryAlertsSelectionPackageUtils.CreateDeliveryAlertsEndPointUrl(AppConstants.APP_DOMAIN, "/mychoice/v2/alertpreference/{0}?loc={1}", _trackRequestInfo.TrackingNumber, AppValues.SelectedLocale));
+                Progress.Dismiss();
 
                 await HandleResponse(response);
             }
             catch (PartialContentExeption responseExTapped)
             {
+                Progress.Dismiss();
                 // Each typed failure carries a response body that is parsed back into the alerts
                 // response, so the service's first error code picks the message shown.
                 var responseEx = GetFailedResponseFromString(responseExTapped.Content);
@@ -514,6 +516,7 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.DCO
             }
             catch (ServiceAuthenticationException responseExSignin)
             {
+                Progress.Dismiss();
                 var responseEx = GetFailedResponseFromString(responseExSignin.Content);
 
                 var errorMsg = await ErrorUtils.GetMCCLErrorCodeString(responseEx?.DeliveryAlertResponse?.Errors[0]?.ErrorCode);
@@ -523,6 +526,7 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.DCO
             }
             catch (BadRequestException badRequestEx)
             {
+                Progress.Dismiss();
                 var responseEx = GetFailedResponseFromString(badRequestEx.Content);
 
                 var errorMsg = await ErrorUtils.GetMCCLErrorCodeString(responseEx?.DeliveryAlertResponse?.Errors[0]?.ErrorCode);
@@ -532,6 +536,7 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.DCO
             }
             catch (InternalServerRequestException serverErr)
             {
+                Progress.Dismiss();
                 var responseEx = GetFailedResponseFromString(serverErr.Content);
 
                 var errorMsg = await ErrorUtils.GetMCCLErrorCodeString(responseEx?.DeliveryAlertResponse?.Errors[0]?.ErrorCode);
@@ -541,6 +546,7 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.DCO
             }
             catch (Exception ex)
             {
+                Progress.Dismiss();
                 // For any other exception the message text itself is parsed as a response body,
                 // and the exception is also passed to the shared handler.
                 var responseEx = GetFailedResponseFromString(ex.Message.ToString());
