@@ -273,7 +273,7 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.DCO
 
             var deliverToAlternateAddressRequest = AlternateAddressUtils.CreateDeliverToAlternateAddressRequest(
                 TrackRequestInfo.TrackingNumber, RequesterInfo,
-                myChoiceChargesResponse.Response.ChargeInfo, paymentContainer, DeliveryAddress, _fraudInfoProviderString);
+                myChoiceChargesResponse?.Response?.ChargeInfo, paymentContainer, DeliveryAddress, _fraudInfoProviderString);
 
            
 
