@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Input;
 using DALSALOR.TelleTra.PCL.Resources.Constants;
@@ -183,25 +184,25 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.DCO
                 // Error bodies are parsed as a cancel response, and only the first error code is
                 // turned into the shown message.
                 var failedResponse = GetFailedResponseFromString(ex.Content);
-                var errorString = await ErrorUtils.GetMCCLErrorCodeString((failedResponse?.CancelDeliveryResponse)?.Errors[0]?.ErrorCode);
+                var errorString = await ErrorUtils.GetMCCLErrorCodeString((failedResponse?.CancelDeliveryResponse)?.Errors?.FirstOrDefault()?.ErrorCode);
                 await DialogService.DisplayAlertAsync(string.Empty, errorString, AppStringResources.ok);
             }
             catch (ServiceAuthenticationException ex)
             {
                 var failedResponse = GetFailedResponseFromString(ex.Content);
-                var errorString = await ErrorUtils.GetMCCLErrorCodeString((failedResponse?.CancelDeliveryResponse)?.Errors[0]?.ErrorCode);
+                var errorString = await ErrorUtils.GetMCCLErrorCodeString((failedResponse?.CancelDeliveryResponse)?.Errors?.FirstOrDefault()?.ErrorCode);
                 await DialogService.DisplayAlertAsync(string.Empty, errorString, AppStringResources.ok);
             }
             catch (BadRequestException ex)
             {
                 var failedResponse = GetFailedResponseFromString(ex.Content);
-                var errorString = await ErrorUtils.GetMCCLErrorCodeString((failedResponse?.CancelDeliveryResponse)?.Errors[0]?.ErrorCode);
+                var errorString = await ErrorUtils.GetMCCLErrorCodeString((failedResponse?.CancelDeliveryResponse)?.Errors?.FirstOrDefault()?.ErrorCode);
                 await DialogService.DisplayAlertAsync(string.Empty, errorString, AppStringResources.ok);
             }
             catch (InternalServerRequestException ex)
             {
                 var failedResponse = GetFailedResponseFromString(ex.Content);
-                var errorString = await ErrorUtils.GetMCCLErrorCodeString((failedResponse?.CancelDeliveryResponse)?.Errors[0]?.ErrorCode);
+                var errorString = await ErrorUtils.GetMCCLErrorCodeString((failedResponse?.CancelDeliveryResponse)?.Errors?.FirstOrDefault()?.ErrorCode);
                 await DialogService.DisplayAlertAsync(string.Empty, errorString, AppStringResources.ok);
             }
             catch (Exception ex)
@@ -209,9 +210,17 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.DCO
                 // For any other exception, its message is parsed the same way, and the exception
                 // is also passed to the shared handler.
                 var failedResponse = GetFailedResponseFromString(ex.Message.ToString());
-                var errorString = await ErrorUtils.GetMCCLErrorCodeString((failedResponse?.CancelDeliveryResponse)?.Errors[0]?.ErrorCode);
+                var errorString = await ErrorUtils.GetMCCLErrorCodeString((failedResponse?.CancelDeliveryResponse)?.Errors?.FirstOrDefault()?.ErrorCode);
                 await DialogService.DisplayAlertAsync(string.Empty, errorString, AppStringResources.ok);
                 ExceptionHandler.Handle(ex, "OnSubmitCancelAsync", 186);
+            }
+            finally
+            {
+                if (IsBusy)
+                {
+                    IsBusy = false;
+                    Progress.Dismiss();
+                }
             }
         }
 
