@@ -582,16 +582,20 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.DCO
                     await DialogService.DisplayAlertAsync(string.Empty, AppStringResources.selec_cdw_header, AppStringResources.ok);
                 }
                 //check to see if a new time has been selected
-                else if (_times.StartTime != _confirmedStartTime && _times.EndTime != _confirmedEndTime)
+                else if (_times.StartTime != _confirmedStartTime || _times.EndTime != _confirmedEndTime)
                 {
                     // Reset before the eligibility check so that an earlier submit cannot carry a
                     // stale payment flag into the success message.
                     _requirePayment = false;
 
                     // Returns null both when no charge applies and when a charge applies but no
-                    // card is chosen. In the second case the alert has already been shown, yet the
-                    // request still goes ahead with a null payment.
+                    // card is chosen. In the second case the alert has already been shown and the
+                    // request is not sent.
                     var user = await PaymentEligibility();
+                    if (user == null && _requirePayment)
+                    {
+                        return;
+                    }
 
                     string url = $"{AppConstants.APP_DOMAIN}/mychoice/v2/instructions/window/{TrackingNumber}?{AppValues.SelectedLocale}";
 
@@ -703,30 +707,35 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.DCO
             }
             catch (PartialContentExeption ex)
             {
+                Progress.Dismiss();
                 var pcMyChoice = GetFailedResponseFromString(ex.Content);
                 var errorMessage = await ErrorUtils.GetMCCLErrorCodeString(pcMyChoice?.MyChoiceCancelWindowResponse?.Errors[0]?.ErrorCode);
                 await DialogService.DisplayAlertAsync(string.Empty, errorMessage, AppStringResources.ok);
             }
             catch (ServiceAuthenticationException ex)
             {
+                Progress.Dismiss();
                 var pcMyChoice = GetFailedResponseFromString(ex.Content);
                 var errorMessage = await ErrorUtils.GetMCCLErrorCodeString(pcMyChoice?.MyChoiceCancelWindowResponse?.Errors[0]?.ErrorCode);
                 await DialogService.DisplayAlertAsync(string.Empty, errorMessage, AppStringResources.ok);
             }
             catch (BadRequestException ex)
             {
+                Progress.Dismiss();
                 var pcMyChoice = GetFailedResponseFromString(ex.Content);
                 var errorMessage = await ErrorUtils.GetMCCLErrorCodeString(pcMyChoice?.MyChoiceCancelWindowResponse?.Errors[0]?.ErrorCode);
                 await DialogService.DisplayAlertAsync(string.Empty, errorMessage, AppStringResources.ok);
             }
             catch (InternalServerRequestException ex)
             {
+                Progress.Dismiss();
                 var pcMyChoice = GetFailedResponseFromString(ex.Content);
                 var errorMessage = await ErrorUtils.GetMCCLErrorCodeString(pcMyChoice?.MyChoiceCancelWindowResponse?.Errors[0]?.ErrorCode);
                 await DialogService.DisplayAlertAsync(string.Empty, errorMessage, AppStringResources.ok);
             }
             catch (Exception ex)
             {
+                Progress.Dismiss();
                 var pcMyChoice = GetFailedResponseFromString(ex.Message.ToString());
                 var errorMessage = await ErrorUtils.GetMCCLErrorCodeString(pcMyChoice?.MyChoiceCancelWindowResponse?.Errors[0]?.ErrorCode);
                 await DialogService.DisplayAlertAsync(string.Empty, errorMessage, AppStringResources.ok);
