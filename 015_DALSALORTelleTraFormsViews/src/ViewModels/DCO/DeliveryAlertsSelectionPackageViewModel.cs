@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Input;
 using DALSALOR.TelleTra.Forms.Common.Utils;
@@ -327,26 +328,25 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.DCO {
                 await HandleResponse(response);
             } catch (PartialContentExeption ex) {
                 MyChoiceDeliveryAlertsResponse response = GetFailedResponseFromString(ex.Content);
-                // Errors[0] is indexed directly: an error body with an empty Errors list throws
-                // inside this catch block and escapes the method; the null-conditionals only cover
-                // a null response, inner response, list entry or code.
-                await DialogService.DisplayAlertAsync(string.Empty, await ErrorUtils.GetMCCLErrorCodeString(response?.DeliveryAlertResponse?.Errors[0]?.ErrorCode), AppStringResources.ok);
+                // Only the first error's code is shown; the null-conditionals cover a null
+                // response, inner response, a missing or empty list, a null entry or code.
+                await DialogService.DisplayAlertAsync(string.Empty, await ErrorUtils.GetMCCLErrorCodeString(response?.DeliveryAlertResponse?.Errors?.FirstOrDefault()?.ErrorCode), AppStringResources.ok);
 
             } catch (ServiceAuthenticationException ex) {
                 MyChoiceDeliveryAlertsResponse response = GetFailedResponseFromString(ex.Content);
-                await DialogService.DisplayAlertAsync(string.Empty, await ErrorUtils.GetMCCLErrorCodeString(response?.DeliveryAlertResponse?.Errors[0]?.ErrorCode), AppStringResources.ok);
+                await DialogService.DisplayAlertAsync(string.Empty, await ErrorUtils.GetMCCLErrorCodeString(response?.DeliveryAlertResponse?.Errors?.FirstOrDefault()?.ErrorCode), AppStringResources.ok);
             } catch (BadRequestException ex) {
                 MyChoiceDeliveryAlertsResponse response = GetFailedResponseFromString(ex.Content);
-                await DialogService.DisplayAlertAsync(string.Empty, await ErrorUtils.GetMCCLErrorCodeString(response?.DeliveryAlertResponse?.Errors[0]?.ErrorCode), AppStringResources.ok);
+                await DialogService.DisplayAlertAsync(string.Empty, await ErrorUtils.GetMCCLErrorCodeString(response?.DeliveryAlertResponse?.Errors?.FirstOrDefault()?.ErrorCode), AppStringResources.ok);
             } catch (InternalServerRequestException ex) {
                 MyChoiceDeliveryAlertsResponse response = GetFailedResponseFromString(ex.Content);
-                await DialogService.DisplayAlertAsync(string.Empty, await ErrorUtils.GetMCCLErrorCodeString(response?.DeliveryAlertResponse?.Errors[0]?.ErrorCode), AppStringResources.ok);
+                await DialogService.DisplayAlertAsync(string.Empty, await ErrorUtils.GetMCCLErrorCodeString(response?.DeliveryAlertResponse?.Errors?.FirstOrDefault()?.ErrorCode), AppStringResources.ok);
             } catch (Exception ex) {
                 // For the general case the exception message, not a response body, is parsed as
                 // the error payload, then the exception is also passed to the shared handler after
                 // the dialog closes.
                 MyChoiceDeliveryAlertsResponse response = GetFailedResponseFromString(ex.Message.ToString());
-                await DialogService.DisplayAlertAsync(string.Empty, await ErrorUtils.GetMCCLErrorCodeString(response?.DeliveryAlertResponse?.Errors[0]?.ErrorCode), AppStringResources.ok);
+                await DialogService.DisplayAlertAsync(string.Empty, await ErrorUtils.GetMCCLErrorCodeString(response?.DeliveryAlertResponse?.Errors?.FirstOrDefault()?.ErrorCode), AppStringResources.ok);
                 ExceptionHandler.Handle(ex);
             }
         }
@@ -550,19 +550,18 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.DCO {
                 }
             } catch (PartialContentExeption ex) {
                 MyChoiceDeliveryAlertsResponse response = GetFailedResponseFromString(ex.Content);
-                // Errors[0] is read without a count check, so an error payload with an empty list
-                // throws from within this handler and skips the Progress.Dismiss below.
-                await DialogService.DisplayAlertAsync(string.Empty, await ErrorUtils.GetMCCLErrorCodeString(response?.DeliveryAlertResponse?.Errors[0]?.ErrorCode), AppStringResources.ok);
+                // Only the first error's code is shown; a missing or empty list yields no code.
+                await DialogService.DisplayAlertAsync(string.Empty, await ErrorUtils.GetMCCLErrorCodeString(response?.DeliveryAlertResponse?.Errors?.FirstOrDefault()?.ErrorCode), AppStringResources.ok);
 
             } catch (ServiceAuthenticationException ex) {
                 MyChoiceDeliveryAlertsResponse response = GetFailedResponseFromString(ex.Content);
-                await DialogService.DisplayAlertAsync(string.Empty, await ErrorUtils.GetMCCLErrorCodeString(response?.DeliveryAlertResponse?.Errors[0]?.ErrorCode), AppStringResources.ok);
+                await DialogService.DisplayAlertAsync(string.Empty, await ErrorUtils.GetMCCLErrorCodeString(response?.DeliveryAlertResponse?.Errors?.FirstOrDefault()?.ErrorCode), AppStringResources.ok);
             } catch (BadRequestException ex) {
                 MyChoiceDeliveryAlertsResponse response = GetFailedResponseFromString(ex.Content);
-                await DialogService.DisplayAlertAsync(string.Empty, await ErrorUtils.GetMCCLErrorCodeString(response?.DeliveryAlertResponse?.Errors[0]?.ErrorCode), AppStringResources.ok);
+                await DialogService.DisplayAlertAsync(string.Empty, await ErrorUtils.GetMCCLErrorCodeString(response?.DeliveryAlertResponse?.Errors?.FirstOrDefault()?.ErrorCode), AppStringResources.ok);
             } catch (InternalServerRequestException ex) {
                 MyChoiceDeliveryAlertsResponse response = GetFailedResponseFromString(ex.Content);
-                await DialogService.DisplayAlertAsync(string.Empty, await ErrorUtils.GetMCCLErrorCodeString(response?.DeliveryAlertResponse?.Errors[0]?.ErrorCode), AppStringResources.ok);
+                await DialogService.DisplayAlertAsync(string.Empty, await ErrorUtils.GetMCCLErrorCodeString(response?.DeliveryAlertResponse?.Errors?.FirstOrDefault()?.ErrorCode), AppStringResources.ok);
             } catch (Exception ex) {
                 // Unlike the load path, general failures here are logged only, with no dialog to
                 // the user.
