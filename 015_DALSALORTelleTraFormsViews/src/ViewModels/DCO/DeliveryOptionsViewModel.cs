@@ -450,10 +450,10 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.DCO
             Logger.Debug("*******************************" + code + " SELECTED *********************************");
 
             Progress.Show(null);
-            // This reads the enrollment number without null checks, so a form without MyChoice
-            // enrollment options throws here. The progress indicator is shown first and is only
+            // A form without MyChoice enrollment options passes a null enrollment number here,
+            // as in InitAsync. The progress indicator is shown first and is only
             // dismissed on the normal path.
-            var enrollmentResponse = await GetEnrollmentDetailsAsync(TrackForm.MyChoiceResponse.EnrollmentOptions.EnrollmentNumber);
+            var enrollmentResponse = await GetEnrollmentDetailsAsync(TrackForm.MyChoiceResponse?.EnrollmentOptions?.EnrollmentNumber);
             var userInfo = await MyChoiceUtils.GetUserInfo();
 
             var sessionData = DalsalorSessionUtils.CreateAuthData(AuthRequestTypeEnum.Registration, AppValues.SelectedLocale, userInfo, LocaleUtils.GetWebDomain(AppValues.SelectedLocale), null, null, enrollmentResponse, AppValues.UserID);
