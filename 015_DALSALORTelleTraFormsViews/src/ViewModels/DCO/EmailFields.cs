@@ -20,6 +20,7 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.DCO
         /// </summary>
         internal EmailFields(string email, bool isLocal = false)
         {
+            IsLocal = isLocal;
             EmailField = new ValidationFieldData<string, object>(
                 id: null,
                 name: AppStringResources.email_hint,
