@@ -345,25 +345,25 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.DCO
                 var mcclResponse = GetFailedResponseFromString(pce.Content);
                 // The message comes from the error code of the first error in the parsed body.
                 // Every handled exception type uses the same mapping.
-                var displayMessage = await ErrorUtils.GetMCCLErrorCodeString(mcclResponse?.LeaveWithNeigborResponse?.Errors[0]?.ErrorCode);
+                var displayMessage = await ErrorUtils.GetMCCLErrorCodeString(mcclResponse?.LeaveWithNeigborResponse?.Errors?.FirstOrDefault()?.ErrorCode);
                 await DialogService.DisplayAlertAsync(string.Empty, displayMessage, AppStringResources.ok);
             }
             catch (ServiceAuthenticationException sae)
             {
                 var mcclResponse = GetFailedResponseFromString(sae.Content);
-                var displayMessage = await ErrorUtils.GetMCCLErrorCodeString(mcclResponse?.LeaveWithNeigborResponse?.Errors[0]?.ErrorCode);
+                var displayMessage = await ErrorUtils.GetMCCLErrorCodeString(mcclResponse?.LeaveWithNeigborResponse?.Errors?.FirstOrDefault()?.ErrorCode);
                 await DialogService.DisplayAlertAsync(string.Empty, displayMessage, AppStringResources.ok);
             }
             catch (BadRequestException bre)
             {
                 var mcclResponse = GetFailedResponseFromString(bre.Content);
-                var displayMessage = await ErrorUtils.GetMCCLErrorCodeString(mcclResponse?.LeaveWithNeigborResponse?.Errors[0]?.ErrorCode);
+                var displayMessage = await ErrorUtils.GetMCCLErrorCodeString(mcclResponse?.LeaveWithNeigborResponse?.Errors?.FirstOrDefault()?.ErrorCode);
                 await DialogService.DisplayAlertAsync(string.Empty, displayMessage, AppStringResources.ok);
             }
             catch (InternalServerRequestException isr)
             {
                 var mcclResponse = GetFailedResponseFromString(isr.Content);
-                var displayMessage = await ErrorUtils.GetMCCLErrorCodeString(mcclResponse?.LeaveWithNeigborResponse?.Errors[0]?.ErrorCode);
+                var displayMessage = await ErrorUtils.GetMCCLErrorCodeString(mcclResponse?.LeaveWithNeigborResponse?.Errors?.FirstOrDefault()?.ErrorCode);
                 await DialogService.DisplayAlertAsync(string.Empty, displayMessage, AppStringResources.ok);
             }
             catch (Exception ex)
@@ -371,7 +371,7 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.DCO
                 // For unexpected exceptions the message text is parsed as the error body. If that
                 // parse yields nothing, the code passed to the mapper is null.
                 var mcclResponse = GetFailedResponseFromString(ex.Message);
-                var displayMessage = await ErrorUtils.GetMCCLErrorCodeString(mcclResponse?.LeaveWithNeigborResponse?.Errors[0]?.ErrorCode);
+                var displayMessage = await ErrorUtils.GetMCCLErrorCodeString(mcclResponse?.LeaveWithNeigborResponse?.Errors?.FirstOrDefault()?.ErrorCode);
                 await DialogService.DisplayAlertAsync(string.Empty, displayMessage, AppStringResources.ok);
                 ExceptionHandler.Handle(ex);
             }
