@@ -394,20 +394,21 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.DCO
             TrackingDetailsForm trackForm,
             DalsalorLocation selectedLocation)
         {
-            // Each pass overwrites _isSurePostRequest and _isSurePostPending, so after the loop
-            // they reflect only the last eligibility option. _isSurePostWillCall and
+            // _isSurePostRequest becomes true once any eligibility option qualifies, and
+            // _isSurePostPending reflects the track form. _isSurePostWillCall and
             // _isSurePostRetail are only ever set to true, so once any option sets them they stay
             // set. A null track form, response or list ends the loop at once and leaves all flags
             // false.
             for (int i = 0; trackForm?.MyChoiceResponse?.EligibilityOptionList?.Count > i; i++)
             {
                 var eligibilityOption = trackForm.MyChoiceResponse.EligibilityOptionList[i];
-                _isSurePostRequest =
+                var isOptionSurePostRequest =
                     LocationPickupSubmissionUtils.IsSurepostRetailOrWillCallEligible(trackForm, eligibilityOption);
+                _isSurePostRequest = _isSurePostRequest || isOptionSurePostRequest;
                 _isSurePostPending = trackForm.IsSurePostPending;
                 if (eligibilityOption.InterceptType != null)
                 {
-                    if (_isSurePostRequest || _isSurePostPending)
+                    if (isOptionSurePostRequest || _isSurePostPending)
                     {
                         if (
                             LocationPickupSubmissionUtils.IsSurepostWillCallEligibile(eligibilityOption, selectedLocation))
