@@ -218,8 +218,10 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.DCO
             }
             else
             {
-                await GetDALSALORLocationsAsync();
+                var getLocationsResponse = await GetDALSALORLocationsAsync();
                 UpdateView();
+                if (getLocationsResponse?.McclLocationsResponse?.DalsalorLocations == null)
+                    SetupNoLocationsUserView();
             }
         }
 
@@ -324,8 +326,8 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.DCO
         {
             if (ViewType == PageViewType.MapView)
             {
-                // The text set here names the view currently shown, which is the reverse of the
-                // startup setup that names the other view.
+                // The text set here names the view type, as the toolbar icon and the startup setup
+                // do: the page shows the map for List and the list for MapView.
                 ToolbarText = AppStringResources.Maps;
                 // Storing the mode here means the next visit to this page opens in the same view.
                 Preferences.SetInt("LOCATORDISPLAYMODE", 2);
@@ -429,12 +431,12 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.DCO
             if (Preferences.GetInt("LOCATORDISPLAYMODE", 0) == 2)
             {
                 ViewType = PageViewType.MapView;
-                ToolbarText = AppStringResources.List;
+                ToolbarText = AppStringResources.Maps;
             }
             else
             {
                 ViewType = PageViewType.List;
-                ToolbarText = AppStringResources.Maps;
+                ToolbarText = AppStringResources.List;
             }
             OnPageStartupEvent?.OnStartup(null);
         }
