@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Input;
 using System.Collections.ObjectModel;
+using System.Linq;
 using System.Threading.Tasks;
 using Xamarin.Forms;
 using DALSALOR.TelleTra.Forms.Common.Utils;
@@ -284,28 +285,28 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.DCO
                 // response or has no error object.
                 MyChoiceSubmitDeliveryInstructionsResponse MCCLErrorCodes = GetFailedResponseFromString(ex.Content);
                 await DialogService.DisplayAlertAsync(string.Empty,
-                    await ErrorUtils.GetMCCLErrorCodeString(MCCLErrorCodes?.Response?.Errors[0]?.ErrorCode),
+                    await ErrorUtils.GetMCCLErrorCodeString(MCCLErrorCodes?.Response?.Errors?.FirstOrDefault()?.ErrorCode),
                     AppStringResources.ok);
             }
             catch (ServiceAuthenticationException ex)
             {
                 MyChoiceSubmitDeliveryInstructionsResponse MCCLErrorCodes = GetFailedResponseFromString(ex.Content);
                 await DialogService.DisplayAlertAsync(string.Empty,
-                    await ErrorUtils.GetMCCLErrorCodeString(MCCLErrorCodes?.Response?.Errors[0]?.ErrorCode),
+                    await ErrorUtils.GetMCCLErrorCodeString(MCCLErrorCodes?.Response?.Errors?.FirstOrDefault()?.ErrorCode),
                     AppStringResources.ok);
             }
             catch (BadRequestException ex)
             {
                 MyChoiceSubmitDeliveryInstructionsResponse MCCLErrorCodes = GetFailedResponseFromString(ex.Content);
                 await DialogService.DisplayAlertAsync(string.Empty,
-                    await ErrorUtils.GetMCCLErrorCodeString(MCCLErrorCodes?.Response?.Errors[0]?.ErrorCode),
+                    await ErrorUtils.GetMCCLErrorCodeString(MCCLErrorCodes?.Response?.Errors?.FirstOrDefault()?.ErrorCode),
                     AppStringResources.ok);
             }
             catch (InternalServerRequestException ex)
             {
                 MyChoiceSubmitDeliveryInstructionsResponse MCCLErrorCodes = GetFailedResponseFromString(ex.Content);
                 await DialogService.DisplayAlertAsync(string.Empty,
-                    await ErrorUtils.GetMCCLErrorCodeString(MCCLErrorCodes?.Response?.Errors[0]?.ErrorCode),
+                    await ErrorUtils.GetMCCLErrorCodeString(MCCLErrorCodes?.Response?.Errors?.FirstOrDefault()?.ErrorCode),
                     AppStringResources.ok);
             }
             catch (Exception exc)
@@ -314,7 +315,7 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.DCO
                 // response body before it is logged.
                 MyChoiceSubmitDeliveryInstructionsResponse MCCLErrorCodes = GetFailedResponseFromString(exc.Message.ToString());
                 await DialogService.DisplayAlertAsync(string.Empty,
-                    await ErrorUtils.GetMCCLErrorCodeString(MCCLErrorCodes?.Response?.Errors[0]?.ErrorCode),
+                    await ErrorUtils.GetMCCLErrorCodeString(MCCLErrorCodes?.Response?.Errors?.FirstOrDefault()?.ErrorCode),
                     AppStringResources.ok);
                 ExceptionHandler.Handle(exc, "SavePackageDriverInstructionLeaveAtAsync", 254);
             }
