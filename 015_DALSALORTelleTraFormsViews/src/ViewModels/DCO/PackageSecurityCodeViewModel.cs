@@ -1,6 +1,7 @@
 using Lottie.Forms;
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Input;
 using DALSALOR.TelleTra.Forms.Common.Enumerations;
@@ -247,7 +248,7 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.DCO
                 // call. It parses the exception message text instead of a response body, then logs
                 // the exception after the alert is shown.
                 MyChoiceSubmitDeliveryInstructionsResponse errorResponse = GetFailedResponseFromString(e.Message.ToString());
-                var errCode = await ErrorUtils.GetMCCLErrorCodeString(((MyChoiceConsolidatorResponse)errorResponse?.Response)?.Errors[0]?.ErrorCode);
+                var errCode = await ErrorUtils.GetMCCLErrorCodeString(((MyChoiceConsolidatorResponse)errorResponse?.Response)?.Errors?.FirstOrDefault()?.ErrorCode);
                 await DialogService.DisplayAlertAsync(string.Empty, errCode, AppStringResources.ok);
 
                 ExceptionHandler.Handle(e);
