@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Input;
 using DALSALOR.TelleTra.Forms.Common.COre;
@@ -290,31 +291,31 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.DCO
             {
                 var failedResponse = GetFailedResponseFromString(pce.Content);
                 // Every error path parses the body as a service response and shows the first error
-                // code. A body with no errors array, or an empty one, makes the indexer throw
-                // inside this handler.
-                await DialogService.DisplayAlertAsync(string.Empty, await ErrorUtils.GetMCCLErrorCodeString(failedResponse?.Response?.Errors[0]?.ErrorCode), AppStringResources.ok);
+                // code. A body with no errors array, or an empty one, gives the lookup a null
+                // code.
+                await DialogService.DisplayAlertAsync(string.Empty, await ErrorUtils.GetMCCLErrorCodeString(failedResponse?.Response?.Errors?.FirstOrDefault()?.ErrorCode), AppStringResources.ok);
             }
             catch (ServiceAuthenticationException exp)
             {
                 var failedResponse = GetFailedResponseFromString(exp.Content);
-                await DialogService.DisplayAlertAsync(string.Empty, await ErrorUtils.GetMCCLErrorCodeString(failedResponse?.Response?.Errors[0]?.ErrorCode), AppStringResources.ok);
+                await DialogService.DisplayAlertAsync(string.Empty, await ErrorUtils.GetMCCLErrorCodeString(failedResponse?.Response?.Errors?.FirstOrDefault()?.ErrorCode), AppStringResources.ok);
             }
             catch (BadRequestException exp)
             {
                 var failedResponse = GetFailedResponseFromString(exp.Content);
-                await DialogService.DisplayAlertAsync(string.Empty, await ErrorUtils.GetMCCLErrorCodeString(failedResponse?.Response?.Errors[0]?.ErrorCode), AppStringResources.ok);
+                await DialogService.DisplayAlertAsync(string.Empty, await ErrorUtils.GetMCCLErrorCodeString(failedResponse?.Response?.Errors?.FirstOrDefault()?.ErrorCode), AppStringResources.ok);
             }
             catch (InternalServerRequestException exp)
             {
                 var failedResponse = GetFailedResponseFromString(exp.Content);
-                await DialogService.DisplayAlertAsync(string.Empty, await ErrorUtils.GetMCCLErrorCodeString(failedResponse?.Response?.Errors[0]?.ErrorCode), AppStringResources.ok);
+                await DialogService.DisplayAlertAsync(string.Empty, await ErrorUtils.GetMCCLErrorCodeString(failedResponse?.Response?.Errors?.FirstOrDefault()?.ErrorCode), AppStringResources.ok);
             }
             catch (Exception exception)
             {
                 // For unexpected exceptions the message text is parsed as if it were JSON. When it
                 // is not, the lookup gets a null code.
                 var failedResponse = GetFailedResponseFromString(exception.Message.ToString());
-                await DialogService.DisplayAlertAsync(string.Empty, await ErrorUtils.GetMCCLErrorCodeString(failedResponse?.Response?.Errors[0]?.ErrorCode), AppStringResources.ok);
+                await DialogService.DisplayAlertAsync(string.Empty, await ErrorUtils.GetMCCLErrorCodeString(failedResponse?.Response?.Errors?.FirstOrDefault()?.ErrorCode), AppStringResources.ok);
                 ExceptionHandler.Handle(exception, "SubmitShipmentRelease");
             }
             finally
