@@ -51,7 +51,9 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Activity.Base
         public void OnFailure(string message)
         {
             HideProgressDialog();
-            new ToneGenerator(Stream.Music, 100).StartTone(Tone.CdmaPip, 150);
+            var tone = new ToneGenerator(Stream.Music, 100);
+            tone.StartTone(Tone.CdmaPip, 150);
+            new Android.OS.Handler(Android.OS.Looper.MainLooper).PostDelayed(() => tone.Release(), 150);
             HandleAlertResponse(message);
         }
 
