@@ -377,6 +377,26 @@ namespace AccessPoint.Droid.Tests
         }
 
         [Fact]
+        public void CloseBag_TappedReturn_IsTicked()
+        {
+            StartTraining();
+            try
+            {
+                Drawer("nav_closepolybag");
+                Tap("BtnNext");
+                Assert.True(AccessPointHost.Until(() => Text(R.Id.lblBagCountTitle)?.EndsWith("0/2") == true));
+                var row = ((ViewGroup)Shown(R.Id.rvPpATN)).GetChildAt(0);
+                Assert.True(ActivityHost.TapView(row.FindViewById(R.Id.chkIsPackageSelected)));
+                Run(300);
+                Assert.EndsWith("1/2", Text(R.Id.lblBagCountTitle));
+            }
+            finally
+            {
+                SignOut();
+            }
+        }
+
+        [Fact]
         public void Void_ScannedDropOff_LandsOnTheVoidPackage()
         {
             StartTraining();
