@@ -136,9 +136,8 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments.ConsolidatedReturns
                 consolidated_returnsBtn.Text = Resources.GetString(Resource.String.consolidated_to_be_linked_btn);
                 SetConsolidationColorCodeInUI();
                 SetConsolidationEligibilityInUI();
-                // Assumes the EATN session list holds at least one entry, and that its
-                // ppATNPackages holds at least one entry. If either is empty, this line throws.
-                TrackingNoTv.Text = processData.ConsolidationEATNListInCurrentSession.LastOrDefault().ppATNPackages.FirstOrDefault().TrackingNo;
+                // A missing session entry or ppATN package leaves the tracking number empty.
+                TrackingNoTv.Text = processData.ConsolidationEATNListInCurrentSession.LastOrDefault()?.ppATNPackages?.FirstOrDefault()?.TrackingNo;
             }
             else
             {
