@@ -181,10 +181,9 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments.ConsolidatedReturns
 
             CountryUOM countryUOMDetails = Utility.GetCountryUOMWeightDimension(apDetails.CountryCode);
             DALSALOR.AccessPoint.RetailApp.Webservice.Models.AccessPointRESTEntity.CartonDimension dimension = new DALSALOR.AccessPoint.RetailApp.Webservice.Models.AccessPointRESTEntity.CartonDimension();
-            // Only "cm" in any case maps to CENTIMETER, and every other unit is sent as INCH.
-            // countryUOMDetails is dereferenced here without the null check that OnCreateView
-            // applies.
-            dimension.Uom = countryUOMDetails.UOMDimension.ToLower().Equals("cm") ? "CENTIMETER" : "INCH";
+            // Only "cm" in any case maps to CENTIMETER, and every other unit, including a country
+            // with no unit entry, is sent as INCH.
+            dimension.Uom = countryUOMDetails != null && countryUOMDetails.UOMDimension.ToLower().Equals("cm") ? "CENTIMETER" : "INCH";
             dimension.Length = _length;
             dimension.Width = _width;
             dimension.Height = _height;
@@ -217,7 +216,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments.ConsolidatedReturns
             // asked for a new label only when the bag has no tracking number yet. The weight unit
             // follows the country: "kg" in any case maps to KILOGRAM, and every other unit maps to
             // POUND.
-            DALSALOR.AccessPoint.RetailApp.Webservice.Models.AccessPointRESTEntity.ConsolidateReturnResponse conResponse = consolidationManager.TriggerConsolidateReturnAPICall(requestType: ConsolidatedReturnsAPITypes.CARTON_CLOSE, trackingNumber: _trackingNumber, rmaIdList: rmaIdList, cartonWeight: _weight, uom: countryUOMDetails.UOMWeight.ToLower().Equals("kg") ? "KILOGRAM" : "POUND", dimension: dimension, sortType: cartonSortType, printIndicator: string.IsNullOrEmpty(_trackingNumber));
+            DALSALOR.AccessPoint.RetailApp.Webservice.Models.AccessPointRESTEntity.ConsolidateReturnResponse conResponse = consolidationManager.TriggerConsolidateReturnAPICall(requestType: ConsolidatedReturnsAPITypes.CARTON_CLOSE, trackingNumber: _trackingNumber, rmaIdList: rmaIdList, cartonWeight: _weight, uom: countryUOMDetails != null && countryUOMDetails.UOMWeight.ToLower().Equals("kg") ? "KILOGRAM" : "POUND", dimension: dimension, sortType: cartonSortType, printIndicator: string.IsNullOrEmpty(_trackingNumber));
 
             // A null response skips this error branch. It then fails at the IsSuccessResponse
             // check below, because CartonLabelImage stays empty.
