@@ -1,6 +1,7 @@
 using Android.App;
 using Android.Views;
 using Android.Widget;
+using DALSALOR.AccessPoint.RetailApp.Droid.Activity;
 using DALSALOR.AccessPoint.RetailApp.Droid.CustomControl;
 using Xunit;
 using R = DALSALOR.AccessPoint.RetailApp.Droid.Resource;
@@ -33,6 +34,28 @@ namespace AccessPoint.Droid.Tests
             {
                 Tap("searchFilterButton", "search_filter_button_id");
                 SearchListsOnly("tracking_num_radioId", "1ZTRN0010300401003", R.Id.inventory_search_text_id, R.Id.inventory_packages_listview_id, R.Id.textview_trackingnumber);
+            }
+            finally
+            {
+                SignOut();
+            }
+        }
+
+        [Fact]
+        public void InventorySearch_NameFilterShowingNoCheckedInPackage_ContinueOpensTheScanner()
+        {
+            StartTraining();
+            try
+            {
+                Tap("searchFilterButton");
+                // The filter shows only the inbound package, not checked in yet; Continue is
+                // enabled by the packages checked in, and goes on to scan them.
+                Assert.True(ActivityHost.Type("inventory_search_text_id", "Inbound"));
+                Assert.Equal(1, ((ViewGroup)Shown(R.Id.inventory_packages_listview_id)).ChildCount);
+                Tap("continue_button_id");
+                Assert.True(AccessPointHost.Until(() => ActivityHost.CurrentActivity is ScanActivity));
+                ActivityHost.Back();
+                Assert.True(AccessPointHost.Until(() => ActivityHost.CurrentActivity is HomeActivity));
             }
             finally
             {
