@@ -179,6 +179,26 @@ namespace AccessPoint.Droid.Tests
             Assert.Equal("7.50 USD", Text(R.Id.mTextView_PaymentRequiredAmount));
         }
 
+        // When that rate is refused, the return goes on with a shipper who pays.
+        [Fact]
+        public void LabellessReturn_RateRefused_ThenAnotherShipper()
+        {
+            device.Backend.State.LabellessRates.Remove("S10002");
+            try
+            {
+                Tap("android:home", "nav_customerdropoff", "txtLabellessReturn", "printOptionNo", "Book Store", "done_button", "alertPositiveButton");
+                Assert.NotNull(AlertMessage());
+                AccessPointHost.DismissAlerts();
+                Assert.True(ActivityHost.Type("shipper_name_et", "Shoe Shop"));
+                Tap("done_button");
+                Assert.Equal("Shoe Shop", Text(R.Id.mTextView_LRP_ShipperName));
+            }
+            finally
+            {
+                device.Backend.State.LabellessRates["S10002"] = 7.5;
+            }
+        }
+
         // A consolidated return by eATN: one whose package is not for the access point's returns
         // account is refused; one that is opens its return and, with its pre-label, goes into a
         // carton.
