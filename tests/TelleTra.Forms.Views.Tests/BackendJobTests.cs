@@ -262,6 +262,9 @@ namespace TelleTra.Forms.Views.Tests
                 var shipment = new DALSALOR.TelleTra.PCL.Services.Models.Tracking.TrackingDetailsForm { ShipToAddressType = new AddressType { CountryCode = "US" } };
                 var addresses = await new DCOHandler(shipment).GetAddressBookLocationsRequest();
                 Assert.Equal(2, addresses.Count);
+                // The address book page's search finds an address by its nickname.
+                var listed = DALSALOR.TelleTra.Forms.Common.Utils.DC.AddressBookUtils.ConvertToObservableAddressBookList(addresses);
+                Assert.Equal("4045550188", listed.Single(a => DALSALOR.TelleTra.Forms.Common.Utils.DC.AddressBookUtils.IsUserInputtedAddressInList(a, "work")).Phone.Number);
                 // The new-address page's address book button hands OneName.
                 Assert.Equal("LOAD_DALSALOR_ADDRESS_SEARCH", DALSALOR.TelleTra.Forms.Common.Utils.DC.DeliveryChangeUtils.GetWhatSearchTypeUserWantsToPerform(SearchAddressBookType.OneName));
             }
