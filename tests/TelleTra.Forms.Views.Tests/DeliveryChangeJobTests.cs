@@ -101,6 +101,8 @@ namespace TelleTra.Forms.Views.Tests
                 await SignIn();
                 var form = await Track(SurePost);
                 Assert.True(form.Eligibility.UpgradeDCO);
+                // Retail delivery picked before any location is chosen still gives its code.
+                Assert.Equal("UUR", SurepostUpgradeUtils.ConvertUserSelectionDCOToBackendCode(new SurePostData { DCOOptionSelection = "URETAIL" }));
                 var request = SurepostUpgradeUtils.GetSurePostUpgradeRequest(form, true, await FirstSavedCard(), null, McclUtils.SetupRequestorInformation(form, null), 958, OSTypEnum.Android);
                 string url = $"{AppConstants.APP_DOMAIN}/deliveryintercept/v2/upgrade/{SurePost}?loc={AppValues.SelectedLocale}";
                 var mccl = BackendApp.Resolve<IMcclService>();
