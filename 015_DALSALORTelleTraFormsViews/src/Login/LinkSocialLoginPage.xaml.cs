@@ -20,6 +20,7 @@ namespace DALSALOR.TelleTra.Forms.Views.Login
 		}
 		protected async override void OnAppearing()
 		{
+			base.OnAppearing();
 			LoginIntialization();
 		}
 		public void LoginIntialization()
