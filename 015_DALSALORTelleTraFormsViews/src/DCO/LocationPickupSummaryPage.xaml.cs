@@ -43,6 +43,7 @@ namespace DALSALOR.TelleTra.Forms.Views.DCO
 
         protected override void OnAppearing()
         {
+            base.OnAppearing();
             this.SetupSubscriber();
         }
 
