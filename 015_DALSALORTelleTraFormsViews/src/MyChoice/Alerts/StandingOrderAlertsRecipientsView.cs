@@ -17,6 +17,7 @@ namespace DALSALOR.TelleTra.Forms.Views.MyChoice.Alerts
 
 		protected override void OnAppearing ()
 		{
+			base.OnAppearing ();
 			// OnAppearing runs each time the page is shown, so the screen-view event is reported
 			// on every return to this page, not just once.
 			ReportAnalytics("onScreenView", "2.3.3.3", null);
