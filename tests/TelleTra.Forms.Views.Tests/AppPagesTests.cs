@@ -5,10 +5,12 @@ using System.Linq;
 using System.Threading.Tasks;
 using Android.App;
 using DALSALOR.TelleTra.Droid;
+using DALSALOR.TelleTra.Forms.Common.UserControls;
 using DALSALOR.TelleTra.Forms.Views;
 using DALSALOR.TelleTra.Forms.Views.DCO.AlternateAddress.AddressBook;
 using DALSALOR.TelleTra.Forms.Views.ViewModels.DCO;
 using DALSALOR.TelleTra.PCL.Resources.Constants;
+using DALSALOR.TelleTra.PCL.Resources.Resx;
 using DALSALOR.TelleTra.PCL.Services.Definitions;
 using DALSALOR.TelleTra.PCL.Services.Manager;
 using DALSALOR.TelleTra.PCL.Services.Models.AddressBook;
@@ -92,7 +94,13 @@ namespace TelleTra.Forms.Views.Tests
                 viewModel.Password = "Expired#2020";
                 RunningTelleTra.Run(() => viewModel.SubmitLoginCommandAsync());
 
-                Assert.IsType<DALSALOR.TelleTra.Forms.Views.Login.CreateANewPasswordPage>(App.NavigationService.CurrentPage);
+                var newPassword = Assert.IsType<DALSALOR.TelleTra.Forms.Views.Login.CreateANewPasswordPage>(App.NavigationService.CurrentPage);
+
+                // A re-entry longer than the new password is shown as a mismatch.
+                newPassword.FindByName<EditFieldExt>("passwordEntry").Text = "Parcel#20251";
+                var reEntry = newPassword.FindByName<EditFieldExt>("passwordCheckEntry");
+                reEntry.Text = "Parcel#202512";
+                Assert.Equal(AppStringResources.passwordMismatchException, reEntry.ErrorMessage);
             }
             finally
             {
