@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Collections.ObjectModel;
 using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
@@ -8,6 +9,7 @@ using DALSALOR.TelleTra.Droid;
 using DALSALOR.TelleTra.Forms.Common.UserControls;
 using DALSALOR.TelleTra.Forms.Views;
 using DALSALOR.TelleTra.Forms.Views.DCO.AlternateAddress.AddressBook;
+using DALSALOR.TelleTra.Forms.Views.Payment;
 using DALSALOR.TelleTra.Forms.Views.ViewModels.DCO;
 using DALSALOR.TelleTra.PCL.Resources.Constants;
 using DALSALOR.TelleTra.PCL.Resources.Resx;
@@ -16,6 +18,7 @@ using DALSALOR.TelleTra.PCL.Services.Manager;
 using DALSALOR.TelleTra.PCL.Services.Models.AddressBook;
 using DALSALOR.TelleTra.PCL.Services.Models.Common;
 using DALSALOR.TelleTra.PCL.Services.Models.Common.LocalStore;
+using DALSALOR.TelleTra.PCL.Services.Models.MCCL;
 using Xamarin.Forms;
 using Xunit;
 
@@ -132,6 +135,15 @@ namespace TelleTra.Forms.Views.Tests
             page.FindByName<ListView>("ListOfLocationsView").SelectedItem = tom;
             Assert.True(RunningTelleTra.Until(() => receiver.Contact != null));
             Assert.Same(tom, receiver.Contact);
+        }
+
+        // The payment summary lists each tax of a change's charges on its own row.
+        [Fact]
+        public void PaymentTaxes_ListEveryTax()
+        {
+            var taxes = new TaxesView { Taxes = new ObservableCollection<Tax> { new Tax { TaxType = "State", TaxAmount = "0.70" }, new Tax { TaxType = "County", TaxAmount = "0.28" } } };
+            var cells = ((Grid)taxes.Content).Children.Select(label => (Grid.GetRow(label), ((Label)label).Text));
+            Assert.Equal(new[] { (0, "0.70"), (0, "State"), (1, "0.28"), (1, "County") }, cells);
         }
 
         private sealed class ContactReceiver : IReturnContactData
