@@ -6,6 +6,7 @@ using DALSALOR.TelleTra.Forms.Common.Utils.DC;
 using DALSALOR.TelleTra.PCL.Resources.Constants;
 using DALSALOR.TelleTra.PCL.Resources.Models;
 using DALSALOR.TelleTra.PCL.Services.Definitions.Locator;
+using DALSALOR.TelleTra.PCL.Services.Definitions.Tracking;
 using DALSALOR.TelleTra.PCL.Utilities.HttpConnections;
 using DALSALOR.TelleTra.PCL.Services.Models.Locator;
 using DALSALOR.TelleTra.PCL.Services.Models.MCCL;
@@ -51,6 +52,20 @@ namespace TelleTra.Forms.Views.Tests
                 Assert.Equal(("UR", "US00001"), (next.DcoOptionType, next.APAddressLocationID));
                 var located = await BackendApp.Resolve<ILocatorService>().GetLocationRequestForPickupLocation(new GlobalLocatorInput { UseGeocode = true, PublicAccesspointId = next.APAddressLocationID, CountryCode = "US" });
                 Assert.Equal("CORNER MARKET", TrackingUtils.GetLocationData(located.LocatorResponse, next.APAddressLocationID).AddressKeyFormat.ConsigneeName);
+            }
+        }
+
+        // The pickup search opens on the package's ship-to address, also when it has no city.
+        [Fact]
+        public async Task PickupSearch_OpensOnAShipToWithoutACity()
+        {
+            using (var app = new BackendApp())
+            {
+                await SignIn();
+                app.Backend.State.FindShipment(InTransit).ShipTo.City = null;
+                var search = new DALSALOR.TelleTra.LocationPickupSearchViewModel(BackendApp.Resolve<ITrackingDetailsService>(), null, BackendApp.Resolve<IMcclService>(), null);
+                await search.InitAsync(LocationPickupSummaryUtils.CreateSearchPickupLocationNavData(new TrackRequestInfo { TrackingNumber = InTransit }, (await Track(InTransit)).ShipToAddressType));
+                Assert.Equal(("30328", null), (search.SearchAddress.PostalCode, search.SearchAddress.City));
             }
         }
 
