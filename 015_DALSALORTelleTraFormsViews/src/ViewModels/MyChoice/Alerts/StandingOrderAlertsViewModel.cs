@@ -503,9 +503,7 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.MyChoice.Alerts
                 AutoCapitalization = AutoCapitalizationOption.Words,
                 Value = name
             };
-            // This assigns to the parameter, not to the IsLocal property, which has no setter
-            // here. As a result, IsLocal keeps its default of false.
-            isLocal = true;
+            IsLocal = isLocal;
         }
 
         private Task<bool> IsEmailValid(IValidationFieldData field)
