@@ -2060,27 +2060,27 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.Tracking
             {
                 var response = GetFailedResponseFromString(e.Content);
 
-                await DialogService.DisplayAlertAsync(string.Empty, await ErrorUtils.GetMCCLErrorCodeString(response?.Response?.Errors[0]?.ErrorCode), AppStringResources.ok);
+                await DialogService.DisplayAlertAsync(string.Empty, await ErrorUtils.GetMCCLErrorCodeString(response?.Response?.Errors?.FirstOrDefault()?.ErrorCode), AppStringResources.ok);
             }
             catch (ServiceAuthenticationException ex)
             {
                 var response = GetFailedResponseFromString(ex.Content);
-                await DialogService.DisplayAlertAsync(string.Empty, await ErrorUtils.GetMCCLErrorCodeString(response?.Response?.Errors[0]?.ErrorCode), AppStringResources.ok);
+                await DialogService.DisplayAlertAsync(string.Empty, await ErrorUtils.GetMCCLErrorCodeString(response?.Response?.Errors?.FirstOrDefault()?.ErrorCode), AppStringResources.ok);
             }
             catch (BadRequestException badReq)
             {
                 var response = GetFailedResponseFromString(badReq.Content);
-                await DialogService.DisplayAlertAsync(string.Empty, await ErrorUtils.GetMCCLErrorCodeString(response?.Response?.Errors[0]?.ErrorCode), AppStringResources.ok);
+                await DialogService.DisplayAlertAsync(string.Empty, await ErrorUtils.GetMCCLErrorCodeString(response?.Response?.Errors?.FirstOrDefault()?.ErrorCode), AppStringResources.ok);
             }
             catch (InternalServerRequestException internalReqEx)
             {
                 var response = GetFailedResponseFromString(internalReqEx.Content);
-                await DialogService.DisplayAlertAsync(string.Empty, await ErrorUtils.GetMCCLErrorCodeString(response?.Response?.Errors[0]?.ErrorCode), AppStringResources.ok);
+                await DialogService.DisplayAlertAsync(string.Empty, await ErrorUtils.GetMCCLErrorCodeString(response?.Response?.Errors?.FirstOrDefault()?.ErrorCode), AppStringResources.ok);
             }
             catch (Exception ex)
             {
                 var response = GetFailedResponseFromString(ex.Message.ToString());
-                await DialogService.DisplayAlertAsync(string.Empty, await ErrorUtils.GetMCCLErrorCodeString(response?.Response?.Errors[0]?.ErrorCode), AppStringResources.ok);
+                await DialogService.DisplayAlertAsync(string.Empty, await ErrorUtils.GetMCCLErrorCodeString(response?.Response?.Errors?.FirstOrDefault()?.ErrorCode), AppStringResources.ok);
                 ExceptionHandler.Handle(ex, nameof(RemoveSecurityCodeAsync));
             }
             finally
