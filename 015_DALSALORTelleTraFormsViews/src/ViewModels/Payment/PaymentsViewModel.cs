@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
+using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Input;
 using DALSALOR.TelleTra.Forms.Common.Utils.DC;
@@ -763,28 +764,26 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.Payment
             {
                 MyChoiceChargesResponse myChoiceChargesFromBadRequest = GetFailedResponseFromString(ex.Content);
                 // Only the first error code in the failed response is used. If the body does not
-                // parse, or has no errors, the lookup runs with a null code. An empty error list
-                // makes the indexer throw inside this catch block, and that exception leaves the
-                // method.
-                string errorDetails = await ErrorUtils.GetMCCLErrorCodeString(myChoiceChargesFromBadRequest?.Response?.Errors[0]?.ErrorCode);
+                // parse, or has no errors or an empty error list, the lookup runs with a null code.
+                string errorDetails = await ErrorUtils.GetMCCLErrorCodeString(myChoiceChargesFromBadRequest?.Response?.Errors?.FirstOrDefault()?.ErrorCode);
                 await DialogService.DisplayAlertAsync(string.Empty, errorDetails, AppStringResources.ok);
             }
             catch (ServiceAuthenticationException ex)
             {
                 MyChoiceChargesResponse myChoiceChargesFromBadRequest = GetFailedResponseFromString(ex.Content);
-                string errorDetails = await ErrorUtils.GetMCCLErrorCodeString(myChoiceChargesFromBadRequest?.Response?.Errors[0]?.ErrorCode);
+                string errorDetails = await ErrorUtils.GetMCCLErrorCodeString(myChoiceChargesFromBadRequest?.Response?.Errors?.FirstOrDefault()?.ErrorCode);
                 await DialogService.DisplayAlertAsync(string.Empty, errorDetails, AppStringResources.ok);
             }
             catch (BadRequestException ex)
             {
                 MyChoiceChargesResponse myChoiceChargesFromBadRequest = GetFailedResponseFromString(ex.Content);
-                string errorDetails = await ErrorUtils.GetMCCLErrorCodeString(myChoiceChargesFromBadRequest?.Response?.Errors[0]?.ErrorCode);
+                string errorDetails = await ErrorUtils.GetMCCLErrorCodeString(myChoiceChargesFromBadRequest?.Response?.Errors?.FirstOrDefault()?.ErrorCode);
                 await DialogService.DisplayAlertAsync(string.Empty, errorDetails, AppStringResources.ok);
             }
             catch (InternalServerRequestException ex)
             {
                 MyChoiceChargesResponse myChoiceChargesFromBadRequest = GetFailedResponseFromString(ex.Content);
-                string errorDetails = await ErrorUtils.GetMCCLErrorCodeString(myChoiceChargesFromBadRequest?.Response?.Errors[0]?.ErrorCode);
+                string errorDetails = await ErrorUtils.GetMCCLErrorCodeString(myChoiceChargesFromBadRequest?.Response?.Errors?.FirstOrDefault()?.ErrorCode);
                 await DialogService.DisplayAlertAsync(string.Empty, errorDetails, AppStringResources.ok);
             }
             catch (Exception ex)
