@@ -226,28 +226,28 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.DCO
             {
                 // 206
                 MyChoiceReturnToSenderResponse errorResult = GetFailedResponseFromString(exception.Content);
-                var messageString = await ErrorUtils.GetMCCLErrorCodeString(errorResult?.ReturnToSenderResponse?.Errors[0]?.ErrorCode);
+                var messageString = await ErrorUtils.GetMCCLErrorCodeString(errorResult?.ReturnToSenderResponse?.Errors?.FirstOrDefault()?.ErrorCode);
                 await DialogService.DisplayAlertAsync(string.Empty, messageString, AppStringResources.ok);
             }
             catch (ServiceAuthenticationException exception)
             {
                 // 401
                 MyChoiceReturnToSenderResponse errorResult = GetFailedResponseFromString(exception.Content);
-                var messageString = await ErrorUtils.GetMCCLErrorCodeString(errorResult?.ReturnToSenderResponse?.Errors[0]?.ErrorCode);
+                var messageString = await ErrorUtils.GetMCCLErrorCodeString(errorResult?.ReturnToSenderResponse?.Errors?.FirstOrDefault()?.ErrorCode);
                 await DialogService.DisplayAlertAsync(string.Empty, messageString, AppStringResources.ok);
             }
             catch (BadRequestException exception)
             {
                 // 400
                 MyChoiceReturnToSenderResponse errorResult = GetFailedResponseFromString(exception.Content);
-                var messageString = await ErrorUtils.GetMCCLErrorCodeString(errorResult?.ReturnToSenderResponse?.Errors[0]?.ErrorCode);
+                var messageString = await ErrorUtils.GetMCCLErrorCodeString(errorResult?.ReturnToSenderResponse?.Errors?.FirstOrDefault()?.ErrorCode);
                 await DialogService.DisplayAlertAsync(string.Empty, messageString, AppStringResources.ok);
             }
             catch (InternalServerRequestException exception)
             {
                 // 500
                 MyChoiceReturnToSenderResponse errorResult = GetFailedResponseFromString(exception.Content);
-                var messageString = await ErrorUtils.GetMCCLErrorCodeString(errorResult?.ReturnToSenderResponse?.Errors[0]?.ErrorCode);
+                var messageString = await ErrorUtils.GetMCCLErrorCodeString(errorResult?.ReturnToSenderResponse?.Errors?.FirstOrDefault()?.ErrorCode);
                 await DialogService.DisplayAlertAsync(string.Empty, messageString, AppStringResources.ok);
             }
             catch (Exception exception)
@@ -255,7 +255,7 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.DCO
                 // Here the exception message itself is parsed as the error body. If it is not that
                 // JSON, the error code passed on is null.
                 MyChoiceReturnToSenderResponse errorResult = GetFailedResponseFromString(exception.Message.ToString());
-                var messageString = await ErrorUtils.GetMCCLErrorCodeString(errorResult?.ReturnToSenderResponse?.Errors[0]?.ErrorCode);
+                var messageString = await ErrorUtils.GetMCCLErrorCodeString(errorResult?.ReturnToSenderResponse?.Errors?.FirstOrDefault()?.ErrorCode);
                 await DialogService.DisplayAlertAsync(string.Empty, messageString, AppStringResources.ok);
                 exception.Handle("SubmitReturnToSenderAsync");
             }
