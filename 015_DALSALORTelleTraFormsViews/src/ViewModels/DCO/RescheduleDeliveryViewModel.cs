@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Input;
 using DALSALOR.TelleTra.Forms.Common.Utils.DC;
@@ -394,24 +395,23 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.DCO
 			{
 				MyChoiceRescheduleDeliveryResponse failedResponse = GetFailedResponseFromString(e.Content);
 				// The error body is parsed as a reschedule response. A missing object or errors
-				// list falls through as null into the error lookup, but an empty Errors list
-				// throws out of this catch block.
-				await DialogService.DisplayAlertAsync(string.Empty, await ErrorUtils.GetMCCLErrorCodeString(failedResponse?.RescheduleDeliveryResponseObject?.Errors[0]?.ErrorCode), AppStringResources.ok);
+				// list, or an empty one, falls through as null into the error lookup.
+				await DialogService.DisplayAlertAsync(string.Empty, await ErrorUtils.GetMCCLErrorCodeString(failedResponse?.RescheduleDeliveryResponseObject?.Errors?.FirstOrDefault()?.ErrorCode), AppStringResources.ok);
 			}
 			catch (ServiceAuthenticationException e)
 			{
 				MyChoiceRescheduleDeliveryResponse failedResponse = GetFailedResponseFromString(e.Content);
-				await DialogService.DisplayAlertAsync(string.Empty, await ErrorUtils.GetMCCLErrorCodeString(failedResponse?.RescheduleDeliveryResponseObject?.Errors[0]?.ErrorCode), AppStringResources.ok);
+				await DialogService.DisplayAlertAsync(string.Empty, await ErrorUtils.GetMCCLErrorCodeString(failedResponse?.RescheduleDeliveryResponseObject?.Errors?.FirstOrDefault()?.ErrorCode), AppStringResources.ok);
 			}
 			catch (BadRequestException e)
 			{
 				MyChoiceRescheduleDeliveryResponse failedResponse = GetFailedResponseFromString(e.Content);
-				await DialogService.DisplayAlertAsync(string.Empty, await ErrorUtils.GetMCCLErrorCodeString(failedResponse?.RescheduleDeliveryResponseObject?.Errors[0]?.ErrorCode), AppStringResources.ok);
+				await DialogService.DisplayAlertAsync(string.Empty, await ErrorUtils.GetMCCLErrorCodeString(failedResponse?.RescheduleDeliveryResponseObject?.Errors?.FirstOrDefault()?.ErrorCode), AppStringResources.ok);
 			}
 			catch (InternalServerRequestException e)
 			{
 				MyChoiceRescheduleDeliveryResponse failedResponse = GetFailedResponseFromString(e.Content);
-				await DialogService.DisplayAlertAsync(string.Empty, await ErrorUtils.GetMCCLErrorCodeString(failedResponse?.RescheduleDeliveryResponseObject?.Errors[0]?.ErrorCode), AppStringResources.ok);
+				await DialogService.DisplayAlertAsync(string.Empty, await ErrorUtils.GetMCCLErrorCodeString(failedResponse?.RescheduleDeliveryResponseObject?.Errors?.FirstOrDefault()?.ErrorCode), AppStringResources.ok);
 			}
 
 			//Other Exceptions
@@ -420,7 +420,7 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.DCO
 				// The exception message is parsed as if it were a JSON error body. If it is not
 				// one, the lookup gets a null or failing parse.
 				MyChoiceRescheduleDeliveryResponse failedResponse = GetFailedResponseFromString(e.Message.ToString());
-				await DialogService.DisplayAlertAsync(string.Empty, await ErrorUtils.GetMCCLErrorCodeString(failedResponse?.RescheduleDeliveryResponseObject?.Errors[0]?.ErrorCode), AppStringResources.ok);
+				await DialogService.DisplayAlertAsync(string.Empty, await ErrorUtils.GetMCCLErrorCodeString(failedResponse?.RescheduleDeliveryResponseObject?.Errors?.FirstOrDefault()?.ErrorCode), AppStringResources.ok);
 
 				ExceptionHandler.Handle(e, "SubmitRescheduleDeliveryAsync");
 			}
