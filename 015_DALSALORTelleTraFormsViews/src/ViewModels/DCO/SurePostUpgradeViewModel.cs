@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
+using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Input;
 using DALSALOR.TelleTra.Forms.Common.Utils.DC;
@@ -368,31 +369,31 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.DCO
             catch (PartialContentExeption exeption)
             {
                 var getResponse = RequestGetFailedResponseFromString(exeption.Content);
-                var errorCodeString = await ErrorUtils.GetMCCLErrorCodeString(getResponse?.McclServiceUpgradeResponse?.Errors[0]?.ErrorCode);
+                var errorCodeString = await ErrorUtils.GetMCCLErrorCodeString(getResponse?.McclServiceUpgradeResponse?.Errors?.FirstOrDefault()?.ErrorCode);
                 await this.DialogService.DisplayAlertAsync(string.Empty, errorCodeString, AppStringResources.ok);
             }
             catch (ServiceAuthenticationException authException)
             {
                 var getResponse = RequestGetFailedResponseFromString(authException.Content);
-                var errorCodeString = await ErrorUtils.GetMCCLErrorCodeString(getResponse?.McclServiceUpgradeResponse?.Errors[0]?.ErrorCode);
+                var errorCodeString = await ErrorUtils.GetMCCLErrorCodeString(getResponse?.McclServiceUpgradeResponse?.Errors?.FirstOrDefault()?.ErrorCode);
                 await this.DialogService.DisplayAlertAsync(string.Empty, errorCodeString, AppStringResources.ok);
             }
             catch (BadRequestException badRequestException)
             {
                 var getResponse = RequestGetFailedResponseFromString(badRequestException.Content);
-                var errorCodeString = await ErrorUtils.GetMCCLErrorCodeString(getResponse?.McclServiceUpgradeResponse?.Errors[0]?.ErrorCode);
+                var errorCodeString = await ErrorUtils.GetMCCLErrorCodeString(getResponse?.McclServiceUpgradeResponse?.Errors?.FirstOrDefault()?.ErrorCode);
                 await this.DialogService.DisplayAlertAsync(string.Empty, errorCodeString, AppStringResources.ok);
             }
             catch (InternalServerRequestException internalServerException)
             {
                 var getResponse = RequestGetFailedResponseFromString(internalServerException.Content);
-                var errorCodeString = await ErrorUtils.GetMCCLErrorCodeString(getResponse?.McclServiceUpgradeResponse?.Errors[0]?.ErrorCode);
+                var errorCodeString = await ErrorUtils.GetMCCLErrorCodeString(getResponse?.McclServiceUpgradeResponse?.Errors?.FirstOrDefault()?.ErrorCode);
                 await this.DialogService.DisplayAlertAsync(string.Empty, errorCodeString, AppStringResources.ok);
             }
             catch (Exception ex)
             {
                 var getResponse = RequestGetFailedResponseFromString(ex.Message.ToString());
-                var errorCodeString = await ErrorUtils.GetMCCLErrorCodeString(getResponse?.McclServiceUpgradeResponse?.Errors[0]?.ErrorCode);
+                var errorCodeString = await ErrorUtils.GetMCCLErrorCodeString(getResponse?.McclServiceUpgradeResponse?.Errors?.FirstOrDefault()?.ErrorCode);
                 await this.DialogService.DisplayAlertAsync(string.Empty, errorCodeString, AppStringResources.ok);
                 ExceptionHandler.Handle(ex);
             }
@@ -440,31 +441,31 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.DCO
             catch (PartialContentExeption partContentExeption)
             {
                 var getResponse = RequestSurePostRescheduleAsyncResponseCatchError(partContentExeption.Content);
-                var errorCodeString = await ErrorUtils.GetMCCLErrorCodeString(getResponse?.RescheduleDeliveryResponseObject?.Errors[0]?.ErrorCode);
+                var errorCodeString = await ErrorUtils.GetMCCLErrorCodeString(getResponse?.RescheduleDeliveryResponseObject?.Errors?.FirstOrDefault()?.ErrorCode);
                 await this.DialogService.DisplayAlertAsync(string.Empty, errorCodeString, AppStringResources.ok);
             }
             catch (ServiceAuthenticationException authException)
             {
                 var getResponse = RequestSurePostRescheduleAsyncResponseCatchError(authException.Content);
-                var errorCodeString = await ErrorUtils.GetMCCLErrorCodeString(getResponse?.RescheduleDeliveryResponseObject?.Errors[0]?.ErrorCode);
+                var errorCodeString = await ErrorUtils.GetMCCLErrorCodeString(getResponse?.RescheduleDeliveryResponseObject?.Errors?.FirstOrDefault()?.ErrorCode);
                 await this.DialogService.DisplayAlertAsync(string.Empty, errorCodeString, AppStringResources.ok);
             }
             catch (BadRequestException badRequestException)
             {
                 var getResponse = RequestSurePostRescheduleAsyncResponseCatchError(badRequestException.Content);
-                var errorCodeString = await ErrorUtils.GetMCCLErrorCodeString(getResponse?.RescheduleDeliveryResponseObject?.Errors[0]?.ErrorCode);
+                var errorCodeString = await ErrorUtils.GetMCCLErrorCodeString(getResponse?.RescheduleDeliveryResponseObject?.Errors?.FirstOrDefault()?.ErrorCode);
                 await this.DialogService.DisplayAlertAsync(string.Empty, errorCodeString, AppStringResources.ok);
             }
             catch (InternalServerRequestException internalServerException)
             {
                 var getResponse = RequestSurePostRescheduleAsyncResponseCatchError(internalServerException.Content);
-                var errorCodeString = await ErrorUtils.GetMCCLErrorCodeString(getResponse?.RescheduleDeliveryResponseObject?.Errors[0]?.ErrorCode);
+                var errorCodeString = await ErrorUtils.GetMCCLErrorCodeString(getResponse?.RescheduleDeliveryResponseObject?.Errors?.FirstOrDefault()?.ErrorCode);
                 await this.DialogService.DisplayAlertAsync(string.Empty, errorCodeString, AppStringResources.ok);
             }
             catch (Exception ex)
             {
                 var getResponse = RequestSurePostRescheduleAsyncResponseCatchError(ex.Message.ToString());
-                var errorCodeString = await ErrorUtils.GetMCCLErrorCodeString(getResponse?.RescheduleDeliveryResponseObject?.Errors[0]?.ErrorCode);
+                var errorCodeString = await ErrorUtils.GetMCCLErrorCodeString(getResponse?.RescheduleDeliveryResponseObject?.Errors?.FirstOrDefault()?.ErrorCode);
                 await this.DialogService.DisplayAlertAsync(string.Empty, errorCodeString, AppStringResources.ok);
                 ExceptionHandler.Handle(ex);
             }
@@ -503,31 +504,31 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.DCO
             catch (PartialContentExeption partContentExeption)
             {
                 var getResponse = RequestGetFailedResponseFromStringMyChoiceRetailLocation(partContentExeption.Content);
-                var errorCodeString = await ErrorUtils.GetMCCLErrorCodeString(getResponse?.McclDeliverToDalsalorRetailLocationResponse?.Errors[0]?.ErrorCode);
+                var errorCodeString = await ErrorUtils.GetMCCLErrorCodeString(getResponse?.McclDeliverToDalsalorRetailLocationResponse?.Errors?.FirstOrDefault()?.ErrorCode);
                 await this.DialogService.DisplayAlertAsync(string.Empty, errorCodeString, AppStringResources.ok);
             }
             catch (ServiceAuthenticationException authException)
             {
                 var getResponse = RequestGetFailedResponseFromStringMyChoiceRetailLocation(authException.Content);
-                var errorCodeString = await ErrorUtils.GetMCCLErrorCodeString(getResponse?.McclDeliverToDalsalorRetailLocationResponse?.Errors[0]?.ErrorCode);
+                var errorCodeString = await ErrorUtils.GetMCCLErrorCodeString(getResponse?.McclDeliverToDalsalorRetailLocationResponse?.Errors?.FirstOrDefault()?.ErrorCode);
                 await this.DialogService.DisplayAlertAsync(string.Empty, errorCodeString, AppStringResources.ok);
             }
             catch (BadRequestException badRequestException)
             {
                 var getResponse = RequestGetFailedResponseFromStringMyChoiceRetailLocation(badRequestException.Content);
-                var errorCodeString = await ErrorUtils.GetMCCLErrorCodeString(getResponse?.McclDeliverToDalsalorRetailLocationResponse?.Errors[0]?.ErrorCode);
+                var errorCodeString = await ErrorUtils.GetMCCLErrorCodeString(getResponse?.McclDeliverToDalsalorRetailLocationResponse?.Errors?.FirstOrDefault()?.ErrorCode);
                 await this.DialogService.DisplayAlertAsync(string.Empty, errorCodeString, AppStringResources.ok);
             }
             catch (InternalServerRequestException internalServerException)
             {
                 var getResponse = RequestGetFailedResponseFromStringMyChoiceRetailLocation(internalServerException.Content);
-                var errorCodeString = await ErrorUtils.GetMCCLErrorCodeString(getResponse?.McclDeliverToDalsalorRetailLocationResponse?.Errors[0]?.ErrorCode);
+                var errorCodeString = await ErrorUtils.GetMCCLErrorCodeString(getResponse?.McclDeliverToDalsalorRetailLocationResponse?.Errors?.FirstOrDefault()?.ErrorCode);
                 await this.DialogService.DisplayAlertAsync(string.Empty, errorCodeString, AppStringResources.ok);
             }
             catch (Exception ex)
             {
                 var getResponse = RequestGetFailedResponseFromStringMyChoiceRetailLocation(ex.Message.ToString());
-                var errorCodeString = await ErrorUtils.GetMCCLErrorCodeString(getResponse?.McclDeliverToDalsalorRetailLocationResponse?.Errors[0]?.ErrorCode);
+                var errorCodeString = await ErrorUtils.GetMCCLErrorCodeString(getResponse?.McclDeliverToDalsalorRetailLocationResponse?.Errors?.FirstOrDefault()?.ErrorCode);
                 await this.DialogService.DisplayAlertAsync(string.Empty, errorCodeString, AppStringResources.ok);
                 ExceptionHandler.Handle(ex);
             }
@@ -564,31 +565,31 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.DCO
             catch (PartialContentExeption partContentExeption)
             {
                 var getResponse = RequestGetFailedResponseFromString(partContentExeption.Content);
-                var errorCodeString = await ErrorUtils.GetMCCLErrorCodeString(getResponse?.McclServiceUpgradeResponse?.Errors[0]?.ErrorCode);
+                var errorCodeString = await ErrorUtils.GetMCCLErrorCodeString(getResponse?.McclServiceUpgradeResponse?.Errors?.FirstOrDefault()?.ErrorCode);
                 await this.DialogService.DisplayAlertAsync(string.Empty, errorCodeString, AppStringResources.ok);
             }
             catch (ServiceAuthenticationException authException)
             {
                 var getResponse = RequestGetFailedResponseFromString(authException.Content);
-                var errorCodeString = await ErrorUtils.GetMCCLErrorCodeString(getResponse?.McclServiceUpgradeResponse?.Errors[0]?.ErrorCode);
+                var errorCodeString = await ErrorUtils.GetMCCLErrorCodeString(getResponse?.McclServiceUpgradeResponse?.Errors?.FirstOrDefault()?.ErrorCode);
                 await this.DialogService.DisplayAlertAsync(string.Empty, errorCodeString, AppStringResources.ok);
             }
             catch (BadRequestException badRequestException)
             {
                 var getResponse = RequestGetFailedResponseFromString(badRequestException.Content);
-                var errorCodeString = await ErrorUtils.GetMCCLErrorCodeString(getResponse?.McclServiceUpgradeResponse?.Errors[0]?.ErrorCode);
+                var errorCodeString = await ErrorUtils.GetMCCLErrorCodeString(getResponse?.McclServiceUpgradeResponse?.Errors?.FirstOrDefault()?.ErrorCode);
                 await this.DialogService.DisplayAlertAsync(string.Empty, errorCodeString, AppStringResources.ok);
             }
             catch (InternalServerRequestException internalServerException)
             {
                 var getResponse = RequestGetFailedResponseFromString(internalServerException.Content);
-                var errorCodeString = await ErrorUtils.GetMCCLErrorCodeString(getResponse?.McclServiceUpgradeResponse?.Errors[0]?.ErrorCode);
+                var errorCodeString = await ErrorUtils.GetMCCLErrorCodeString(getResponse?.McclServiceUpgradeResponse?.Errors?.FirstOrDefault()?.ErrorCode);
                 await this.DialogService.DisplayAlertAsync(string.Empty, errorCodeString, AppStringResources.ok);
             }
             catch (Exception ex)
             {
                 var getResponse = RequestGetFailedResponseFromString(ex.Message.ToString());
-                var errorCodeString = await ErrorUtils.GetMCCLErrorCodeString(getResponse?.McclServiceUpgradeResponse?.Errors[0]?.ErrorCode);
+                var errorCodeString = await ErrorUtils.GetMCCLErrorCodeString(getResponse?.McclServiceUpgradeResponse?.Errors?.FirstOrDefault()?.ErrorCode);
                 await this.DialogService.DisplayAlertAsync(string.Empty, errorCodeString, AppStringResources.ok);
                 ExceptionHandler.Handle(ex);
             }
@@ -629,31 +630,31 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.DCO
             catch (PartialContentExeption partContentExeption)
             {
                 var getResponse = RequestGetFailedResponseFromStringAlternateAddress(partContentExeption.Content);
-                var errorCodeString = await ErrorUtils.GetMCCLErrorCodeString(getResponse?.AlternateAddressResponse?.Errors[0]?.ErrorCode);
+                var errorCodeString = await ErrorUtils.GetMCCLErrorCodeString(getResponse?.AlternateAddressResponse?.Errors?.FirstOrDefault()?.ErrorCode);
                 await this.DialogService.DisplayAlertAsync(string.Empty, errorCodeString, AppStringResources.ok);
             }
             catch (ServiceAuthenticationException authException)
             {
                 var getResponse = RequestGetFailedResponseFromStringAlternateAddress(authException.Content);
-                var errorCodeString = await ErrorUtils.GetMCCLErrorCodeString(getResponse?.AlternateAddressResponse?.Errors[0]?.ErrorCode);
+                var errorCodeString = await ErrorUtils.GetMCCLErrorCodeString(getResponse?.AlternateAddressResponse?.Errors?.FirstOrDefault()?.ErrorCode);
                 await this.DialogService.DisplayAlertAsync(string.Empty, errorCodeString, AppStringResources.ok);
             }
             catch (BadRequestException badRequestException)
             {
                 var getResponse = RequestGetFailedResponseFromStringAlternateAddress(badRequestException.Content);
-                var errorCodeString = await ErrorUtils.GetMCCLErrorCodeString(getResponse?.AlternateAddressResponse?.Errors[0]?.ErrorCode);
+                var errorCodeString = await ErrorUtils.GetMCCLErrorCodeString(getResponse?.AlternateAddressResponse?.Errors?.FirstOrDefault()?.ErrorCode);
                 await this.DialogService.DisplayAlertAsync(string.Empty, errorCodeString, AppStringResources.ok);
             }
             catch (InternalServerRequestException internalServerException)
             {
                 var getResponse = RequestGetFailedResponseFromStringAlternateAddress(internalServerException.Content);
-                var errorCodeString = await ErrorUtils.GetMCCLErrorCodeString(getResponse?.AlternateAddressResponse?.Errors[0]?.ErrorCode);
+                var errorCodeString = await ErrorUtils.GetMCCLErrorCodeString(getResponse?.AlternateAddressResponse?.Errors?.FirstOrDefault()?.ErrorCode);
                 await this.DialogService.DisplayAlertAsync(string.Empty, errorCodeString, AppStringResources.ok);
             }
             catch (Exception ex)
             {
                 var getResponse = RequestGetFailedResponseFromStringAlternateAddress(ex.Message.ToString());
-                var errorCodeString = await ErrorUtils.GetMCCLErrorCodeString(getResponse?.AlternateAddressResponse?.Errors[0]?.ErrorCode);
+                var errorCodeString = await ErrorUtils.GetMCCLErrorCodeString(getResponse?.AlternateAddressResponse?.Errors?.FirstOrDefault()?.ErrorCode);
                 await this.DialogService.DisplayAlertAsync(string.Empty, errorCodeString, AppStringResources.ok);
                 ExceptionHandler.Handle(ex);
             }
