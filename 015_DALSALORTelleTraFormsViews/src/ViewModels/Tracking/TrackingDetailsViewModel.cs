@@ -2821,7 +2821,7 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.Tracking
 
             Progress.Show();
 
-            MCEnrollmentResponse enrollmentResponse = await GetEnrollmentDetailsAsync(TrackForm.MyChoiceResponse.EnrollmentOptions.EnrollmentNumber);
+            MCEnrollmentResponse enrollmentResponse = await GetEnrollmentDetailsAsync(TrackForm.MyChoiceResponse?.EnrollmentOptions?.EnrollmentNumber);
 
             UserInfoType userInfo = await MyChoiceUtils.GetUserInfo();
 
