@@ -291,9 +291,8 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.DCO
 
             Progress.Show();
 
-            // This assumes MyChoiceResponse and its EnrollmentOptions are present on the form. A
-            // missing one throws NullReferenceException, which DeliveryChangeNavigation catches.
-            var enrollmentResponse = await GetEnrollmentDetailsAsync(TrackForm.MyChoiceResponse.EnrollmentOptions.EnrollmentNumber);
+            // A form without MyChoice enrollment options passes a null enrollment number here.
+            var enrollmentResponse = await GetEnrollmentDetailsAsync(TrackForm.MyChoiceResponse?.EnrollmentOptions?.EnrollmentNumber);
 
             var userInfo = await MyChoiceUtils.GetUserInfo();
             var authData = DalsalorSessionUtils.CreateAuthData(AuthRequestTypeEnum.MCE, AppValues.SelectedLocale, userInfo, LocaleUtils.GetWebDomain(AppValues.SelectedLocale), null, null, enrollmentResponse, AppValues.UserID);
