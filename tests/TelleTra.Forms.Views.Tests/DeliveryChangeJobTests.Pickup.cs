@@ -3,12 +3,15 @@ using System.Linq;
 using System.Threading.Tasks;
 using DALSALOR.TelleTra.Forms.Common.Utils;
 using DALSALOR.TelleTra.Forms.Common.Utils.DC;
+using DALSALOR.TelleTra.Forms.Views.DCO;
+using DALSALOR.TelleTra.Forms.Views.ViewModels.DCO;
 using DALSALOR.TelleTra.PCL.Resources.Constants;
 using DALSALOR.TelleTra.PCL.Resources.Models;
 using DALSALOR.TelleTra.PCL.Services.Definitions.Locator;
 using DALSALOR.TelleTra.PCL.Services.Definitions.Tracking;
 using DALSALOR.TelleTra.PCL.Utilities.HttpConnections;
 using DALSALOR.TelleTra.PCL.Services.Models.Locator;
+using DALSALOR.TelleTra.PCL.Services.Models.Common.LocalStore;
 using DALSALOR.TelleTra.PCL.Services.Models.MCCL;
 using DALSALOR.TelleTra.PCL.Services.Models.Profile;
 using DALSALOR.TelleTra.PCL.Services.Models.Request;
@@ -66,6 +69,26 @@ namespace TelleTra.Forms.Views.Tests
                 var search = new DALSALOR.TelleTra.LocationPickupSearchViewModel(BackendApp.Resolve<ITrackingDetailsService>(), null, BackendApp.Resolve<IMcclService>(), null);
                 await search.InitAsync(LocationPickupSummaryUtils.CreateSearchPickupLocationNavData(new TrackRequestInfo { TrackingNumber = InTransit }, (await Track(InTransit)).ShipToAddressType));
                 Assert.Equal(("30328", null), (search.SearchAddress.PostalCode, search.SearchAddress.City));
+            }
+        }
+
+        // A SurePost parcel picked up at an access point goes through the upgrade: the submission
+        // page offers to continue to it, though the last option on offer is not a pickup.
+        [Fact]
+        public async Task PickupAtAccessPoint_SurePostParcel_TheSubmissionPageGoesToTheUpgrade()
+        {
+            using (new BackendApp())
+            using (var dialogs = new Dialogs())
+            {
+                await SignIn();
+                AppValues.LoggedInState = DALSALOR.TelleTra.PCL.Resources.Enumerations.LoginStateEnum.LOGGED_IN;
+                DALSALOR.TelleTra.PCL.Services.Manager.ServiceContainer.Register<DALSALOR.TelleTra.PCL.Services.Definitions.IFraudInfoService>(
+                    new DALSALOR.TelleTra.Droid.Providers.Services.FraudInfoService(BackendApp.Resolve<DALSALOR.TelleTra.PCL.Services.Definitions.ICacheService>()));
+                var point = (await PickupLocations(await Track(SurePost))).First();
+                var page = await dialogs.Open(new LocationPickupSubmissionPage(), new Dictionary<string, object> { { "TRACKING_REQUEST_INFO_KEY", new TrackRequestInfo { TrackingNumber = SurePost } }, { "LOCATION_INFO", point } });
+                var submission = (LocationPickupSubmissionViewModel)page.BindingContext;
+                await dialogs.Until(() => submission.ButtonTextName != null);
+                Assert.True(submission.IsSurePostUpgrade);
             }
         }
 
