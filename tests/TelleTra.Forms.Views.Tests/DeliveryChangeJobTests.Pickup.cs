@@ -92,6 +92,22 @@ namespace TelleTra.Forms.Views.Tests
             }
         }
 
+        // With no location near the ship-to address, the pickup summary says none were found.
+        [Fact]
+        public async Task PickupSummary_NoLocationNearby_ShowsTheNoLocationsView()
+        {
+            using (var app = new BackendApp())
+            using (var dialogs = new Dialogs())
+            {
+                await SignIn();
+                app.Backend.State.Locations.Clear();
+                var page = await dialogs.Open(new LocationPickupSummaryPage(), new Dictionary<string, object> { { "TRACKING_REQUEST_INFO_KEY", new TrackRequestInfo { TrackingNumber = InTransit } } });
+                var summary = (LocationPickupSummaryViewModel)page.BindingContext;
+                await dialogs.Until(() => summary.IsNoLocationsViewVisible);
+                Assert.True(summary.IsNoLocationsViewVisible);
+            }
+        }
+
         // A customer center in the list is a will call, paid with the user's saved card; the next
         // tracking shows the change.
         [Fact]
