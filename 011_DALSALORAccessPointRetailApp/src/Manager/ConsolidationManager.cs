@@ -1253,10 +1253,10 @@ namespace DALSALOR.AccessPoint.RetailApp.Manager
                         new PackageInformation
                         {
                             PackageInternalID = package.Id.ToString(),
-                            PackageWeight = package.Weight.ToString(),
-                            PackageHeight = package.Dimension.Height.ToString(),
-                            PackageLength = package.Dimension.Length.ToString(),
-                            PackageWidth = package.Dimension.Width.ToString(),
+                            PackageWeight = package.Weight.ToString(CultureInfo.InvariantCulture),
+                            PackageHeight = package.Dimension.Height.ToString(CultureInfo.InvariantCulture),
+                            PackageLength = package.Dimension.Length.ToString(CultureInfo.InvariantCulture),
+                            PackageWidth = package.Dimension.Width.ToString(CultureInfo.InvariantCulture),
                             StickerNumber = prelabels?.FirstOrDefault()?.ToUpper(),
                             TrackingNumber = package.TrackingNo.ToUpper(),
                             LeadPackageIndicator = false,
