@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Reflection;
 using System.IO;
@@ -180,10 +181,10 @@ namespace DALSALOR.AccessPoint.RetailApp.Manager
                             // ticket, so a package with a bad ID gets Id 0 and would be matched by
                             // Id 0 later.
                             long packageInternalID = long.TryParse(package.PackageInternalID, out packageInternalID) ? packageInternalID : 0;
-                            decimal packageLength = decimal.TryParse(package.PackageLength, out packageLength) ? packageLength : 0;
-                            decimal packageWidth = decimal.TryParse(package.PackageWidth, out packageWidth) ? packageWidth : 0;
-                            decimal packageHeight = decimal.TryParse(package.PackageHeight, out packageHeight) ? packageHeight : 0;
-                            decimal packageWeight = decimal.TryParse(package.PackageWeight, out packageWeight) ? packageWeight : 0;
+                            decimal packageLength = decimal.TryParse(package.PackageLength, NumberStyles.Number, CultureInfo.InvariantCulture, out packageLength) ? packageLength : 0;
+                            decimal packageWidth = decimal.TryParse(package.PackageWidth, NumberStyles.Number, CultureInfo.InvariantCulture, out packageWidth) ? packageWidth : 0;
+                            decimal packageHeight = decimal.TryParse(package.PackageHeight, NumberStyles.Number, CultureInfo.InvariantCulture, out packageHeight) ? packageHeight : 0;
+                            decimal packageWeight = decimal.TryParse(package.PackageWeight, NumberStyles.Number, CultureInfo.InvariantCulture, out packageWeight) ? packageWeight : 0;
 
                             var pkgInfoDtls = new PackageInfoDtls()
                             {
