@@ -583,17 +583,17 @@ namespace DALSALOR.AccessPoint.RetailApp.Manager
                 inv.IsEPRAPackage = packageDetail.EpraIndicator;
                 inv.Carrier = new Carrier
                 {
-                    CarrierType = string.IsNullOrEmpty(packageDetail.InboundCarrierInformation.CarrierID) ? 0 :
+                    CarrierType = string.IsNullOrEmpty(packageDetail.InboundCarrierInformation?.CarrierID) ? 0 :
                                   ((packageDetail.InboundCarrierInformation.CarrierID.ToLower() == CarrierTypes.OTC.ToLower())
                                      ? CarrierType.OTC
                                      : ((packageDetail.InboundCarrierInformation.CarrierID.ToLower() == CarrierTypes.DALSALOR.ToLower())
                                          ? CarrierType.DALSALOR
                                          : CarrierType.None)),
-                    AccountNumber = packageDetail.InboundCarrierInformation.AccountNumber,
-                    AccountName = packageDetail.InboundCarrierInformation.AccountName,
-                    AccountCountry = packageDetail.InboundCarrierInformation.AccountCountry,
-                    AccountPostal = packageDetail.InboundCarrierInformation.AccountPostal,
-                    IsDropOffSupported = packageDetail.InboundCarrierInformation.DropOffIndicator
+                    AccountNumber = packageDetail.InboundCarrierInformation?.AccountNumber,
+                    AccountName = packageDetail.InboundCarrierInformation?.AccountName,
+                    AccountCountry = packageDetail.InboundCarrierInformation?.AccountCountry,
+                    AccountPostal = packageDetail.InboundCarrierInformation?.AccountPostal,
+                    IsDropOffSupported = packageDetail.InboundCarrierInformation?.DropOffIndicator ?? false
                 };
 
                 if (packageDetail.ClaimantAddress != null)
