@@ -47,6 +47,19 @@ namespace AccessPoint.Tests
             }
         }
 
+        // A shelf location changed twice while the service refuses it is queued with the newer one.
+        [Fact]
+        public async Task ShelfLocationChangedTwiceOfflineIsQueuedWithTheNewerLocation()
+        {
+            using (var host = new AppHost())
+            {
+                var inventory = host.Resolve<IInventoryManager>();
+                await inventory.UpdateShelfLocation(new ShelflocationDtls { TrackingNumber = "1Z9089E09015065904", ShelfLocation = "A1" });
+                await inventory.UpdateShelfLocation(new ShelflocationDtls { TrackingNumber = "1Z9089E09015065904", ShelfLocation = "B2" });
+                Assert.Equal("B2", Assert.Single(inventory.GetShelfLocationsForSync()).ShelfLocation);
+            }
+        }
+
         [Fact]
         public async Task SyncNeedsTheNetwork()
         {
