@@ -60,6 +60,18 @@ namespace AccessPoint.Tests
             }
         }
 
+        // A message the backend sends without an expiry date is saved with the download.
+        [Fact]
+        public async Task MessageWithoutAnExpiryDateIsSaved()
+        {
+            using (var host = new AppHost())
+            {
+                host.Rest.Answer("retrieve_message", request => "{\"response\":{\"requestUpdateID\":\"5\",\"messagesList\":[{\"msgId\":\"7\",\"subjectText\":\"Holiday hours\",\"msgContent\":\"Closed on Monday\",\"createdTimestamp\":\"2024-01-02 10:00:00\"}]}}");
+                Assert.True(await host.Resolve<IMessageManager>().DownloadAndSaveMessages(true));
+                Assert.Equal("Holiday hours", Assert.Single(host.Resolve<IMessageManager>().FillMessageDataFromDB()).Subject);
+            }
+        }
+
         [Fact]
         public async Task SyncNeedsTheNetwork()
         {
