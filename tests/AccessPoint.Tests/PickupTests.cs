@@ -45,6 +45,19 @@ namespace AccessPoint.Tests
             }
         }
 
+        // A pickup queued without a private key (a refusal) still goes out with the upload.
+        [Fact]
+        public void PickupQueuedWithoutAPrivateKeyIsUploaded()
+        {
+            using (var host = new AppHost())
+            {
+                host.Resolve<IBaseRepository<CustomerPickup>>().SaveItem(new CustomerPickup { TrackNo = "1Z9089E09015065904", ScanTypeCode = "RF", RefusalReasonCode = "01" });
+                var upload = Assert.Single(host.Resolve<IInventoryManager>().GetPackagesToUpload());
+                Assert.Equal("1Z9089E09015065904", upload.Barcode.Code);
+                Assert.Null(upload.EncryptionKey);
+            }
+        }
+
         [Fact]
         public void ThirdWrongReleaseCodeEndsTheAttempt()
         {
