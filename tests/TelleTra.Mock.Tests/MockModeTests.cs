@@ -10,6 +10,7 @@ using DALSALOR.TelleTra.Forms.Views.Navigation;
 using DALSALOR.TelleTra.Forms.Views.StartUp;
 using DALSALOR.TelleTra.Forms.Views.Tracking;
 using DALSALOR.TelleTra.Forms.Views.ViewModels.DeliveryPlanner;
+using DALSALOR.TelleTra.Forms.Views.ViewModels.Login.Service;
 using DALSALOR.TelleTra.Forms.Views.ViewModels.StartUp;
 using DALSALOR.TelleTra.Forms.Views.Views.Homepage;
 using DALSALOR.TelleTra.PCL.Mock;
@@ -18,6 +19,7 @@ using DALSALOR.TelleTra.PCL.Resources.Enumerations;
 using DALSALOR.TelleTra.PCL.Services.Definitions;
 using DALSALOR.TelleTra.PCL.Services.Manager;
 using DALSALOR.TelleTra.PCL.Services.Models.Common;
+using DALSALOR.TelleTra.PCL.Services.Models.Common.LocalStore;
 using DALSALOR.TelleTra.PCL.Services.Models.Tracking;
 using DALSALOR.TelleTra.PCL.Services.Services;
 using DALSALOR.TelleTra.PCL.Utilities.Handlers;
@@ -65,6 +67,18 @@ namespace TelleTra.Mock.Tests
             Assert.Contains(Descendants(details).OfType<Label>(), label => label.Text == "On the Way");
         }
 
+        // The login page's service signs in the member whose ID was typed in.
+        [Fact]
+        public async Task MockMode_LoginServiceSignsInTheTypedUser()
+        {
+            StartAtHome();
+            MockValues.LoginSubmitUserIdResponse = LoginSubmitUserIdResponseEnum.LOGGED_IN;
+
+            var login = await ServiceContainer.Resolve<ILoginService>().LoginToMyDalsalor(new UserCredentialsType { userID = "asmith", password = "secret1" });
+            Assert.NotNull(login.LoginSubmitUserIdResponse);
+            Assert.Equal("asmith", AppValues.UserID);
+        }
+
         [Fact]
         public async Task MockMode_MenuOpensTheDebugPage_DoneSetsTheMockValues()
         {
@@ -90,6 +104,7 @@ namespace TelleTra.Mock.Tests
         private static HomePageViewModel StartAtHome()
         {
             FormsTestPlatform.Reset(online: false);
+            AppValues.Reset();
             var device = new DeviceParts();
             ServiceContainer.Register<ISoftInputService>(device);
             ServiceContainer.Register<ICardPreferenceService>(device);
