@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Globalization;
 using DALSALOR.AccessPoint.RetailApp.Entity;
 using DALSALOR.AccessPoint.RetailApp.Interface;
 using DALSALOR.AccessPoint.RetailApp.Models;
@@ -31,6 +32,22 @@ namespace AccessPoint.Tests
                 var fresh = Validate(host, "1Z9089E09015065904", ScanModule.PackageDropOff);
                 Assert.True(fresh.IsValidBarcode);
                 Assert.Equal(BarcodeType.TrackingNumber, fresh.BarcodeType);
+            }
+        }
+
+        // A shipping ticket's package weights read the same on a device set to a comma-decimal
+        // language.
+        [Fact]
+        public void ShippingTicketWeightIsReadAlikeOnACommaDecimalDevice()
+        {
+            var culture = CultureInfo.CurrentCulture;
+            using (var host = new AppHost())
+            {
+                CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+                host.Rest.Answer("Shippingticket_getrerate", request => "{\"response\":{\"packages\":[{\"packageInternalID\":\"1\",\"packageWeight\":\"12.5\",\"trackingNumber\":\"1Z9089E09015065904\"}],\"moniesDue\":{\"amount\":0}},\"errors\":[]}");
+                var ticket = host.Resolve<IShippingTicketDropOffManager>().DownloadShippingTicket(new ScanDetails { Barcode = new BarcodeBase("86816399", ScanModule.ShippingTicketDropOff, BarcodeType.ShippingTicketId) });
+                CultureInfo.CurrentCulture = culture;
+                Assert.Equal(12.5m, Assert.Single(ticket.ShippingTicketDetails.PreLabelPackages).Weight);
             }
         }
 
