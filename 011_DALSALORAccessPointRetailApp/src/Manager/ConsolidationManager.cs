@@ -374,7 +374,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Manager
                                 {
                                     if (cartonResponse.Response.cartonList != null)
                                     {
-                                        var cartonDetails = cartonResponse.Response.cartonList.FirstOrDefault(x => x.CartonSortType.Equals(CartonSortType.MIXED.ToString()));
+                                        var cartonDetails = cartonResponse.Response.cartonList.FirstOrDefault(x => CartonSortType.MIXED.ToString().Equals(x.CartonSortType));
                                         if (cartonDetails != null)
                                         {
                                             if (cartonDetails.RmaIdList != null && cartonDetails.RmaIdList.Any())
@@ -649,7 +649,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Manager
         {
             try
             {
-                var mixedCartonDetails = cartonList.FirstOrDefault(x => x.CartonSortType.Equals("MIXED"));
+                var mixedCartonDetails = cartonList.FirstOrDefault(x => "MIXED".Equals(x.CartonSortType));
 
                 if (mixedCartonDetails != null)
                 {
