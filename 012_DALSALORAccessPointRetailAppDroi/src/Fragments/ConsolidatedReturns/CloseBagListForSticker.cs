@@ -569,7 +569,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments.ConsolidatedReturns{
                                                 // last one's RMA count. For example, cartons with 4
                                                 // and then 6 RMAs leave it at 6, while the list
                                                 // holds 10.
-                                                if (item.CartonSortType.Equals("MIXED") && item.RmaIdList != null)
+                                                if ("MIXED".Equals(item.CartonSortType) && item.RmaIdList != null)
                                                 {
                                                     (this.Activity as HomeActivity).CloseBagReachedPackageCount = 0;
                                                     foreach (var itemRMAList in item.RmaIdList)
