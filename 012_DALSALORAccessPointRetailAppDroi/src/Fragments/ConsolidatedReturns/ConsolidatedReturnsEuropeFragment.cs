@@ -1358,7 +1358,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments.ConsolidatedReturns
                     // Each carton status is checked in turn, and a later entry that is not EATN
                     // hides the icon again, so the last entry in the list decides whether the
                     // close-bag icon is visible.
-                    if (cartonStatus.CartonSortType.Equals(CartonSortType.EATN.ToString()) && cartonStatus.CloseIndicator.ToLower().Equals("true"))
+                    if (CartonSortType.EATN.ToString().Equals(cartonStatus.CartonSortType) && "true".Equals(cartonStatus.CloseIndicator?.ToLower()))
                     {
                         App.Container.Resolve<ILogger>().Log(LogLevel.TRACE, new string[] { "ConsolidatedReturnsEuropeFragment-> closeIndicator is true show closebag icon on smart scan."});
                         HomeActivity homeActivity = (HomeActivity)Activity;
