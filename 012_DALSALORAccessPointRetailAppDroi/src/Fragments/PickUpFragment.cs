@@ -639,11 +639,11 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments
                         searchResult.AddRange(returnValue);
                         searchBarcode = null;
                         detectedCarriers = null;
-                        filteredDataList.Clear();
-                        filteredDataList.AddRange(searchResult);
                         Activity.RunOnUiThread(() =>
                         {
                             mProgressDialog.Dismiss();
+                            filteredDataList.Clear();
+                            filteredDataList.AddRange(searchResult);
                             adapter.updateData(filteredDataList);
                             adapter.SetCheckBoxVisibility(true);
                             if (searchResult.Count() > 0)
