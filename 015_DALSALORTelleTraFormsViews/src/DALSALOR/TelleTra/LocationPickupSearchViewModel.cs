@@ -483,25 +483,25 @@ namespace DALSALOR.TelleTra
             catch (PartialContentExeption ca)
             {
                 var failedResponse = GetFailedResponseFromString(ca.Content);
-                var errorDescription = await ErrorUtils.GetMCCLErrorCodeString(failedResponse?.McclLocationsResponse?.Errors[0]?.ErrorCode);
+                var errorDescription = await ErrorUtils.GetMCCLErrorCodeString(failedResponse?.McclLocationsResponse?.Errors?.FirstOrDefault()?.ErrorCode);
                 await DialogService.DisplayAlertAsync(string.Empty, errorDescription, AppStringResources.ok);
             }
             catch (ServiceAuthenticationException ex)
             {
                 var failedResponse = GetFailedResponseFromString(ex.Content);
-                var errorDescription = await ErrorUtils.GetMCCLErrorCodeString(failedResponse?.McclLocationsResponse?.Errors[0]?.ErrorCode);
+                var errorDescription = await ErrorUtils.GetMCCLErrorCodeString(failedResponse?.McclLocationsResponse?.Errors?.FirstOrDefault()?.ErrorCode);
                 await DialogService.DisplayAlertAsync(string.Empty, errorDescription, AppStringResources.ok);
             }
             catch (BadRequestException ex)
             {
                 var failedResponse = GetFailedResponseFromString(ex.Content);
-                var errorDescription = await ErrorUtils.GetMCCLErrorCodeString(failedResponse?.McclLocationsResponse?.Errors[0]?.ErrorCode);
+                var errorDescription = await ErrorUtils.GetMCCLErrorCodeString(failedResponse?.McclLocationsResponse?.Errors?.FirstOrDefault()?.ErrorCode);
                 await DialogService.DisplayAlertAsync(string.Empty, errorDescription, AppStringResources.ok);
             }
             catch (InternalServerRequestException ex)
             {
                 var failedResponse = GetFailedResponseFromString(ex.Content);
-                var errorDescription = await ErrorUtils.GetMCCLErrorCodeString(failedResponse?.McclLocationsResponse?.Errors[0]?.ErrorCode);
+                var errorDescription = await ErrorUtils.GetMCCLErrorCodeString(failedResponse?.McclLocationsResponse?.Errors?.FirstOrDefault()?.ErrorCode);
                 await DialogService.DisplayAlertAsync(string.Empty, errorDescription, AppStringResources.ok);
             }
             catch (Exception ex)
@@ -509,7 +509,7 @@ namespace DALSALOR.TelleTra
                 // For an unexpected exception the message text is parsed as if it were a response
                 // body, which normally yields no error code.
                 var failedResponse = GetFailedResponseFromString(ex.Message.ToString());
-                var errorDescription = await ErrorUtils.GetMCCLErrorCodeString(failedResponse?.McclLocationsResponse?.Errors[0]?.ErrorCode);
+                var errorDescription = await ErrorUtils.GetMCCLErrorCodeString(failedResponse?.McclLocationsResponse?.Errors?.FirstOrDefault()?.ErrorCode);
                 await DialogService.DisplayAlertAsync(string.Empty, errorDescription, AppStringResources.ok);
                 ExceptionHandler.Handle(ex, nameof(GetDALSALORLocationsFromBackendAsync));
             }
