@@ -508,7 +508,7 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.DCO
                 // response, so the service's first error code picks the message shown.
                 var responseEx = GetFailedResponseFromString(responseExTapped.Content);
 
-                var errorMsg = await ErrorUtils.GetMCCLErrorCodeString(responseEx?.DeliveryAlertResponse?.Errors[0]?.ErrorCode);
+                var errorMsg = await ErrorUtils.GetMCCLErrorCodeString(responseEx?.DeliveryAlertResponse?.Errors?.FirstOrDefault()?.ErrorCode);
 
                 await DialogService.DisplayAlertAsync(string.Empty, errorMsg, ok);
                 return;
@@ -519,7 +519,7 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.DCO
                 Progress.Dismiss();
                 var responseEx = GetFailedResponseFromString(responseExSignin.Content);
 
-                var errorMsg = await ErrorUtils.GetMCCLErrorCodeString(responseEx?.DeliveryAlertResponse?.Errors[0]?.ErrorCode);
+                var errorMsg = await ErrorUtils.GetMCCLErrorCodeString(responseEx?.DeliveryAlertResponse?.Errors?.FirstOrDefault()?.ErrorCode);
 
                 await DialogService.DisplayAlertAsync(string.Empty, errorMsg, ok);
                 return;
@@ -529,7 +529,7 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.DCO
                 Progress.Dismiss();
                 var responseEx = GetFailedResponseFromString(badRequestEx.Content);
 
-                var errorMsg = await ErrorUtils.GetMCCLErrorCodeString(responseEx?.DeliveryAlertResponse?.Errors[0]?.ErrorCode);
+                var errorMsg = await ErrorUtils.GetMCCLErrorCodeString(responseEx?.DeliveryAlertResponse?.Errors?.FirstOrDefault()?.ErrorCode);
 
                 await DialogService.DisplayAlertAsync(string.Empty, errorMsg, ok);
                 return;
@@ -539,7 +539,7 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.DCO
                 Progress.Dismiss();
                 var responseEx = GetFailedResponseFromString(serverErr.Content);
 
-                var errorMsg = await ErrorUtils.GetMCCLErrorCodeString(responseEx?.DeliveryAlertResponse?.Errors[0]?.ErrorCode);
+                var errorMsg = await ErrorUtils.GetMCCLErrorCodeString(responseEx?.DeliveryAlertResponse?.Errors?.FirstOrDefault()?.ErrorCode);
 
                 await DialogService.DisplayAlertAsync(string.Empty, errorMsg, ok);
                 return;
@@ -551,7 +551,7 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.DCO
                 // and the exception is also passed to the shared handler.
                 var responseEx = GetFailedResponseFromString(ex.Message.ToString());
 
-                var errorMsg = await ErrorUtils.GetMCCLErrorCodeString(responseEx?.DeliveryAlertResponse?.Errors[0]?.ErrorCode);
+                var errorMsg = await ErrorUtils.GetMCCLErrorCodeString(responseEx?.DeliveryAlertResponse?.Errors?.FirstOrDefault()?.ErrorCode);
 
                 await DialogService.DisplayAlertAsync(string.Empty, errorMsg, ok);
                 DALSALOR.TelleTra.PCL.Services.Utilities.ExceptionHandler.Handle(ex, nameof(VerifyResponseAsync));
