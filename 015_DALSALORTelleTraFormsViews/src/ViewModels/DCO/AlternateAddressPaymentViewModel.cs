@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using System.Windows.Input;
@@ -310,7 +311,7 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.DCO
 
                 var msg =
                     await ErrorUtils.GetMCCLErrorCodeString(failedResponseString
-                        ?.AlternateAddressResponse?.Errors[0]?.ErrorCode);
+                        ?.AlternateAddressResponse?.Errors?.FirstOrDefault()?.ErrorCode);
 
                 await DialogService.DisplayAlertAsync(string.Empty, msg, AppStringResources.ok);
             }
@@ -321,7 +322,7 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.DCO
 
                 var msg =
                     await ErrorUtils.GetMCCLErrorCodeString(failedResponseString
-                        ?.AlternateAddressResponse?.Errors[0]?.ErrorCode);
+                        ?.AlternateAddressResponse?.Errors?.FirstOrDefault()?.ErrorCode);
 
                 await DialogService.DisplayAlertAsync(string.Empty, msg, AppStringResources.ok);
             }
@@ -332,7 +333,7 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.DCO
 
                 var msg =
                     await ErrorUtils.GetMCCLErrorCodeString(failedResponseString
-                        ?.AlternateAddressResponse?.Errors[0]?.ErrorCode);
+                        ?.AlternateAddressResponse?.Errors?.FirstOrDefault()?.ErrorCode);
                 await DialogService.DisplayAlertAsync(string.Empty, msg, AppStringResources.ok);
             }
             catch (InternalServerRequestException internalServerException)
@@ -342,7 +343,7 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.DCO
 
                 var msg =
                     await ErrorUtils.GetMCCLErrorCodeString(failedResponseString
-                        ?.AlternateAddressResponse?.Errors[0]?.ErrorCode);
+                        ?.AlternateAddressResponse?.Errors?.FirstOrDefault()?.ErrorCode);
                 await DialogService.DisplayAlertAsync(string.Empty, msg, AppStringResources.ok);
             }
             catch (Exception e)
@@ -354,7 +355,7 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.DCO
 
                 var msg =
                     await ErrorUtils.GetMCCLErrorCodeString(failedResponseString
-                        ?.AlternateAddressResponse?.Errors[0]?.ErrorCode);
+                        ?.AlternateAddressResponse?.Errors?.FirstOrDefault()?.ErrorCode);
                 await DialogService.DisplayAlertAsync(string.Empty, msg, AppStringResources.ok);
 
                 ExceptionHandler.Handle(e);
