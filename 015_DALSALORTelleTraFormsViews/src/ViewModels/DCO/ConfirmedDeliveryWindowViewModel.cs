@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Runtime.CompilerServices;
@@ -621,31 +622,31 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.DCO
             catch (PartialContentExeption ex)
             {
                 var mcclCDWResponse = RequestGetFailedResponseFromString(ex.Content);
-                var errorMessage = await ErrorUtils.GetMCCLErrorCodeString(mcclCDWResponse?.DeliveryWindowResponse?.Errors[0]?.ErrorCode);
+                var errorMessage = await ErrorUtils.GetMCCLErrorCodeString(mcclCDWResponse?.DeliveryWindowResponse?.Errors?.FirstOrDefault()?.ErrorCode);
                 await DialogService.DisplayAlertAsync(string.Empty, errorMessage, AppStringResources.ok);
             }
             catch (ServiceAuthenticationException ex)
             {
                 var mcclCDWResponse = RequestGetFailedResponseFromString(ex.Content);
-                var errorMessage = await ErrorUtils.GetMCCLErrorCodeString(mcclCDWResponse?.DeliveryWindowResponse?.Errors[0]?.ErrorCode);
+                var errorMessage = await ErrorUtils.GetMCCLErrorCodeString(mcclCDWResponse?.DeliveryWindowResponse?.Errors?.FirstOrDefault()?.ErrorCode);
                 await DialogService.DisplayAlertAsync(string.Empty, errorMessage, AppStringResources.ok);
             }
             catch (BadRequestException ex)
             {
                 var mcclCDWResponse = RequestGetFailedResponseFromString(ex.Content);
-                var errorMessage = await ErrorUtils.GetMCCLErrorCodeString(mcclCDWResponse?.DeliveryWindowResponse?.Errors[0]?.ErrorCode);
+                var errorMessage = await ErrorUtils.GetMCCLErrorCodeString(mcclCDWResponse?.DeliveryWindowResponse?.Errors?.FirstOrDefault()?.ErrorCode);
                 await DialogService.DisplayAlertAsync(string.Empty, errorMessage, AppStringResources.ok);
             }
             catch (InternalServerRequestException ex)
             {
                 var mcclCDWResponse = RequestGetFailedResponseFromString(ex.Content);
-                var errorMessage = await ErrorUtils.GetMCCLErrorCodeString(mcclCDWResponse?.DeliveryWindowResponse?.Errors[0]?.ErrorCode);
+                var errorMessage = await ErrorUtils.GetMCCLErrorCodeString(mcclCDWResponse?.DeliveryWindowResponse?.Errors?.FirstOrDefault()?.ErrorCode);
                 await DialogService.DisplayAlertAsync(string.Empty, errorMessage, AppStringResources.ok);
             }
             catch (Exception ex)
             {
                 var mcclCDWResponse = RequestGetFailedResponseFromString(ex.Message.ToString());
-                var errorMessage = await ErrorUtils.GetMCCLErrorCodeString(mcclCDWResponse?.DeliveryWindowResponse?.Errors[0]?.ErrorCode);
+                var errorMessage = await ErrorUtils.GetMCCLErrorCodeString(mcclCDWResponse?.DeliveryWindowResponse?.Errors?.FirstOrDefault()?.ErrorCode);
                 await DialogService.DisplayAlertAsync(string.Empty, errorMessage, AppStringResources.ok);
 
                 ExceptionHandler.Handle(ex);
@@ -709,35 +710,35 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.DCO
             {
                 Progress.Dismiss();
                 var pcMyChoice = GetFailedResponseFromString(ex.Content);
-                var errorMessage = await ErrorUtils.GetMCCLErrorCodeString(pcMyChoice?.MyChoiceCancelWindowResponse?.Errors[0]?.ErrorCode);
+                var errorMessage = await ErrorUtils.GetMCCLErrorCodeString(pcMyChoice?.MyChoiceCancelWindowResponse?.Errors?.FirstOrDefault()?.ErrorCode);
                 await DialogService.DisplayAlertAsync(string.Empty, errorMessage, AppStringResources.ok);
             }
             catch (ServiceAuthenticationException ex)
             {
                 Progress.Dismiss();
                 var pcMyChoice = GetFailedResponseFromString(ex.Content);
-                var errorMessage = await ErrorUtils.GetMCCLErrorCodeString(pcMyChoice?.MyChoiceCancelWindowResponse?.Errors[0]?.ErrorCode);
+                var errorMessage = await ErrorUtils.GetMCCLErrorCodeString(pcMyChoice?.MyChoiceCancelWindowResponse?.Errors?.FirstOrDefault()?.ErrorCode);
                 await DialogService.DisplayAlertAsync(string.Empty, errorMessage, AppStringResources.ok);
             }
             catch (BadRequestException ex)
             {
                 Progress.Dismiss();
                 var pcMyChoice = GetFailedResponseFromString(ex.Content);
-                var errorMessage = await ErrorUtils.GetMCCLErrorCodeString(pcMyChoice?.MyChoiceCancelWindowResponse?.Errors[0]?.ErrorCode);
+                var errorMessage = await ErrorUtils.GetMCCLErrorCodeString(pcMyChoice?.MyChoiceCancelWindowResponse?.Errors?.FirstOrDefault()?.ErrorCode);
                 await DialogService.DisplayAlertAsync(string.Empty, errorMessage, AppStringResources.ok);
             }
             catch (InternalServerRequestException ex)
             {
                 Progress.Dismiss();
                 var pcMyChoice = GetFailedResponseFromString(ex.Content);
-                var errorMessage = await ErrorUtils.GetMCCLErrorCodeString(pcMyChoice?.MyChoiceCancelWindowResponse?.Errors[0]?.ErrorCode);
+                var errorMessage = await ErrorUtils.GetMCCLErrorCodeString(pcMyChoice?.MyChoiceCancelWindowResponse?.Errors?.FirstOrDefault()?.ErrorCode);
                 await DialogService.DisplayAlertAsync(string.Empty, errorMessage, AppStringResources.ok);
             }
             catch (Exception ex)
             {
                 Progress.Dismiss();
                 var pcMyChoice = GetFailedResponseFromString(ex.Message.ToString());
-                var errorMessage = await ErrorUtils.GetMCCLErrorCodeString(pcMyChoice?.MyChoiceCancelWindowResponse?.Errors[0]?.ErrorCode);
+                var errorMessage = await ErrorUtils.GetMCCLErrorCodeString(pcMyChoice?.MyChoiceCancelWindowResponse?.Errors?.FirstOrDefault()?.ErrorCode);
                 await DialogService.DisplayAlertAsync(string.Empty, errorMessage, AppStringResources.ok);
 
                 ExceptionHandler.Handle(ex);
