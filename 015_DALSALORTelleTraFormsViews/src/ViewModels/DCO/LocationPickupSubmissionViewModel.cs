@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using System.Windows.Input;
@@ -185,25 +186,25 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.DCO
                 // yields a null code if the body does not parse, though an empty Errors list would
                 // still throw at index 0.
                 MyChoiceWillCallResponse failedResponse = GetFailedWillCallResponseFromString(contentExeption.Content);
-                string errorMessage = await ErrorUtils.GetMCCLErrorCodeString(failedResponse?.McclWillCallResponse?.Errors[0]?.ErrorCode);
+                string errorMessage = await ErrorUtils.GetMCCLErrorCodeString(failedResponse?.McclWillCallResponse?.Errors?.FirstOrDefault()?.ErrorCode);
                 await DialogService.DisplayAlertAsync(string.Empty, errorMessage, AppStringResources.ok);
             }
             catch (ServiceAuthenticationException authenticationException)
             {
                 MyChoiceWillCallResponse failedResponse = GetFailedWillCallResponseFromString(authenticationException.Content);
-                string errorMessage = await ErrorUtils.GetMCCLErrorCodeString(failedResponse?.McclWillCallResponse?.Errors[0]?.ErrorCode);
+                string errorMessage = await ErrorUtils.GetMCCLErrorCodeString(failedResponse?.McclWillCallResponse?.Errors?.FirstOrDefault()?.ErrorCode);
                 await DialogService.DisplayAlertAsync(string.Empty, errorMessage, AppStringResources.ok);
             }
             catch (BadRequestException badRequestException)
             {
                 MyChoiceWillCallResponse failedResponse = GetFailedWillCallResponseFromString(badRequestException.Content);
-                string errorMessage = await ErrorUtils.GetMCCLErrorCodeString(failedResponse?.McclWillCallResponse?.Errors[0]?.ErrorCode);
+                string errorMessage = await ErrorUtils.GetMCCLErrorCodeString(failedResponse?.McclWillCallResponse?.Errors?.FirstOrDefault()?.ErrorCode);
                 await DialogService.DisplayAlertAsync(string.Empty, errorMessage, AppStringResources.ok);
             }
             catch (InternalServerRequestException serverRequestException)
             {
                 MyChoiceWillCallResponse failedResponse = GetFailedWillCallResponseFromString(serverRequestException.Content);
-                string errorMessage = await ErrorUtils.GetMCCLErrorCodeString(failedResponse?.McclWillCallResponse?.Errors[0]?.ErrorCode);
+                string errorMessage = await ErrorUtils.GetMCCLErrorCodeString(failedResponse?.McclWillCallResponse?.Errors?.FirstOrDefault()?.ErrorCode);
                 await DialogService.DisplayAlertAsync(string.Empty, errorMessage, AppStringResources.ok);
             }
             catch (Exception exception)
@@ -237,25 +238,25 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.DCO
             catch (PartialContentExeption contentExeption)
             {
                 MyChoiceDeliverToDalsalorRetailLocationResponse failedResponse = GetFailedDalsalorLocationResponseFromString(contentExeption.Content);
-                string errorMessage = await ErrorUtils.GetMCCLErrorCodeString(failedResponse?.McclDeliverToDalsalorRetailLocationResponse?.Errors[0]?.ErrorCode);
+                string errorMessage = await ErrorUtils.GetMCCLErrorCodeString(failedResponse?.McclDeliverToDalsalorRetailLocationResponse?.Errors?.FirstOrDefault()?.ErrorCode);
                 await DialogService.DisplayAlertAsync(string.Empty, errorMessage, AppStringResources.ok);
             }
             catch (ServiceAuthenticationException authenticationException)
             {
                 MyChoiceDeliverToDalsalorRetailLocationResponse failedResponse = GetFailedDalsalorLocationResponseFromString(authenticationException.Content);
-                string errorMessage = await ErrorUtils.GetMCCLErrorCodeString(failedResponse?.McclDeliverToDalsalorRetailLocationResponse?.Errors[0]?.ErrorCode);
+                string errorMessage = await ErrorUtils.GetMCCLErrorCodeString(failedResponse?.McclDeliverToDalsalorRetailLocationResponse?.Errors?.FirstOrDefault()?.ErrorCode);
                 await DialogService.DisplayAlertAsync(string.Empty, errorMessage, AppStringResources.ok);
             }
             catch (BadRequestException badRequestException)
             {
                 MyChoiceDeliverToDalsalorRetailLocationResponse failedResponse = GetFailedDalsalorLocationResponseFromString(badRequestException.Content);
-                string errorMessage = await ErrorUtils.GetMCCLErrorCodeString(failedResponse?.McclDeliverToDalsalorRetailLocationResponse?.Errors[0]?.ErrorCode);
+                string errorMessage = await ErrorUtils.GetMCCLErrorCodeString(failedResponse?.McclDeliverToDalsalorRetailLocationResponse?.Errors?.FirstOrDefault()?.ErrorCode);
                 await DialogService.DisplayAlertAsync(string.Empty, errorMessage, AppStringResources.ok);
             }
             catch (InternalServerRequestException serverRequestException)
             {
                 MyChoiceDeliverToDalsalorRetailLocationResponse failedResponse = GetFailedDalsalorLocationResponseFromString(serverRequestException.Content);
-                string errorMessage = await ErrorUtils.GetMCCLErrorCodeString(failedResponse?.McclDeliverToDalsalorRetailLocationResponse?.Errors[0]?.ErrorCode);
+                string errorMessage = await ErrorUtils.GetMCCLErrorCodeString(failedResponse?.McclDeliverToDalsalorRetailLocationResponse?.Errors?.FirstOrDefault()?.ErrorCode);
                 await DialogService.DisplayAlertAsync(string.Empty, errorMessage, AppStringResources.ok);
             }
             catch (Exception exception)
@@ -264,7 +265,7 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.DCO
                 // parsing the exception message as if it were a response body, before passing the
                 // exception to ExceptionHandler.
                 MyChoiceDeliverToDalsalorRetailLocationResponse failedResponse = GetFailedDalsalorLocationResponseFromString(exception.Message.ToString());
-                string errorMessage = await ErrorUtils.GetMCCLErrorCodeString(failedResponse?.McclDeliverToDalsalorRetailLocationResponse?.Errors[0]?.ErrorCode);
+                string errorMessage = await ErrorUtils.GetMCCLErrorCodeString(failedResponse?.McclDeliverToDalsalorRetailLocationResponse?.Errors?.FirstOrDefault()?.ErrorCode);
                 await DialogService.DisplayAlertAsync(string.Empty, errorMessage, AppStringResources.ok);
                 ExceptionHandler.Handle(exception);
             }
