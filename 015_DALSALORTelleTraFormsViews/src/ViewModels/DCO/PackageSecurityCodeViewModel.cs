@@ -221,25 +221,25 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.DCO
                 // The exception content is parsed as a delivery instructions response, and the
                 // first error code inside it is mapped to a user message.
                 MyChoiceSubmitDeliveryInstructionsResponse errorResponse = GetFailedResponseFromString(e.Content);
-                var errCode = await ErrorUtils.GetMCCLErrorCodeString(((MyChoiceConsolidatorResponse)errorResponse?.Response)?.Errors[0]?.ErrorCode);
+                var errCode = await ErrorUtils.GetMCCLErrorCodeString(((MyChoiceConsolidatorResponse)errorResponse?.Response)?.Errors?.FirstOrDefault()?.ErrorCode);
                 await DialogService.DisplayAlertAsync(string.Empty, errCode, AppStringResources.ok);
             }
             catch (ServiceAuthenticationException e)
             {
                 MyChoiceSubmitDeliveryInstructionsResponse errorResponse = GetFailedResponseFromString(e.Content);
-                var errCode = await ErrorUtils.GetMCCLErrorCodeString(((MyChoiceConsolidatorResponse)errorResponse?.Response)?.Errors[0]?.ErrorCode);
+                var errCode = await ErrorUtils.GetMCCLErrorCodeString(((MyChoiceConsolidatorResponse)errorResponse?.Response)?.Errors?.FirstOrDefault()?.ErrorCode);
                 await DialogService.DisplayAlertAsync(string.Empty, errCode, AppStringResources.ok);
             }
             catch (BadRequestException e)
             {
                 MyChoiceSubmitDeliveryInstructionsResponse errorResponse = GetFailedResponseFromString(e.Content);
-                var errCode = await ErrorUtils.GetMCCLErrorCodeString(((MyChoiceConsolidatorResponse)errorResponse?.Response)?.Errors[0]?.ErrorCode);
+                var errCode = await ErrorUtils.GetMCCLErrorCodeString(((MyChoiceConsolidatorResponse)errorResponse?.Response)?.Errors?.FirstOrDefault()?.ErrorCode);
                 await DialogService.DisplayAlertAsync(string.Empty, errCode, AppStringResources.ok);
             }
             catch (InternalServerRequestException e)
             {
                 MyChoiceSubmitDeliveryInstructionsResponse errorResponse = GetFailedResponseFromString(e.Content);
-                var errCode = await ErrorUtils.GetMCCLErrorCodeString(((MyChoiceConsolidatorResponse)errorResponse?.Response)?.Errors[0]?.ErrorCode);
+                var errCode = await ErrorUtils.GetMCCLErrorCodeString(((MyChoiceConsolidatorResponse)errorResponse?.Response)?.Errors?.FirstOrDefault()?.ErrorCode);
                 await DialogService.DisplayAlertAsync(string.Empty, errCode, AppStringResources.ok);
             }
             catch (Exception e)
