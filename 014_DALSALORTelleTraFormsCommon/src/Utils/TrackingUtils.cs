@@ -635,9 +635,9 @@ namespace DALSALOR.TelleTra.Forms.Common.Utils
             {
                 string pattern = "trackingNumber=\\s*(?'value'.*)\\s*(?=\\r?$)";
                     
-                // Everything from the first '?' up to any '#' fragment is searched, so a text
-                // without '?' makes IndexOf return -1 and Substring throws.
-                string trackNumberWithSecurityKey = Regex.Match(text?.Substring(text.IndexOf('?')).Split('#')[0], pattern, RegexOptions.IgnoreCase).Value;
+                // Everything from the first '?' (or, without one, from the start) up to any '#'
+                // fragment is searched.
+                string trackNumberWithSecurityKey = Regex.Match(text?.Substring(Math.Max(0, text.IndexOf('?'))).Split('#')[0], pattern, RegexOptions.IgnoreCase).Value;
 
                 // Keeps what follows the first '=' in the match, cut at the next '&'. For
                 // "?trackingNumber=1Z99&key=ab" the result is "1Z99". When the pattern does not
