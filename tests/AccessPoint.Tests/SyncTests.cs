@@ -47,6 +47,31 @@ namespace AccessPoint.Tests
             }
         }
 
+        // A shelf location changed twice while the service refuses it is queued with the newer one.
+        [Fact]
+        public async Task ShelfLocationChangedTwiceOfflineIsQueuedWithTheNewerLocation()
+        {
+            using (var host = new AppHost())
+            {
+                var inventory = host.Resolve<IInventoryManager>();
+                await inventory.UpdateShelfLocation(new ShelflocationDtls { TrackingNumber = "1Z9089E09015065904", ShelfLocation = "A1" });
+                await inventory.UpdateShelfLocation(new ShelflocationDtls { TrackingNumber = "1Z9089E09015065904", ShelfLocation = "B2" });
+                Assert.Equal("B2", Assert.Single(inventory.GetShelfLocationsForSync()).ShelfLocation);
+            }
+        }
+
+        // A message the backend sends without an expiry date is saved with the download.
+        [Fact]
+        public async Task MessageWithoutAnExpiryDateIsSaved()
+        {
+            using (var host = new AppHost())
+            {
+                host.Rest.Answer("retrieve_message", request => "{\"response\":{\"requestUpdateID\":\"5\",\"messagesList\":[{\"msgId\":\"7\",\"subjectText\":\"Holiday hours\",\"msgContent\":\"Closed on Monday\",\"createdTimestamp\":\"2024-01-02 10:00:00\"}]}}");
+                Assert.True(await host.Resolve<IMessageManager>().DownloadAndSaveMessages(true));
+                Assert.Equal("Holiday hours", Assert.Single(host.Resolve<IMessageManager>().FillMessageDataFromDB()).Subject);
+            }
+        }
+
         [Fact]
         public async Task SyncNeedsTheNetwork()
         {

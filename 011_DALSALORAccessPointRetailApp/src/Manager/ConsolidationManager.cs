@@ -333,7 +333,10 @@ namespace DALSALOR.AccessPoint.RetailApp.Manager
                         DateTime? pickupDateAndTime = !DateTime.TryParseExact(res.Response.ScheduledPickupDate, "MM/dd/yyyy HH:mm:ss", CultureInfo.InvariantCulture, DateTimeStyles.None, out responsepickupTime)
                                 ? (DateTime?)null : responsepickupTime;
 
-                        Utility.ValidateScheduledPickupDateWithAccessPointCurrentDate(pickupDateAndTime.Value, DateTime.Now);
+                        if (pickupDateAndTime.HasValue)
+                        {
+                            Utility.ValidateScheduledPickupDateWithAccessPointCurrentDate(pickupDateAndTime.Value, DateTime.Now);
+                        }
                     }
                 }
                 else
@@ -371,7 +374,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Manager
                                 {
                                     if (cartonResponse.Response.cartonList != null)
                                     {
-                                        var cartonDetails = cartonResponse.Response.cartonList.FirstOrDefault(x => x.CartonSortType.Equals(CartonSortType.MIXED.ToString()));
+                                        var cartonDetails = cartonResponse.Response.cartonList.FirstOrDefault(x => CartonSortType.MIXED.ToString().Equals(x.CartonSortType));
                                         if (cartonDetails != null)
                                         {
                                             if (cartonDetails.RmaIdList != null && cartonDetails.RmaIdList.Any())
@@ -646,7 +649,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Manager
         {
             try
             {
-                var mixedCartonDetails = cartonList.FirstOrDefault(x => x.CartonSortType.Equals("MIXED"));
+                var mixedCartonDetails = cartonList.FirstOrDefault(x => "MIXED".Equals(x.CartonSortType));
 
                 if (mixedCartonDetails != null)
                 {
@@ -1244,17 +1247,17 @@ namespace DALSALOR.AccessPoint.RetailApp.Manager
                 List<PackageInformation> pkgInfo = null;
                 pkgInfo = new List<PackageInformation>();
 
-                foreach (var package in packageInfos)
+                foreach (var package in packageInfos ?? new List<PackageInfoDtls>())
                 {
                     pkgInfo.Add(
                         new PackageInformation
                         {
                             PackageInternalID = package.Id.ToString(),
-                            PackageWeight = package.Weight.ToString(),
-                            PackageHeight = package.Dimension.Height.ToString(),
-                            PackageLength = package.Dimension.Length.ToString(),
-                            PackageWidth = package.Dimension.Width.ToString(),
-                            StickerNumber = prelabels.FirstOrDefault().ToUpper(),
+                            PackageWeight = package.Weight.ToString(CultureInfo.InvariantCulture),
+                            PackageHeight = package.Dimension.Height.ToString(CultureInfo.InvariantCulture),
+                            PackageLength = package.Dimension.Length.ToString(CultureInfo.InvariantCulture),
+                            PackageWidth = package.Dimension.Width.ToString(CultureInfo.InvariantCulture),
+                            StickerNumber = prelabels?.FirstOrDefault()?.ToUpper(),
                             TrackingNumber = package.TrackingNo.ToUpper(),
                             LeadPackageIndicator = false,
                             PackageDimensionUOM = package.Dimension.UoM,

@@ -349,9 +349,10 @@ namespace DALSALOR.TelleTra.Forms.Common.Utils
 
         public static string GetShortAddress(LocationInfo address)
         {
-            // AddressLine is placed into the string with no separator before City, so its text is
-            // joined straight onto the city.
-            return string.Format("{0}{1},{2},{3}", address.AddressLine, address.City,
+            // The first address line, when there is one, is placed before City, separated by a
+            // comma.
+            string line = address.AddressLine?.FirstOrDefault();
+            return string.Format("{0}{1},{2},{3}", string.IsNullOrEmpty(line) ? null : line + ",", address.City,
                                 address.StateOrProvince, address.CountryCode);
         }
 
@@ -634,9 +635,9 @@ namespace DALSALOR.TelleTra.Forms.Common.Utils
             {
                 string pattern = "trackingNumber=\\s*(?'value'.*)\\s*(?=\\r?$)";
                     
-                // Everything from the first '?' up to any '#' fragment is searched, so a text
-                // without '?' makes IndexOf return -1 and Substring throws.
-                string trackNumberWithSecurityKey = Regex.Match(text?.Substring(text.IndexOf('?')).Split('#')[0], pattern, RegexOptions.IgnoreCase).Value;
+                // Everything from the first '?' (or, without one, from the start) up to any '#'
+                // fragment is searched.
+                string trackNumberWithSecurityKey = Regex.Match(text?.Substring(Math.Max(0, text.IndexOf('?'))).Split('#')[0], pattern, RegexOptions.IgnoreCase).Value;
 
                 // Keeps what follows the first '=' in the match, cut at the next '&'. For
                 // "?trackingNumber=1Z99&key=ab" the result is "1Z99". When the pattern does not

@@ -521,11 +521,12 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments.ConsolidatedReturns{
                 {
                     this.Activity.RunOnUiThread(() =>
                     {
-                        // The list is fetched once per fragment instance. Later resumes keep the
-                        // existing list and its selections.
+                        // The list is fetched on each resume until it holds packages. Later resumes
+                        // keep the existing list and its selections.
                         if (closeBagList == null)
-                        {
                             closeBagList = new List<PPATNCloseBagPackage>();
+                        if (closeBagList.Count == 0)
+                        {
                             // Demo mode skips the connectivity check. Offline, the list stays
                             // empty and an error is shown.
                             if (!App.IsDemoRunning && !NetworkConnectivityHelper.IsConnected(Activity))
@@ -568,7 +569,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments.ConsolidatedReturns{
                                                 // last one's RMA count. For example, cartons with 4
                                                 // and then 6 RMAs leave it at 6, while the list
                                                 // holds 10.
-                                                if (item.CartonSortType.Equals("MIXED") && item.RmaIdList != null)
+                                                if ("MIXED".Equals(item.CartonSortType) && item.RmaIdList != null)
                                                 {
                                                     (this.Activity as HomeActivity).CloseBagReachedPackageCount = 0;
                                                     foreach (var itemRMAList in item.RmaIdList)

@@ -197,9 +197,8 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments.ConsolidatedReturns
         {
             string mobileBarcode = processData.ConsolidationEATNListInCurrentSession != null && processData.ConsolidationEATNListInCurrentSession.Count > 0 ? processData.ConsolidationEATNListInCurrentSession.LastOrDefault().Barcode.Code : string.Empty;
             UpdateMobileBarcodePackage(mobileBarcode);
-            // This assumes the last EATN has at least one ppATN package; with none, FirstOrDefault
-            // gives null and reading TrackingNo throws.
-            trackingNoTv.Text = processData.ConsolidationEATNListInCurrentSession != null && processData.ConsolidationEATNListInCurrentSession.Count > 0 ? processData.ConsolidationEATNListInCurrentSession.LastOrDefault().ppATNPackages.FirstOrDefault().TrackingNo : string.Empty;
+            // When the last EATN has no ppATN package, the tracking number shows empty.
+            trackingNoTv.Text = processData.ConsolidationEATNListInCurrentSession != null && processData.ConsolidationEATNListInCurrentSession.Count > 0 ? processData.ConsolidationEATNListInCurrentSession.LastOrDefault().ppATNPackages?.FirstOrDefault()?.TrackingNo ?? string.Empty : string.Empty;
             SetZebraTextViewStatus();
         }
 
@@ -1359,7 +1358,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments.ConsolidatedReturns
                     // Each carton status is checked in turn, and a later entry that is not EATN
                     // hides the icon again, so the last entry in the list decides whether the
                     // close-bag icon is visible.
-                    if (cartonStatus.CartonSortType.Equals(CartonSortType.EATN.ToString()) && cartonStatus.CloseIndicator.ToLower().Equals("true"))
+                    if (CartonSortType.EATN.ToString().Equals(cartonStatus.CartonSortType) && "true".Equals(cartonStatus.CloseIndicator?.ToLower()))
                     {
                         App.Container.Resolve<ILogger>().Log(LogLevel.TRACE, new string[] { "ConsolidatedReturnsEuropeFragment-> closeIndicator is true show closebag icon on smart scan."});
                         HomeActivity homeActivity = (HomeActivity)Activity;

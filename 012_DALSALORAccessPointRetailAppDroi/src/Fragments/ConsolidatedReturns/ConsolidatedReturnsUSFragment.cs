@@ -136,9 +136,8 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments.ConsolidatedReturns
                 consolidated_returnsBtn.Text = Resources.GetString(Resource.String.consolidated_to_be_linked_btn);
                 SetConsolidationColorCodeInUI();
                 SetConsolidationEligibilityInUI();
-                // Assumes the EATN session list holds at least one entry, and that its
-                // ppATNPackages holds at least one entry. If either is empty, this line throws.
-                TrackingNoTv.Text = processData.ConsolidationEATNListInCurrentSession.LastOrDefault().ppATNPackages.FirstOrDefault().TrackingNo;
+                // A missing session entry or ppATN package leaves the tracking number empty.
+                TrackingNoTv.Text = processData.ConsolidationEATNListInCurrentSession.LastOrDefault()?.ppATNPackages?.FirstOrDefault()?.TrackingNo;
             }
             else
             {
@@ -406,12 +405,22 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments.ConsolidatedReturns
                                     else
                                     {
                                         App.Container.Resolve<ILogger>().Log(LogLevel.Error, "ConsolidatedReturnsUSFragment-> Scanned package is empty");
+                                        Activity.RunOnUiThread(() =>
+                                        {
+                                            progressDialog.Dismiss();
+                                            consolidated_returnsBtn.Enabled = true;
+                                        });
                                     }
                                 }
                             }
                             else
                             {
                                 App.Container.Resolve<ILogger>().Log(LogLevel.Error, "ConsolidatedReturnsUSFragment-> Print failed- ConsolidationManager is null");
+                                Activity.RunOnUiThread(() =>
+                                {
+                                    progressDialog.Dismiss();
+                                    consolidated_returnsBtn.Enabled = true;
+                                });
                             }
                         })).Start();
                     }
@@ -503,9 +512,9 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments.ConsolidatedReturns
                     
                 }else
                 {
-                    // Assumes Response, ResponseData and RMADetail are present whenever
-                    // ConsolidatedData is set.
-                    if (scannedItem.ConsolidatedData != null && !string.IsNullOrEmpty(scannedItem.ConsolidatedData.Response.ResponseData.RMADetail.LabelImage))
+                    // Assumes Response and ResponseData are present whenever ConsolidatedData is
+                    // set. Nothing is printed when RMADetail is missing.
+                    if (scannedItem.ConsolidatedData != null && scannedItem.ConsolidatedData.Response.ResponseData.RMADetail != null && !string.IsNullOrEmpty(scannedItem.ConsolidatedData.Response.ResponseData.RMADetail.LabelImage))
                     {
                         GenerateGIFPNGAndPrint(scannedItem.ConsolidatedData.Response.ResponseData.RMADetail.LabelImage);
                     }
@@ -523,7 +532,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments.ConsolidatedReturns
                 }
                 else
                 {
-                    if (scannedItem.ConsolidatedData != null && !string.IsNullOrEmpty(scannedItem.ConsolidatedData.Response.ResponseData.RMADetail.LabelImage))
+                    if (scannedItem.ConsolidatedData != null && scannedItem.ConsolidatedData.Response.ResponseData.RMADetail != null && !string.IsNullOrEmpty(scannedItem.ConsolidatedData.Response.ResponseData.RMADetail.LabelImage))
                     {
                         PrintZPLEPLLabelOnline(scannedItem.ConsolidatedData.Response.ResponseData.RMADetail.LabelImage);
                     }

@@ -497,16 +497,18 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.DCO
                 // The tracking number and locale fill the {0} and {1} slots in the endpoint path.
                 var response = await _mcclService.SubmitDeliveryAlertsResponseAsync(
                     request: request, headers: header, DeliveryAlertsSelectionPackageUtils.CreateDeliveryAlertsEndPointUrl(AppConstants.APP_DOMAIN, "/mychoice/v2/alertpreference/{0}?loc={1}", _trackRequestInfo.TrackingNumber, AppValues.SelectedLocale));
+                Progress.Dismiss();
 
                 await HandleResponse(response);
             }
             catch (PartialContentExeption responseExTapped)
             {
+                Progress.Dismiss();
                 // Each typed failure carries a response body that is parsed back into the alerts
                 // response, so the service's first error code picks the message shown.
                 var responseEx = GetFailedResponseFromString(responseExTapped.Content);
 
-                var errorMsg = await ErrorUtils.GetMCCLErrorCodeString(responseEx?.DeliveryAlertResponse?.Errors[0]?.ErrorCode);
+                var errorMsg = await ErrorUtils.GetMCCLErrorCodeString(responseEx?.DeliveryAlertResponse?.Errors?.FirstOrDefault()?.ErrorCode);
 
                 await DialogService.DisplayAlertAsync(string.Empty, errorMsg, ok);
                 return;
@@ -514,38 +516,42 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.DCO
             }
             catch (ServiceAuthenticationException responseExSignin)
             {
+                Progress.Dismiss();
                 var responseEx = GetFailedResponseFromString(responseExSignin.Content);
 
-                var errorMsg = await ErrorUtils.GetMCCLErrorCodeString(responseEx?.DeliveryAlertResponse?.Errors[0]?.ErrorCode);
+                var errorMsg = await ErrorUtils.GetMCCLErrorCodeString(responseEx?.DeliveryAlertResponse?.Errors?.FirstOrDefault()?.ErrorCode);
 
                 await DialogService.DisplayAlertAsync(string.Empty, errorMsg, ok);
                 return;
             }
             catch (BadRequestException badRequestEx)
             {
+                Progress.Dismiss();
                 var responseEx = GetFailedResponseFromString(badRequestEx.Content);
 
-                var errorMsg = await ErrorUtils.GetMCCLErrorCodeString(responseEx?.DeliveryAlertResponse?.Errors[0]?.ErrorCode);
+                var errorMsg = await ErrorUtils.GetMCCLErrorCodeString(responseEx?.DeliveryAlertResponse?.Errors?.FirstOrDefault()?.ErrorCode);
 
                 await DialogService.DisplayAlertAsync(string.Empty, errorMsg, ok);
                 return;
             }
             catch (InternalServerRequestException serverErr)
             {
+                Progress.Dismiss();
                 var responseEx = GetFailedResponseFromString(serverErr.Content);
 
-                var errorMsg = await ErrorUtils.GetMCCLErrorCodeString(responseEx?.DeliveryAlertResponse?.Errors[0]?.ErrorCode);
+                var errorMsg = await ErrorUtils.GetMCCLErrorCodeString(responseEx?.DeliveryAlertResponse?.Errors?.FirstOrDefault()?.ErrorCode);
 
                 await DialogService.DisplayAlertAsync(string.Empty, errorMsg, ok);
                 return;
             }
             catch (Exception ex)
             {
+                Progress.Dismiss();
                 // For any other exception the message text itself is parsed as a response body,
                 // and the exception is also passed to the shared handler.
                 var responseEx = GetFailedResponseFromString(ex.Message.ToString());
 
-                var errorMsg = await ErrorUtils.GetMCCLErrorCodeString(responseEx?.DeliveryAlertResponse?.Errors[0]?.ErrorCode);
+                var errorMsg = await ErrorUtils.GetMCCLErrorCodeString(responseEx?.DeliveryAlertResponse?.Errors?.FirstOrDefault()?.ErrorCode);
 
                 await DialogService.DisplayAlertAsync(string.Empty, errorMsg, ok);
                 DALSALOR.TelleTra.PCL.Services.Utilities.ExceptionHandler.Handle(ex, nameof(VerifyResponseAsync));
