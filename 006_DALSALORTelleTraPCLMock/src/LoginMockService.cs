@@ -17,9 +17,9 @@ namespace DALSALOR.TelleTra.PCL.Mock
         /// <inheritdoc/>
         public async Task<LoginServiceResponse> LoginToMyDalsalor(UserCredentialsType userCred)
         {
-            // The credentials typed in go to the real login handler, which logs the member in. Its
-            // login service is SignInMockService, so the response is the scenario's file and the
-            // userCred argument never affects the outcome.
+            // The credentials typed in go to the real login handler, which logs that member in. Its
+            // login service is SignInMockService, so the response is the scenario's file whatever
+            // the password.
             var response = await DALSALOR.TelleTra.PCL.Utilities.Handlers.LoginHandler.LoginWithUPSID(userCred);
             return this.ConvertToLoginServiceResponse(response);
         }
