@@ -71,13 +71,13 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.DCO.Service.Helper
             }
             else if (requestType == typeof(CancelDeliveryWindowRequest))
             {
-                // Request must be set, because its RequestAction is read directly.
+                // When Request is not set, its RequestAction is logged as null.
                 CancelDeliveryWindowRequest requestObject = (CancelDeliveryWindowRequest)jsonRequest.WebServiceRequest;
                 dataDictionary = new Dictionary<string, string>
                 {
                     {"Tracking Number", requestObject.TrackingNumber},
                     {"Locale", requestObject.Locale},
-                    {"Request Action", requestObject.Request.RequestAction}
+                    {"Request Action", requestObject.Request?.RequestAction}
                 };
             }
             else if (requestType == typeof(SubmitDeliveryAlertsRequest))
@@ -92,16 +92,16 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.DCO.Service.Helper
             }
             else if (requestType == typeof(LeaveWithNeighborRequest))
             {
-                // NeighborAddress and its AddressInformation must both be set, because their
-                // fields are read without null checks.
+                // When NeighborAddress or its AddressInformation is not set, their fields are
+                // logged as null.
                 LeaveWithNeighborRequest requestObject = (LeaveWithNeighborRequest)jsonRequest.WebServiceRequest;
                 dataDictionary = new Dictionary<string, string>
                 {
                     {"Tracking Number", requestObject.TrackingNumber},
                     {"Locale", requestObject.Locale},
-                    {"Neighbor Address", requestObject.NeighborAddress.AddressInformation.AddressLine1},
-                    {"Neighbor City", requestObject.NeighborAddress.AddressInformation.City},
-                    {"Neighbor Country", requestObject.NeighborAddress.AddressInformation.Country},
+                    {"Neighbor Address", requestObject.NeighborAddress?.AddressInformation?.AddressLine1},
+                    {"Neighbor City", requestObject.NeighborAddress?.AddressInformation?.City},
+                    {"Neighbor Country", requestObject.NeighborAddress?.AddressInformation?.Country},
                 };
             }
             else if (requestType == typeof(DCOWillCallRequest))
@@ -118,19 +118,19 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.DCO.Service.Helper
             }
             else if (requestType == typeof(DeliverToDALSALORRetailLocationRequest))
             {
-                // LocationList is read as a single object whose Address must be set, and only its
-                // first address line is logged.
+                // LocationList is read as a single object whose Address fields are logged as null
+                // when either is not set, and only its first address line is logged.
                 DeliverToDALSALORRetailLocationRequest requestObject = (DeliverToDALSALORRetailLocationRequest)jsonRequest.WebServiceRequest;
                 dataDictionary = new Dictionary<string, string>
                 {
                     {"Tracking Number", requestObject.TrackingNumber},
                     {"Locale", requestObject.Locale},
                     {"InfoNotice", requestObject.InfoNotice},
-                    {"Location Address", requestObject.LocationList.Address.AddressLine1},
-                    {"Location City", requestObject.LocationList.Address.City},
-                    {"Location StateProvince", requestObject.LocationList.Address.StateProvince},
-                    {"Location Country", requestObject.LocationList.Address.Country},
-                    {"Location Postal Code", requestObject.LocationList.Address.PostalCode},
+                    {"Location Address", requestObject.LocationList?.Address?.AddressLine1},
+                    {"Location City", requestObject.LocationList?.Address?.City},
+                    {"Location StateProvince", requestObject.LocationList?.Address?.StateProvince},
+                    {"Location Country", requestObject.LocationList?.Address?.Country},
+                    {"Location Postal Code", requestObject.LocationList?.Address?.PostalCode},
                 };
             }
             else if (requestType == typeof(ReturnToSenderRequest))
@@ -145,18 +145,19 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.DCO.Service.Helper
             }
             else if (requestType == typeof(SubmitDeliveryInstructionsRequest))
             {
-                // DeliveryInstructions must be set. Its key spellings differ from the other
-                // branches, so searches on the logged keys must match these exact strings.
+                // DeliveryInstructions fields are logged as null when it is not set. Its key
+                // spellings differ from the other branches, so searches on the logged keys must
+                // match these exact strings.
                 SubmitDeliveryInstructionsRequest requestObject = (SubmitDeliveryInstructionsRequest)jsonRequest.WebServiceRequest;
                 dataDictionary = new Dictionary<string, string>
                 {
                     {"Tracking Number", requestObject.TrackingNumber},
                     {"Locale", requestObject.Locale},
-                    {"LEAVEATCODE", requestObject.DeliveryInstructions.LeaveAtCode},
-                    {"LeaveAtText", requestObject.DeliveryInstructions.LeaveAtText},
-                    {"ProcessEDN", requestObject.DeliveryInstructions.ProcessEDN},
-                    {"SecurityCode", requestObject.DeliveryInstructions.SecurityCode},
-                    {"DriverReleaseIndicator", requestObject.DeliveryInstructions.DriverReleaseIndicator},
+                    {"LEAVEATCODE", requestObject.DeliveryInstructions?.LeaveAtCode},
+                    {"LeaveAtText", requestObject.DeliveryInstructions?.LeaveAtText},
+                    {"ProcessEDN", requestObject.DeliveryInstructions?.ProcessEDN},
+                    {"SecurityCode", requestObject.DeliveryInstructions?.SecurityCode},
+                    {"DriverReleaseIndicator", requestObject.DeliveryInstructions?.DriverReleaseIndicator},
 
                 };
             }
