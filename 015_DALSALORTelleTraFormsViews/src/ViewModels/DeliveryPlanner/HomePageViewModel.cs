@@ -1495,8 +1495,8 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.DeliveryPlanner
         }
 
         /// <summary>
-        /// For non-track-item cards an empty TrackingItem is returned, so a shipment nickname is
-        /// saved as a blank item and not as the shipment.
+        /// For non-track-item cards a TrackingItem is built from the card's tracking number and
+        /// nickname, so a shipment nickname is saved under the shipment's tracking number.
         /// </summary>
         private TrackingItem UpdateNicknameToTrackingItem(HomePageCardData homePageCardData)
         {
@@ -1506,7 +1506,11 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.DeliveryPlanner
                 return homePageCardData.TrackingItem;
             }
 
-            return new TrackingItem();
+            return new TrackingItem
+            {
+                TrackingNumber = homePageCardData.Shipment?.TrackingNumber ?? homePageCardData.TrackingNumber,
+                NickName = homePageCardData.TrackingNumberDescription
+            };
         }
 
         private async Task<bool> IsNicknameSavedToDatabase(HomePageCardData homePageCardData)
@@ -2179,31 +2183,41 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.DeliveryPlanner
         }
 
         /// <summary>
-        /// This is async void because it is called from a state listener. Exceptions are not caught
-        /// here.
+        /// This is async void because it is called from a state listener. Exceptions are caught
+        /// and handled here.
         /// </summary>
         private async void ThisApp_UserLoggedIn(object sender, EventArgs e)
         {
             IsBusy = true;
-            // The old user's data is cleared before any reload, so another account's shipments
-            // never show during loading.
-            ResetData();
-            if (AppValues.LoggedInState == LoginStateEnum.LOGGED_IN ||
-                AppValues.LoggedInState == LoginStateEnum.REACTIVATE_ENROLLMENT)
+            try
             {
-                await SetupPlannerPageAsync();
-                
-            }
-            else
-            {
-                await SetupMyChoiceUpsellUI();
-            }
+                // The old user's data is cleared before any reload, so another account's shipments
+                // never show during loading.
+                ResetData();
+                if (AppValues.LoggedInState == LoginStateEnum.LOGGED_IN ||
+                    AppValues.LoggedInState == LoginStateEnum.REACTIVATE_ENROLLMENT)
+                {
+                    await SetupPlannerPageAsync();
+                    
+                }
+                else
+                {
+                    await SetupMyChoiceUpsellUI();
+                }
 
-            Logger.Log(LogType.Info, "TrackListViewModel", "======LOGIN EVENT RECEIVED======");
-            await RetriveTrackListWithUpdate();
-            UpdateTrackTabView();
-            UpdateManageTabView();
-            IsBusy = false;
+                Logger.Log(LogType.Info, "TrackListViewModel", "======LOGIN EVENT RECEIVED======");
+                await RetriveTrackListWithUpdate();
+                UpdateTrackTabView();
+                UpdateManageTabView();
+            }
+            catch (Exception exception)
+            {
+                ExceptionHandler.Handle(exception);
+            }
+            finally
+            {
+                IsBusy = false;
+            }
         }
 
         private async Task DisplayRenewPayment()
