@@ -858,7 +858,7 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.Locator
 
             // The filter options are fetched in the background from the constructor's filter
             // object, not from the navigation input. The loading indicator shown in the
-            // constructor is dismissed only in the GetLocations callback.
+            // constructor is dismissed in GetLocations, by its callback or its exception handler.
             return Task.Run(async () =>
             {
                 //Get Options once
@@ -925,10 +925,10 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.Locator
                                              ShowNotaryService = (optionAttributes.OptionCode.Exists(x => x.Code == LocationsContants.ADDITIONAL_SERVICES_NOTARY_SERVICE));
                                              ShowMailBoxRentals = (optionAttributes.OptionCode.Exists(x => x.Code == LocationsContants.ADDITIONAL_SERVICES_MAILBOX_RENTALS));
                                              ShowStaffedLocation = (optionAttributes.OptionCode.Exists(x => x.Code == LocationsContants.ADDITIONAL_SERVICES_STAFFED_LOCATION));
-                                             // This writes the field directly, so no
-                                             // PropertyChanged is raised for ShowDalsalorReturns,
-                                             // unlike the sibling assignments.
-                                             showDalsalorReturns = (optionAttributes.OptionCode.Exists(x => x.Code == LocationsContants.ADDITIONAL_SERVICES_DALSALOR_RETURNS));
+                                             // Like the sibling assignments, this goes through the
+                                             // property, so PropertyChanged is raised for
+                                             // ShowDalsalorReturns.
+                                             ShowDalsalorReturns = (optionAttributes.OptionCode.Exists(x => x.Code == LocationsContants.ADDITIONAL_SERVICES_DALSALOR_RETURNS));
                                          }
                                          else if (optionAttributes.OptionType.Code == LocationsContants.PROGRAM_TYPE_OPTION_CODE)
                                          {
@@ -954,9 +954,10 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.Locator
             }
             catch (Exception ex)
             {
-                // An exception thrown before the callback runs means Progress.Dismiss is never
-                // reached.
+                // An exception thrown before the callback runs skips the callback's
+                // Progress.Dismiss, so the indicator is dismissed here instead.
                 ExceptionHandler.Handle(ex, "GetLocations", 970);
+                Progress.Dismiss();
             }
         }
 
