@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Net;
 using System.Threading.Tasks;
 using System.Windows.Input;
@@ -78,10 +79,9 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.Locator
 
                 if (_selectedLocation != null)
                 {
-                    // Only the first attribute's first option code supplies the type. The ?.
-                    // guards a null list, but an empty LocationAttribute or OptionCode list throws
-                    // when indexed, and a null OptionCode list throws despite the ?. before it.
-                    LocationType = _selectedLocation?.LocationAttribute?[0]?.OptionCode[0]?.Description;
+                    // Only the first attribute's first option code supplies the type. A null or
+                    // empty LocationAttribute or OptionCode list leaves the type null.
+                    LocationType = _selectedLocation?.LocationAttribute?.FirstOrDefault()?.OptionCode?.FirstOrDefault()?.Description;
                 }
             }
         }
