@@ -372,6 +372,7 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.Locator
             }
             catch(Exception ex)
             {
+                HandleProgressBarDismiss();
                 ExceptionHandler.Handle(ex, nameof(GetLocationsAsync));
             }
         }
@@ -466,7 +467,7 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.Locator
 
             //Log for the drop locations count
             Logger.Debug("Total Search Results Count" + response.LocatorResponse?.SearchResults?.DropLocation.Count);
-            Logger.Debug("Total Search Results Count by using Map Visible Radius" + DropLocationsList.Count);
+            Logger.Debug("Total Search Results Count by using Map Visible Radius" + DropLocationsList?.Count);
 
             //HandleMapView
             HandleMapViewAsync(input, filterChanged, string.Empty, isFromRedoSearchArea);
@@ -635,10 +636,7 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.Locator
 
         async Task PlotPinsAsync(List<DropLocationType> dropLocations, string errorMessage, bool isFromRedoSearchArea = false)
         {
-            if (dropLocations != null)
-            {
-                await MapLocationsAsync(dropLocations, errorMessage, isFromRedoSearchArea);
-            }
+            await MapLocationsAsync(dropLocations, errorMessage, isFromRedoSearchArea);
             // The map centre is read back after plotting, even when there are no locations, so
             // CurrentMapPosition follows the map.
             var coordinates = await MapViewHandler?.GetCenterCoordinate();
@@ -667,8 +665,8 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.Locator
                 IsRedoSearchStackLayoutVisible = false;
                 UserSearchCriteriaString = AppStringResources.no_locations_found;
                 // An empty errorMessage means there was no service error, so the generic
-                // no-locations text is shown.
-                await DialogService.DisplayAlertAsync(string.Empty, errorMessage.Equals(string.Empty) ? AppStringResources.no_locations_found : errorMessage, AppStringResources.ok);
+                // no-locations text is shown; so does an error that came without a description.
+                await DialogService.DisplayAlertAsync(string.Empty, string.IsNullOrEmpty(errorMessage) ? AppStringResources.no_locations_found : errorMessage, AppStringResources.ok);
                 IsNolocationStacklayoutVisible = true;
             }
         }
@@ -845,9 +843,9 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.Locator
         void DisplayOptionsToolbarItem(bool shouldShow)
         {
             // This writes the backing fields directly, so no property change is raised. Each
-            // enabled flag is set to the inverse of shouldShow.
-            _isToolBarItemFilterEnabled = !shouldShow;
-            _isToolBarItemMapEnabled = !shouldShow;
+            // enabled flag is set to shouldShow.
+            _isToolBarItemFilterEnabled = shouldShow;
+            _isToolBarItemMapEnabled = shouldShow;
         }
 
         async Task LocationListSelectedCommandAsync(object arg)
