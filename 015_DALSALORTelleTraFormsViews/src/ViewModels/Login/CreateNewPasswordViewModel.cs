@@ -167,6 +167,7 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.Login
             }
             catch (Exception)
             {
+                Progress.Dismiss();
                 await OnNotificationCreated(AppStringResources.sys_error, AppStringResources.SYSTEM_UNAVAILABLE, NotificationType.Information);
             }
         }
