@@ -174,6 +174,7 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.Login
             }
             catch (Exception e)
             {
+                Progress.Dismiss();
                 ExceptionHandler.Handle(e, "SendReminderEmailRequest");
             }
         }
