@@ -123,7 +123,7 @@ List<string> additionalErrorCodes = null;
             try
             {
                 Progress.Show(AppStringResources.loading);
-                // Progress is dismissed only on the normal path; an exception thrown here skips
+                // Progress is dismissed here on the normal path; an exception thrown here skips
                 // the Dismiss call and goes straight to the catch block.
                 tempPassResponse = await LoginHandler.SendTemporaryPassword(tempPasswordRequest, additionalErrorCodes);
                 Progress.Dismiss();
@@ -164,6 +164,7 @@ await HandleAlertMessage(AppStringResources.sys_error, AppStringResources.SYSTEM
             {
 // Any exception, including one from the request itself, ends in the generic system-unavailable
 // alert, which also clears both fields.
+Progress.Dismiss();
 ExceptionHandler.Handle(e, nameof(SendTempPasswordRequest), 113);
 await HandleAlertMessage(AppStringResources.sys_error, AppStringResources.SYSTEM_UNAVAILABLE);
             }
