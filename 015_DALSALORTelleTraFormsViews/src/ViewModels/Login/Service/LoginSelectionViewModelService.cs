@@ -235,9 +235,9 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.Login.Service
                                 }
                             }
 
-                            // The update is sent for every enrolment with a delivery address,
-                            // including the alerts that were not changed.
-                            var updateResponse = await UpdateDeliveryAlertsRequest(enrolled.EnrollmentNumber, enrolled.DeliveryInstructions.DeliveryAlerts);
+                            // The update is sent for every enrolment with a delivery address and
+                            // delivery instructions, including the alerts that were not changed.
+                            var updateResponse = enrolled.DeliveryInstructions == null ? null : await UpdateDeliveryAlertsRequest(enrolled.EnrollmentNumber, enrolled.DeliveryInstructions.DeliveryAlerts);
                             if (updateResponse != null)
                             {
                                 // Both markers are written only after a non-null response.
