@@ -572,6 +572,7 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.MyChoice.DeliveryOptions
             }
             catch
             {
+                Progress.Dismiss();
                 await DialogService.DisplayAlertAsync("", AppStringResources.SYSTEM_UNAVAILABLE, AppStringResources.ok);
             }
         }
@@ -589,7 +590,7 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.MyChoice.DeliveryOptions
             // nothing beyond the terms check.
             if (_enrollmentResponse.EnrollmentInformation.AcceptedLatestTCIndicator == null)
             {
-                await LoadMyChoiceTermsAsync(new MyChoiceTermsNavigationInfo(_enrollmentNumber, typeof(SelectDestinationPreferencePage)));
+                await LoadMyChoiceTermsAsync(new MyChoiceTermsNavigationInfo(_enrollmentNumber, typeof(AlternateDeliveryPreferencesPage)));
             }
             else if ((ADLButtonVisibility && tapAction.Equals(TapActionEnum.ADLButton)) ||
                 (!ADLButtonVisibility && tapAction.Equals(TapActionEnum.ADL)))
