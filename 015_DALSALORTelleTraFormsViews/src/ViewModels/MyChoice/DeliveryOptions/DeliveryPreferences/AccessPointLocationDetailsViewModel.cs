@@ -328,8 +328,8 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.MyChoice.DeliveryOptions.Deli
             ReportAnalytics("onButtonClick", "11.54.1", null);
             try
             {
-                // Progress is dismissed in finally, but IsBusy is reset only on success, so after
-                // an exception it stays true.
+                // Progress is dismissed and IsBusy is reset in finally, so both are cleared after
+                // an exception too.
                 Progress.Show(null);
                 var data = new Dictionary<string, object>() {
                         { NavigationKeyConstants.ENROLLMENT_NUMBER, EnrollmentNumber },
@@ -409,7 +409,6 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.MyChoice.DeliveryOptions.Deli
                 {
                     await LoadVacationAsync();
                 }
-                IsBusy = false;
             }
             catch (Exception ex)
             {
@@ -417,6 +416,7 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.MyChoice.DeliveryOptions.Deli
             }
             finally
             {
+                IsBusy = false;
                 Progress.Dismiss();
             }
         }
@@ -507,8 +507,8 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.MyChoice.DeliveryOptions.Deli
             {
                 // A parse failure leaves 0, so a bad geocode opens the map at 0,0 without an
                 // error.
-                double.TryParse(AccessPointLocation.Location.Geocode.Latitude, out double latitude);
-                double.TryParse(AccessPointLocation.Location.Geocode.Longitude, out double longitude);
+                double.TryParse(AccessPointLocation.Location.Geocode.Latitude, NumberStyles.Float, CultureInfo.InvariantCulture, out double latitude);
+                double.TryParse(AccessPointLocation.Location.Geocode.Longitude, NumberStyles.Float, CultureInfo.InvariantCulture, out double longitude);
 
                 var location = new Location(latitude, longitude);
                 var options = new MapLaunchOptions { NavigationMode = NavigationMode.Driving };
