@@ -85,73 +85,78 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.MyChoice.DeliveryOptions.Deli
         public override async Task InitAsync(object navigationData = null)
         {
             IsBusy = true;
-            // The fraud string is built before the navigation data is read, so a submit made after
-            // loading always carries a session ID from this screen.
-            await GenerateFraudInfoProviderString();
-
-            if (navigationData != null && navigationData is Dictionary<string, object>)
+            try
             {
-                var data = navigationData as Dictionary<string, object>;
+                // The fraud string is built before the navigation data is read, so a submit made after
+                // loading always carries a session ID from this screen.
+                await GenerateFraudInfoProviderString();
 
-                if (data.ContainsKey("ENROLLMENT_NUMBER"))
+                if (navigationData != null && navigationData is Dictionary<string, object>)
                 {
-                    _enrollmentNumber = (string)data["ENROLLMENT_NUMBER"];
-                }
+                    var data = navigationData as Dictionary<string, object>;
 
-                if (data.ContainsKey("ADL_CHARGE_TYPE"))
-                {
-                    var type = (Type)data["ADL_CHARGE_TYPE"];
-
-                    if (type != null)
+                    if (data.ContainsKey("ENROLLMENT_NUMBER"))
                     {
-                        if (data.ContainsKey("ADL_CHARGE_DATA"))
-                        {
-                            object chargeResponse = data["ADL_CHARGE_DATA"];
+                        _enrollmentNumber = (string)data["ENROLLMENT_NUMBER"];
+                    }
 
-                            // Any charge type other than GetADAChargeResponse is cast as
-                            // GetDeliverAllUAPChargeResponse; a different object under
-                            // ADL_CHARGE_DATA throws InvalidCastException here.
-                            if (type == typeof(GetADAChargeResponse))
+                    if (data.ContainsKey("ADL_CHARGE_TYPE"))
+                    {
+                        var type = (Type)data["ADL_CHARGE_TYPE"];
+
+                        if (type != null)
+                        {
+                            if (data.ContainsKey("ADL_CHARGE_DATA"))
                             {
-                                chargeADAResponse = (GetADAChargeResponse)chargeResponse;
-                                totalCost = chargeADAResponse.ADACharge.Amount;
-                                // An ADA charge always means the three-attempts preference; no
-                                // location data is read for it.
-                                _deliveryOptions = new MCEPackageDeliveryOptionsType()
+                                object chargeResponse = data["ADL_CHARGE_DATA"];
+
+                                // Any charge type other than GetADAChargeResponse is cast as
+                                // GetDeliverAllUAPChargeResponse; a different object under
+                                // ADL_CHARGE_DATA throws InvalidCastException here.
+                                if (type == typeof(GetADAChargeResponse))
                                 {
-                                    DeliveryPreference = PreferencesConstants.DELIVERY_PREFERENCES_3_ATTEMPTS
-                                };
-                            }
-                            else
-                            {
-                                chargeAllUAPResponse = (GetDeliverAllUAPChargeResponse)chargeResponse;
-                                totalCost = chargeAllUAPResponse.DeliverAllUAPCharge.Amount;
-                                // This branch requires LOCATION_INFO in the navigation data,
-                                // because ProcessLocationInformation reads it without checking for
-                                // the key.
-                                ProcessLocationInformation(data);
+                                    chargeADAResponse = (GetADAChargeResponse)chargeResponse;
+                                    totalCost = chargeADAResponse.ADACharge.Amount;
+                                    // An ADA charge always means the three-attempts preference; no
+                                    // location data is read for it.
+                                    _deliveryOptions = new MCEPackageDeliveryOptionsType()
+                                    {
+                                        DeliveryPreference = PreferencesConstants.DELIVERY_PREFERENCES_3_ATTEMPTS
+                                    };
+                                }
+                                else
+                                {
+                                    chargeAllUAPResponse = (GetDeliverAllUAPChargeResponse)chargeResponse;
+                                    totalCost = chargeAllUAPResponse.DeliverAllUAPCharge.Amount;
+                                    // This branch requires LOCATION_INFO in the navigation data,
+                                    // because ProcessLocationInformation reads it without checking for
+                                    // the key.
+                                    ProcessLocationInformation(data);
+                                }
                             }
                         }
                     }
                 }
+
+                Progress.Show(AppStringResources.loading);
+                // This runs even when no ENROLLMENT_NUMBER was passed, in which case _enrollmentNumber
+                // is still null.
+                MCEnrollmentResponseExt response = await _enrollmentService.GetEnrollmentDetailsAsync(_enrollmentNumber, AppValues.SelectedLocale, DeviceInformation.OSType);
+
+                // Without a full enrollment response the payment view stays unset, so BtnEnabled
+                // remains false and the submit command cannot run.
+                if (MyChoiceEnrollmentUtils.IsFullEnrollmentResponse(response))
+                {
+                    var enrollmentResponse = response.MCEnrollmentResponse;
+                    await SetUpProfilePaymentInformationAsync(totalCost, null, enrollmentResponse.EnrollmentInformation.DeliveryAddress.Country, _enrollmentNumber);
+                    SetupPaymentView();
+                }
             }
-
-            Progress.Show(AppStringResources.loading);
-            // This runs even when no ENROLLMENT_NUMBER was passed, in which case _enrollmentNumber
-            // is still null.
-            MCEnrollmentResponseExt response = await _enrollmentService.GetEnrollmentDetailsAsync(_enrollmentNumber, AppValues.SelectedLocale, DeviceInformation.OSType);
-
-            // Without a full enrollment response the payment view stays unset, so BtnEnabled
-            // remains false and the submit command cannot run.
-            if (MyChoiceEnrollmentUtils.IsFullEnrollmentResponse(response))
+            finally
             {
-                var enrollmentResponse = response.MCEnrollmentResponse;
-                await SetUpProfilePaymentInformationAsync(totalCost, null, enrollmentResponse.EnrollmentInformation.DeliveryAddress.Country, _enrollmentNumber);
-                SetupPaymentView();
+                Progress.Dismiss();
+                IsBusy = false;
             }
-
-            Progress.Dismiss();
-            IsBusy = false;
         }
 
         void ProcessLocationInformation(Dictionary<string, object> data)
