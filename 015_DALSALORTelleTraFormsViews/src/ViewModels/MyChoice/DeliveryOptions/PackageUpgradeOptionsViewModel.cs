@@ -618,8 +618,13 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.MyChoice.DeliveryOptions
 
         private void SetupNotifyMe(ref SurePostOrBasicPackageSettingType surePostOrBasicPackageSetting)
         {
-            // Only a setting that already carried a notify section gets the new destination;
-            // otherwise the setting is returned without one.
+            // A setting without a notify section gets an empty one first, so the new destination
+            // is always written.
+            if (surePostOrBasicPackageSetting != null && surePostOrBasicPackageSetting.SurePostOrBasicPackageNotify == null)
+            {
+                surePostOrBasicPackageSetting.SurePostOrBasicPackageNotify = new DeliveryAlertsType();
+            }
+
             if (surePostOrBasicPackageSetting?.SurePostOrBasicPackageNotify != null)
             {
                 surePostOrBasicPackageSetting.SurePostOrBasicPackageNotify.AlertDestinations = new AlertDestinations
