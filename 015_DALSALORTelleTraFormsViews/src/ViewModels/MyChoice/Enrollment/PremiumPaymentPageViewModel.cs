@@ -967,13 +967,17 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.MyChoice.Enrollment
 
         private async Task UpdatePromotionViewPromotionResponseExtNotNullAsync()
         {
-            // On a fault, the code and its displayed copy are both cleared before the service
+            // On a fault while applying, the code and its displayed copy are both cleared before the service
             // error message is shown.
             if (_promotionResponseExt.Fault != null)
             {
                 Services.Progress.Dismiss();
-                PromoCode = string.Empty;
-                PromotionCode = PromoCode;
+                if (!IsPromoCodeCancelled)
+                {
+                    PromoCode = string.Empty;
+                    PromotionCode = PromoCode;
+                }
+                IsPromoCodeCancelled = false;
                 await DialogService.DisplayAlertAsync(string.Empty, await Utilities.Utils.ErrorUtils.GetErrorMessage(
                                                            _promotionResponseExt.Fault.detail?.Errors?.
                                                                                  ErrorDetail,
