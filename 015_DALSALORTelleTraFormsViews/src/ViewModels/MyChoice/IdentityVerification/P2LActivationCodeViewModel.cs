@@ -166,9 +166,9 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.MyChoice.IdentityVerification
         {
             var alert = new P2LAlert();
 
-            // The fault branch assumes detail.Errors is set; the only fault caller has already
-            // checked this.
-            if (response?.Fault != null)
+            // The fault branch runs only when detail.Errors is set; otherwise the alerts are
+            // checked.
+            if (response?.Fault?.detail?.Errors != null)
             {
                 if (response.ContainsError(response.Fault.detail.Errors, "9651091"))
                 {
