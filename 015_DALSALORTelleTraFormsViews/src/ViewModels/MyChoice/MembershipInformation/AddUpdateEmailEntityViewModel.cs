@@ -329,6 +329,7 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.MyChoice.MembershipInformatio
             // This runs after a success and after every handled failure, so the loading indicator
             // is dismissed on all paths.
             Progress.Dismiss();
+            IsBusy = false;
         }
 
         private async Task HandleMYCWSResponse(MYCEnrollmentResponse mYCEnrollmentResponse)
