@@ -493,6 +493,8 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.MyChoice.MembershipInformatio
         }
         private async Task HandleResponseAsync(MCEnrollmentResponseExt response)
         {
+            // Every branch below shows an alert and navigates, so the loading indicator goes first.
+            Progress.Dismiss();
             if (matchingEntityEnum == PCL.Resources.Enumerations.MatchingEntityStateEnum.ADD)
             {
                 // The new entity is found by matching the entered PhoneNumber against the
