@@ -230,9 +230,9 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.MyChoice.MembershipInformatio
                     paypalAccountEntryType = DALSALOR.TelleTra.PCL.Utilities.Utils.PaymentUtils.GetAuthorizedAccountEntryTypeFromAuthorizedAccountList(paymentOptions);
                 }
                 ProfilePaymentInfoType profilePaymentInfoType = null;
-                // If PaymentInfoList is present but PaymentInfo is null, Count throws here rather
-                // than yielding null.
-                if (paymentOptions.paymentListResponse?.PaymentInfoList?.PaymentInfo.Count > 0)
+                // If PaymentInfoList is present but PaymentInfo is null, Count yields null and the
+                // lookup is skipped.
+                if (paymentOptions.paymentListResponse?.PaymentInfoList?.PaymentInfo?.Count > 0)
                 {
                     profilePaymentInfoType = DALSALOR.TelleTra.PCL.Utilities.Utils.PaymentUtils.GetProfilePaymentInfoTypeFromPaymentOptionsList(paymentOptions);
                 }
