@@ -962,7 +962,7 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.MyChoice
                             // The flags are set on a copy of each alert, not on the alert held in
                             // _enrollmentResponse.
                             DeliveryAlertsType alert = item.Clone();
-                            if (alert?.AlertDestinations.AlertDestination?.Count > 0)
+                            if (alert?.AlertDestinations?.AlertDestination?.Count > 0)
                             {
                                 List<EachAlertDestinationType> eachAlertDestinations = alert.AlertDestinations?.AlertDestination?.FindAll(destination => destination.MediaSendTo?.Count > 0 && destination.MediaSendTo.Contains(AppValues.PreviousPushNotificationDeviceToken));
                                 if (eachAlertDestinations?.Count > 0)
@@ -974,7 +974,7 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.MyChoice
                                         // PropertyChanged is raised for UpdateDeliveryALerts here.
                                         updateDeliveryALerts = true;
                                     });
-                                    alerts.Add(item);
+                                    alerts.Add(alert);
                                 }
                             }
                         });
