@@ -496,9 +496,14 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.MyChoice.SettingsCommon
                 }
 
                 _locationsResponse = response?.GetLocationsResponse;
-                // _locations can be null when the response has no list. RetrieveLocationDetails
-                // then throws on _locations.Count.
+                // _locations can be null when the response has no list. The screen then shows the
+                // no-locations message and closes.
                 _locations = response.GetLocationsResponse?.ListOfRetailLocations?.RetailLocation;
+                if (_locations == null)
+                {
+                    await ShowErrorAndCloseAsync(AppStringResources.no_locations_found);
+                    return;
+                }
 
                 await RetrieveLocationDetails();
             }
@@ -535,7 +540,7 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.MyChoice.SettingsCommon
 
                 if (response.Fault != null)
                 {
-                    var errorMessage = await ErrorUtils.GetErrorMessage(response.Fault.detail.Errors.ErrorDetail, PCL.Resources.Enumerations.ErrorArea.MyChoice, false);
+                    var errorMessage = await ErrorUtils.GetErrorMessage(response.Fault.detail?.Errors?.ErrorDetail, PCL.Resources.Enumerations.ErrorArea.MyChoice, false);
                     await OnNotificationCreated(string.Empty, errorMessage, NotificationType.Information);
                     // Only when some details were already loaded and the list is empty is the
                     // screen deactivated. A null list, which means this was the first page, does
