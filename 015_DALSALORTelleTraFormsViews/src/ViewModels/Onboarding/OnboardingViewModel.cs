@@ -163,6 +163,9 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.Onboarding
             catch (Exception ex)
             {
                 Logger.Debug(ex);
+                Progress.Dismiss();
+                await DialogService.DisplayAlertAsync(string.Empty, AppStringResources.SYSTEM_UNAVAILABLE, AppStringResources.ok);
+                await OnDeactivated();
             }
         }
 
