@@ -755,9 +755,7 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.Payment
                 // The endpoint path is filled with "charges", the tracking number and the locale.
                 chargesResponse = await _mcclService.SubmitMyChoiceChargesAsync(myChoiceChargesRequest, mcclHeader, PaymentUtils.CreateMyChoiceChargesEndPointUrl(AppConstants.APP_DOMAIN, @"/deliverychange/v2/{0}/{1}", "charges", TrackForm?.TrackPackage?.TrackingNumber, AppValues.SelectedLocale));
 
-                // The progress indicator is dismissed only on the success path. Every catch branch
-                // returns with it still showing.
-                Progress.Dismiss();
+                // The progress indicator is dismissed in the finally block on every path.
                 return chargesResponse;
             }
             catch (PartialContentExeption ex)
@@ -789,6 +787,10 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.Payment
             catch (Exception ex)
             {
                 ExceptionHandler.Handle(ex, nameof(GetDeliveryChangePaymentResponse));
+            }
+            finally
+            {
+                Progress.Dismiss();
             }
 
             return chargesResponse;
@@ -881,11 +883,16 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.Payment
                 //If not present in App Values, get it from backend
                 //App Vales will also get updated with payment options from backend in case of user being authenicated
                 PaymentOptions paymentOptions = await GetPaymentOptionsFromBackend(countryCode);
-                // The result is cached in AppValues, so later payment screens reuse it instead of
+                // A complete result is cached in AppValues, so later payment screens reuse it instead of
                 // calling the backend again. Invalid authorized accounts are dropped for this
                 // country before caching, so the cache holds only the filtered list. A cached list
                 // is never reloaded here, even if a later call passes a different country code.
-                AppValues.PaymentOptions = PaymentOptions = PaymentUtils.RemoveInvalidDALSALORAuthorizedAccounts(paymentOptions, countryCode);
+                bool isComplete = paymentOptions.aaResponse != null && paymentOptions.paymentListResponse != null;
+                PaymentOptions = PaymentUtils.RemoveInvalidDALSALORAuthorizedAccounts(paymentOptions, countryCode);
+                if (isComplete)
+                {
+                    AppValues.PaymentOptions = PaymentOptions;
+                }
             }
             else
             {
