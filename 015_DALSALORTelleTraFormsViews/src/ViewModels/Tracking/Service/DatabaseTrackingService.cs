@@ -126,9 +126,10 @@ using DALSALOR.TelleTra.Forms.Common.Utils.Tracking;
 
             List<TrackingItem> items = await GetTrackingItemsFromDatabase();
 
+            TrackingItem itemToRemove = null;
             if (items != null)
             {
-                TrackingItem itemToRemove = items.FirstOrDefault(trackItem => trackItem.TrackingNumber == item.TrackingNumber);
+                itemToRemove = items.FirstOrDefault(trackItem => trackItem.TrackingNumber == item.TrackingNumber);
                 if (itemToRemove != null)
                 {
                     // Deleting before saving keeps two rows for one number from building up if the
@@ -139,10 +140,26 @@ using DALSALOR.TelleTra.Forms.Common.Utils.Tracking;
 
             // A result above zero counts as saved; only then is the in-memory list touched, so a
             // failed save leaves list and database as they were.
-            int isSaved = await _database.SaveItemAsync(item);
+            int isSaved;
+            try
+            {
+                isSaved = await _database.SaveItemAsync(item);
+            }
+            catch
+            {
+                if (itemToRemove != null)
+                {
+                    await _database.SaveItemAsync(itemToRemove);
+                }
+                throw;
+            }
             if (isSaved > 0)
             {
                 AddOrUpdateItemToList(item);
+            }
+            else if (itemToRemove != null)
+            {
+                await _database.SaveItemAsync(itemToRemove);
             }
 
             return isSaved > 0;
