@@ -55,9 +55,9 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.Tracking.Service
                     SaveToCache();
                 }
 
-                // Returns true once the number was found locally, even when the server did not
-                // confirm the delete and the item stays in the list.
-                return true;
+                // Returns true only when the server confirmed the delete; otherwise the item
+                // stays in the list and false comes back.
+                return response == "success";
             }
 
             return false; 
