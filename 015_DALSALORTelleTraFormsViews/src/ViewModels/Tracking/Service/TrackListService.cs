@@ -44,17 +44,17 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.Tracking.Service
 
         public void Clear()
         {
-            // Throws if the list was never set, since only AddOrUpdateItemToList creates it
+            // The list may not be set yet, since only AddOrUpdateItemToList creates it
             // lazily.
-            _trackintItemList.Clear();
+            _trackintItemList?.Clear();
             CacheService.Remove(CacheKeyConstants.CACHE_KEY_TRACK_LIST);
         }
 
         protected void SaveToCache()
         {
-            // An empty list is not written, so clearing the list to empty leaves the previous
-            // cached list in place unless Clear removes the key.
-            if (_trackintItemList != null && _trackintItemList.Count() > 0)
+            // A list that was never set is not written; an empty list replaces the previous
+            // cached list.
+            if (_trackintItemList != null)
             {
                 _cacheService.Set<List<TrackingItem>>(CacheKeyConstants.CACHE_KEY_TRACK_LIST, _trackintItemList);
             }
