@@ -745,12 +745,11 @@ namespace DALSALOR.TelleTra.PCL.Resources.Readers
             {
 
                 // Cultures are cached across calls in the order full name, two-letter language,
-                // neutral. The list is rebuilt only when no entry has a culture equal to both the
-                // full name and the two-letter name. For a culture like "de-DE" those two differ,
-                // so the list is rebuilt on every cache miss and earlier loaded documents are
+                // neutral. The list is rebuilt when its first two entries do not match the full
+                // name and the two-letter name of this culture, and earlier loaded documents are
                 // dropped.
-                if (arrayTypeList == null || (arrayTypeList.Count > 0 && !arrayTypeList.Any(p =>
-                     p?.culture == ci?.Name && p?.culture == ci?.TwoLetterISOLanguageName)))
+                if (arrayTypeList == null || (arrayTypeList.Count > 0 &&
+                     (arrayTypeList[0]?.culture != ci?.Name || arrayTypeList[1]?.culture != ci?.TwoLetterISOLanguageName)))
                 {
                     arrayTypeList = new List<ArrayType>();
                     arrayTypeList.Add(new ArrayType(ci?.Name));
