@@ -436,7 +436,7 @@ namespace DALSALOR.TelleTra.PCL.Services.Models.Common
                 if (!this._userEntryFields.Contains(this.OtherFieldData))
                     if (string.IsNullOrEmpty(this.StateProvinceCode) && !string.IsNullOrEmpty(this.Other))
                     {
-                        var state = stateList?.SingleOrDefault(i => i.Value.Contains(this.Other));
+                        var state = stateList?.FirstOrDefault(i => i.Value.Contains(this.Other));
                         this.StateFieldData.Value = new PickerItem()
                         {
                             UniqueID = state.HasValue ? state.Value.Key : null,
@@ -626,6 +626,8 @@ namespace DALSALOR.TelleTra.PCL.Services.Models.Common
             if (e.PropertyName != nameof(PickerItem.UniqueID))
                 return;
             this.OnPropertyChanged(nameof(this.CountryCode));
+            this._reloadUserEntries = true;
+            this.OnPropertyChanged(nameof(this.UserEntryFields));
         }
 
         private void CountryChanged(object sender, PropertyChangedEventArgs e)
