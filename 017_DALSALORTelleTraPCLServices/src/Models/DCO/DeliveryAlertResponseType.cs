@@ -150,7 +150,7 @@ namespace DALSALOR.TelleTra.PCL.Services.Models.DCO
             List<AlertDestinationObject> alertObjects = new List<AlertDestinationObject>();
 
             // generate list of strings for Email addresses and name to send text
-            foreach (var alert in DeliveryAlertsType)
+            foreach (var alert in DeliveryAlertsType ?? new List<DeliveryAlertsType>())
             {
                 // Alerts with a null MediaType are skipped.
                 if (alert?.MediaType != null)
