@@ -34,11 +34,11 @@ namespace DALSALOR.TelleTra.PCL.Services.Models.DCO
 
         /// <summary>
         /// The element is named SelectableItemsType and the JSON converter is typed for
-        /// ChargeInformationType, while the list holds SelectableItemsType. Changing either
+        /// SelectableItemsType, matching the list. Changing either
         /// attribute affects how this member serializes.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute("SelectableItemsType")]
-        [JsonConverter(typeof(JsonWebServiceResponseConvert<ChargeInformationType>))]
+        [JsonConverter(typeof(JsonWebServiceResponseConvert<SelectableItemsType>))]
         public List<SelectableItemsType> RTSOptions
         {
             get
