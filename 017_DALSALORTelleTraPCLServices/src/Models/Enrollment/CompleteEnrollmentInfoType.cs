@@ -409,11 +409,13 @@ namespace DALSALOR.TelleTra.PCL.Services.Models.Enrollment
                 // The value is stored first, then the flag is set.
                 this.acceptedLatestTCIndicatorField = value;
 
-                // The flag becomes true whenever this setter runs, whatever the value, including
-                // null or a negative indicator; only the constructor sets it back to false. A
-                // serializer that writes this property after constructing the object therefore
-                // leaves the flag true.
-                LocalStore.AppValues.HAS_ACCEPTED_MYCHOICE_TERMS = true;
+                // Null or a negative indicator sets the flag to false. Any other value sets it to
+                // true, the empty one too: MCHandler writes "" for terms already accepted, and the
+                // screens treat every non-null indicator as accepted.
+                LocalStore.AppValues.HAS_ACCEPTED_MYCHOICE_TERMS = value != null
+                    && !(string.Equals(value.Trim(), "N", System.StringComparison.OrdinalIgnoreCase)
+                        || string.Equals(value.Trim(), "false", System.StringComparison.OrdinalIgnoreCase)
+                        || value.Trim() == "0");
             }
         }
 
