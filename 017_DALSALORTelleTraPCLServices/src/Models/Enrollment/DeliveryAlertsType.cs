@@ -112,7 +112,7 @@ namespace DALSALOR.TelleTra.PCL.Services.Models.Enrollment
         public EachAlertDestinationType GetAlertDestinationByMediaType(string mediaType, string pushToken)
         {
             EachAlertDestinationType ret = null;
-            foreach (var alt in this.AlertDestinations.AlertDestination)
+            foreach (var alt in this.AlertDestinations?.AlertDestination ?? new List<EachAlertDestinationType>())
             {
                 if (alt != null)
                 {
