@@ -18,7 +18,7 @@ namespace DALSALOR.TelleTra.PCL.Services.Models.Enrollment
         /// Each suggestion is an Address child element, and JSON may give either one object or an
         /// array.
         /// </summary>
-        [XmlArrayItem("Address", IsNullable = false)]
+        [XmlElement("Address", IsNullable = false)]
         [JsonConverter(typeof(JsonWebServiceResponseConvert<MCEProfileAddressType>))]
         public List<MCEProfileAddressType> Address
         {
