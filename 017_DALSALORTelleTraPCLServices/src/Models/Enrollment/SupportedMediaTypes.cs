@@ -13,7 +13,7 @@ namespace DALSALOR.TelleTra.PCL.Services.Models.Enrollment
         /// <summary>
         /// Null entries are left out of the XML rather than written as nil elements.
         /// </summary>
-        [XmlArrayItem("MediaType", IsNullable = false)]
+        [XmlElement("MediaType", IsNullable = false)]
         public List<string> MediaType
         {
             get
