@@ -69,7 +69,7 @@ namespace DALSALOR.TelleTra.PCL.Services.Models.Enrollment
 		/// <summary>
 		/// Serialized as a nested element whose inner list supplies the MediaType items.
 		/// </summary>
-		[XmlArrayItem("MediaType", IsNullable = false)]
+		[XmlElement]
 		public SupportedMediaTypes SupportedMediaTypes {
 			get {
 				return this.supportedMediaTypesField;
