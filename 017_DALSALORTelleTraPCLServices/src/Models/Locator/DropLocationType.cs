@@ -1044,9 +1044,9 @@ namespace DALSALOR.TelleTra.PCL.Services.Models.Locator
                     // so index 0 matches Day "1".
                     int dayIndex = DateTimeFormatter.GetIntForCurrentDay();
 
-                    // Single throws when several entries have type "10". ShouldShowHours only
-                    // guarantees that at least one exists.
-                    var standardHoursType = OperatingHours.StandardHours.Single(x => x.HoursType.Equals("10"));
+                    // The first type "10" entry with at least one day is used, the same entry
+                    // ShouldShowHours finds.
+                    var standardHoursType = OperatingHours.StandardHours.First(x => x.HoursType.Equals("10") && x.DayOfWeek?.Count > 0);
 
                     DayOfWeekType dayOfWeek = null;
                     // This is a size check only. Single below still throws if no entry, or more
@@ -1227,7 +1227,7 @@ namespace DALSALOR.TelleTra.PCL.Services.Models.Locator
                         {
                             if (!dict[strKey].Trim().Equals("Closed"))
                             {
-                                String[] tempDay = strKey.ToString().Split('-');
+                                String[] tempDay = strKey.ToString().ToLower().Split('-');
 
                                 // The strict comparisons cover only the days inside a range. The
                                 // two end days were already caught by the name test above. With a
@@ -1256,8 +1256,17 @@ namespace DALSALOR.TelleTra.PCL.Services.Models.Locator
                             }
                             else
                             {
-                                dayResult = dict[strKey];
-                                break;
+                                // A closed range applies only to the days inside it; its end days
+                                // were already matched by name above.
+                                String[] tempDay = strKey.ToString().ToLower().Split('-');
+                                int startDay = DateTimeFormatter.getIntForDay(tempDay[0]);
+                                int endDay = DateTimeFormatter.getIntForDay(tempDay[1]);
+                                if ((endDay > startDay && day > startDay && day < endDay) ||
+                                    (endDay <= startDay && ((day > startDay && day <= 7) || (day < endDay && day >= 1))))
+                                {
+                                    dayResult = dict[strKey];
+                                    break;
+                                }
                             }
                         }
 
