@@ -114,7 +114,6 @@ namespace DALSALOR.TelleTra.PCL.Services.Models.Locator
         }
 
         [XmlElement(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [DefaultValue("true")]
         public string AllowAllConfidenceLevels
         {
             get{return this.allowAllConfidenceLevelsField;}
