@@ -31,8 +31,9 @@ namespace DALSALOR.TelleTra.PCL.Services.Models.MNM
 
         /// <summary>
         /// The property is named SmsStatus while its type holds a field called SMSStatus; XML binds
-        /// the element by the property name.
+        /// the element by the name SMSStatus given in its attribute.
         /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute("SMSStatus")]
         public SMSStatusType SmsStatus
         {
             get
