@@ -47,9 +47,9 @@ namespace DALSALOR.TelleTra.PCL.Services.Utilities
                     value += formats;
                 }
 
-                // An unknown country or an empty element falls back to the US entry, and if the US
-                // value is also blank it recurses again with "US" on each call.
-                if (string.IsNullOrWhiteSpace(value))
+                // An unknown country or an empty element falls back to the US entry; a blank US
+                // value is returned as it is.
+                if (string.IsNullOrWhiteSpace(value) && countryCode != "US")
                 {
                     value = getCountryFormatElement("US", element);
                 }
@@ -74,15 +74,14 @@ namespace DALSALOR.TelleTra.PCL.Services.Utilities
         /// <returns>based on the element passed</returns>
         public static IEnumerable<XElement> getCountryFormatElementStartsWith(string countryCode, string element)
         {
-            // The query is deferred, so the XML is read only when the result is enumerated, and a
-            // load failure surfaces at that point rather than here.
+            // The query is enumerated here to check for matches, so a failure in it surfaces at
+            // this point.
             IEnumerable<XElement> lstCountryInfoList = XDocument
                  .Load(Assembly.Load(new AssemblyName("DALSALOR.TelleTra.PCL.Resources")).GetManifestResourceStream(AppConstants.COUNTRY_INFO_XML_RESOURCE)).Descendants("item")
                  .Where(item => item.Attribute("code").Value == countryCode)
                  .Descendants().Where(x => x.Name.LocalName.StartsWith(element));
-            // A LINQ Where never yields null, so an unknown country returns an empty sequence
-            // instead of reaching the US fallback.
-            if (lstCountryInfoList == null)
+            // An unknown country or no matching element falls back to the US entry.
+            if (!lstCountryInfoList.Any() && countryCode != "US")
             {
                 lstCountryInfoList = getCountryFormatElementStartsWith("US", element);
             }
