@@ -3,8 +3,7 @@ using System;
 namespace DALSALOR.TelleTra.PCL.Services.Utilities
 {
     /// <summary>
-    /// AllowOverflow is 3, the bits of AllowUnderflow and AllowUnderflowAndAddSpacing combined, so
-    /// those two together read as AllowOverflow.
+    /// AllowOverflow is 4, a bit of its own, distinct from AllowUnderflow and AllowUnderflowAndAddSpacing.
     /// </summary>
     [Flags]
     public enum MaskingOptions
@@ -19,7 +18,7 @@ namespace DALSALOR.TelleTra.PCL.Services.Utilities
         AllowUnderflowAndAddSpacing = 2,
 
         /// <summary>The allow overflow.</summary>
-        AllowOverflow = 3,
+        AllowOverflow = 4,
 
     }
 }
