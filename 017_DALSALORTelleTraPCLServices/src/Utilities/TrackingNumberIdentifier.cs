@@ -89,8 +89,8 @@ namespace DALSALOR.TelleTra.PCL.Services.Utilities
                         result = TrackingNumberValidationResponse.TRACK_NUM_TYPE_FGV;
                     }
                     break;
-                // An 18-character number that is neither 1Z nor any MI type becomes FGV even if it
-                // starts with 1Z or 3Z, because FGV is assigned here without CheckIsFGVNumber.
+                // An 18-character number that is neither 1Z nor any MI type becomes FGV unless it
+                // starts with 1Z or 3Z.
                 case (int)TrackingNumberLength.ONEZ_MI_LENGTH:
                     if (CheckIs1ZNumber(trackingNumber))
                     {
@@ -99,7 +99,7 @@ namespace DALSALOR.TelleTra.PCL.Services.Utilities
                     else
                     {
                         result = CheckIsMINumber(trackingNumber);
-                        if (result.Equals(TrackingNumberValidationResponse.TRACK_NUM_TYPE_INVALID))
+                        if (result.Equals(TrackingNumberValidationResponse.TRACK_NUM_TYPE_INVALID) && CheckIsFGVNumber(trackingNumber))
                             result = TrackingNumberValidationResponse.TRACK_NUM_TYPE_FGV;
                     }
                     break;
