@@ -143,9 +143,13 @@ namespace DALSALOR.TelleTra.PCL.Services.Utilities
 
         public static string GetQueueID(string html)
         {
-            // Needs the online-button text to be present and at least 16 characters after it; the
-            // queue ID is taken as the 15 characters after the first one.
+            // Returns an empty string if the online-button text is absent; otherwise needs at least
+            // 16 characters after it; the queue ID is taken as the 15 characters after the first one.
             int buttonStartIndex = html.IndexOf(AppConstants.VA_LIVEAGENT_BUTTON_ONLINE);
+            if(buttonStartIndex == -1)
+            {
+                return "";
+            }
             int buttonEndIndex = html.IndexOf("\" href=", buttonStartIndex);
             if(buttonEndIndex == -1)
             {
