@@ -1030,10 +1030,10 @@ namespace DALSALOR.TelleTra.PCL.Utilities.Extensions
             // A feature counts as eligible when CREATE is ELIGIBLE or MODIFY is ELIGIBLE. It also
             // counts when CREATE is NOT_ELIGIBLE for exactly one reason whose Source is "AU", so a
             // single "AU" reason still lists the option. Two reasons, even both "AU", do not.
-            // createValue must not be null, because EligibilityValue is read before any check.
-            if (createValue.EligibilityValue == "ELIGIBLE" || 
+            // A null createValue leaves the result to modifyValue alone.
+            if (createValue?.EligibilityValue == "ELIGIBLE" || 
                 modifyValue == "ELIGIBLE" ||
-                (createValue.EligibilityValue == "NOT_ELIGIBLE" && 
+                (createValue?.EligibilityValue == "NOT_ELIGIBLE" && 
                 createValue.IneligibleReasonCodes != null && createValue.IneligibleReasonCodes.Count == 1 && 
                 createValue.IneligibleReasonCodes[0].Source.Equals("AU")))
             {
@@ -1297,7 +1297,7 @@ namespace DALSALOR.TelleTra.PCL.Utilities.Extensions
             {
                 // For shipment type "02" the status comes from the shipment itself, because those
                 // shipments are read from shipment-level fields rather than from packages.
-                return shipment.CurrentStatus?.ToStatusCode();
+                return shipment.CurrentStatus.ToStatusCode();
             }
             else if (shipment?.Package != null)
             {
@@ -2164,31 +2164,31 @@ namespace DALSALOR.TelleTra.PCL.Utilities.Extensions
                                     accessPointInfo.APAddress.AddressLine = new List<string>();
                                 }
                                 accessPointInfo.APAddress.AddressLine.Add(item.Address.AddressLine[1]);
-                                reformattedAddress.AppendFormat(DALSALOR.TelleTra.PCL.Resources.Constants.AppConstants.NEWLINE, item.Address.AddressLine[1]);
+                                reformattedAddress.AppendFormat(DALSALOR.TelleTra.PCL.Resources.Constants.AppConstants.NEWLINE + "{0}", item.Address.AddressLine[1]);
                             }
                             if (item.Address?.AddressLine?.Count > 2 && !string.IsNullOrEmpty(item.Address.AddressLine[2]))
                             {
-                                reformattedAddress.AppendFormat(DALSALOR.TelleTra.PCL.Resources.Constants.AppConstants.NEWLINE, item.Address.AddressLine[2]);
+                                reformattedAddress.AppendFormat(DALSALOR.TelleTra.PCL.Resources.Constants.AppConstants.NEWLINE + "{0}", item.Address.AddressLine[2]);
                                 accessPointInfo.APAddress.AddressLine.Add(item.Address.AddressLine[2]);
                             }
                             if (!string.IsNullOrEmpty(item.Address?.City))
                             {
-                                reformattedAddress.AppendFormat(DALSALOR.TelleTra.PCL.Resources.Constants.AppConstants.NEWLINE, item.Address.City);
+                                reformattedAddress.AppendFormat(DALSALOR.TelleTra.PCL.Resources.Constants.AppConstants.NEWLINE + "{0}", item.Address.City);
                                 accessPointInfo.APAddress.City = item.Address.City;
                             }
                             if (!string.IsNullOrEmpty(item.Address?.StateProvinceCode))
                             {
-                                reformattedAddress.AppendFormat(" ", item.Address.StateProvinceCode);
+                                reformattedAddress.AppendFormat(" {0}", item.Address.StateProvinceCode);
                                 accessPointInfo.APAddress.StateOrProvince = item.Address.StateProvinceCode;
                             }
                             if (!string.IsNullOrEmpty(item.Address?.PostalCode))
                             {
-                                reformattedAddress.AppendFormat(" ", item.Address.PostalCode);
+                                reformattedAddress.AppendFormat(" {0}", item.Address.PostalCode);
                                 accessPointInfo.APAddress.PostalCode = item.Address.PostalCode;
                             }
                             if (!string.IsNullOrEmpty(item?.Address?.CountryCode))
                             {
-                                reformattedAddress.AppendFormat(" ", item.Address.CountryCode);
+                                reformattedAddress.AppendFormat(" {0}", item.Address.CountryCode);
                                 accessPointInfo.APCountryCode = item.Address.CountryCode;
                                 accessPointInfo.APAddress.CountryCode = item.Address.CountryCode;
                             }
@@ -2435,7 +2435,7 @@ namespace DALSALOR.TelleTra.PCL.Utilities.Extensions
 
             if (IsFreight(shipment))
             {
-                if (shipment.DeliveryDetail.Count > 0)
+                if (shipment.DeliveryDetail?.Count > 0)
                 {
                     deliveryDetail = GetDeliveryDetail(shipment.DeliveryDetail);
                 }
