@@ -38,9 +38,12 @@ namespace DALSALOR.TelleTra.PCL.Utilities.Handlers
                 {
                     var contactListResponse = await ServiceContainer.Resolve<IContacts>().GetContactsAsync<ContactDalsalorPhoneList>();
                     fraudPhoneNumber = contactListResponse?.FraudPhoneNumber;
-                    // A null number from a failed or empty lookup is also cached, so it is
-                    // returned until the entry expires.
-                    CacheService.Set(CacheKeyConstants.FraudNumberKey(LocalStore.AppValues.SelectedLocale.Country), fraudPhoneNumber, TimeSpan.FromDays(10));
+                    // A null or empty number from a failed or empty lookup is not cached, so the
+                    // lookup is tried again on the next call.
+                    if (!string.IsNullOrEmpty(fraudPhoneNumber))
+                    {
+                        CacheService.Set(CacheKeyConstants.FraudNumberKey(LocalStore.AppValues.SelectedLocale.Country), fraudPhoneNumber, TimeSpan.FromDays(10));
+                    }
                 }
             }
             catch (Exception exception)
