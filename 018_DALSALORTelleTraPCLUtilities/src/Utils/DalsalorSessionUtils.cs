@@ -327,8 +327,8 @@ namespace DALSALOR.TelleTra.PCL.Utilities.Utils
 
             try
             {
-                // If SetData throws, Dismiss is skipped because it is not in a finally block, and
-                // the indicator stays shown.
+                // If SetData throws, Dismiss is called from the catch block so the indicator is
+                // not left shown.
                 Progress.Show(AppStringResources.please_wait);
 
                 var setDataResp = await DalsalorSessionHandler.SetData(sessionKey, dataString);
@@ -344,6 +344,7 @@ namespace DALSALOR.TelleTra.PCL.Utilities.Utils
             }
             catch (Exception e)
             {
+                Progress.Dismiss();
                 Logger.Debug("Couldn't update DALSALOR Session - " + e.Message);
                 Logger.Debug("Session Key: " + sessionKey);
             }
