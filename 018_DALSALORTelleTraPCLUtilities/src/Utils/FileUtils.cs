@@ -19,10 +19,12 @@ namespace DALSALOR.TelleTra.PCL.Utilities.Utils
         {
             try
             {
-                // A new HttpClient is created for each call and never disposed.
-                HttpClient client = new HttpClient();
-                var result = await client.GetAsync(url);
-                return (result.StatusCode == HttpStatusCode.OK);
+                // A new HttpClient is created for each call and disposed when the call ends.
+                using (HttpClient client = new HttpClient())
+                using (var result = await client.GetAsync(url))
+                {
+                    return (result.StatusCode == HttpStatusCode.OK);
+                }
             }
             catch(Exception ex)
             {
