@@ -50,17 +50,16 @@ namespace DALSALOR.TelleTra.PCL.Utilities.Utils.LoginUtils
                 }
                 else
                 {
-                    // Unlike the other two checks, this path has no null-conditionals, so a
-                    // response without error but missing any nested part throws
-                    // NullReferenceException.
-                    if (wsResponse.LinkToSocialIdentityAndLoginResponse.LoginResponse.ResponseCode.Code == "37")
+                    // Like the other two checks, this path uses null-conditionals, so a
+                    // response without error but missing any nested part is not enrolled.
+                    if (wsResponse.LinkToSocialIdentityAndLoginResponse?.LoginResponse?.ResponseCode?.Code == "37")
                     {
                         enrolled = true;
                     }
 
-                    if (wsResponse.LinkToSocialIdentityAndLoginResponse.Response.SubResponseStatus != null)
+                    if (wsResponse.LinkToSocialIdentityAndLoginResponse?.Response?.SubResponseStatus != null)
                     {
-                        var acceleratedCode = wsResponse.LinkToSocialIdentityAndLoginResponse.Response.SubResponseStatus.Find(x => x.Code == "37");
+                        var acceleratedCode = wsResponse.LinkToSocialIdentityAndLoginResponse.Response.SubResponseStatus.Find(x => x?.Code == "37");
 
                         // When a SubResponseStatus list exists it overrides the top-level check
                         // above, so code 37 on LoginResponse alone is discarded if the list lacks
