@@ -310,18 +310,20 @@ namespace DALSALOR.TelleTra.PCL.Utilities.Utils
                                     }
                                 }
                             }
-                            // This runs whenever the delivery address is present, even when
-                            // DeliveryInstructions is null. In that case reading DeliveryAlerts
-                            // throws and the outer catch ends the whole loop.
-                            var updateDeliveryAlertsResponse = await MCHandler.UpdateDeliveryAlertsRequest(enrollmentInfo.EnrollmentNumber,
-                                enrollmentInfo.DeliveryInstructions.DeliveryAlerts);
-                            if (updateDeliveryAlertsResponse != null)
+                            // This runs only when the delivery address and DeliveryInstructions
+                            // are both present.
+                            if (enrollmentInfo.DeliveryInstructions != null)
                             {
-                                // These flags are set after the first update that returns a
-                                // response. A set PUSH_NOTIFICATION stops HandlePushNotification
-                                // from running again.
-                                Preferences.SetString("PUSH_NOTIFICATION", "RegisteredPush");
-                                Preferences.SetString("PUSH_DUPLICATE_REMOVED", "RemovedDuplicates");
+                                var updateDeliveryAlertsResponse = await MCHandler.UpdateDeliveryAlertsRequest(enrollmentInfo.EnrollmentNumber,
+                                    enrollmentInfo.DeliveryInstructions.DeliveryAlerts);
+                                if (updateDeliveryAlertsResponse != null && updateDeliveryAlertsResponse.Fault == null)
+                                {
+                                    // These flags are set after the first update that returns a
+                                    // fault-free response. A set PUSH_NOTIFICATION stops
+                                    // HandlePushNotification from running again.
+                                    Preferences.SetString("PUSH_NOTIFICATION", "RegisteredPush");
+                                    Preferences.SetString("PUSH_DUPLICATE_REMOVED", "RemovedDuplicates");
+                                }
                             }
                         }
                         // At most five active ("01") enrollments are processed per run. The
