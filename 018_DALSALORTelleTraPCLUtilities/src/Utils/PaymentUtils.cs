@@ -855,8 +855,8 @@ namespace DALSALOR.TelleTra.PCL.Utilities.Utils
 
             if (withTwoDecimalPlaces.EndsWith("00", StringComparison.Ordinal))
             {
-                // The cast to int truncates toward zero. -3.0 gives "-3".
-                return ((int)myNumber).ToString();
+                // The value is rounded to the nearest whole number. -3.0 gives "-3".
+                return ((int)Math.Round(myNumber)).ToString();
             }
 
             return withTwoDecimalPlaces;
