@@ -657,8 +657,8 @@ namespace DALSALOR.TelleTra.PCL.Utilities.Utils
         #region  myChoice eligibility helper
         public static Boolean GetMyChoiceDCOEligibile(MyChoiceResponse mc)
         {
-            // Unlike the WithAuth variant, this throws when MyChoiceEligibility is null.
-            return mc.MyChoiceEligibility.GetDCOEligibility();
+            // Like the WithAuth variant, a null MyChoiceEligibility gives false.
+            return (mc.MyChoiceEligibility != null) && mc.MyChoiceEligibility.GetDCOEligibility();
         }
 
         public static Boolean GetMyChoiceDCOEligibileWithAuth(MyChoiceResponse mc)
@@ -673,9 +673,9 @@ namespace DALSALOR.TelleTra.PCL.Utilities.Utils
         /// <returns></returns>
         public static Boolean GetSurepostEligibileWithAuth(MyChoiceResponse mc, string action)
         {
-            // The "UGD" check runs whenever the first test fails, which includes a null
-            // MyChoiceEligibility; in that case this line throws.
-            return mc != null && (IsSurePostDCOEligible(action, mc)
+            // The "UGD" check runs whenever the first test fails; a null MyChoiceEligibility
+            // gives false.
+            return mc != null && mc.MyChoiceEligibility != null && (IsSurePostDCOEligible(action, mc)
                                   || mc.MyChoiceEligibility.getActionEligibleForFeaturesWithAuth(action, new string[] { "UGD" }));
         }
 
@@ -784,10 +784,15 @@ namespace DALSALOR.TelleTra.PCL.Utilities.Utils
             var task = new Task(() => { });
             MainThread.Invoke(async () =>
             {
-                // If f throws, task.Start is never reached and the returned task never completes,
-                // so awaiting it hangs.
-                await f().ConfigureAwait(false);
-                task.Start();
+                // task.Start runs even if f throws, so the returned task always completes.
+                try
+                {
+                    await f().ConfigureAwait(false);
+                }
+                finally
+                {
+                    task.Start();
+                }
             });
             return task;
         }
