@@ -23,11 +23,11 @@ namespace DALSALOR.TelleTra.PCL.Utilities.Utils
                 {
                     foreach (string str in stringSeparators)
                     {
-                        // A pair with no '=' still matches a known key but then has no resp[1], so
-                        // a bare key such as "didCancel" throws IndexOutOfRangeException.
+                        // A pair with no '=' has no resp[1], so a bare key such as "didCancel"
+                        // matches no case and leaves its flag at the default.
                         var resp = str?.Split(new[] { '=' });
 
-                        switch (resp?[0])
+                        switch (resp?.Length > 1 ? resp[0] : null)
                         {
                             case "didCompleteRegistration":
                                 // Only the exact value "1" counts as true; "true", "01" or an
