@@ -181,17 +181,17 @@ namespace DALSALOR.WIFI.Communication
                     // Q1指令解析
                     case CommandType.Q1:
                         // 輸入電壓 5
-                        Response.Q1.InputVoltage = Convert.ToDouble(strReceiver.Substring(0, 5)).ToString();
+                        Response.Q1.InputVoltage = Convert.ToDouble(strReceiver.Substring(0, 5), CultureInfo.InvariantCulture).ToString();
                         // 輸入故障電壓 5
-                        Response.Q1.InputFaultVoltage = Convert.ToDouble(strReceiver.Substring(6, 5)).ToString();
+                        Response.Q1.InputFaultVoltage = Convert.ToDouble(strReceiver.Substring(6, 5), CultureInfo.InvariantCulture).ToString();
                         // 輸出電壓 5
-                        Response.Q1.OutputVoltage = Convert.ToDouble(strReceiver.Substring(12, 5)).ToString();
+                        Response.Q1.OutputVoltage = Convert.ToDouble(strReceiver.Substring(12, 5), CultureInfo.InvariantCulture).ToString();
                         // 輸出負載 3 (百分比，用convert轉數字正規化)
                         Response.Q1.OutputLoadPercentage = Convert.ToInt32(strReceiver.Substring(18, 3)).ToString();
                         // 輸入頻率 4
-                        Response.Q1.InputFrequency = Convert.ToDouble(strReceiver.Substring(22, 4)).ToString();
+                        Response.Q1.InputFrequency = Convert.ToDouble(strReceiver.Substring(22, 4), CultureInfo.InvariantCulture).ToString();
                         // 溫度 4
-                        Response.Q1.Temperature = Convert.ToDouble(strReceiver.Substring(32, 4)).ToString();
+                        Response.Q1.Temperature = Convert.ToDouble(strReceiver.Substring(32, 4), CultureInfo.InvariantCulture).ToString();
 
                         // Meter清單初始化
                         Response.Q1.ListMeter.Clear();
@@ -207,11 +207,9 @@ namespace DALSALOR.WIFI.Communication
                             // without bit 4 yields Bypass.
                             if (parseStatus[4] == '1')
                             {
-                                // These parse the strings just stored above; Convert.ToInt32 on a
-                                // string with a decimal part throws, which ends the parse through
-                                // the catch.
-                                int parseIV = Convert.ToInt32(Response.Q1.InputVoltage);
-                                int parseOV = Convert.ToInt32(Response.Q1.OutputVoltage);
+                                // These parse the strings just stored above as decimal numbers.
+                                double parseIV = Convert.ToDouble(Response.Q1.InputVoltage);
+                                double parseOV = Convert.ToDouble(Response.Q1.OutputVoltage);
                                 if (parseIV < parseOV)
                                 {
                                     Response.Q1.ListMeter.Add(new Q1DalsalorMeter() { Meter = "Boost Activity" });
@@ -229,7 +227,7 @@ namespace DALSALOR.WIFI.Communication
                         if (parseStatus[3] == '1') Response.Q1.ListMeter.Add(new Q1DalsalorMeter() { Meter = "Battery Abnormal" });
 
                         // 電池剩餘容量計算
-                        double BatteryLabel = Convert.ToDouble(strReceiver.Substring(27, 4));
+                        double BatteryLabel = Convert.ToDouble(strReceiver.Substring(27, 4), CultureInfo.InvariantCulture);
                         BatteryCapacity battery = new BatteryCapacity();
                         if (parseStatus[4] == '1') // Off line
                         {
@@ -308,13 +306,13 @@ namespace DALSALOR.WIFI.Communication
                     // F指令解析
                     case CommandType.F:
                         // 額定輸出電壓 5
-                        Response.IF.OutputRatingVoltage = Convert.ToDouble(strReceiver.Substring(0, 5)).ToString();
+                        Response.IF.OutputRatingVoltage = Convert.ToDouble(strReceiver.Substring(0, 5), CultureInfo.InvariantCulture).ToString();
                         // 額定輸出電流 3
                         Response.IF.OutputRatingCurrent = Convert.ToInt32(strReceiver.Substring(6, 3)).ToString();
                         // 電池電壓 4
-                        Response.IF.BatteryVoltage = Convert.ToDouble(strReceiver.Substring(10, 4)).ToString();
+                        Response.IF.BatteryVoltage = Convert.ToDouble(strReceiver.Substring(10, 4), CultureInfo.InvariantCulture).ToString();
                         // 額定輸出頻率 4
-                        Response.IF.OutputRatingFrequency = Convert.ToDouble(strReceiver.Substring(16, 4)).ToString();
+                        Response.IF.OutputRatingFrequency = Convert.ToDouble(strReceiver.Substring(16, 4), CultureInfo.InvariantCulture).ToString();
                         break;
                 }
                 return true;
@@ -512,7 +510,7 @@ namespace DALSALOR.WIFI.Communication
                     {
                         // For time below 1, the text form starts with "0", and removing the first
                         // character leaves ".2" for 0.2, giving the bytes S . 2 CR.
-                        temp = time.ToString().Remove(0, 1);
+                        temp = time.ToString(CultureInfo.InvariantCulture).Remove(0, 1);
                         snChars = temp.ToCharArray();
                         arryShutdown[0] = Convert.ToByte('S');
                         // Exactly two characters are taken, so a value such as 0.25 sends only
@@ -571,7 +569,7 @@ namespace DALSALOR.WIFI.Communication
                     arryShutdown = new byte[9];
                     // The shutdown part always takes the below-one-minute form, so times[0] is
                     // expected to be under 1 (0.2 becomes ".2").
-                    temp = times[0].ToString().Remove(0, 1);
+                    temp = times[0].ToString(CultureInfo.InvariantCulture).Remove(0, 1);
                     snChars = temp.ToCharArray();
                     arryShutdown[0] = Convert.ToByte('S');
                     arryShutdown[1] = Convert.ToByte(snChars[0]);
@@ -656,9 +654,9 @@ namespace DALSALOR.WIFI.Communication
                 System.Globalization.CultureInfo ci = System.Globalization.CultureInfo.CreateSpecificCulture(language);
                 if (value != null)
                                {
-                    // double.Parse uses the current culture, so in a locale whose decimal mark is
-                    // a comma, the "." inserted above may be read differently.
-                    result = double.Parse(value).ToString("G", ci);
+                    // double.Parse uses the invariant culture, so the "." inserted above is read
+                    // as the decimal mark.
+                    result = double.Parse(value, CultureInfo.InvariantCulture).ToString("G", ci);
                 }
                 else result = null;
                 str = null;
