@@ -48,7 +48,7 @@ namespace DALSALOR.WIFI.Views
                 Convert.ToSingle(entry1.Text),
                 Convert.ToInt32(entry2.Text)
             };
-            times?.SetResult(temp);
+            times?.TrySetResult(temp);
         }
 
         void Cancel_Clicked(Object sender, EventArgs e)
