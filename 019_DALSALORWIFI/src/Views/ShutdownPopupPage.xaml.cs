@@ -46,7 +46,7 @@ namespace DALSALOR.WIFI.Views
 
             System.Console.WriteLine(String.Format("{0} SPP OK_Clicked entry1.text={1}", DateTime.Now, Convert.ToSingle(entry1.Text))); 
             // The text was already clamped to 0.2..entryMax by Entry1_Changed.
-            time?.SetResult(Convert.ToSingle(entry1.Text));      
+            time?.TrySetResult(Convert.ToSingle(entry1.Text));      
         }
         void Cancel_Clicked(object sender, EventArgs e)
         {
