@@ -32,7 +32,7 @@ namespace DALSALOR.WIFI.Droid
             // is dropped.
             CreateNotificationChannel();
 
-            var body = message.GetNotification().Body;
+            var body = message.GetNotification()?.Body;
 
             SendNotification(message, message.Data);
         }
@@ -49,21 +49,21 @@ namespace DALSALOR.WIFI.Droid
                 {
                     intent.PutExtra(key, data[key]);
                 }
-                messageNo++;
+                messageNo = RandomGenerator();
                 // Using messageNo as the request code gives each alert its own PendingIntent, so
                 // the extras of a newer alert do not overwrite those of an older one that is still
                 // shown.
                 var pendingIntent = PendingIntent.GetActivity(this, messageNo, intent, PendingIntentFlags.OneShot);
                 var notificationBuilder = new NotificationCompat.Builder(this, ChannelId)
                     .SetSmallIcon(Resource.Mipmap.icon)
-                    .SetContentTitle(message.GetNotification().Title)
-                    .SetContentText(message.GetNotification().Body)
+                    .SetContentTitle(message.GetNotification()?.Title)
+                    .SetContentText(message.GetNotification()?.Body)
                     .SetAutoCancel(true)
                     .SetContentIntent(pendingIntent);
                 var notificationManager = NotificationManagerCompat.From(this);
                 // The same messageNo is used as the notification id, so each alert gets its own
-                // entry instead of replacing the previous one. The counter is per service
-                // instance, so ids can repeat after the service is recreated.
+                // entry instead of replacing the previous one. The value is random, so ids do not
+                // restart when the service is recreated.
                 notificationManager.Notify(messageNo, notificationBuilder.Build());
         }
 
