@@ -47,6 +47,14 @@ namespace Com.Calnodex.Sdk.Intercept.Custom {
 			// limited per JNI frame.
 			JNIEnv.DeleteLocalRef (lref);
 		}
+
+		protected override void Dispose (bool disposing)
+		{
+			if (this.class_ref != IntPtr.Zero)
+				global::Android.Runtime.JNIEnv.DeleteGlobalRef (this.class_ref);
+			this.class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
 		static Delegate cb_showCustomIntercept_Lcom_calnodex_sdk_intercept_custom_IInterceptCallback_;
 #pragma warning disable 0169
 		static Delegate GetShowCustomIntercept_Lcom_calnodex_sdk_intercept_custom_IInterceptCallback_Handler ()
