@@ -51,10 +51,9 @@ namespace DALSALOR.TelleTra.PCL.Services.Models.Enrollment
 		}
 
 		/// <summary>
-		/// XmlArrayItem has effect only on an array or list; on this class-typed property its
-		/// effect rests on the SupportedMediaTypes type.
+		/// Nested element whose inner list supplies the MediaType items.
 		/// </summary>
-		[System.Xml.Serialization.XmlArrayItemAttribute("MediaType", IsNullable = false)]
+		[System.Xml.Serialization.XmlElementAttribute]
 		public SupportedMediaTypes SupportedMediaTypes {
 			get {
 				return this.supportedMediaTypesField;
