@@ -235,7 +235,7 @@ namespace DALSALOR.TelleTra.PCL.Services.Models.Enrollment
         }
 
         /// <remarks/>
-        [XmlArrayItem("MediaType", IsNullable = false)]
+        [XmlElement]
         public SupportedMediaTypes SupportedMediaTypes
         {
             get
