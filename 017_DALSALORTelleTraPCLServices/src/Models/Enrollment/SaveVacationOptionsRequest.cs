@@ -155,9 +155,9 @@ namespace DALSALOR.TelleTra.PCL.Services.Models.Enrollment
 		}
 
 		/// <summary>
-		/// XmlArrayItem only has an effect if SupportedMediaTypes serialises as a collection.
+		/// Nested element whose inner list supplies the MediaType items.
 		/// </summary>
-		[XmlArrayItem("MediaType", IsNullable = false)]
+		[XmlElement]
 		public SupportedMediaTypes SupportedMediaTypes
 		{
 			get
