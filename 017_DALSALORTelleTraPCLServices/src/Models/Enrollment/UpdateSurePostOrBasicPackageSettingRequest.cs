@@ -62,7 +62,7 @@ namespace DALSALOR.TelleTra.PCL.Services.Models.Enrollment
 		/// <summary>
 		/// Nested element whose inner list supplies the MediaType items.
 		/// </summary>
-		[XmlArrayItem("MediaType", IsNullable = false)]
+		[XmlElement]
 		public SupportedMediaTypes SupportedMediaTypes {
 			get {
 				return this.supportedMediaTypesField;
