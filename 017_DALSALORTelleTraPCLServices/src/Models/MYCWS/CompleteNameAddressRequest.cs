@@ -5,10 +5,9 @@ namespace DALSALOR.TelleTra.PCL.Services.Models.MYCWS
     public class CompleteNameAddressRequest
     {
         /// <summary>
-        /// XmlArrayItem applies only when the property is handled as a collection, so the element
-        /// naming depends on how SupportedMediaTypes serializes.
+        /// Nested element whose inner list supplies the MediaType items.
         /// </summary>
-        [System.Xml.Serialization.XmlArrayItem("supportedMediaTypes", IsNullable = false)]
+        [System.Xml.Serialization.XmlElement]
         public SupportedMediaTypes SupportedMediaTypes { get; set; }
     }
 }
