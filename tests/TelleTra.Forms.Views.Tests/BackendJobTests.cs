@@ -246,6 +246,24 @@ namespace TelleTra.Forms.Views.Tests
         }
 
         [Fact]
+        public void Locator_TodaysHours_TwoStandardHoursEntries_ClosedRangeListedFirst()
+        {
+            using (new BackendApp())
+            {
+                // Today's hours on the summary page, from structured hours that hold two standard entries.
+                var week = Enumerable.Range(1, 7).Select(d => new DayOfWeekType { Day = d.ToString(), OpenHours = new List<string> { "0900" }, CloseHours = new List<string> { "1700" } }).ToList();
+                var standard = new List<StandardHoursType> { new StandardHoursType { HoursType = "10", DayOfWeek = week }, new StandardHoursType { HoursType = "10", DayOfWeek = week } };
+                Assert.NotEmpty(new DropLocationType { OperatingHours = new OperatingHoursType { StandardHours = standard } }.getCurrentDayOperatingHours);
+
+                // From the hours text, where the next two days are closed and listed before today.
+                string[] days = { "Sun", "Mon", "Tue", "Wed", "Thu", "Fri", "Sat" };
+                int today = DALSALOR.TelleTra.PCL.Services.Utilities.DateTimeFormatter.GetIntForCurrentDay();
+                var text = new DropLocationType { StandardHoursOfOperation = $"{days[(today + 1) % 7]}-{days[(today + 2) % 7]}: Closed; {days[today]}: 9:00am-5:00pm" };
+                Assert.Equal("9:00 AM-5:00 PM", text.getCurrentDayOperatingHours);
+            }
+        }
+
+        [Fact]
         public async Task Profile_PaymentsAndAddressBook_AreTheSignedInUsers()
         {
             using (new BackendApp())
