@@ -72,6 +72,8 @@ namespace TelleTra.PCL.Tests
 
             // The check digit passes as the sum's last digit or as its complement to ten.
             Assert.Equal(new[] { 3, 7 }, accepted);
+            // A wrong check digit is not taken for another type either.
+            Assert.Equal(TrackingNumberValidationResponse.TRACK_NUM_TYPE_INVALID, identifier.GetTrackingNumberType(stem + 0));
             Assert.Equal(TrackingNumberValidationResponse.TRACK_NUM_TYPE_INVALID, identifier.GetTrackingNumberType("1"));
             Assert.Equal(TrackingNumberValidationResponse.TRACK_NUM_TYPE_INVALID, identifier.GetTrackingNumberType(""));
         }
