@@ -34,8 +34,8 @@ namespace TelleTra.Forms.Views.Tests
         }
 
         // The package may go to a locker: the lockers-only search lists the locker alone. The nearest
-        // access point goes to the redirect call; the next tracking names it, and the details page
-        // finds it on the locator.
+        // access point goes to the redirect call; the next tracking names it with its address, and the
+        // details page finds it on the locator.
         [Fact]
         public async Task PickupAtAccessPoint_NextTrackingNamesTheAccessPoint()
         {
@@ -53,6 +53,7 @@ namespace TelleTra.Forms.Views.Tests
 
                 var next = await Track(InTransit);
                 Assert.Equal(("UR", "US00001"), (next.DcoOptionType, next.APAddressLocationID));
+                Assert.Equal("CORNER MARKET\n\n6065 Roswell Rd\nSandy Springs GA 30328 US", next.APAddressText);
                 var located = await BackendApp.Resolve<ILocatorService>().GetLocationRequestForPickupLocation(new GlobalLocatorInput { UseGeocode = true, PublicAccesspointId = next.APAddressLocationID, CountryCode = "US" });
                 Assert.Equal("CORNER MARKET", TrackingUtils.GetLocationData(located.LocatorResponse, next.APAddressLocationID).AddressKeyFormat.ConsigneeName);
             }
