@@ -255,6 +255,8 @@ namespace TelleTra.Forms.Views.Tests
                 Assert.True(McclUtils.IsMcclSuccessResponse(ground));
                 Assert.Equal(("14.00", "0.98", "14.98"), (ground.PreTaxGrandTotal, ground.TaxesGrandTotal, ground.GrandTotalCharge));
                 Assert.Equal("22.47", (await Charges("1ZX1R1703390295766", "RD")).Response.GrandTotalCharge);
+                // An accessorial amount of 8.95 - 3.95, a hair under 5 as a double, shows as 5.
+                Assert.Equal("5", PaymentUtils.FormatDecimalToString(8.95 - 3.95));
 
                 // A change the shipment can't take is refused with the code the screens show.
                 var refused = await Assert.ThrowsAnyAsync<System.Exception>(() => Charges(Delivered, "FD"));
