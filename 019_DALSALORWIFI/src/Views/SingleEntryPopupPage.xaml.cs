@@ -35,7 +35,7 @@ namespace DALSALOR.WIFI.Views
         {
 
             PopupNavigation.Instance.PopAsync();
-            time?.SetResult(Convert.ToInt32(entry1.Text));
+            time?.TrySetResult(Convert.ToInt32(entry1.Text));
         }
 
         void Cancel_Clicked(System.Object sender, System.EventArgs e)
