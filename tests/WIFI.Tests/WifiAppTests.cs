@@ -1,6 +1,8 @@
 using System;
+using System.Globalization;
 using System.Linq;
 using System.Net;
+using System.Net.Http;
 using Android.App;
 using DALSALOR.WIFI.Communication;
 using DALSALOR.WIFI.Services;
@@ -222,6 +224,42 @@ namespace WIFI.Tests
         }
 
         [Fact]
+        public void SingleConnect_OnACommaDecimalPhone_ReadsDecimalsAsTheUnitSendsThem()
+        {
+            CultureInfo culture = CultureInfo.CurrentCulture;
+            string language = DALSALORComm.language;
+            CultureInfo.CurrentCulture = CultureInfo.DefaultThreadCurrentCulture = new CultureInfo("de-DE");
+            DALSALORComm.language = "de-DE";
+            // Bypass and off-line with the input below the output: Boost.
+            host.Alarm.Bypass = true;
+            host.Alarm.InputVoltage = 215.5;
+            try
+            {
+                Type("Entry_ip", "127.0.0.1:" + host.Alarm.EndPoint.Port);
+                ((LoginPageViewModel)Top.BindingContext).IsSingle = true;
+                TapLogin();
+
+                Assert.True(Until(() => Top is DALSALORPage), Screen());
+                Page page = Top;
+                Assert.True(Until(() => (Label(page, "Status") ?? "").Contains("Boost Activity")), Screen());
+                Assert.Contains("Off-Line", Label(page, "Status"));
+                Assert.Equal("Input Voltage : 215,5 V", Label(page, "InputVoltage"));
+                Assert.Equal("Battery Capacity : 77 %", Label(page, "BatteryCapacity"));
+                Tap("tab: Information");
+                Assert.True(Until(() => Screen().Contains("Rating Voltage : 220 V")), Screen());
+                Assert.Contains("Battery Voltage : 12 V", Screen());
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = culture;
+                CultureInfo.DefaultThreadCurrentCulture = null;
+                DALSALORComm.language = language;
+                host.Alarm.Bypass = false;
+                host.Alarm.InputVoltage = 220.0;
+            }
+        }
+
+        [Fact]
         public void SingleConnect_ToAnAddressWithoutAPort_StaysOnTheLoginPage()
         {
             Type("Entry_ip", "127.0.0.1");
@@ -411,6 +449,16 @@ namespace WIFI.Tests
             Assert.Equal("1", notification.ChannelId);
             Assert.NotNull(manager.GetNotificationChannel("1"));
             Assert.True(Until(() => ListModel.TotalAlarm == "01"), Screen());
+        }
+
+        [Fact]
+        public void PushMessage_WithOnlyData_IsShownAsANotification()
+        {
+            var manager = (NotificationManager)Android.App.Application.Context.GetSystemService(Android.Content.Context.NotificationService);
+            int shown = manager.GetActiveNotifications().Length;
+            using (var client = new HttpClient())
+                Assert.True(client.PostAsync(FirebaseInstanceId.Instance.Token, new StringContent("{\"data\":{\"MAC\":\"" + host.Alarm.Mac + "\"}}")).Result.IsSuccessStatusCode);
+            Assert.True(Until(() => manager.GetActiveNotifications().Length > shown), Screen());
         }
     }
 }
