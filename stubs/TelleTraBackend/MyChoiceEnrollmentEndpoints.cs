@@ -127,7 +127,7 @@ namespace TelleTraBackend
                 if (e == null)
                     return NotEnrolled();
                 e.Information["AcceptedLatestTCIndicator"] = "Y";
-                return new { UpdateTermsAndConditionsResponse = new { Response = Backend.Status() } };
+                return new { UpdateTermsAndConditionsResponse = new { Response = Backend.Status(), UpdateTermsAndConditionsStatus = "0" } };
             });
 
             // Membership: household members (no identity check is asked for).
