@@ -200,9 +200,9 @@ namespace TelleTra.Forms.Views.Tests
         }
 
         [Fact]
-        public async Task DeliveryPreferences_LeaveAtSecurityCodeSurePostAndOptionsWithCharges()
+        public async Task DeliveryPreferences_LeaveAtSecurityCodeSurePostAndOptionsWithCharges_AccessPointRowOpensItsPageAfterTheTerms()
         {
-            using (await SignedIn())
+            using (var app = await SignedIn())
             {
                 var service = BackendApp.Resolve<IDeliveryOptionPreferenceService>();
                 var places = (await service.GetLeaveAtListAsync(false, AppValues.SelectedLocale)).GetLeaveAtListResponse.LeaveAtDetailList.LeaveAtDetails;
@@ -236,6 +236,19 @@ namespace TelleTra.Forms.Views.Tests
                     var instructions = (await Details()).MCEnrollmentResponse.EnrollmentInformation.DeliveryInstructions;
                     Assert.Null(instructions.LeaveAt);
                     Assert.Null(instructions.CustomerAuthorizeDriverReleaseInd);
+
+                    // Latest terms not yet accepted: the access point row opens them, and once accepted, the alternate delivery preferences.
+                    app.Backend.State.MyChoiceEnrollment.Information.Remove("AcceptedLatestTCIndicator");
+                    await Details();
+                    var preferences = await dialogs.Open(new DeliveryOptionsPreferencePage(), Enrollment);
+                    var rows = (DeliveryOptionsPreferenceViewModel)preferences.BindingContext;
+                    await dialogs.Until(() => rows.ADLVisibility);
+                    rows.ADLCommand.Execute(null);
+                    await dialogs.Until(() => preferences.Navigation.ModalStack.LastOrDefault() is MyChoiceTermsPage);
+                    var terms = (MyChoiceTermsViewModel)preferences.Navigation.ModalStack.Last().BindingContext;
+                    terms.IsUserAccepted = true;
+                    terms.ContinueMCCommand.Execute(null);
+                    await dialogs.Current<DALSALOR.TelleTra.Forms.Views.MyChoice.DeliveryOptions.DeliveryPreferences.AlternateDeliveryPreferencesPage>();
                 }
                 var surePost = await service.UpdateSurePostOrBasicPackageSettingsAsync(Enrollment, new SurePostOrBasicPackageSettingType { AutoUpgradeIndicator = "Y" }, AppValues.SelectedLocale, Os);
                 Assert.Equal("Y", surePost.MCEnrollmentResponse.EnrollmentInformation.SurePostOrBasicPackageSetting.AutoUpgradeIndicator);
@@ -248,7 +261,7 @@ namespace TelleTra.Forms.Views.Tests
         }
 
         [Fact]
-        public async Task SurePostPage_TappedAutoUpgradeIsSaved_ReopenedWithTheDefaultCard()
+        public async Task SurePostPage_TappedAutoUpgradeIsSaved_ReopenedWithTheDefaultCard_NotifyMeWithoutANotifySectionIsSaved()
         {
             using (var app = await SignedIn())
             using (var dialogs = new Dialogs())
@@ -272,6 +285,20 @@ namespace TelleTra.Forms.Views.Tests
                 Assert.EndsWith("4242", options.SelectedPaymentItem?.Description);
                 options.SubmitUpgradeOption.Execute(null);
                 Assert.Equal(AppStringResources.update_driver_instructions, await dialogs.Next());
+
+                // A setting with no notify section: notify-me by e-mail, tapped and submitted, is saved with the address.
+                ((System.Text.Json.Nodes.JsonObject)app.Backend.State.MyChoiceEnrollment.Information["SurePostOrBasicPackageSetting"]).Remove("SurePostOrBasicPackageNotify");
+                await Details();
+                page = await dialogs.Open(new PackageUpgradeOptionsPage(), Enrollment);
+                options = (PackageUpgradeOptionsViewModel)page.BindingContext;
+                await dialogs.Until(() => options.SelectedPaymentItem != null);
+                ((DALSALOR.TelleTra.Forms.Common.UserControls.CheckBox)page.FindByName("UpgradeNotifyCheckBox")).SendClicked();
+                options.OptionsPickerItem = options.OptionsPickerItemsList.Single(item => item.UniqueID == "04");
+                options.OptionTextEdit = "jane.doe@example.com";
+                options.SubmitUpgradeOption.Execute(null);
+                Assert.Equal(AppStringResources.update_driver_instructions, await dialogs.Next());
+                var notify = (await Details()).MCEnrollmentResponse.EnrollmentInformation.SurePostOrBasicPackageSetting.SurePostOrBasicPackageNotify;
+                Assert.Equal("jane.doe@example.com", notify?.AlertDestinations?.AlertDestination?.Single().MediaSendTo.Single());
             }
         }
 
