@@ -359,6 +359,8 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.MyChoice.MembershipInformatio
 
         private async Task HandleResponseAsync(MCEnrollmentResponseExt response)
         {
+            // Both branches show an alert and navigate, so the loading indicator goes first.
+            Progress.Dismiss();
             // Both lookups search the reloaded matching entities by the address on screen, so
             // EmailAddress must still hold the value that was submitted.
             string entityNumber = MembershipInfoUtils.GetMatchingEntityNumberFromEntityValue(response?.MCEnrollmentResponse?.EnrollmentInformation?.MatchingEntities, EmailAddress);
