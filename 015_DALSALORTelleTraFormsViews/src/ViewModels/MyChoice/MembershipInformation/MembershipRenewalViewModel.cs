@@ -199,8 +199,9 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.MyChoice.MembershipInformatio
         }
 
         /// <summary>
-        /// Payment options are fetched once using the delivery country and cached in AppValues;
-        /// later calls reuse the cached value, even when it came from another enrollment.
+        /// Payment options are fetched using the delivery country and, once both lists came back,
+        /// cached in AppValues; later calls reuse the cached value, even when it came from another
+        /// enrollment.
         /// </summary>
         async Task<PaymentOptions> GetAvailablePaymentOptions()
         {
@@ -208,7 +209,10 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.MyChoice.MembershipInformatio
             if (AppValues.PaymentOptions == null)
             {
                 paymentOptions = await GetPaymentOptionsFromBackend(_enrollmentResponse?.EnrollmentInformation?.DeliveryAddress?.Country);
-                AppValues.PaymentOptions = paymentOptions;
+                if (paymentOptions.aaResponse != null && paymentOptions.paymentListResponse != null)
+                {
+                    AppValues.PaymentOptions = paymentOptions;
+                }
             }
             else
             {
