@@ -719,8 +719,8 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.MyChoice.Vacations
                     // Clears page out/ invalid screen otherwise
                     await NavigationService.PopAsync();
 
-                    // detail and Errors are null-checked here. The other fault handlers in this
-                    // class dereference them directly.
+                    // detail and Errors are null-checked here. The location-list fault handler in
+                    // this class dereferences them directly.
                     var error = await ErrorUtils.GetErrorMessage(response.Fault.detail?.Errors?.ErrorDetail, ErrorArea.Network);
                     await this.DialogService.DisplayAlertAsync(string.Empty, error, AppStringResources.ok);
                 }
@@ -968,8 +968,7 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.MyChoice.Vacations
                 }
                 else if (response.Fault != null)
                 {
-                    // Unlike GetDeliveryOptionsDataAsync, fault detail is not null-checked here.
-                    var error = await ErrorUtils.GetErrorMessage(response.Fault.detail.Errors.ErrorDetail, ErrorArea.Network);
+                    var error = await ErrorUtils.GetErrorMessage(response.Fault.detail?.Errors?.ErrorDetail, ErrorArea.Network);
                     await this.DialogService.DisplayAlertAsync(string.Empty, error, AppStringResources.ok);
                 }
                 else
@@ -1298,7 +1297,7 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.MyChoice.Vacations
             }
             else if (locationDetailsResponse.Fault != null)
             {
-                var error = await ErrorUtils.GetErrorMessage(locationDetailsResponse.Fault.detail.Errors.ErrorDetail, ErrorArea.Network);
+                var error = await ErrorUtils.GetErrorMessage(locationDetailsResponse.Fault.detail?.Errors?.ErrorDetail, ErrorArea.Network);
                 await this.DialogService.DisplayAlertAsync("", error, AppStringResources.ok);
             }
             else

@@ -395,7 +395,7 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.MyChoice.DeliveryOptions.Deli
       }
       else if (response.Fault != null)
       {
-        errorString = await ErrorUtils.GetErrorMessage(response.Fault.detail.Errors.ErrorDetail, ErrorArea.MyChoice);
+        errorString = await ErrorUtils.GetErrorMessage(response.Fault.detail?.Errors?.ErrorDetail, ErrorArea.MyChoice);
       }
 
       return errorString;
@@ -607,7 +607,7 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.MyChoice.DeliveryOptions.Deli
         }
         else if (response.Fault != null)
         {
-          string errorMsg = await ErrorUtils.GetErrorMessage(response.Fault.detail.Errors.ErrorDetail, ErrorArea.MyChoice);
+          string errorMsg = await ErrorUtils.GetErrorMessage(response.Fault.detail?.Errors?.ErrorDetail, ErrorArea.MyChoice);
           await DialogService.DisplayAlertAsync("", errorMsg, AppStringResources.ok);
         }
         else
