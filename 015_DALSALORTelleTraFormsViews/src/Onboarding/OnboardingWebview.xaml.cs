@@ -99,6 +99,7 @@ namespace DALSALOR.TelleTra.Forms.Views.Onboarding
             catch (Exception ex)
             {
                 ExceptionHandler.Handle(ex);
+                PCL.Services.Services.Progress.Dismiss();
                 await App.NavigationService.PopToRootAsync();
             }
         }
