@@ -51,6 +51,23 @@ namespace TelleTra.Forms.Views.Tests
             }
         }
 
+        // A delivered shipment can't be rescheduled: the page shows the refused charges and closes,
+        // and the loading indicator goes with it.
+        [Fact]
+        public async Task Reschedule_DeliveredShipmentsChargesAreRefused_TheIndicatorIsTakenDown()
+        {
+            using (new BackendApp())
+            using (var dialogs = new Dialogs())
+            {
+                await SignIn();
+                DALSALOR.TelleTra.PCL.Services.Manager.ServiceContainer.Register<DALSALOR.TelleTra.PCL.Services.Definitions.IFraudInfoService>(
+                    new DALSALOR.TelleTra.Droid.Providers.Services.FraudInfoService(BackendApp.Resolve<DALSALOR.TelleTra.PCL.Services.Definitions.ICacheService>()));
+                await dialogs.Open(new RescheduleDeliveryPage(), new System.Collections.Generic.Dictionary<string, object> { { "TRACKING_REQUEST_INFO_KEY", new TrackRequestInfo { TrackingNumber = Delivered } } });
+                Assert.NotNull(await dialogs.Next());
+                Assert.False(DALSALOR.TelleTra.PCL.Services.Services.Progress.IsVisible);
+            }
+        }
+
         // After an attempt, the redelivery (requester from the track form, paid with a saved card)
         // is applied: the next tracking shows it.
         [Fact]
