@@ -199,6 +199,23 @@ namespace TelleTra.Forms.Views.Tests
             }
         }
 
+        // An address the member already has is refused; the page shows why and takes taps again.
+        [Fact]
+        public async Task MatchingEmail_AnAddressAlreadyOnFileIsRefused_AndThePageCanBeUsedAgain()
+        {
+            using (await SignedIn())
+            using (var dialogs = new Dialogs())
+            {
+                var page = await dialogs.Open(new AddUpdateEmailEntityPage(), new Dictionary<string, object> { { "ENROLLMENT_NUMBER", Enrollment }, { "ENTITY_STATE_ENUM", MatchingEntityStateEnum.ADD } });
+                var adding = (AddUpdateEmailEntityViewModel)page.BindingContext;
+                adding.EmailAddress = "jane.doe@example.com";
+                adding.ContinueButtonCommand.Execute(null);
+                Assert.NotNull(await dialogs.Next());
+                await dialogs.Until(() => !adding.IsBusy);
+                Assert.True(adding.ContinueButtonCommand.CanExecute(null) && adding.CancelButtonCommand.CanExecute(null));
+            }
+        }
+
         [Fact]
         public async Task DeliveryPreferences_LeaveAtSecurityCodeSurePostAndOptionsWithCharges_AccessPointRowOpensItsPageAfterTheTerms()
         {
