@@ -465,6 +465,30 @@ namespace TelleTra.Forms.Views.Tests
             }
         }
 
+        // Once the device's push token has changed, the MyChoice home takes the old token off the member's alerts.
+        [Fact]
+        public async Task PushTokenChanged_MyChoiceHomeTakesTheOldTokenOffTheAlerts()
+        {
+            using (await SignedIn())
+            using (var dialogs = new Dialogs())
+            {
+                var push = new EachAlertDestinationType { MediaType = new MCECodeDescriptionType { Code = PreferencesConstants.SEND_BY_CODE_ANDROID_PUSH }, MediaSendTo = new List<string> { "device-token-1" } };
+                var alert = new DeliveryAlertsType
+                {
+                    Type = new MCECodeDescriptionType { Code = PreferencesConstants.DELIVERY_ALERT_CODE_DAY_OF_DELIVERY },
+                    SendBy = new MCECodeDescriptionType { Code = PreferencesConstants.SEND_BY_CODE_ANDROID_PUSH },
+                    AlertDestinations = new AlertDestinations { AlertDestination = new List<EachAlertDestinationType> { push } }
+                };
+                Assert.False((await BackendApp.Resolve<IMyChoiceHomePageService>().UpdateDeliveryAlertsAsync(Enrollment, new List<DeliveryAlertsType> { alert }, AppValues.SelectedLocale, Os)).HasError);
+                AppValues.PreviousPushNotificationDeviceToken = "device-token-1";
+                AppValues.PushNotificationDeviceToken = "device-token-2";
+
+                await dialogs.Open(new MyChoiceHomePage(), null);
+                var alerts = (await Details()).MCEnrollmentResponse.EnrollmentInformation.DeliveryInstructions?.DeliveryAlerts ?? new List<DeliveryAlertsType>();
+                Assert.DoesNotContain(alerts.SelectMany(a => a.AlertDestinations?.AlertDestination ?? new List<EachAlertDestinationType>()), d => d.MediaSendTo?.Contains("device-token-1") == true);
+            }
+        }
+
         [Fact]
         public async Task Rules_RenewalWindowPhoneNumberLengthAndPremiumCharges()
         {
