@@ -199,22 +199,28 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.DCO
                     if (await ConfirmReturnToSenderDialogBoxAsync())
                     {
                         Services.Services.Progress.Show();
-                        // The flow code tells the backend which platform sent the request: one
-                        // value for iOS and another for every other platform.
-                        var flow = Device.RuntimePlatform == Device.iOS ? "XL" : "XK";
-                        // Both the displayed tracking number and the number from navigation are
-                        // passed. They can differ when the loaded form reports a different package
-                        // number.
-                        var rtsRequest = ReturnToSenderUtils.CreateReturnToSenderRequest(TrackingNumber, RequesterInfo, SelectedRtsReason?.UniqueID, _fraudInfoProviderString, flow, _trackRequestInfo?.TrackingNumber, _trackForm.IsDCRFlow);
+                        try
+                        {
+                            // The flow code tells the backend which platform sent the request: one
+                            // value for iOS and another for every other platform.
+                            var flow = Device.RuntimePlatform == Device.iOS ? "XL" : "XK";
+                            // Both the displayed tracking number and the number from navigation are
+                            // passed. They can differ when the loaded form reports a different package
+                            // number.
+                            var rtsRequest = ReturnToSenderUtils.CreateReturnToSenderRequest(TrackingNumber, RequesterInfo, SelectedRtsReason?.UniqueID, _fraudInfoProviderString, flow, _trackRequestInfo?.TrackingNumber, _trackForm.IsDCRFlow);
 
-                        var headers = McclUtils.GetMCCLRequestHeaders(AppValues.accessToken, AppValues.AuthenticationToken, AppValues.LoggedInState, AppValues.SelectedLocale, _trackForm);
-                        // The path is filled in order: {0} = "return", {1} = TrackingNumber, {2} =
-                        // locale. For example, "/deliveryintercept/v2/return/123?loc=en_US".
-                        var endPointUrl = ReturnToSenderUtils.CreateReturnToSenderEndPointUrl(AppConstants.APP_DOMAIN, "/deliveryintercept/v2/{0}/{1}?loc={2}", "return", TrackingNumber, AppValues.SelectedLocale);
+                            var headers = McclUtils.GetMCCLRequestHeaders(AppValues.accessToken, AppValues.AuthenticationToken, AppValues.LoggedInState, AppValues.SelectedLocale, _trackForm);
+                            // The path is filled in order: {0} = "return", {1} = TrackingNumber, {2} =
+                            // locale. For example, "/deliveryintercept/v2/return/123?loc=en_US".
+                            var endPointUrl = ReturnToSenderUtils.CreateReturnToSenderEndPointUrl(AppConstants.APP_DOMAIN, "/deliveryintercept/v2/{0}/{1}?loc={2}", "return", TrackingNumber, AppValues.SelectedLocale);
 
-                        var response = await _mcclService.SubmitReturnToSenderAsync(rtsRequest, headers, endPointUrl);
-                        await CheckReturnToSenderResponse(response);
-                        Services.Services.Progress.Dismiss();
+                            var response = await _mcclService.SubmitReturnToSenderAsync(rtsRequest, headers, endPointUrl);
+                            await CheckReturnToSenderResponse(response);
+                        }
+                        finally
+                        {
+                            Services.Services.Progress.Dismiss();
+                        }
                     }
                 }
                 else
