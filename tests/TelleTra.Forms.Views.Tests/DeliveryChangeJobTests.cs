@@ -8,6 +8,7 @@ using DALSALOR.TelleTra.Forms.Views.ViewModels.DCO;
 using DALSALOR.TelleTra.Forms.Views.ViewModels.Login.Service;
 using DALSALOR.TelleTra.PCL.Resources.Constants;
 using DALSALOR.TelleTra.PCL.Resources.Enumerations;
+using DALSALOR.TelleTra.PCL.Resources.Resx;
 using DALSALOR.TelleTra.PCL.Services.Definitions;
 using DALSALOR.TelleTra.PCL.Services.Definitions.DeliveryChange;
 using DALSALOR.TelleTra.PCL.Utilities.HttpConnections;
@@ -151,6 +152,28 @@ namespace TelleTra.Forms.Views.Tests
 
             requester.Telephone = string.Empty;
             Assert.False(await requester.TelephoneFieldData.GetIsValid());
+        }
+
+        // A return the backend refuses (the parcel is delivered) shows the refusal, and the
+        // progress overlay is gone so the page can be used again.
+        [Fact]
+        public async Task ReturnToSender_Refused_ShowsTheRefusal_AndTheProgressCloses()
+        {
+            using (new BackendApp())
+            using (var dialogs = new Dialogs())
+            {
+                await SignIn();
+                DALSALOR.TelleTra.PCL.Services.Manager.ServiceContainer.Register<DALSALOR.TelleTra.PCL.Services.Definitions.IFraudInfoService>(
+                    new DALSALOR.TelleTra.Droid.Providers.Services.FraudInfoService(BackendApp.Resolve<DALSALOR.TelleTra.PCL.Services.Definitions.ICacheService>()));
+                var page = await dialogs.Open(new DALSALOR.TelleTra.Forms.Views.DCO.ReturnToSenderPage(), new Dictionary<string, object> { { "TRACKING_REQUEST_INFO_KEY", new TrackRequestInfo { TrackingNumber = Delivered } } });
+                var returnPage = (ReturnToSenderViewModel)page.BindingContext;
+                await dialogs.Until(() => returnPage.RequesterInfo != null);
+
+                await returnPage.SubmitReturnToSenderAsync();
+                Assert.Equal(AppStringResources.return_to_sender_alert_text, await dialogs.Next());
+                Assert.Equal(await ErrorUtils.GetMCCLErrorCodeString("635"), await dialogs.Next());
+                Assert.False(DALSALOR.TelleTra.PCL.Services.Services.Progress.IsVisible);
+            }
         }
 
         // An existing change is cancelled with the requester the cancel screen builds; the next
