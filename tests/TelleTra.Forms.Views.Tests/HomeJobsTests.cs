@@ -113,6 +113,34 @@ namespace TelleTra.Forms.Views.Tests
         }
 
         [Fact]
+        public async Task ShipmentCard_NicknameIsSavedUnderTheShipmentsNumber()
+        {
+            const string shipmentNumber = "1ZX1R1706390295769";
+            var viewModel = StartAtHome(new CardsKept());
+            var store = ServiceContainer.Resolve<ITrackingDbService>();
+            var trackTab = new TrackTab { BindingContext = viewModel };
+            var shipment = new HomePageCardData
+            {
+                TrackingNumber = shipmentNumber,
+                CardType = HomePageCardType.Shipment,
+                Shipment = new MCShipment { TrackingNumber = shipmentNumber }
+            };
+            viewModel.HomepageTrackCardData = new ObservableCollection<HomePageCardData> { shipment };
+
+            var edit = Descendants(Card(trackTab)).OfType<Button>().Single(button => button.AutomationId == "EditNicknameButton");
+            edit.Command.Execute(edit.CommandParameter);
+            var nickname = Descendants(Card(trackTab)).OfType<Entry>().Single(entry => entry.AutomationId == "NicknameEntry");
+            nickname.Text = "Boots";
+            nickname.ReturnCommand.Execute(nickname.ReturnCommandParameter);
+            await Until(() => store.HasItemAsync(shipmentNumber).GetAwaiter().GetResult());
+            var saved = await store.GetItemAsync(shipmentNumber);
+            // The list of the other tests stays as they left it.
+            if (saved != null)
+                await store.DeleteItemAsync(saved);
+            Assert.Equal("Boots", saved?.NickName);
+        }
+
+        [Fact]
         public async Task EmptyTrackingNumber_FieldShowsItsMessage()
         {
             var viewModel = StartAtHome(new CardsKept());
