@@ -199,6 +199,29 @@ namespace TelleTra.Forms.Views.Tests
             }
         }
 
+        // On the map, filters that leave no location say so and take the earlier pins off.
+        [Fact]
+        public async Task Locator_OnTheMap_FiltersThatFindNothing_SaySo_AndTakeThePinsOff()
+        {
+            using (new BackendApp())
+            using (var dialogs = new Dialogs())
+            {
+                FormsTestPlatform.Preferences.SetInt("LOCATORDISPLAYMODE", 2);
+                // The page's services as MainApplication registers them.
+                DALSALOR.TelleTra.PCL.Services.Manager.ServiceContainer.Register<DALSALOR.TelleTra.PCL.Services.Definitions.IDeviceOperations>(new DALSALOR.TelleTra.Droid.Providers.Services.DeviceOperationsService());
+                DALSALOR.TelleTra.PCL.Services.Manager.ServiceContainer.Register<DALSALOR.TelleTra.PCL.Services.Definitions.ITagManagementService>(new DALSALOR.TelleTra.Droid.Providers.Services.TagManagementService());
+                var search = new GlobalLocatorInput { ZipString = "30328", CountryCode = "US" };
+                var page = await dialogs.Open(new LocatorSummaryPage(), new Dictionary<string, object> { { "GLOBAL_LOCATOR_INPUT", search }, { "IS_USER_CURRENT_LOCATION_CLICKED", false } });
+                var summary = (LocatorSummaryPageViewModel)page.BindingContext;
+                await dialogs.Until(() => summary.LocationsList.Count == 4);
+
+                summary.OnFiltersSelected(new GlobalLocatorInput { ZipString = "30328", CountryCode = "US", IsFiltersAvailable = true, DalsalorAccessPoint = true, NotaryService = true });
+                Assert.Equal(AppStringResources.no_locations_found, await dialogs.Next());
+                Assert.Empty(summary.LocationsList);
+                Assert.True(summary.IsNolocationStacklayoutVisible);
+            }
+        }
+
         [Fact]
         public async Task Locator_FilterPageOffersTheCountrysOptions_AppliedFiltersOpeningHoursAndDropOffDeadlineNarrowTheList_SortedAsChosen_DetailsShowHoursAndDeadlines()
         {
