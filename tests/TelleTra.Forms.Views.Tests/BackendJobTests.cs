@@ -150,16 +150,16 @@ namespace TelleTra.Forms.Views.Tests
                 // The splash creates the local table at start.
                 await DALSALOR.TelleTra.PCL.Services.TrackingNumberDatabase.Instance.InitAsync();
                 var list = BackendApp.Resolve<IDatabaseTrackingService>();
-                await list.AddOrUpdateItem(new TrackingItem { TrackingNumber = "1ZX1R1702390295765", NickName = "Gadget" });
-                await list.AddOrUpdateItem(new TrackingItem { TrackingNumber = "1ZX1R1703390295766" });
+                await list.AddOrUpdateItem(new TrackingItem { TrackingNumber = "1ZX1R1702390295763", NickName = "Gadget" });
+                await list.AddOrUpdateItem(new TrackingItem { TrackingNumber = "1ZX1R1703390295762" });
 
                 // Other tests of this process may have saved numbers of their own.
                 var items = (await list.GetTrackingListWithUpdatedData(AppValues.SelectedLocale)).Items
-                    .Where(i => i.TrackingNumber == "1ZX1R1702390295765" || i.TrackingNumber == "1ZX1R1703390295766").ToList();
+                    .Where(i => i.TrackingNumber == "1ZX1R1702390295763" || i.TrackingNumber == "1ZX1R1703390295762").ToList();
 
                 Assert.Equal(2, items.Count);
-                Assert.Equal("Gadget", items.Single(i => i.TrackingNumber == "1ZX1R1702390295765").NickName);
-                Assert.Contains(items, i => i.TrackingNumber == "1ZX1R1702390295765" && i.StatusDescription == "Delivered");
+                Assert.Equal("Gadget", items.Single(i => i.TrackingNumber == "1ZX1R1702390295763").NickName);
+                Assert.Contains(items, i => i.TrackingNumber == "1ZX1R1702390295763" && i.StatusDescription == "Delivered");
             }
         }
 
@@ -172,10 +172,10 @@ namespace TelleTra.Forms.Views.Tests
                 var history = BackendApp.Resolve<ITrackHistoryService>();
                 Assert.Equal(2, (await history.GetTrackList(AppValues.SelectedLocale)).Items.Count);
 
-                Assert.True(await history.AddOrUpdateItem(new TrackingItem { TrackingNumber = "1ZX1R1703390295766", NickName = "Books" }));
+                Assert.True(await history.AddOrUpdateItem(new TrackingItem { TrackingNumber = "1ZX1R1703390295762", NickName = "Books" }));
                 var items = (await history.GetTrackList(AppValues.SelectedLocale)).Items;
                 Assert.Equal(3, items.Count);
-                Assert.Equal("Books", items.Single(i => i.TrackingNumber == "1ZX1R1703390295766").NickName);
+                Assert.Equal("Books", items.Single(i => i.TrackingNumber == "1ZX1R1703390295762").NickName);
 
                 Assert.True(await history.DeleteItem("1ZX1R1701390295764"));
                 Assert.DoesNotContain(app.Backend.State.FindUser("jdoe").TrackHistory, h => h.InquiryNumber == "1ZX1R1701390295764");

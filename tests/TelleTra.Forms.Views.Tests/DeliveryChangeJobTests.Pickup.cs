@@ -117,7 +117,7 @@ namespace TelleTra.Forms.Views.Tests
             using (new BackendApp())
             {
                 await SignIn();
-                const string secondDay = "1ZX1R1703390295766";
+                const string secondDay = "1ZX1R1703390295762";
                 var form = await Track(secondDay);
                 var center = (await PickupLocations(form)).Single(l => l.CustomerCenter);
                 Assert.True(LocationPickupSubmissionUtils.IsInterceptOptionAnyTypeOfWillCall(LocationPickupSubmissionUtils.GetInterceptOption(form, center), center));

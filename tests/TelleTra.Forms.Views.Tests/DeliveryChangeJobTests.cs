@@ -36,9 +36,9 @@ namespace TelleTra.Forms.Views.Tests
     public partial class DeliveryChangeJobTests
     {
         private const string InTransit = "1ZX1R1701390295764";
-        private const string Attempted = "1ZX1R1704390295767";
-        private const string Delivered = "1ZX1R1702390295765";
-        private const string SurePost = "1ZX1R1705390295768";
+        private const string Attempted = "1ZX1R1704390295761";
+        private const string Delivered = "1ZX1R1702390295763";
+        private const string SurePost = "1ZX1R1705390295760";
 
         private static async Task SignIn()
         {
@@ -277,7 +277,7 @@ namespace TelleTra.Forms.Views.Tests
                 var ground = (await Charges(InTransit, "RD")).Response;
                 Assert.True(McclUtils.IsMcclSuccessResponse(ground));
                 Assert.Equal(("14.00", "0.98", "14.98"), (ground.PreTaxGrandTotal, ground.TaxesGrandTotal, ground.GrandTotalCharge));
-                Assert.Equal("22.47", (await Charges("1ZX1R1703390295766", "RD")).Response.GrandTotalCharge);
+                Assert.Equal("22.47", (await Charges("1ZX1R1703390295762", "RD")).Response.GrandTotalCharge);
                 // An accessorial amount of 8.95 - 3.95, a hair under 5 as a double, shows as 5.
                 Assert.Equal("5", PaymentUtils.FormatDecimalToString(8.95 - 3.95));
 

@@ -444,7 +444,7 @@ namespace TelleTra.Forms.Views.Tests
                 AppValues.HasMyChoice = true; // as the country selection sets it for a MyChoice country
                 await home.RefreshManageTabAsync();
                 await dialogs.Until(() => home.HomepageManageCardDataGroups?.Count > 0);
-                Assert.Equal(new[] { "1ZX1R1701390295764", "1ZX1R1703390295766", "1ZX1R1705390295768" },
+                Assert.Equal(new[] { "1ZX1R1701390295764", "1ZX1R1703390295762", "1ZX1R1705390295760" },
                     home.HomepageManageCardDataGroups.SelectMany(g => g).Where(c => c.TrackingNumber != null).Select(c => c.TrackingNumber).OrderBy(t => t));
             }
         }

@@ -60,7 +60,7 @@ namespace TelleTra.Forms.Views.Tests
             using (Start())
             {
                 var details = new TrackDetailsPage();
-                await ((BaseViewModel)details.BindingContext).InitAsync(new TrackRequestInfo { TrackingNumber = "1ZX1R1702390295765" });
+                await ((BaseViewModel)details.BindingContext).InitAsync(new TrackRequestInfo { TrackingNumber = "1ZX1R1702390295763" });
 
                 Assert.Equal("12/10/2026", Text(details, "DeliveryDate"));
                 var events = Descendants(details).OfType<StackLayout>().Single(s => s.AutomationId == "PackageProgressList");
