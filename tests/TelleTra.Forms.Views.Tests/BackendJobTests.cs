@@ -150,16 +150,16 @@ namespace TelleTra.Forms.Views.Tests
                 // The splash creates the local table at start.
                 await DALSALOR.TelleTra.PCL.Services.TrackingNumberDatabase.Instance.InitAsync();
                 var list = BackendApp.Resolve<IDatabaseTrackingService>();
-                await list.AddOrUpdateItem(new TrackingItem { TrackingNumber = "1ZX1R1702390295765", NickName = "Gadget" });
-                await list.AddOrUpdateItem(new TrackingItem { TrackingNumber = "1ZX1R1703390295766" });
+                await list.AddOrUpdateItem(new TrackingItem { TrackingNumber = "1ZX1R1702390295763", NickName = "Gadget" });
+                await list.AddOrUpdateItem(new TrackingItem { TrackingNumber = "1ZX1R1703390295762" });
 
                 // Other tests of this process may have saved numbers of their own.
                 var items = (await list.GetTrackingListWithUpdatedData(AppValues.SelectedLocale)).Items
-                    .Where(i => i.TrackingNumber == "1ZX1R1702390295765" || i.TrackingNumber == "1ZX1R1703390295766").ToList();
+                    .Where(i => i.TrackingNumber == "1ZX1R1702390295763" || i.TrackingNumber == "1ZX1R1703390295762").ToList();
 
                 Assert.Equal(2, items.Count);
-                Assert.Equal("Gadget", items.Single(i => i.TrackingNumber == "1ZX1R1702390295765").NickName);
-                Assert.Contains(items, i => i.TrackingNumber == "1ZX1R1702390295765" && i.StatusDescription == "Delivered");
+                Assert.Equal("Gadget", items.Single(i => i.TrackingNumber == "1ZX1R1702390295763").NickName);
+                Assert.Contains(items, i => i.TrackingNumber == "1ZX1R1702390295763" && i.StatusDescription == "Delivered");
             }
         }
 
@@ -172,10 +172,10 @@ namespace TelleTra.Forms.Views.Tests
                 var history = BackendApp.Resolve<ITrackHistoryService>();
                 Assert.Equal(2, (await history.GetTrackList(AppValues.SelectedLocale)).Items.Count);
 
-                Assert.True(await history.AddOrUpdateItem(new TrackingItem { TrackingNumber = "1ZX1R1703390295766", NickName = "Books" }));
+                Assert.True(await history.AddOrUpdateItem(new TrackingItem { TrackingNumber = "1ZX1R1703390295762", NickName = "Books" }));
                 var items = (await history.GetTrackList(AppValues.SelectedLocale)).Items;
                 Assert.Equal(3, items.Count);
-                Assert.Equal("Books", items.Single(i => i.TrackingNumber == "1ZX1R1703390295766").NickName);
+                Assert.Equal("Books", items.Single(i => i.TrackingNumber == "1ZX1R1703390295762").NickName);
 
                 Assert.True(await history.DeleteItem("1ZX1R1701390295764"));
                 Assert.DoesNotContain(app.Backend.State.FindUser("jdoe").TrackHistory, h => h.InquiryNumber == "1ZX1R1701390295764");
@@ -196,6 +196,29 @@ namespace TelleTra.Forms.Views.Tests
 
                 var nowhere = await locator.GetLocations(new GlobalLocatorInput { ZipString = "Atlantis", CountryCode = "US" }, null, 100);
                 Assert.Equal(AppStringResources.locator_invalid_serach_key, ErrorUtils.ShowLocationError(nowhere.LocatorResponse.Response.Error));
+            }
+        }
+
+        // On the map, filters that leave no location say so and take the earlier pins off.
+        [Fact]
+        public async Task Locator_OnTheMap_FiltersThatFindNothing_SaySo_AndTakeThePinsOff()
+        {
+            using (new BackendApp())
+            using (var dialogs = new Dialogs())
+            {
+                FormsTestPlatform.Preferences.SetInt("LOCATORDISPLAYMODE", 2);
+                // The page's services as MainApplication registers them.
+                DALSALOR.TelleTra.PCL.Services.Manager.ServiceContainer.Register<DALSALOR.TelleTra.PCL.Services.Definitions.IDeviceOperations>(new DALSALOR.TelleTra.Droid.Providers.Services.DeviceOperationsService());
+                DALSALOR.TelleTra.PCL.Services.Manager.ServiceContainer.Register<DALSALOR.TelleTra.PCL.Services.Definitions.ITagManagementService>(new DALSALOR.TelleTra.Droid.Providers.Services.TagManagementService());
+                var search = new GlobalLocatorInput { ZipString = "30328", CountryCode = "US" };
+                var page = await dialogs.Open(new LocatorSummaryPage(), new Dictionary<string, object> { { "GLOBAL_LOCATOR_INPUT", search }, { "IS_USER_CURRENT_LOCATION_CLICKED", false } });
+                var summary = (LocatorSummaryPageViewModel)page.BindingContext;
+                await dialogs.Until(() => summary.LocationsList.Count == 4);
+
+                summary.OnFiltersSelected(new GlobalLocatorInput { ZipString = "30328", CountryCode = "US", IsFiltersAvailable = true, DalsalorAccessPoint = true, NotaryService = true });
+                Assert.Equal(AppStringResources.no_locations_found, await dialogs.Next());
+                Assert.Empty(summary.LocationsList);
+                Assert.True(summary.IsNolocationStacklayoutVisible);
             }
         }
 
@@ -242,6 +265,24 @@ namespace TelleTra.Forms.Views.Tests
                 applied.DalsalorAccessPoint = applied.NotaryService = true;
                 var none = await locator.GetLocations(applied, null, 100);
                 Assert.Equal("350201", none.LocatorResponse.Response.Error.Single().ErrorCode);
+            }
+        }
+
+        [Fact]
+        public void Locator_TodaysHours_TwoStandardHoursEntries_ClosedRangeListedFirst()
+        {
+            using (new BackendApp())
+            {
+                // Today's hours on the summary page, from structured hours that hold two standard entries.
+                var week = Enumerable.Range(1, 7).Select(d => new DayOfWeekType { Day = d.ToString(), OpenHours = new List<string> { "0900" }, CloseHours = new List<string> { "1700" } }).ToList();
+                var standard = new List<StandardHoursType> { new StandardHoursType { HoursType = "10", DayOfWeek = week }, new StandardHoursType { HoursType = "10", DayOfWeek = week } };
+                Assert.NotEmpty(new DropLocationType { OperatingHours = new OperatingHoursType { StandardHours = standard } }.getCurrentDayOperatingHours);
+
+                // From the hours text, where the next two days are closed and listed before today.
+                string[] days = { "Sun", "Mon", "Tue", "Wed", "Thu", "Fri", "Sat" };
+                int today = DALSALOR.TelleTra.PCL.Services.Utilities.DateTimeFormatter.GetIntForCurrentDay();
+                var text = new DropLocationType { StandardHoursOfOperation = $"{days[(today + 1) % 7]}-{days[(today + 2) % 7]}: Closed; {days[today]}: 9:00am-5:00pm" };
+                Assert.Equal("9:00 AM-5:00 PM", text.getCurrentDayOperatingHours);
             }
         }
 

@@ -8,6 +8,7 @@ using DALSALOR.TelleTra.Forms.Views.ViewModels.DCO;
 using DALSALOR.TelleTra.Forms.Views.ViewModels.Login.Service;
 using DALSALOR.TelleTra.PCL.Resources.Constants;
 using DALSALOR.TelleTra.PCL.Resources.Enumerations;
+using DALSALOR.TelleTra.PCL.Resources.Resx;
 using DALSALOR.TelleTra.PCL.Services.Definitions;
 using DALSALOR.TelleTra.PCL.Services.Definitions.DeliveryChange;
 using DALSALOR.TelleTra.PCL.Utilities.HttpConnections;
@@ -35,9 +36,9 @@ namespace TelleTra.Forms.Views.Tests
     public partial class DeliveryChangeJobTests
     {
         private const string InTransit = "1ZX1R1701390295764";
-        private const string Attempted = "1ZX1R1704390295767";
-        private const string Delivered = "1ZX1R1702390295765";
-        private const string SurePost = "1ZX1R1705390295768";
+        private const string Attempted = "1ZX1R1704390295761";
+        private const string Delivered = "1ZX1R1702390295763";
+        private const string SurePost = "1ZX1R1705390295760";
 
         private static async Task SignIn()
         {
@@ -153,6 +154,28 @@ namespace TelleTra.Forms.Views.Tests
             Assert.False(await requester.TelephoneFieldData.GetIsValid());
         }
 
+        // A return the backend refuses (the parcel is delivered) shows the refusal, and the
+        // progress overlay is gone so the page can be used again.
+        [Fact]
+        public async Task ReturnToSender_Refused_ShowsTheRefusal_AndTheProgressCloses()
+        {
+            using (new BackendApp())
+            using (var dialogs = new Dialogs())
+            {
+                await SignIn();
+                DALSALOR.TelleTra.PCL.Services.Manager.ServiceContainer.Register<DALSALOR.TelleTra.PCL.Services.Definitions.IFraudInfoService>(
+                    new DALSALOR.TelleTra.Droid.Providers.Services.FraudInfoService(BackendApp.Resolve<DALSALOR.TelleTra.PCL.Services.Definitions.ICacheService>()));
+                var page = await dialogs.Open(new DALSALOR.TelleTra.Forms.Views.DCO.ReturnToSenderPage(), new Dictionary<string, object> { { "TRACKING_REQUEST_INFO_KEY", new TrackRequestInfo { TrackingNumber = Delivered } } });
+                var returnPage = (ReturnToSenderViewModel)page.BindingContext;
+                await dialogs.Until(() => returnPage.RequesterInfo != null);
+
+                await returnPage.SubmitReturnToSenderAsync();
+                Assert.Equal(AppStringResources.return_to_sender_alert_text, await dialogs.Next());
+                Assert.Equal(await ErrorUtils.GetMCCLErrorCodeString("635"), await dialogs.Next());
+                Assert.False(DALSALOR.TelleTra.PCL.Services.Services.Progress.IsVisible);
+            }
+        }
+
         // An existing change is cancelled with the requester the cancel screen builds; the next
         // tracking shows no change and the original date.
         [Fact]
@@ -254,7 +277,9 @@ namespace TelleTra.Forms.Views.Tests
                 var ground = (await Charges(InTransit, "RD")).Response;
                 Assert.True(McclUtils.IsMcclSuccessResponse(ground));
                 Assert.Equal(("14.00", "0.98", "14.98"), (ground.PreTaxGrandTotal, ground.TaxesGrandTotal, ground.GrandTotalCharge));
-                Assert.Equal("22.47", (await Charges("1ZX1R1703390295766", "RD")).Response.GrandTotalCharge);
+                Assert.Equal("22.47", (await Charges("1ZX1R1703390295762", "RD")).Response.GrandTotalCharge);
+                // An accessorial amount of 8.95 - 3.95, a hair under 5 as a double, shows as 5.
+                Assert.Equal("5", PaymentUtils.FormatDecimalToString(8.95 - 3.95));
 
                 // A change the shipment can't take is refused with the code the screens show.
                 var refused = await Assert.ThrowsAnyAsync<System.Exception>(() => Charges(Delivered, "FD"));

@@ -199,10 +199,27 @@ namespace TelleTra.Forms.Views.Tests
             }
         }
 
+        // An address the member already has is refused; the page shows why and takes taps again.
         [Fact]
-        public async Task DeliveryPreferences_LeaveAtSecurityCodeSurePostAndOptionsWithCharges()
+        public async Task MatchingEmail_AnAddressAlreadyOnFileIsRefused_AndThePageCanBeUsedAgain()
         {
             using (await SignedIn())
+            using (var dialogs = new Dialogs())
+            {
+                var page = await dialogs.Open(new AddUpdateEmailEntityPage(), new Dictionary<string, object> { { "ENROLLMENT_NUMBER", Enrollment }, { "ENTITY_STATE_ENUM", MatchingEntityStateEnum.ADD } });
+                var adding = (AddUpdateEmailEntityViewModel)page.BindingContext;
+                adding.EmailAddress = "jane.doe@example.com";
+                adding.ContinueButtonCommand.Execute(null);
+                Assert.NotNull(await dialogs.Next());
+                await dialogs.Until(() => !adding.IsBusy);
+                Assert.True(adding.ContinueButtonCommand.CanExecute(null) && adding.CancelButtonCommand.CanExecute(null));
+            }
+        }
+
+        [Fact]
+        public async Task DeliveryPreferences_LeaveAtSecurityCodeSurePostAndOptionsWithCharges_AccessPointRowOpensItsPageAfterTheTerms()
+        {
+            using (var app = await SignedIn())
             {
                 var service = BackendApp.Resolve<IDeliveryOptionPreferenceService>();
                 var places = (await service.GetLeaveAtListAsync(false, AppValues.SelectedLocale)).GetLeaveAtListResponse.LeaveAtDetailList.LeaveAtDetails;
@@ -236,6 +253,19 @@ namespace TelleTra.Forms.Views.Tests
                     var instructions = (await Details()).MCEnrollmentResponse.EnrollmentInformation.DeliveryInstructions;
                     Assert.Null(instructions.LeaveAt);
                     Assert.Null(instructions.CustomerAuthorizeDriverReleaseInd);
+
+                    // Latest terms not yet accepted: the access point row opens them, and once accepted, the alternate delivery preferences.
+                    app.Backend.State.MyChoiceEnrollment.Information.Remove("AcceptedLatestTCIndicator");
+                    await Details();
+                    var preferences = await dialogs.Open(new DeliveryOptionsPreferencePage(), Enrollment);
+                    var rows = (DeliveryOptionsPreferenceViewModel)preferences.BindingContext;
+                    await dialogs.Until(() => rows.ADLVisibility);
+                    rows.ADLCommand.Execute(null);
+                    await dialogs.Until(() => preferences.Navigation.ModalStack.LastOrDefault() is MyChoiceTermsPage);
+                    var terms = (MyChoiceTermsViewModel)preferences.Navigation.ModalStack.Last().BindingContext;
+                    terms.IsUserAccepted = true;
+                    terms.ContinueMCCommand.Execute(null);
+                    await dialogs.Current<DALSALOR.TelleTra.Forms.Views.MyChoice.DeliveryOptions.DeliveryPreferences.AlternateDeliveryPreferencesPage>();
                 }
                 var surePost = await service.UpdateSurePostOrBasicPackageSettingsAsync(Enrollment, new SurePostOrBasicPackageSettingType { AutoUpgradeIndicator = "Y" }, AppValues.SelectedLocale, Os);
                 Assert.Equal("Y", surePost.MCEnrollmentResponse.EnrollmentInformation.SurePostOrBasicPackageSetting.AutoUpgradeIndicator);
@@ -248,7 +278,7 @@ namespace TelleTra.Forms.Views.Tests
         }
 
         [Fact]
-        public async Task SurePostPage_TappedAutoUpgradeIsSaved_ReopenedWithTheDefaultCard()
+        public async Task SurePostPage_TappedAutoUpgradeIsSaved_ReopenedWithTheDefaultCard_NotifyMeWithoutANotifySectionIsSaved()
         {
             using (var app = await SignedIn())
             using (var dialogs = new Dialogs())
@@ -272,6 +302,20 @@ namespace TelleTra.Forms.Views.Tests
                 Assert.EndsWith("4242", options.SelectedPaymentItem?.Description);
                 options.SubmitUpgradeOption.Execute(null);
                 Assert.Equal(AppStringResources.update_driver_instructions, await dialogs.Next());
+
+                // A setting with no notify section: notify-me by e-mail, tapped and submitted, is saved with the address.
+                ((System.Text.Json.Nodes.JsonObject)app.Backend.State.MyChoiceEnrollment.Information["SurePostOrBasicPackageSetting"]).Remove("SurePostOrBasicPackageNotify");
+                await Details();
+                page = await dialogs.Open(new PackageUpgradeOptionsPage(), Enrollment);
+                options = (PackageUpgradeOptionsViewModel)page.BindingContext;
+                await dialogs.Until(() => options.SelectedPaymentItem != null);
+                ((DALSALOR.TelleTra.Forms.Common.UserControls.CheckBox)page.FindByName("UpgradeNotifyCheckBox")).SendClicked();
+                options.OptionsPickerItem = options.OptionsPickerItemsList.Single(item => item.UniqueID == "04");
+                options.OptionTextEdit = "jane.doe@example.com";
+                options.SubmitUpgradeOption.Execute(null);
+                Assert.Equal(AppStringResources.update_driver_instructions, await dialogs.Next());
+                var notify = (await Details()).MCEnrollmentResponse.EnrollmentInformation.SurePostOrBasicPackageSetting.SurePostOrBasicPackageNotify;
+                Assert.Equal("jane.doe@example.com", notify?.AlertDestinations?.AlertDestination?.Single().MediaSendTo.Single());
             }
         }
 
@@ -400,7 +444,7 @@ namespace TelleTra.Forms.Views.Tests
                 AppValues.HasMyChoice = true; // as the country selection sets it for a MyChoice country
                 await home.RefreshManageTabAsync();
                 await dialogs.Until(() => home.HomepageManageCardDataGroups?.Count > 0);
-                Assert.Equal(new[] { "1ZX1R1701390295764", "1ZX1R1703390295766", "1ZX1R1705390295768" },
+                Assert.Equal(new[] { "1ZX1R1701390295764", "1ZX1R1703390295762", "1ZX1R1705390295760" },
                     home.HomepageManageCardDataGroups.SelectMany(g => g).Where(c => c.TrackingNumber != null).Select(c => c.TrackingNumber).OrderBy(t => t));
             }
         }
@@ -418,6 +462,30 @@ namespace TelleTra.Forms.Views.Tests
                 await login.HandlePushNotification(() => Task.FromResult(true));
                 var details = (await Details()).MCEnrollmentResponse;
                 Assert.True(MyChoiceHomePageViewModelUtils.HasPushEnabledForEnrollment(details, PreferencesConstants.SEND_BY_CODE_ANDROID_PUSH, "device-token-1"));
+            }
+        }
+
+        // Once the device's push token has changed, the MyChoice home takes the old token off the member's alerts.
+        [Fact]
+        public async Task PushTokenChanged_MyChoiceHomeTakesTheOldTokenOffTheAlerts()
+        {
+            using (await SignedIn())
+            using (var dialogs = new Dialogs())
+            {
+                var push = new EachAlertDestinationType { MediaType = new MCECodeDescriptionType { Code = PreferencesConstants.SEND_BY_CODE_ANDROID_PUSH }, MediaSendTo = new List<string> { "device-token-1" } };
+                var alert = new DeliveryAlertsType
+                {
+                    Type = new MCECodeDescriptionType { Code = PreferencesConstants.DELIVERY_ALERT_CODE_DAY_OF_DELIVERY },
+                    SendBy = new MCECodeDescriptionType { Code = PreferencesConstants.SEND_BY_CODE_ANDROID_PUSH },
+                    AlertDestinations = new AlertDestinations { AlertDestination = new List<EachAlertDestinationType> { push } }
+                };
+                Assert.False((await BackendApp.Resolve<IMyChoiceHomePageService>().UpdateDeliveryAlertsAsync(Enrollment, new List<DeliveryAlertsType> { alert }, AppValues.SelectedLocale, Os)).HasError);
+                AppValues.PreviousPushNotificationDeviceToken = "device-token-1";
+                AppValues.PushNotificationDeviceToken = "device-token-2";
+
+                await dialogs.Open(new MyChoiceHomePage(), null);
+                var alerts = (await Details()).MCEnrollmentResponse.EnrollmentInformation.DeliveryInstructions?.DeliveryAlerts ?? new List<DeliveryAlertsType>();
+                Assert.DoesNotContain(alerts.SelectMany(a => a.AlertDestinations?.AlertDestination ?? new List<EachAlertDestinationType>()), d => d.MediaSendTo?.Contains("device-token-1") == true);
             }
         }
 

@@ -329,6 +329,7 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.MyChoice.MembershipInformatio
             // This runs after a success and after every handled failure, so the loading indicator
             // is dismissed on all paths.
             Progress.Dismiss();
+            IsBusy = false;
         }
 
         private async Task HandleMYCWSResponse(MYCEnrollmentResponse mYCEnrollmentResponse)
@@ -358,6 +359,8 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.MyChoice.MembershipInformatio
 
         private async Task HandleResponseAsync(MCEnrollmentResponseExt response)
         {
+            // Both branches show an alert and navigate, so the loading indicator goes first.
+            Progress.Dismiss();
             // Both lookups search the reloaded matching entities by the address on screen, so
             // EmailAddress must still hold the value that was submitted.
             string entityNumber = MembershipInfoUtils.GetMatchingEntityNumberFromEntityValue(response?.MCEnrollmentResponse?.EnrollmentInformation?.MatchingEntities, EmailAddress);

@@ -199,8 +199,9 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.MyChoice.MembershipInformatio
         }
 
         /// <summary>
-        /// Payment options are fetched once using the delivery country and cached in AppValues;
-        /// later calls reuse the cached value, even when it came from another enrollment.
+        /// Payment options are fetched using the delivery country and, once both lists came back,
+        /// cached in AppValues; later calls reuse the cached value, even when it came from another
+        /// enrollment.
         /// </summary>
         async Task<PaymentOptions> GetAvailablePaymentOptions()
         {
@@ -208,7 +209,10 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.MyChoice.MembershipInformatio
             if (AppValues.PaymentOptions == null)
             {
                 paymentOptions = await GetPaymentOptionsFromBackend(_enrollmentResponse?.EnrollmentInformation?.DeliveryAddress?.Country);
-                AppValues.PaymentOptions = paymentOptions;
+                if (paymentOptions.aaResponse != null && paymentOptions.paymentListResponse != null)
+                {
+                    AppValues.PaymentOptions = paymentOptions;
+                }
             }
             else
             {
@@ -230,9 +234,9 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.MyChoice.MembershipInformatio
                     paypalAccountEntryType = DALSALOR.TelleTra.PCL.Utilities.Utils.PaymentUtils.GetAuthorizedAccountEntryTypeFromAuthorizedAccountList(paymentOptions);
                 }
                 ProfilePaymentInfoType profilePaymentInfoType = null;
-                // If PaymentInfoList is present but PaymentInfo is null, Count throws here rather
-                // than yielding null.
-                if (paymentOptions.paymentListResponse?.PaymentInfoList?.PaymentInfo.Count > 0)
+                // If PaymentInfoList is present but PaymentInfo is null, Count yields null and the
+                // lookup is skipped.
+                if (paymentOptions.paymentListResponse?.PaymentInfoList?.PaymentInfo?.Count > 0)
                 {
                     profilePaymentInfoType = DALSALOR.TelleTra.PCL.Utilities.Utils.PaymentUtils.GetProfilePaymentInfoTypeFromPaymentOptionsList(paymentOptions);
                 }
