@@ -60,8 +60,7 @@ namespace TelleTra.Forms.Views.Tests
             using (var dialogs = new Dialogs())
             {
                 await SignIn();
-                DALSALOR.TelleTra.PCL.Services.Manager.ServiceContainer.Register<DALSALOR.TelleTra.PCL.Services.Definitions.IFraudInfoService>(
-                    new DALSALOR.TelleTra.Droid.Providers.Services.FraudInfoService(BackendApp.Resolve<DALSALOR.TelleTra.PCL.Services.Definitions.ICacheService>()));
+                RegisterFraudInfoService();
                 await dialogs.Open(new RescheduleDeliveryPage(), new System.Collections.Generic.Dictionary<string, object> { { "TRACKING_REQUEST_INFO_KEY", new TrackRequestInfo { TrackingNumber = Delivered } } });
                 Assert.NotNull(await dialogs.Next());
                 Assert.False(DALSALOR.TelleTra.PCL.Services.Services.Progress.IsVisible);

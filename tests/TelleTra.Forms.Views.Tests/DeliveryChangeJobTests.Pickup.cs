@@ -83,8 +83,7 @@ namespace TelleTra.Forms.Views.Tests
             {
                 await SignIn();
                 AppValues.LoggedInState = DALSALOR.TelleTra.PCL.Resources.Enumerations.LoginStateEnum.LOGGED_IN;
-                DALSALOR.TelleTra.PCL.Services.Manager.ServiceContainer.Register<DALSALOR.TelleTra.PCL.Services.Definitions.IFraudInfoService>(
-                    new DALSALOR.TelleTra.Droid.Providers.Services.FraudInfoService(BackendApp.Resolve<DALSALOR.TelleTra.PCL.Services.Definitions.ICacheService>()));
+                RegisterFraudInfoService();
                 var point = (await PickupLocations(await Track(SurePost))).First();
                 var page = await dialogs.Open(new LocationPickupSubmissionPage(), new Dictionary<string, object> { { "TRACKING_REQUEST_INFO_KEY", new TrackRequestInfo { TrackingNumber = SurePost } }, { "LOCATION_INFO", point } });
                 var submission = (LocationPickupSubmissionViewModel)page.BindingContext;

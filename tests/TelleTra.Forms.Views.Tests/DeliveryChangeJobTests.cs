@@ -48,6 +48,11 @@ namespace TelleTra.Forms.Views.Tests
             AppValues.HasMyChoice = true;
         }
 
+        /// <summary>The device fingerprint service that the Android head registers at start.</summary>
+        private static void RegisterFraudInfoService() =>
+            DALSALOR.TelleTra.PCL.Services.Manager.ServiceContainer.Register<DALSALOR.TelleTra.PCL.Services.Definitions.IFraudInfoService>(
+                new DALSALOR.TelleTra.Droid.Providers.Services.FraudInfoService(BackendApp.Resolve<DALSALOR.TelleTra.PCL.Services.Definitions.ICacheService>()));
+
         /// <summary>The tracking details form the details page builds for a signed-in user.</summary>
         private static async Task<TrackingDetailsForm> Track(string trackingNumber)
         {
@@ -163,8 +168,7 @@ namespace TelleTra.Forms.Views.Tests
             using (var dialogs = new Dialogs())
             {
                 await SignIn();
-                DALSALOR.TelleTra.PCL.Services.Manager.ServiceContainer.Register<DALSALOR.TelleTra.PCL.Services.Definitions.IFraudInfoService>(
-                    new DALSALOR.TelleTra.Droid.Providers.Services.FraudInfoService(BackendApp.Resolve<DALSALOR.TelleTra.PCL.Services.Definitions.ICacheService>()));
+                RegisterFraudInfoService();
                 var page = await dialogs.Open(new DALSALOR.TelleTra.Forms.Views.DCO.ReturnToSenderPage(), new Dictionary<string, object> { { "TRACKING_REQUEST_INFO_KEY", new TrackRequestInfo { TrackingNumber = Delivered } } });
                 var returnPage = (ReturnToSenderViewModel)page.BindingContext;
                 await dialogs.Until(() => returnPage.RequesterInfo != null);

@@ -193,36 +193,26 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments
                                 // tapped.
                                 mAlertDialog.SetupPositiveButton(Resources.GetString(Resource.String.OK), (sender, argmts) =>
                                 {
-                                    if (paymentDuePackages.Any())
-                                    {
-                                        mProcessData.mScannedPackagesList = paymentDuePackages.ToList();
-                                        adapter.updateData(mProcessData.mScannedPackagesList);
-                                    }
-                                    else
-                                    {
-                                        TakeAction.ClearProcessData();
-                                        App.Container.Resolve<ILogger>().Log(LogLevel.Trace, new string[] { "InventoryScannedPackagesFragment --> Navigating to Smart Scan screen" });
-                                        TakeAction.NavigateandClearBackstack(EFragmentIdentifier.Home);
-                                    }
+                                    KeepPaymentDueOrLeave();
                                     mAlertDialog.Dismiss();
                                 });
                                 mAlertDialog.Create();
                                 mAlertDialog.Show();
                             });
                         }
-                        else if (paymentDuePackages.Any())
-                        {
-                            mProcessData.mScannedPackagesList = paymentDuePackages.ToList();
-                            adapter.updateData(mProcessData.mScannedPackagesList);
-                        }
                         else
                         {
-                            TakeAction.ClearProcessData();
-                            App.Container.Resolve<ILogger>().Log(LogLevel.Trace, new string[] { "InventoryScannedPackagesFragment --> Navigating to Smart Scan screen" });
-                            TakeAction.NavigateandClearBackstack(EFragmentIdentifier.Home);
+                            KeepPaymentDueOrLeave();
                         }
                     }
                     else
+                    {
+                        KeepPaymentDueOrLeave();
+                    }
+
+                    // Payment-due packages kept back stay listed here; with none, the process
+                    // data is cleared and the screen goes to Smart Scan.
+                    void KeepPaymentDueOrLeave()
                     {
                         if (paymentDuePackages != null && paymentDuePackages.Count() > 0)
                         {

@@ -1225,44 +1225,28 @@ namespace DALSALOR.TelleTra.PCL.Services.Models.Locator
                         }
                         else if ((strKey.ToString()).Contains("-"))
                         {
-                            if (!dict[strKey].Trim().Equals("Closed"))
+                            // A range, open or closed, applies only to the days inside it.
+                            String[] tempDay = strKey.ToString().ToLower().Split('-');
+
+                            // The strict comparisons cover only the days inside a range. The
+                            // two end days were already caught by the name test above. With a
+                            // start of 2 and an end of 6, day 4 matches here, while days 2 and
+                            // 6 match by name.
+                            if (DateTimeFormatter.getIntForDay(tempDay[1]) > DateTimeFormatter.getIntForDay(tempDay[0]))
                             {
-                                String[] tempDay = strKey.ToString().ToLower().Split('-');
-
-                                // The strict comparisons cover only the days inside a range. The
-                                // two end days were already caught by the name test above. With a
-                                // start of 2 and an end of 6, day 4 matches here, while days 2 and
-                                // 6 match by name.
-                                if (DateTimeFormatter.getIntForDay(tempDay[1]) > DateTimeFormatter.getIntForDay(tempDay[0]))
+                                if (day > DateTimeFormatter.getIntForDay(tempDay[0]) &&
+                                    day < DateTimeFormatter.getIntForDay(tempDay[1]))
                                 {
-                                    if (day > DateTimeFormatter.getIntForDay(tempDay[0]) &&
-                                        day < DateTimeFormatter.getIntForDay(tempDay[1]))
-                                    {
-                                        dayResult = dict[strKey];
-                                        break;
-                                    }
-                                }
-                                else
-                                {
-
-                                    // A range whose end number is not above its start wraps past
-                                    // day 7. With start 6 and end 2, days 7 and 1 both match here.
-                                    if ((day > DateTimeFormatter.getIntForDay(tempDay[0]) && day <= 7) || ((day < DateTimeFormatter.getIntForDay(tempDay[1]) && day >= 1)))
-                                    {
-                                        dayResult = dict[strKey];
-                                        break;
-                                    }
+                                    dayResult = dict[strKey];
+                                    break;
                                 }
                             }
                             else
                             {
-                                // A closed range applies only to the days inside it; its end days
-                                // were already matched by name above.
-                                String[] tempDay = strKey.ToString().ToLower().Split('-');
-                                int startDay = DateTimeFormatter.getIntForDay(tempDay[0]);
-                                int endDay = DateTimeFormatter.getIntForDay(tempDay[1]);
-                                if ((endDay > startDay && day > startDay && day < endDay) ||
-                                    (endDay <= startDay && ((day > startDay && day <= 7) || (day < endDay && day >= 1))))
+
+                                // A range whose end number is not above its start wraps past
+                                // day 7. With start 6 and end 2, days 7 and 1 both match here.
+                                if ((day > DateTimeFormatter.getIntForDay(tempDay[0]) && day <= 7) || ((day < DateTimeFormatter.getIntForDay(tempDay[1]) && day >= 1)))
                                 {
                                     dayResult = dict[strKey];
                                     break;

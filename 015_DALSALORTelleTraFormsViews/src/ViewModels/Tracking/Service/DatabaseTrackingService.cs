@@ -140,26 +140,21 @@ using DALSALOR.TelleTra.Forms.Common.Utils.Tracking;
 
             // A result above zero counts as saved; only then is the in-memory list touched, so a
             // failed save leaves list and database as they were.
-            int isSaved;
+            int isSaved = 0;
             try
             {
                 isSaved = await _database.SaveItemAsync(item);
             }
-            catch
+            finally
             {
-                if (itemToRemove != null)
+                if (isSaved <= 0 && itemToRemove != null)
                 {
                     await _database.SaveItemAsync(itemToRemove);
                 }
-                throw;
             }
             if (isSaved > 0)
             {
                 AddOrUpdateItemToList(item);
-            }
-            else if (itemToRemove != null)
-            {
-                await _database.SaveItemAsync(itemToRemove);
             }
 
             return isSaved > 0;
