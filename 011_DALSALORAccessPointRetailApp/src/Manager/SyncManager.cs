@@ -192,7 +192,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Manager
             foreach (int queryType in queryCodes)
             {
                 logger.Log(LogLevel.Trace, nameof(Download), "Downloading packages = " + ((PackageVisibilityQueryType)queryType).ToString());
-                string queryTypeString = ((int)queryType).ToString("D2");
+                string queryTypeString = queryType.ToString("D2");
                 PreviousRequestUpdateID = null;
                 PackageVisibilityResponse infoResponse = null;
                 try
