@@ -54,8 +54,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Manager
                 {
                     // Outside demo mode the result is whatever UploadScannedPackages returns, and
                     // the shown code of that method always returns true.
-                    var status = await UploadScannedPackages(scanDetailsList);
-                    return status;
+                    return await UploadScannedPackages(scanDetailsList);
                 }
                 else
                 {

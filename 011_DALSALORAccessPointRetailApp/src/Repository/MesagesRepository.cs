@@ -19,8 +19,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Repository
             lock (locker)
             {
                 // Returns null when no message has this identifier.
-                var data = DatabaseConnection.Table<Message>().Where(x => x.MessageIdentifier.Equals(MessageID)).FirstOrDefault();
-                return data;
+                return DatabaseConnection.Table<Message>().Where(x => x.MessageIdentifier.Equals(MessageID)).FirstOrDefault();
             }
         }
         public IEnumerable<Message> GetMessagesSync()

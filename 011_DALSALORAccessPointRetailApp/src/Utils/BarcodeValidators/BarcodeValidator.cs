@@ -317,26 +317,23 @@ namespace DALSALOR.AccessPoint.RetailApp.Utils.BarcodeValidators
             // Package status is stored as a two-digit string, so the enum value is formatted with
             // "D2" (status 5 becomes "05"). Track numbers are compared ignoring case. Every
             // package is loaded for each check.
-            var isPackageAlreadyInInvalid = inventoryImpl.GetAllPackages().Where(x => x.PackageStatus.Equals(Convert.ToInt32(PackageStatus.Invalid).ToString("D2"))).Any(x => x.TrackNo.Equals(oBarcodebase.Code, StringComparison.OrdinalIgnoreCase));
-            return isPackageAlreadyInInvalid;
+            return inventoryImpl.GetAllPackages().Where(x => x.PackageStatus.Equals(Convert.ToInt32(PackageStatus.Invalid).ToString("D2"))).Any(x => x.TrackNo.Equals(oBarcodebase.Code, StringComparison.OrdinalIgnoreCase));
         }
 
         private bool IsPackageAlreadyInInventoryAsInboundAccept(BarcodeBase oBarcodebase)
         {
             var inventoryImpl = App.Container.Resolve<IInventoryManager>();
             // Inbound_Accept and Accept_Delayed both count as already accepted.
-            var isPackageAlreadyInInbound = inventoryImpl.GetAllPackages().Where(x => x.PackageStatus.Equals(Convert.ToInt32(PackageStatus.Inbound_Accept).ToString("D2"))
+            return inventoryImpl.GetAllPackages().Where(x => x.PackageStatus.Equals(Convert.ToInt32(PackageStatus.Inbound_Accept).ToString("D2"))
                                                                                         || x.PackageStatus.Equals(Convert.ToInt32(PackageStatus.Accept_Delayed).ToString("D2"))).Any(x => x.TrackNo.Equals(oBarcodebase.Code, StringComparison.OrdinalIgnoreCase));
-            return isPackageAlreadyInInbound;
         }
 
         private bool IsPackageAlreadyInInventoryAsOutBound(BarcodeBase oBarcodebase)
         {
             var inventoryImpl = App.Container.Resolve<IInventoryManager>();
             // Out_For_Attempted_Delivery and On_Hold both count as outbound.
-            var isPackageAlreadyInOutbound = inventoryImpl.GetAllPackages().Where(x => x.PackageStatus.Equals(Convert.ToInt32(PackageStatus.Out_For_Attempted_Delivery).ToString("D2"))
+            return inventoryImpl.GetAllPackages().Where(x => x.PackageStatus.Equals(Convert.ToInt32(PackageStatus.Out_For_Attempted_Delivery).ToString("D2"))
                                                                                        || x.PackageStatus.Equals(Convert.ToInt32(PackageStatus.On_Hold).ToString("D2"))).Any(x => x.TrackNo.Equals(oBarcodebase.Code, StringComparison.OrdinalIgnoreCase));
-            return isPackageAlreadyInOutbound;
         }
 
         public bool IsLowCostServicePackage(string barcode)
