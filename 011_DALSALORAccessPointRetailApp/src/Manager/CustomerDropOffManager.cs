@@ -10,6 +10,7 @@ using DALSALOR.AccessPoint.RetailApp.Entity.service;
 using DALSALOR.AccessPoint.RetailApp.Interface;
 using DALSALOR.AccessPoint.RetailApp.Models;
 using DALSALOR.AccessPoint.RetailApp.Utils;
+using DALSALOR.AccessPoint.RetailApp.Webservice;
 using static DALSALOR.AccessPoint.RetailApp.Webservice.Models.AccessPointRESTEntity;
 using static DALSALOR.AccessPoint.RetailApp.Entity.service.AccessPointService;
 
@@ -162,7 +163,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Manager
                         csr = new CommercialInvoiceResp()
                         {
                             IsSuccessResponse = false,
-                            ErrorCode = "11112",
+                            ErrorCode = WebserviceConstants.CUSTOM_TIME_OUT_ERROR_CODE,
                             ErrorMessage = "Api Request Failed in PostSyncRequest Method"
                         };
                     }

@@ -12,6 +12,7 @@ using DALSALOR.AccessPoint.RetailApp.Entity.service.Sync;
 using DALSALOR.AccessPoint.RetailApp.Interface;
 using DALSALOR.AccessPoint.RetailApp.Models;
 using DALSALOR.AccessPoint.RetailApp.Utils;
+using DALSALOR.AccessPoint.RetailApp.Webservice;
 using DALSALOR.AccessPoint.RetailApp.Webservice.Models;
 using static DALSALOR.AccessPoint.RetailApp.Webservice.Models.AccessPointRESTEntity;
 
@@ -1372,7 +1373,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Manager
                     result = new BaseResponse()
                     {
                         IsSuccessResponse = false,
-                        ErrorCode = "11112",
+                        ErrorCode = WebserviceConstants.CUSTOM_TIME_OUT_ERROR_CODE,
                         ErrorMessage = "MyChoiceEnrollment Netwrok Error"
                     };
                 }
@@ -1383,7 +1384,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Manager
                 result = new BaseResponse()
                 {
                     IsSuccessResponse = false,
-                    ErrorCode = "11112",
+                    ErrorCode = WebserviceConstants.CUSTOM_TIME_OUT_ERROR_CODE,
                     ErrorMessage = "Api Request Failed in PostAsyncRequest Method"
                 };
             }

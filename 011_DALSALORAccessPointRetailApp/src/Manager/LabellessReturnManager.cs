@@ -12,6 +12,7 @@ using DALSALOR.AccessPoint.RetailApp.Interface;
 using DALSALOR.AccessPoint.RetailApp.Manager;
 using DALSALOR.AccessPoint.RetailApp.Models;
 using DALSALOR.AccessPoint.RetailApp.Utils;
+using DALSALOR.AccessPoint.RetailApp.Webservice;
 using static DALSALOR.AccessPoint.RetailApp.Webservice.Models.AccessPointRESTEntity;
 using RateRequest = DALSALOR.AccessPoint.RetailApp.Webservice.Models.AccessPointRESTEntity.RateRequest;
 using RateResponse = DALSALOR.AccessPoint.RetailApp.Webservice.Models.AccessPointRESTEntity.RateResponse;
@@ -293,7 +294,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Manager
                 App.Container.Resolve<ILogger>().Log(LogLevel.Error, "Exception in LabellessReturnManager.GetShipperRateRequest(ShipperDetails) : " + ex.Message);
                 // Any exception during the request or while parsing becomes a failed response with
                 // a fixed code, so callers never see the exception.
-                rateResp = new RateResp { IsSuccessResponse = false, ErrorCode = "11112", ErrorMessage = "Api Request Failed in PostAsyncRequest Method" };
+                rateResp = new RateResp { IsSuccessResponse = false, ErrorCode = WebserviceConstants.CUSTOM_TIME_OUT_ERROR_CODE, ErrorMessage = "Api Request Failed in PostAsyncRequest Method" };
             }
             return rateResp;
         }

@@ -6,6 +6,7 @@ using DALSALOR.AccessPoint.RetailApp.Interface;
 using DALSALOR.AccessPoint.RetailApp.Models;
 using DALSALOR.AccessPoint.RetailApp.Webservice.Models;
 using DALSALOR.AccessPoint.RetailApp.Utils;
+using DALSALOR.AccessPoint.RetailApp.Webservice;
 using Microsoft.Practices.Unity;
 using System.Linq;
 using Newtonsoft.Json;
@@ -518,7 +519,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Manager
                 searchPackageResp = new SearchPackageResp
                 {
                     IsSuccessResponse = false,
-                    ErrorCode = "11111",
+                    ErrorCode = WebserviceConstants.GENERIC_ERROR_CODE,
                     ErrorMessage = "Api Request Failed in PostASyncRequest Method"
                 };
             }

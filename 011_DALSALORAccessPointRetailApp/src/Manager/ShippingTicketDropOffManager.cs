@@ -293,7 +293,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Manager
                 reRateResp = new ReRateResp()
                 {
                     IsSuccessResponse = false,
-                    ErrorCode = "11112",
+                    ErrorCode = WebserviceConstants.CUSTOM_TIME_OUT_ERROR_CODE,
                     ErrorMessage = "Api Request Failed in PostAsyncRequest Method"
                 };
             }
