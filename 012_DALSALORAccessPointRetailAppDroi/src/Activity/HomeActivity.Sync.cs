@@ -6,7 +6,7 @@ using DALSALOR.AccessPoint.RetailApp.Utils;
 namespace DALSALOR.AccessPoint.RetailApp.Droid.Activity
 {
     /// <summary>
-    /// What the sync part (HomeActivity.16) relies on: the sync manager, a restart of the home
+    /// What the sync part (HomeActivity.PerformSync.cs) relies on: the sync manager, a restart of the home
     /// screen after a full sync, and the localized text of a backend error code.
     /// </summary>
     public partial class HomeActivity

@@ -562,7 +562,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Activity
                     }
                     else if (currentTitle == this.Resources.GetString(Resource.String.title_driver_delivery))
                     {
-                        // As the hardware scanner's driver delivery scan (HomeActivity.13).
+                        // As the hardware scanner's driver delivery scan (HomeActivity.HardwareScan.cs).
                         mRequestCode = (int)ActionId.ACTION_DRIVER_DELIVERY;
                     }
                     else if (currentTitle == this.Resources.GetString(Resource.String.close_bag))

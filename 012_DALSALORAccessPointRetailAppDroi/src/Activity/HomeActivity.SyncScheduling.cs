@@ -42,7 +42,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Activity
         }
 
         /// <summary>
-        /// The incremental sync the screens ask for (HomeActivity.16 runs it through
+        /// The incremental sync the screens ask for (HomeActivity.PerformSync.cs runs it through
         /// ISyncManager.PerformManualSync); intervalDelay only labels the log.
         /// </summary>
         public void PerformIncrementalSync(Boolean isAuto, int intervalDelay = 0)
