@@ -251,7 +251,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Activity
                                         NavigateToModule(smartScanScannedData, resultLit, resultType);
                                         if ((Utility.IsZebraDevice || Utility.IsDeviceBelongsToBelretia()) && mKeyInZebraFragment != null && mKeyInZebraFragment.IsVisible)
                                         {
-                                            // For Zebra added launch forcefully refer spint2 bug 27898
+                                            // For Zebra added launch forcefully
                                             mKeyInZebraFragment.Dismiss();
                                         }
                                     }
@@ -346,11 +346,11 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Activity
                                             ShowCloseBagAlertOnSmartScanScreen(CloseBagAlertType.Manual, true);
                                         else
                                             NavigateToView(EFragmentIdentifier.EATNDetails);
-                                        //Fix 27885: refer to above
+                                        //Hides the Zebra soft keypad: see the shipping ticket case below
                                         if (Utility.IsZebraDevice || Utility.IsDeviceBelongsToBelretia())
                                             if (mKeyInZebraFragment != null && mKeyInZebraFragment.IsVisible)
                                             {
-                                                // For Zebra added launch forcefully refer spint2 bug 27898
+                                                // For Zebra added launch forcefully
                                                 mKeyInZebraFragment.Dismiss();
                                             }
 
@@ -369,11 +369,11 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Activity
                                         mProcessData.mShippingTicketScanObj = mProcessData.mReRateResp.ShippingTicketDetails;
                                         nlogger.Log(LogLevel.Debug, $"navigated to Shipping Ticket Details Screen");
                                         NavigateToView(EFragmentIdentifier.ShippingTicketDetails);
-                                        //Fix Bug 27885 While performing scan through Zebra input device , after scanning an EATN package , the soft keypad is visible . Need to disable it while navigating to EATN Scan Summary Screen
+                                        //While performing scan through Zebra input device , after scanning an EATN package , the soft keypad is visible . Need to disable it while navigating to EATN Scan Summary Screen
                                         if (Utility.IsZebraDevice || Utility.IsDeviceBelongsToBelretia())
                                             if (mKeyInZebraFragment != null && mKeyInZebraFragment.IsVisible)
                                             {
-                                                // For Zebra added launch forcefully refer spint2 bug 27898
+                                                // For Zebra added launch forcefully
                                                 mKeyInZebraFragment.Dismiss();
                                             }
                                     }
@@ -463,7 +463,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Activity
                                                 {
                                                     fragment.UpdateData();
                                                 }
-                                                //For Zebra added launch forcefully refer spint2 bug 27898
+                                                //For Zebra added launch forcefully
                                                 if (mKeyInZebraFragment != null && mKeyInZebraFragment.IsVisible)
                                                 {
                                                     mKeyInZebraFragment.Dismiss();
@@ -522,7 +522,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Activity
                             // the UI thread because the code above may open dialogs from there.
                             RunOnUiThread(() =>
                             {
-                                //For Zebra added launch forcefully refer spint2 bug 27898
+                                //For Zebra added launch forcefully
                                 KeyInZebraFragment KeyInZebraFragment = SupportFragmentManager.FindFragmentByTag("KEY_IN_ZEBRA_FRAGMENT") as KeyInZebraFragment;
                                 if (KeyInZebraFragment != null)
                                     KeyInZebraFragment.UpdateViewonScanComplete();
@@ -541,7 +541,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Activity
                     // waiting after an error.
                     RunOnUiThread(() =>
                     {
-                        //For Zebra added launch forcefully refer spint2 bug 27898
+                        //For Zebra added launch forcefully
                         KeyInZebraFragment KeyInZebraFragment = SupportFragmentManager.FindFragmentByTag("KEY_IN_ZEBRA_FRAGMENT") as KeyInZebraFragment;
                         if (KeyInZebraFragment != null)
                             KeyInZebraFragment.UpdateViewonScanComplete();

@@ -476,7 +476,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Activity
             string currentTitle = this.toolbarTitle.Text.ToString().Trim();
             try
             {
-                //defect 19847 handling date time in scanning
+                //handling date time in scanning
                 if (IsDateTimeEnabled && mProcessData != null && (mProcessData.CurrentVisibleFragment == EFragmentIdentifier.Home))
                 {
                     IsDateTimeAlertShown = false;

@@ -424,7 +424,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Activity
                     "Package Scanned Using Camera " +
                     result.Text + ", NetworkAvailability: " + this.IsNetworkAvailable());
 
-                //US 385568: Package In Bag: Invalid Barcode
+                //Package In Bag: Invalid Barcode
                 //if the tracking number starts with 421 or 420 then ignore that
                 if (trimmedResult.Trim().StartsWith("420") || trimmedResult.Trim().StartsWith("421"))
                 {

@@ -31,7 +31,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Activity
 			scanVLRequest.SearchType = Constant.SearchType;
 			scanVLRequest.SearchValue = _validateScannedResult.Barcode; 
 
-			//PROD02251353 Added changes to support retailer login on validating barcode: vendor logged in : on scanning vendor list barcode,It should validate against vendor list, not AD
+			//Added changes to support retailer login on validating barcode: vendor logged in : on scanning vendor list barcode,It should validate against vendor list, not AD
 			if (Intent.GetStringExtra(Constant.IS_RETAILER_SCANNED_VENDOR_LIST) == "true")
 			{
 				_isRetailerLogin = true;

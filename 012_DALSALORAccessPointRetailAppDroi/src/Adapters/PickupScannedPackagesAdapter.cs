@@ -150,7 +150,6 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Adapters
             void ReasonSpinner_ItemSelected(object sender, AdapterView.ItemSelectedEventArgs e)
             {
                 int pos = e.Position;
-                //14594 - Start
                 if (pos != 0)
                 {                    
                         mKeepAtStoreCheckBox.Enabled = true;
@@ -185,7 +184,6 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Adapters
                     mKeepAtStoreCheckBox.Enabled = false;
                 }
             }                
-                //14594 - End
             PickUpViewHolder viewHolder = ((ImageView)rejectExpandButton).Tag as PickUpViewHolder;
                 // The package is updated after every spinner change, including the one that
                 // SetSelection causes during binding.
@@ -198,7 +196,6 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Adapters
             /// </summary>
             public void UpdateCurrentItemInfo(int pos)
             {
-            //14594 - Start
             if (pos == SelectedItem)
                 {                  
                     CPPackageData itm = mPickUpPackages[pos];
@@ -213,9 +210,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Adapters
                     {
                         itm.RefusalReasonDesc = mExpandReasonSpinner.SelectedItem.ToString();
                         itm.RefusalReasonCode = mRejectReasons.Single(o => o.Value == mExpandReasonSpinner.SelectedItem.ToString()).Code;
-                        //14526 - Start
                         itm.ScanTypeCode = "5F";
-                        //14526 - End
                     }
                     else
                     {
@@ -235,7 +230,6 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Adapters
                     itm.ScanTypeCode = "2W";
                     rejectButton.SetImageDrawable(ContextCompat.GetDrawable(mContext, Resource.Drawable.reject));
                 }
-            //14594 - End
             iPickUpAdapterAction.UpdateAction(itm, pos, true);
             }
             }
@@ -267,8 +261,8 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Adapters
                     // That covers two cases: no stored reason but a real reason selected, or a
                     // stored reason that differs from the selection. Unlike UpdateCurrentItemInfo,
                     // this path leaves ScanTypeCode unchanged.
-                    if (itm.RefusalReasonDesc == null && mExpandReasonSpinner.SelectedItem.ToString() != mContext.Resources.GetString(Resource.String.txtReasonSpinnerInitialText) ||  //03419 - START
-                        (itm.RefusalReasonDesc != null && (itm.RefusalReasonDesc != mExpandReasonSpinner.SelectedItem.ToString()))) //03419 - END
+                    if (itm.RefusalReasonDesc == null && mExpandReasonSpinner.SelectedItem.ToString() != mContext.Resources.GetString(Resource.String.txtReasonSpinnerInitialText) ||
+                        (itm.RefusalReasonDesc != null && (itm.RefusalReasonDesc != mExpandReasonSpinner.SelectedItem.ToString())))
                     {
                     if (mExpandReasonSpinner.SelectedItem.ToString() != mContext.Resources.GetString(Resource.String.txtReasonSpinnerInitialText))
                         {
@@ -564,7 +558,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Adapters
 
                 // The reject icon shows as selected only when the package is refused and has both
                 // a description and a code.
-                if (itm.IsPackageRefused == true && itm.RefusalReasonDesc != null && itm.RefusalReasonCode != null) //03419
+                if (itm.IsPackageRefused == true && itm.RefusalReasonDesc != null && itm.RefusalReasonCode != null)
                 {
                     viewHolder.rejectButton.SetImageDrawable(ContextCompat.GetDrawable(MContext, Resource.Drawable.reject_selected));
                 }

@@ -92,7 +92,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Adapters
                 {
                     isRequired = true;
                 }
-                //RET-1763 || Enhancement to Scan and Dispatch DD Pkg Screen 
+                //Enhancement to Scan and Dispatch DD Pkg Screen 
                 if (itm.Carrier == null || string.IsNullOrEmpty(itm.Carrier.AccountName) || (isRequired && string.IsNullOrEmpty(itm.ShelfLocation)))
                 {
                     scanLocation.Visibility = ViewStates.Visible;

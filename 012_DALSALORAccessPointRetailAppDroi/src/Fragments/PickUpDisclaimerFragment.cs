@@ -157,7 +157,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments
                 mProgressDialog.Dismiss();
             });
         }
-        // 637998 - alert with positive button - Ok - BA-PRC-MVP-PUD - AC119
+        // alert with positive button - Ok
         private void ShowErrorAlert(string message)
         {
             CustomAlertDialog alertDialog = new CustomAlertDialog(Activity);
@@ -175,7 +175,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments
                     // Update process data to remove package
                     TakeAction.SetProcessData(mProcessData);
 
-                    // 657862 - otherpackages in package list are not submitted - BA-PRC-MVP-PUD
+                    // otherpackages in package list are not submitted
                     SubmitPickUpPackages();
                 }
             });
