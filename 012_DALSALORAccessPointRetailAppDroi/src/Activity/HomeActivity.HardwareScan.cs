@@ -100,7 +100,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Activity
                             // a second read cannot start another validation while this one is
                             // pending.
                             DisableScannerDevice();
-                            ((AlertDialog)mProgressDialog).SetMessage(message);
+                            mProgressDialog.SetMessage(message);
                             mProgressDialog.SetCancelable(false);
                             mProgressDialog.Show();
 
@@ -144,7 +144,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Activity
                         else if (GetVisibleFragment() is ConsolidatedReturnsEuropeFragment)
                         {
                             DisableScannerDevice();
-                            ((AlertDialog)mProgressDialog).SetMessage(message);
+                            mProgressDialog.SetMessage(message);
                             mProgressDialog.SetCancelable(false);
                             mProgressDialog.Show();
 
@@ -212,7 +212,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Activity
                         else if (GetVisibleFragment() is DriverDeliveryFragment)
                         {
                             DisableScannerDevice();
-                            ((AlertDialog)mProgressDialog).SetMessage(message);
+                            mProgressDialog.SetMessage(message);
                             mProgressDialog.SetCancelable(false);
                             mProgressDialog.Show();
 
@@ -245,7 +245,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Activity
                         else if (GetVisibleFragment() is VoidScanSelectionFragment)
                         {
                             DisableScannerDevice();
-                            ((AlertDialog)mProgressDialog).SetMessage(message);
+                            mProgressDialog.SetMessage(message);
                             mProgressDialog.SetCancelable(false);
                             mProgressDialog.Show();
 
@@ -291,7 +291,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Activity
                             }
                             else
                             {
-                                ((AlertDialog)mProgressDialog).SetMessage(message);
+                                mProgressDialog.SetMessage(message);
                                 mProgressDialog.SetCancelable(false);
                                 mProgressDialog.Show();
 
@@ -482,7 +482,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Activity
                             }
                             else
                             {
-                                ((AlertDialog)mProgressDialog).SetMessage(message);
+                                mProgressDialog.SetMessage(message);
                                 mProgressDialog.SetCancelable(false);
                                 mProgressDialog.Show();
 

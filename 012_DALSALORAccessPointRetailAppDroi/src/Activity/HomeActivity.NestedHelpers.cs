@@ -48,7 +48,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Activity
 				App.Container.Resolve<ILogger>().Log(LogLevel.Info, new string[] { String.Format("HomeActivity-->{0} Commercial Invoice Accepted by user",
 					invoiceProgress.invoiceCheck._list.FirstOrDefault().Barcode.Code) });
 
-				((Android.App.Dialog)mAlertDlg).Dismiss();
+				mAlertDlg.Dismiss();
 
 				// Brings the drop-off screen forward only when process data exists and another
 				// fragment is showing, so the fragment lookup below can find it.
@@ -73,7 +73,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Activity
 					invoiceProgress.invoiceCheck._list.FirstOrDefault().Barcode.Code) });
 
 				invoiceProgress.invoiceCheck.homeActivity.mProcessData.mScannedPackagesList.Clear();
-				((Android.App.Dialog)mAlertDlg).Dismiss();
+				mAlertDlg.Dismiss();
 			}
 		}
 		#endregion
@@ -155,7 +155,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Activity
 				CommercialInvoiceAlert invoiceAlert = new CommercialInvoiceAlert();
 				invoiceAlert.invoiceProgress = this;
 
-				((Android.App.Dialog)mProgressDlg).Dismiss();
+				mProgressDlg.Dismiss();
 
 				invoiceAlert.mAlertDlg = new CustomAlertDialog(invoiceCheck.homeActivity);
 				invoiceAlert.mAlertDlg.SetupTitle(invoiceCheck.homeActivity.Resources.GetString(Resource.String.caution));
@@ -170,12 +170,12 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Activity
 				// SetAllCaps is applied after Create, because the buttons exist only once the
 				// dialog has been created.
 				invoiceAlert.mAlertDlg.SetAllCaps(false);
-				((Android.App.Dialog)invoiceAlert.mAlertDlg).Show();
+				invoiceAlert.mAlertDlg.Show();
 			}
 
 			public void ShowDropOffAfterResponse()
 			{
-				((Android.App.Dialog)mProgressDlg).Dismiss();
+				mProgressDlg.Dismiss();
 
 				if (invoiceCheck.homeActivity.mProcessData != null && invoiceCheck.homeActivity.mProcessData.CurrentVisibleFragment
 					!= EFragmentIdentifier.CustomerDropOff)
@@ -190,7 +190,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Activity
 
 			public void ShowDropOffWithoutResponse()
 			{
-				((Android.App.Dialog)mProgressDlg).Dismiss();
+				mProgressDlg.Dismiss();
 
 				if (invoiceCheck.homeActivity.mProcessData != null && invoiceCheck.homeActivity.mProcessData.CurrentVisibleFragment
 					!= EFragmentIdentifier.CustomerDropOff)

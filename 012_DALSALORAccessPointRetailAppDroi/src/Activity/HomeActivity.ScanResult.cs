@@ -322,7 +322,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Activity
                                     if (requestCode == (int)ActionId.ACTION_DROP_OFF && (resultType == "SCAN_EATN" || resultType == "SCAN_SHIPPING_TICKET"))
                                         goto case (int)ActionId.ACTION_EATN;
                                     // HandleScanDetailsReturn numbers its flows its own way: 3 drop-off, 2 pickup, 4 inventory.
-                                    HandleScanDetailsReturn((List<ScanDetails>)scannedPackageList,
+                                    HandleScanDetailsReturn(scannedPackageList,
                                     requestCode == (int)ActionId.ACTION_DROP_OFF ? 3 : requestCode == (int)ActionId.ACTION_PICK_UP ? 2 : 4, resultLit);
                                     break;
 
@@ -357,7 +357,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Activity
                                     }
                                     else if (resultType == "SCAN_PPATN")
                                     {
-                                        HandleScanDetailsReturn((List<ScanDetails>)scannedPackageList,
+                                        HandleScanDetailsReturn(scannedPackageList,
                                         requestCode, resultLit);
                                     }
                                     else if (resultType == "SCAN_SHIPPING_TICKET")
@@ -379,7 +379,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Activity
                                     }
                                     else
                                     {
-                                        HandleScanDetailsReturn((List<ScanDetails>)scannedPackageList,
+                                        HandleScanDetailsReturn(scannedPackageList,
                                         requestCode, resultLit);
                                     }
 
@@ -473,7 +473,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Activity
                                             break;
 
                                         default:
-                                            HandleScanDetailsReturn((List<ScanDetails>)scannedPackageList,
+                                            HandleScanDetailsReturn(scannedPackageList,
                                         requestCode, resultLit);
                                             break;
 

@@ -511,7 +511,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Activity
 
             if (mNavigationView != null)
             {
-                var bagIcon = (View)mNavigationView.Menu.FindItem(Resource.Id.nav_bag_managemnt).ActionView;
+                var bagIcon = mNavigationView.Menu.FindItem(Resource.Id.nav_bag_managemnt).ActionView;
                 // The icon is visible only in demo mode with a closable package. Invisible keeps
                 // the icon's space in the menu layout, whereas Gone would not.
                 bagIcon.Visibility = (App.IsDemoRunning & isClosePackageAvailable) ? ViewStates.Visible : ViewStates.Invisible;

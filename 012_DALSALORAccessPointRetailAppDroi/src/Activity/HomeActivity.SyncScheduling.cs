@@ -125,7 +125,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Activity
                             if (lastFullSyncTime != null)
                             {
                                 var currentTime = DateTime.Now;
-                                var millisec = ((DateTime)currentTime).Subtract(lastFullSyncTime.Value).TotalMilliseconds;
+                                var millisec = currentTime.Subtract(lastFullSyncTime.Value).TotalMilliseconds;
                                 // A last-sync time later than the current clock, for example after
                                 // the device clock was changed, gives a negative difference. It is
                                 // taken as an absolute value so the elapsed-time comparison still
@@ -197,7 +197,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Activity
                         if (lastIncrementalSyncTime != null)
                         {
                             var currentTime = DateTime.Now;
-                            var millisec = ((DateTime)currentTime).Subtract(lastIncrementalSyncTime.Value).TotalMilliseconds;
+                            var millisec = currentTime.Subtract(lastIncrementalSyncTime.Value).TotalMilliseconds;
                             // Both elapsed-time checks are skipped for a new launch, leaving the
                             // scheduling to ResetSync.
                             if (!mIsNewLaunch)
@@ -245,7 +245,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Activity
                             if (lastFullSyncTime != null)
                             {
                                 var currentTime = DateTime.Now;
-                                var millisec = ((DateTime)currentTime).Subtract(lastFullSyncTime.Value).TotalMilliseconds;
+                                var millisec = currentTime.Subtract(lastFullSyncTime.Value).TotalMilliseconds;
                                 if (!mIsNewLaunch)
                                 {
                                     if (millisec < 0)
@@ -377,7 +377,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Activity
                 {
                     mPendingIntent = PendingIntent.GetBroadcast(this, requestCode, oIntent, Android.App.PendingIntentFlags.UpdateCurrent);
                 }
-                mAlarmManager = (AlarmManager)GetSystemService(AlarmService).JavaCast<AlarmManager>();
+                mAlarmManager = GetSystemService(AlarmService).JavaCast<AlarmManager>();
                 // ElapsedRealtime counts from boot and ignores changes to the wall clock. The
                 // alarm does not wake the device, so while it sleeps the sync is delayed until the
                 // next time it wakes.

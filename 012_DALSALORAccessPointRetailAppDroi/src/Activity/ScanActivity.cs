@@ -701,7 +701,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Activity
                                         string errorMessage = addedBarcode == DALSALOR.AccessPoint.RetailApp.Utils.BarcodeType.ShippingTicketID ? Resources.GetString(Resource.String.Err_Msg_2D_Dimension_RefNo) : Resources.GetString(Resource.String.Err_Msg_Dimension_RefNo);
                                         RunOnUiThread(delegate ()
                                         {
-                                            ((ScanView)scanView).DisplayPkgRefPopUp_DimensionTrackingNumber(null, null, true, errorMessage);
+                                            scanView.DisplayPkgRefPopUp_DimensionTrackingNumber(null, null, true, errorMessage);
                                         });
                                         return;
                                     }
@@ -711,7 +711,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Activity
                                         {
                                             RunOnUiThread(delegate ()
                                             {
-                                                ((ScanView)scanView).DisplayPkgRefPopUp_PPATN(null, null, true);
+                                                scanView.DisplayPkgRefPopUp_PPATN(null, null, true);
                                             });
                                             return;
                                         }
@@ -900,7 +900,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Activity
                                     {
                                         RunOnUiThread(delegate ()
                                         {
-                                            ((ScanView)scanView).OnFailure(Resources.GetString(Resource.String.msg_OfflineShippingTicketOriginalReferenceData));
+                                            scanView.OnFailure(Resources.GetString(Resource.String.msg_OfflineShippingTicketOriginalReferenceData));
                                         });
                                         return;
                                     }

@@ -184,7 +184,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Adapters
                     mKeepAtStoreCheckBox.Enabled = false;
                 }
             }                
-            PickUpViewHolder viewHolder = ((ImageView)rejectExpandButton).Tag as PickUpViewHolder;
+            PickUpViewHolder viewHolder = rejectExpandButton.Tag as PickUpViewHolder;
                 // The package is updated after every spinner change, including the one that
                 // SetSelection causes during binding.
                 UpdateCurrentItemInfo(viewHolder.LayoutPosition);

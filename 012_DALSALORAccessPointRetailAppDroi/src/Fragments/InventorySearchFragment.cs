@@ -196,7 +196,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments
         void MSearchOption_Click(object sender, EventArgs e)
         {
             RadioButton radioButton = sender as RadioButton;
-            var radioId = ((View)radioButton).Id;
+            var radioId = radioButton.Id;
             if (radioId == Resource.Id.ship_customer_radioId)
             {
                 mSearchOptionType = PickUpSearchType.Shipper_Customer_Name;

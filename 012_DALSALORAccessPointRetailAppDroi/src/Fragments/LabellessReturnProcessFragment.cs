@@ -179,7 +179,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments
                     bundle.PutString("TITLE", Resources.GetString(Resource.String.ScanTitle_LabellessReturnPackage));
                     intent.PutExtra("SCAN_BUNDLE", bundle);
                     int REQUEST_CODE = 9;
-                    ((HomeActivity)(Activity as HomeActivity)).HandleDecodeData(mPrelabelIDEditView.GetText(), false);
+                    (Activity as HomeActivity).HandleDecodeData(mPrelabelIDEditView.GetText(), false);
                 }));
             }
 
@@ -360,7 +360,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments
                             {
                                 App.Container.Resolve<ILogger>().Log(LogLevel.Error, x.Exception, "LabelLessReturnProcessFragment-> MContinueButton_Click: Submission failed");
                             }
-                            var oLabellessReturnResp = x.IsFaulted ? null : x.Result as AccessPointService.LabellessReturnResp;
+                            var oLabellessReturnResp = x.IsFaulted ? null : x.Result;
                             if (oLabellessReturnResp != null && oLabellessReturnResp.IsSuccessResponse)
                             {
                                 mProcessData.mBaseResponse = oLabellessReturnResp;
@@ -423,7 +423,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments
                             // The required amount is shown as a plain double string here, unlike
                             // the localized "#0.00" format used on screen.
                             mAmount = mProcessData.mLabellessReturnDtls != null ? ((double)mProcessData.mLabellessReturnDtls.PaymentReqdAmt).ToString() : "";
-                            mCurreny = mProcessData.mLabellessReturnDtls.PaymentReqdCurrency != null ? ((object)mProcessData.mLabellessReturnDtls.PaymentReqdCurrency).ToString() : Resources.GetString(Resource.String.EUR_Currency_List_Code);
+                            mCurreny = mProcessData.mLabellessReturnDtls.PaymentReqdCurrency != null ? mProcessData.mLabellessReturnDtls.PaymentReqdCurrency.ToString() : Resources.GetString(Resource.String.EUR_Currency_List_Code);
 
                         }
                         mPaymentReceived.SetEditTextValue(string.Empty);
@@ -521,7 +521,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments
                 var culture = GetCultureInfo();
                 mPaymentRequired.Text = mProcessData.mLabellessReturnDtls != null ? ((double)mProcessData.mLabellessReturnDtls.PaymentReqdAmt).ToLocalizedNumberFormat("#0.00") + " " + (mProcessData.mLabellessReturnDtls.PaymentReqdCurrency != null ? mProcessData.mLabellessReturnDtls.PaymentReqdCurrency : Resources.GetString(Resource.String.EUR_Currency_List_Code)) : string.Empty;
                 mPaymentReceived.SetCultureInfo(culture);
-                mPaymentReceived.SetTextViewValue(mProcessData.mLabellessReturnDtls.PaymentRcvdCurrency != null ? (mProcessData.mLabellessReturnDtls.PaymentRcvdCurrency).ToString() : mProcessData.mLabellessReturnDtls.PaymentReqdCurrency != null ? ((object)mProcessData.mLabellessReturnDtls.PaymentReqdCurrency).ToString() : Resources.GetString(Resource.String.EUR_Currency_List_Code));
+                mPaymentReceived.SetTextViewValue(mProcessData.mLabellessReturnDtls.PaymentRcvdCurrency != null ? (mProcessData.mLabellessReturnDtls.PaymentRcvdCurrency).ToString() : mProcessData.mLabellessReturnDtls.PaymentReqdCurrency != null ? mProcessData.mLabellessReturnDtls.PaymentReqdCurrency.ToString() : Resources.GetString(Resource.String.EUR_Currency_List_Code));
                 // Zero or a negative received amount leaves the field empty, so the empty-field
                 // check treats it as not entered.
                 mPaymentReceived.SetEditTextValue(mProcessData.mLabellessReturnDtls != null && (mProcessData.mLabellessReturnDtls.PaymentRcvdAmt) > 0 ? (mProcessData.mLabellessReturnDtls.PaymentRcvdAmt).ToLocalizedNumberFormat("#0.00") : string.Empty);

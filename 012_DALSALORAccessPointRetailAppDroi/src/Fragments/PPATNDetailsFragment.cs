@@ -84,7 +84,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments
                 // dropped silently, with no alert and no error text.
                 if (mProcessData.mScannedPackagesList[0].DoPrint &&
                                 Utility.GetPrinterLabelFormat() == LabelFormat.Zpl &&
-                                !((INetworkHelper)App.Container.Resolve<INetworkHelper>()).IsConnectedToWifi())
+                                !App.Container.Resolve<INetworkHelper>().IsConnectedToWifi())
                 {
                     return;
                 }
@@ -142,7 +142,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments
 
         private async Task<bool> PerformPPATNSubmit()
         {
-            ((ISyncContext)App.Container.Resolve<ISyncContext>()).SetContext(SyncContext.Submit);
+            App.Container.Resolve<ISyncContext>().SetContext(SyncContext.Submit);
             ScanResp lScanResp = null;
             try
             {

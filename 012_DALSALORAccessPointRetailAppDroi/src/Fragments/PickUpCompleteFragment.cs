@@ -113,10 +113,10 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments
 
             mContinueButton.Click += MContinueButton_Click;
             mMyChoiceCheckBox.CheckedChange += MMyChoiceCheckBox_CheckedChange;
-            successSectionView = (LinearLayout)mContentView.FindViewById<LinearLayout>(Resource.Id.successSectionView);
-            failureUnknownPackageSectionView = (LinearLayout)mContentView.FindViewById<LinearLayout>(Resource.Id.FailureUnknownPackageSectionView);
-            failureSectionView = (LinearLayout)mContentView.FindViewById<LinearLayout>(Resource.Id.failureSectionView);
-            refuseSectionView = (LinearLayout)mContentView.FindViewById<LinearLayout>(Resource.Id.refuseSectionView);
+            successSectionView = mContentView.FindViewById<LinearLayout>(Resource.Id.successSectionView);
+            failureUnknownPackageSectionView = mContentView.FindViewById<LinearLayout>(Resource.Id.FailureUnknownPackageSectionView);
+            failureSectionView = mContentView.FindViewById<LinearLayout>(Resource.Id.failureSectionView);
+            refuseSectionView = mContentView.FindViewById<LinearLayout>(Resource.Id.refuseSectionView);
 
             return mContentView;
         }

@@ -746,7 +746,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments
             {
                 // With no receipt type chosen, Done is always allowed. Otherwise it waits for a
                 // successful receipt.
-                if (((RadioButton)mContentView.FindViewById<CustomRadioButton>(Resource.Id.radioBtnDefault)).Checked)
+                if (mContentView.FindViewById<CustomRadioButton>(Resource.Id.radioBtnDefault).Checked)
                 {
                     mDoneBtn.Enabled = true;
                 }
@@ -754,7 +754,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments
             }
             else
             {
-                if (((RadioButton)mContentView.FindViewById<CustomRadioButton>(Resource.Id.radioBtnDefault)).Checked)
+                if (mContentView.FindViewById<CustomRadioButton>(Resource.Id.radioBtnDefault).Checked)
                 {
                     mDoneBtn.Enabled = true;
                 }

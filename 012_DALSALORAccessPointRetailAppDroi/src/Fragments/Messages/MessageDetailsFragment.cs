@@ -103,7 +103,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments.Messages
             // Formats as day, short month, year and 24-hour time followed by a zone label, e.g. 05
             // Mar 2024 14:30 plus that label.
             mMessageDate.Text = messageItem.MessageCreatedDate.Value.ToString("dd MMM yyyy HH:mm ") + Resources.GetString(Resource.String.hcm_east);
-            mMessageTitle.Text = ((object)messageItem.Subject).ToString();
+            mMessageTitle.Text = messageItem.Subject.ToString();
             // The message body is wrapped as a minimal HTML page so the WebView renders it as
             // markup.
             var mhtmlContents = "<html><body>" + messageItem.Message + "</body></html>";

@@ -183,11 +183,11 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Utils.Signature
                             run_count = (char)0;
                         }
 
-                        for (i = (short)8; i >= 0; i--)
+                        for (i = 8; i >= 0; i--)
                             Put_bit((char)((RUN_Y_CMD >> i) & 1));
 
 
-                        for (i = (short)3; i >= 0; i--)
+                        for (i = 3; i >= 0; i--)
                             Put_bit((char)((work >> i) & 1));
                     }
 
@@ -215,10 +215,10 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Utils.Signature
                             run_count = (char)0;
                         }
 
-                        for (i = (short)7; i >= 0; i--)
+                        for (i = 7; i >= 0; i--)
                             Put_bit((char)((RUN_X_CMD >> i) & 1));
 
-                        for (i = (short)3; i >= 0; i--)
+                        for (i = 3; i >= 0; i--)
                             Put_bit((char)((work >> i) & 1));
                     }
 
@@ -301,12 +301,12 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Utils.Signature
 
         private short GetBits(short bitCount)
         {
-            short result = (short)0;
+            short result = 0;
             while (bitCount > 0)
             {
                 // Builds a value MSB first. Example: bits 1,0,1 give 5.
                 result = (short)((result << 1) | GetBit());
-                bitCount -= (short)1; // move on
+                bitCount -= 1; // move on
             }
             return result;
         }
@@ -323,28 +323,28 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Utils.Signature
             short sx;
             if (ix < 0)
             {
-                sx = (short)(-1);
+                sx = -1;
                 ix = (short)(-1 * ix); //abs		
             }
             else
-                sx = (short)(1);
+                sx = 1;
             short dx = (short)((y - LastPoint.GetY()) * 2);
             short sy;
             if (dx < 0)
             {
-                sy = (short)(-1);
+                sy = -1;
                 dx = (short)(-1 * dx); //abs		
             }
             else
             {
-                sy = (short)(1);
+                sy = 1;
             }
             short destX;
             // Steeper than 45 degrees: step y on every pass and x only when the error d turns
             // non-negative. Example: (0,0) to (1,3) gives (0,1),(1,2),(1,3).
             if (dx > ix)
             {
-                destX = (short)y;
+                destX = y;
                 d = (short)(ix - (dx / 2));
                 while (LastPoint.GetY() != destX)
                 {
@@ -404,24 +404,24 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Utils.Signature
         {
             short dsgn, dsgnold, getx, gety;
             short code = 0;
-            short diffx = (short)1;
-            short diffy = (short)(-1);
-            short xold = (short)(-2), yold = (short)(-2);
+            short diffx = 1;
+            short diffy = -1;
+            short xold = -2, yold = -2;
 
             this.bit_buffer = BitBuffer; // output results directly to buffer
             //initialize the bit buffer...
-            this.bit_index = (short)0; // index to bit buffer
+            this.bit_index = 0; // index to bit buffer
             this.run_count = (char)0;
 
             // i moves by 2 over x,y pairs, so coordCount is the number of shorts, not of points.
-            for (int i = (int)0; i < coordCount; i += 2)
+            for (int i = 0; i < coordCount; i += 2)
             {
                 // An x of -1 marks a pen lift; starting xold/yold at -2 makes the next point come
                 // out as an absolute POINT_CMD.
-                if (sigData[i] == (short)(-1))
+                if (sigData[i] == -1)
                 {
-                    xold = (short)-2;
-                    yold = (short)-2;
+                    xold = -2;
+                    yold = -2;
                 }
                 else
                 {
@@ -430,7 +430,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Utils.Signature
 
                     // Any move bigger than one pixel on either axis becomes an absolute point.
                     // Values outside the 7/4 or 9/8 bit fields lose their high bits.
-                    if (getx > 1 || getx < (short)(-1) || gety > (short)(1) || gety < (short)(-1))
+                    if (getx > 1 || getx < -1 || gety > 1 || gety < -1)
                     {
                         Bwrite((short)POINT_CMD, (char)5);
                         //5 bits			
@@ -453,7 +453,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Utils.Signature
                         // Reset to the same direction state the unpacker uses after a point (incx
                         // 1, incy -1).
                         diffx = 1;
-                        diffy = (short)(-1);
+                        diffy = -1;
                     }
                     else
                     {
@@ -471,8 +471,8 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Utils.Signature
                             dsgn = 1;
                         }
 
-                        gety = (gety == (short)(-1)) ? (short)1 : gety;
-                        getx = (getx == (short)(-1)) ? (short)1 : getx;
+                        gety = (gety == -1) ? (short)1 : gety;
+                        getx = (getx == -1) ? (short)1 : getx;
 
                         if (dsgn != 0 || dsgnold != 0)
                         {
@@ -536,7 +536,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Utils.Signature
             // The scratch output holds MAX_SIG_DATA chars, the most that Put_bit will write.
             BitBufferRef = new char[MAX_SIG_DATA];
             short tempSIG_Pack;
-            tempSIG_Pack = SIG_Pack1((short)coordCountRef, sigDataRef, BitBufferRef, D2PackRef);
+            tempSIG_Pack = SIG_Pack1(coordCountRef, sigDataRef, BitBufferRef, D2PackRef);
             // Copies back only the bytes that were used; the caller's buffer must hold that many.
             for (int i = 0; i < tempSIG_Pack; i++)
             {
@@ -552,17 +552,17 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Utils.Signature
         private short SIG_Fill_Gaps1(short coordCount, short[] sigData, short sigDataLength)
         {
             NewSigData = new short[sigDataLength];
-            short i = (short)0;
+            short i = 0;
             short x, y, pendown, lastpendown;
             short numElements = coordCount;
 
-            WriteDataCount = (short)0;
+            WriteDataCount = 0;
             i = 0; //index in sigData
-            lastpendown = (short)-1; //save last point coords
-            pendown = (short)-1; //init both x and y with -1
+            lastpendown = -1; //save last point coords
+            pendown = -1; //init both x and y with -1
             LastPoint = new AccessPointSig.Point(this);
-            LastPoint.SetX((short)(-1));
-            LastPoint.SetY((short)(-1));
+            LastPoint.SetX(-1);
+            LastPoint.SetY(-1);
 
             while (i < numElements)
             {
@@ -654,13 +654,13 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Utils.Signature
             short code;
 
             //X,Y - specifies coordinates of current point
-            short x = (short)0,
-                   y = (short)0,
-                   commandBits = (short)0//commandBits= 00000000
+            short x = 0,
+                   y = 0,
+                   commandBits = 0//commandBits= 00000000
                                        ;
             //how far to go x,y
-            short incx = (short)1,
-                   incy = (short)(-1);
+            short incx = 1,
+                   incy = -1;
 
             // Stops at the end of the data or when the workspace is full. A single run command can
             // still write up to 26 points past that limit.
@@ -677,107 +677,107 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Utils.Signature
                         if (numUnpackedData > 0)
                         {
                             //add -1,0 ,inbetween	
-                            sigData[numUnpackedData++] = (short)(-1);
-                            sigData[numUnpackedData++] = (short)0;
+                            sigData[numUnpackedData++] = -1;
+                            sigData[numUnpackedData++] = 0;
                         }
 
                         //512 x 1024 data bits, thus need 9 bits for x and 8 bits for y
                         if (D2Unpack)
                         {
-                            x = GetBits((short)7);
-                            y = GetBits((short)4);
+                            x = GetBits(7);
+                            y = GetBits(4);
                         }
                         else
                         {
-                            x = GetBits((short)9);
-                            y = GetBits((short)8);
+                            x = GetBits(9);
+                            y = GetBits(8);
                         }
 
                         // Same reset as the packer, so later flip codes agree on the direction.
-                        incx = (short)1;
-                        incy = (short)(-1);
-                        sigData[numUnpackedData++] = (short)x;
-                        sigData[numUnpackedData++] = (short)y;
-                        commandBits = (short)0;
+                        incx = 1;
+                        incy = -1;
+                        sigData[numUnpackedData++] = x;
+                        sigData[numUnpackedData++] = y;
+                        commandBits = 0;
                         break;
 
                     case (0):
                         y = (short)(y + incy);
-                        sigData[numUnpackedData++] = (short)x;
-                        sigData[numUnpackedData++] = (short)y;
-                        commandBits = (short)0;
+                        sigData[numUnpackedData++] = x;
+                        sigData[numUnpackedData++] = y;
+                        commandBits = 0;
                         break;
 
                     case (3):
                         x = (short)(x + incx);
-                        sigData[numUnpackedData++] = (short)x;
-                        sigData[numUnpackedData++] = (short)y;
-                        commandBits = (short)0;
+                        sigData[numUnpackedData++] = x;
+                        sigData[numUnpackedData++] = y;
+                        commandBits = 0;
                         break;
 
                     case (43):
                         x = (short)(x + incx);
                         y = (short)(y + incy);
-                        sigData[numUnpackedData++] = (short)x;
-                        sigData[numUnpackedData++] = (short)y;
-                        commandBits = (short)0;
+                        sigData[numUnpackedData++] = x;
+                        sigData[numUnpackedData++] = y;
+                        commandBits = 0;
                         break;
 
                     case (11):
                         incx = (short)(-incx);
                         x = (short)(x + incx);
-                        sigData[numUnpackedData++] = (short)x;
-                        sigData[numUnpackedData++] = (short)y;
-                        commandBits = (short)0;
+                        sigData[numUnpackedData++] = x;
+                        sigData[numUnpackedData++] = y;
+                        commandBits = 0;
                         break;
 
                     case (4):
                         incy = (short)(-incy);
                         y = (short)(y + incy);
-                        sigData[numUnpackedData++] = (short)x;
-                        sigData[numUnpackedData++] = (short)y;
-                        commandBits = (short)0;
+                        sigData[numUnpackedData++] = x;
+                        sigData[numUnpackedData++] = y;
+                        commandBits = 0;
                         break;
 
                     case (336):
                         // Decodes the 4-bit count back to 11 to 26 steps, mirroring Bflush.
-                        code = (short)(GetBits((short)4) + 11);
+                        code = (short)(GetBits(4) + 11);
                         for (; code > 0; code--)
                         {
                             y = (short)(y + incy);
-                            sigData[numUnpackedData++] = (short)x;
-                            sigData[numUnpackedData++] = (short)y;
+                            sigData[numUnpackedData++] = x;
+                            sigData[numUnpackedData++] = y;
                         }
-                        commandBits = (short)0;
+                        commandBits = 0;
                         break;
 
                     case (170):
-                        code = (short)(GetBits((short)4) + 6);
+                        code = (short)(GetBits(4) + 6);
                         for (; code > 0; code--)
                         {
                             x = (short)(x + incx);
-                            sigData[numUnpackedData++] = (short)x;
-                            sigData[numUnpackedData++] = (short)y;
+                            sigData[numUnpackedData++] = x;
+                            sigData[numUnpackedData++] = y;
                         }
-                        commandBits = (short)0;
+                        commandBits = 0;
                         break;
 
                     case (171):
                         incy = (short)(-incy);
                         y = (short)(y + incy);
                         x = (short)(x + incx);
-                        sigData[numUnpackedData++] = (short)x;
-                        sigData[numUnpackedData++] = (short)y;
-                        commandBits = (short)0;
+                        sigData[numUnpackedData++] = x;
+                        sigData[numUnpackedData++] = y;
+                        commandBits = 0;
                         break;
 
                     case (169):
                         incx = (short)(-incx);
                         x = (short)(x + incx);
                         y = (short)(y + incy);
-                        sigData[numUnpackedData++] = (short)x;
-                        sigData[numUnpackedData++] = (short)y;
-                        commandBits = (short)0;
+                        sigData[numUnpackedData++] = x;
+                        sigData[numUnpackedData++] = y;
+                        commandBits = 0;
                         break;
 
                     case (337):
@@ -785,9 +785,9 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Utils.Signature
                         y = (short)(y + incy);
                         incx = (short)(-incx);
                         x = (short)(x + incx);
-                        sigData[numUnpackedData++] = (short)x;
-                        sigData[numUnpackedData++] = (short)y;
-                        commandBits = (short)0;
+                        sigData[numUnpackedData++] = x;
+                        sigData[numUnpackedData++] = y;
+                        commandBits = 0;
                         break;
 
                     default: break;
@@ -798,8 +798,8 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Utils.Signature
             if (numUnpackedData > 0)
             {
                 //add -1,0, inbetween			
-                sigData[numUnpackedData++] = (short)(-1);
-                sigData[numUnpackedData++] = (short)0;
+                sigData[numUnpackedData++] = -1;
+                sigData[numUnpackedData++] = 0;
             }
             return numUnpackedData;
         }
@@ -813,7 +813,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Utils.Signature
         /// <returns>number of unpacked data</returns>
         public virtual short SIG_UNPACK(short maxIndex, char[] BitBuffer, short[] sigData, bool D2Unpack)
         {
-            short maxIndexRef = (short)maxIndex;
+            short maxIndexRef = maxIndex;
             short[] sigDataRef;
             char[] BitBufferRef;
             bool D2UnpackRef = D2Unpack;
