@@ -251,8 +251,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Activity
                     {
                         // The check runs on the thread pool. Everything touching views or dialogs
                         // below is posted back with RunOnUiThread.
-                        var value = await App.Container.Resolve<ISyncManager>().IsDeviceDateTimeInSyncWithAP();
-                        return value;
+                        return await App.Container.Resolve<ISyncManager>().IsDeviceDateTimeInSyncWithAP();
                     }).ContinueWith(x =>
                     {
                         // If the check throws, the failure is logged, the progress dialog is

@@ -309,8 +309,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments
             // inside the using block.
             using (IPackageManager packageManager = App.Container.Resolve<IPackageManager>())
             {
-                bool result = await packageManager.SubmitScans(mProcessData.mScannedPackagesList);
-                return result;
+                return await packageManager.SubmitScans(mProcessData.mScannedPackagesList);
             }
         }
 

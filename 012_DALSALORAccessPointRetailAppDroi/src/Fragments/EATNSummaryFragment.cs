@@ -279,8 +279,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments
                         Task.Run(async () =>
                         {
                             await Task.Delay(50);
-                            var oEATNSubmitResp = await dropoffManager.SubmitEATNPackage(mProcessData.mEATNScanObj);
-                            return oEATNSubmitResp;
+                            return await dropoffManager.SubmitEATNPackage(mProcessData.mEATNScanObj);
                         }).ContinueWith((x) =>
                         {
                             dropoffManager.Dispose();

@@ -454,8 +454,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments
                 var oSearchManager = App.Container.Resolve<ISearchManager>();
                 Task.Run(async () =>
                 {
-                    var packages = await oSearchManager.PerformSmartSearchAsync(scanDetails.Barcode.Code, scanDetails.Barcode.Type, scanDetails.Carrier);
-                    return packages;
+                    return await oSearchManager.PerformSmartSearchAsync(scanDetails.Barcode.Code, scanDetails.Barcode.Type, scanDetails.Carrier);
                 }).ContinueWith(x =>
                 {
                     if (!x.IsFaulted && !x.IsCanceled && x.Result != null)

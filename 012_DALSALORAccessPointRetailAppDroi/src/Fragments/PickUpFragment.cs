@@ -627,8 +627,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments
                 // thread, so every UI change is marshalled through RunOnUiThread.
                 Task.Run(async () =>
                 {
-                    var result = await oSearchManager.PerformSmartSearchAsync(scanDetails.Barcode.Code, scanDetails.Barcode.Type, scanDetails.Carrier);
-                    return result;
+                    return await oSearchManager.PerformSmartSearchAsync(scanDetails.Barcode.Code, scanDetails.Barcode.Type, scanDetails.Carrier);
                 }).ContinueWith((x) =>
                 {
                     // x.Result is read only when the search task completed. A failed search or a
@@ -881,8 +880,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments
             // The 1600x914 canvas is rotated 90 degrees. The returned bitmap is therefore 914 wide
             // by 1600 tall.
             matrix.PostRotate(90);
-            Bitmap rotatedBitmap = Bitmap.CreateBitmap(bitmap, 0, 0, bitmap.Width, bitmap.Height, matrix, true);
-            return rotatedBitmap;
+            return Bitmap.CreateBitmap(bitmap, 0, 0, bitmap.Width, bitmap.Height, matrix, true);
         }
         #endregion
     }

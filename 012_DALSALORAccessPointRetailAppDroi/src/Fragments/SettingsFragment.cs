@@ -161,8 +161,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments
                         {
                             try
                             {
-                                var status = await App.Container.Resolve<ILogger>().UploadLogFilesAsync();
-                                return status;
+                                return await App.Container.Resolve<ILogger>().UploadLogFilesAsync();
                             }
                             catch (System.Exception ex)
                             {

@@ -265,8 +265,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments
                                     mProcessData.mShippingTicketScanObj.PaymentReceivedAmt = paymentRecd;
                                     using (dropoffManager)
                                     {
-                                        var response = dropoffManager.SubmitShippingTicket(mProcessData.mShippingTicketScanObj);
-                                        return response;
+                                        return dropoffManager.SubmitShippingTicket(mProcessData.mShippingTicketScanObj);
                                     }
 
                                 }).ContinueWith(x =>

@@ -534,8 +534,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Helpers
         {
             string locale = "en_US";
             string url = $"https://www.tracking.example/WebTracking/processInputRequest?loc={locale}&Requester=REAP&tracknum={trackingid}&AgreeToTermsAndConditions=yes";
-            string hyperlinkText = "<a href=" + url + ">" + trackingid + "</a> ";
-            return hyperlinkText;
+            return "<a href=" + url + ">" + trackingid + "</a> ";
         }
 
         /// <summary>

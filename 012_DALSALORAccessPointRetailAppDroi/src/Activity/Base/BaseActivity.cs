@@ -45,8 +45,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Activity.Base
             {
                 System.IO.Stream inStream = new MemoryStream(certData);
                 Java.Security.Cert.CertificateFactory cf = Java.Security.Cert.CertificateFactory.GetInstance("X509");
-                Java.Security.Cert.X509Certificate cert = (Java.Security.Cert.X509Certificate)cf.GenerateCertificate(inStream);
-                return cert;
+                return (Java.Security.Cert.X509Certificate)cf.GenerateCertificate(inStream);
             }
             catch (Exception e)
             {

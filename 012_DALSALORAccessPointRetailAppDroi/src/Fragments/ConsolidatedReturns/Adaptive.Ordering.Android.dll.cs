@@ -392,8 +392,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments.Base
                         string languageCode = languageSetting.Value;
                         // The whole stored value is used as the Java locale's language argument,
                         // with no split into language and region.
-                        Java.Util.Locale locale = new Java.Util.Locale(languageCode);
-                        return locale;
+                        return new Java.Util.Locale(languageCode);
                     }
                 }
             }

@@ -758,8 +758,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments.ConsolidatedReturns
         /// </summary>
         private DropOffType GetDropOffType(ScanDetails _scannedItem)
         {
-            DropOffType dropOffType = DropOffType.MOBILE_DROPOFF;
-            return dropOffType;
+            return DropOffType.MOBILE_DROPOFF;
         }
         #region SyncTimer
         public override void RefreshSyncTime()

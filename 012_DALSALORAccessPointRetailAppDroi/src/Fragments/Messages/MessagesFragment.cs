@@ -144,8 +144,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments.Messages
 						{
 							// A missing message manager counts as a failed refresh, and the list
 							// is not reloaded.
-							var result = await messageManager.DownloadAndSaveMessages(true);
-							return result;
+							return await messageManager.DownloadAndSaveMessages(true);
 						}
 						return false;
 					}).ContinueWith(x =>
