@@ -80,7 +80,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Activity
                             // Flag 0 pops down to the named entry but keeps it, so the pickup
                             // scanned packages screen stays on top. If no entry has that name,
                             // nothing is popped.
-                            SupportFragmentManager.PopBackStack("PICKUP_SCANNED_PACKAGES_FRAGMENT", 0);
+                            SupportFragmentManager.PopBackStack("PICKUP_SCANNED_PACKAGES_FRAGMENT", POPBACKSTACK_NONE_FLAG);
                             break;
                         case EFragmentIdentifier.VoidScanSelection:
                             SupportFragmentManager.PopBackStack(null, AndroidX.Fragment.App.FragmentManager.PopBackStackInclusive);
@@ -88,11 +88,11 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Activity
                             break;
 
                         case EFragmentIdentifier.LabellessReturn_ProcessShipper:
-                            SupportFragmentManager.PopBackStack("LABELLESSRETURN_PROCESS_SHIPPER_FRAGMENT", 0);
+                            SupportFragmentManager.PopBackStack("LABELLESSRETURN_PROCESS_SHIPPER_FRAGMENT", POPBACKSTACK_NONE_FLAG);
                             break;
 
                         case EFragmentIdentifier.PickUpPayment:
-                            SupportFragmentManager.PopBackStack("PICKUP_PAYMENT_FRAGMENT", 0);
+                            SupportFragmentManager.PopBackStack("PICKUP_PAYMENT_FRAGMENT", POPBACKSTACK_NONE_FLAG);
                             break;
 
                         default:

@@ -28,7 +28,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Adapters
         private bool bSwipeEnabled = true;
         
         //used to control the last/new selected position
-        public static int SelectedItem { get; set; } = -1;
+        public static int SelectedItem { get; set; } = UNSELECTED;
         private const int UNSELECTED = -1;
 
         public event EventHandler<int> ItemClick;

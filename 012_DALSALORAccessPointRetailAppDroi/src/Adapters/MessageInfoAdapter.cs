@@ -40,7 +40,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Adapters
 
         ProcessData mProcessData;
         const int UNSELECTED = -1;
-        public static int selectedItem = -1;
+        public static int selectedItem = UNSELECTED;
 
         bool bSwipeEnabled;
         FragmentActivity activity;

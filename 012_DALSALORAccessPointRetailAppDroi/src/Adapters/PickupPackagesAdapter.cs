@@ -44,7 +44,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Adapters
         /// Static expanded-row position shared across adapter instances. UNSELECTED (-1) means no
         /// row is expanded.
         /// </summary>
-        private static int selectedItem = -1;
+        private static int selectedItem = UNSELECTED;
         private bool bSwipeEnabled;
         private const int UNSELECTED = -1;
         private int mCurrentCheckBoxItemPos = UNSELECTED;
@@ -395,7 +395,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Adapters
                     }
                     if (mPos == PickupPackagesAdapter.SelectedItem)
                     {
-                        PickupPackagesAdapter.SelectedItem = -1;
+                        PickupPackagesAdapter.SelectedItem = UNSELECTED;
                     }
                     else
                     {

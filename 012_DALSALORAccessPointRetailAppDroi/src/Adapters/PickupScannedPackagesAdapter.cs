@@ -255,7 +255,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Adapters
 
                 if (viewHolder != null && viewHolder.LayoutPosition == SelectedItem)
                 {
-                    SelectedItem = -1;
+                    SelectedItem = UNSELECTED;
                     CPPackageData itm = mPickUpPackages[viewHolder.LayoutPosition];
                     // The package is only written when the spinner differs from what is stored.
                     // That covers two cases: no stored reason but a real reason selected, or a
@@ -283,7 +283,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Adapters
                 }
                 else
                 {
-                    if (SelectedItem != -1)
+                    if (SelectedItem != UNSELECTED)
                     {
                         // FindViewHolderForLayoutPosition returns null when that row has been
                         // scrolled off screen. In that case the row will be collapsed when it is
@@ -344,7 +344,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Adapters
         /// <summary>
         /// Layout position of the expanded row, or -1 when no row is expanded.
         /// </summary>
-        static int selectedItem = -1;
+        static int selectedItem = UNSELECTED;
         bool bSwipeEnabled = true;
         /// <summary>
         /// Set during binding to the bound position minus one. It is later checked to see whether

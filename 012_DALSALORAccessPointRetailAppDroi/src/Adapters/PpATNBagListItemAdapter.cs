@@ -29,7 +29,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Adapters
 
         public List<PPATNCloseBagPackage> mClosePolyBagPackages;
         const int UNSELECTED = -1;
-        private static int selectedItem = -1;
+        private static int selectedItem = UNSELECTED;
         bool mIsAcceptedItem;
         APDetails objAPDetails;
         public class PackageViewHolder : RecyclerView.ViewHolder

@@ -467,8 +467,8 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments
             bundle.PutString("TITLE", Resources.GetString(Resource.String.pickup));
             i.PutExtra("SCAN_BUNDLE", bundle);
 
-            // 11 ties this launch to the result check in OnActivityResult.
-            int requestCode = 11;
+            // The request code ties this launch to the result check in OnActivityResult.
+            int requestCode = (int)ActionId.ACTION_PICKUP_TRACKING_NUMBER_SEARCH;
             // On Zebra and Belretia devices, the camera scan screen is not launched. Their
             // hardware scanner fills the search box instead.
             if (!Utility.IsZebraDevice && !Utility.IsDeviceBelongsToBelretia())
@@ -706,7 +706,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments
 
             // Only results from the scan screen (request 11) with the FirstUser result code are
             // handled. Setting the text does not run a search by itself.
-            if (resultCode == (int)Android.App.Result.FirstUser && requestCode == 11)
+            if (resultCode == (int)Android.App.Result.FirstUser && requestCode == (int)ActionId.ACTION_PICKUP_TRACKING_NUMBER_SEARCH)
             {
                 // A missing extra becomes an empty string before deserialising. Only the first
                 // scanned barcode is used.
