@@ -20,11 +20,11 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments.ConsolidatedReturns
         {
             // Uses the same call-button and close-button ids as the consolidated-returns help
             // layout, so both layouts must contain these views.
-            mContentView = inflater.Inflate(2131427367, container, false);
-            mCallTV = mContentView.FindViewById<Android.Widget.TextView>(2131230990);
-            mCallButton = mContentView.FindViewById<Android.Widget.ImageButton>(2131231045);
+            mContentView = inflater.Inflate(Resource.Layout.close_bag_europe_help, container, false);
+            mCallTV = mContentView.FindViewById<Android.Widget.TextView>(Resource.Id.Tv_Call);
+            mCallButton = mContentView.FindViewById<Android.Widget.ImageButton>(Resource.Id.calltonumber);
             mCallButton.Click += MCallBtnClick;
-            Android.Widget.Button closeButton = mContentView.FindViewById<Android.Widget.Button>(2131230809);
+            Android.Widget.Button closeButton = mContentView.FindViewById<Android.Widget.Button>(Resource.Id.okButton);
             closeButton.Click += MCloseBtnClick;
             return mContentView;
         }
@@ -37,11 +37,11 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments.ConsolidatedReturns
         }
         public override Android.Views.View OnCreateView(Android.Views.LayoutInflater inflater, Android.Views.ViewGroup container, Android.OS.Bundle? savedInstanceState)
         {
-            mContentView = inflater.Inflate(2131427376, container, false);
-            mCallTV = mContentView.FindViewById<Android.Widget.TextView>(2131230990);
-            mCallButton = mContentView.FindViewById<Android.Widget.ImageButton>(2131231045);
+            mContentView = inflater.Inflate(Resource.Layout.consolidated_returns_europe_help, container, false);
+            mCallTV = mContentView.FindViewById<Android.Widget.TextView>(Resource.Id.Tv_Call);
+            mCallButton = mContentView.FindViewById<Android.Widget.ImageButton>(Resource.Id.calltonumber);
             mCallButton.Click += MCallBtnClick;
-            Android.Widget.Button closeButton = mContentView.FindViewById<Android.Widget.Button>(2131230809);
+            Android.Widget.Button closeButton = mContentView.FindViewById<Android.Widget.Button>(Resource.Id.okButton);
             closeButton.Click += MCloseBtnClick;
             return mContentView;
         }
@@ -77,11 +77,11 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments.Base
 
         public virtual void HandleAlertResponse(string mErrorMessage)
         {
-            string title = Resources.GetString(2131689711);
+            string title = Resources.GetString(Resource.String.alert_title_default);
             CustomAlertDialog mAlertDialog = new CustomAlertDialog(Activity);
             mAlertDialog.SetupTitle(title);
             mAlertDialog.SetupMessage(mErrorMessage);
-            mAlertDialog.SetupPositiveButton(Resources.GetString(2131689588), (senderAlert, args) =>
+            mAlertDialog.SetupPositiveButton(Resources.GetString(Resource.String.alert_button_ok), (senderAlert, args) =>
             {
                 mAlertDialog.Dismiss();
             });
@@ -133,7 +133,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments.Base
                         CustomProgressDialog mProgressDialog = null;
                         ((AndroidX.Fragment.App.FragmentActivity)context).RunOnUiThread(() =>
                         {
-                            mProgressDialog = ((HomeActivity)TakeAction).GetProgressDialog(Resources.GetString(2131690164));
+                            mProgressDialog = ((HomeActivity)TakeAction).GetProgressDialog(Resources.GetString(Resource.String.printer_discovery_inprogress_msg));
                             mProgressDialog.Show();
                             App.Container.Resolve<ILogger>().Log(LogLevel.Info, "Print", "Discovery dialog box|Show.");
                         });
@@ -195,9 +195,9 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments.Base
             }
 
             CustomAlertDialog mAlertDialog = new CustomAlertDialog(context);
-            mAlertDialog.SetupTitle(Android.App.Application.Context.GetString(2131689711));
-            mAlertDialog.SetupMessage(Android.App.Application.Context.GetString(2131689699));
-            mAlertDialog.SetupPositiveButton(Android.App.Application.Context.GetString(2131689588), (senderAlert, args) =>
+            mAlertDialog.SetupTitle(Android.App.Application.Context.GetString(Resource.String.alert_title_default));
+            mAlertDialog.SetupMessage(Android.App.Application.Context.GetString(Resource.String.alert_msg_image_has_not_been_returned));
+            mAlertDialog.SetupPositiveButton(Android.App.Application.Context.GetString(Resource.String.alert_button_ok), (senderAlert, args) =>
             {
                 mAlertDialog.Dismiss();
             });
@@ -215,7 +215,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments.Base
                     CustomProgressDialog mProgressDialog = null;
                     Activity.RunOnUiThread(() =>
                     {
-                        mProgressDialog = ((HomeActivity)TakeAction).GetProgressDialog(Resources.GetString(2131690159));
+                        mProgressDialog = ((HomeActivity)TakeAction).GetProgressDialog(Resources.GetString(Resource.String.print_inprogress_msg));
                         mProgressDialog.Show();
                         App.Container.Resolve<ILogger>().Log(LogLevel.Debug, "ThermalPrinting", "Print dialog box|Show.");
                     });
@@ -423,26 +423,26 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments.Base
             Android.Widget.TextView syncTimeText;
             if (App.IsDemoRunning)
             {
-                syncTimeText = (Android.Widget.TextView)contentView.FindViewById(2131231835);
+                syncTimeText = (Android.Widget.TextView)contentView.FindViewById(Resource.Id.txtSyncTimer);
                 if (syncTimeText != null)
                 {
-                    syncTimeText.Text = GetString(2131690402);
+                    syncTimeText.Text = GetString(Resource.String.training_mode_text);
                     syncTimeText.SetTextColor(Android.Graphics.Color.Red);
                     // GetDimension returns pixels. Dividing by density turns the value back into
                     // sp units for SetTextSize. For example, 28 px at density 2.0 gives 14 sp.
-                    syncTimeText.SetTextSize(Android.Util.ComplexUnitType.Sp, Resources.GetDimension(2131099932) / Resources.DisplayMetrics.Density);
+                    syncTimeText.SetTextSize(Android.Util.ComplexUnitType.Sp, Resources.GetDimension(Resource.Dimension.txtLastSyncTime_text_size_demo) / Resources.DisplayMetrics.Density);
                 }
             }
             else
             {
-                syncTimeText = (Android.Widget.TextView)contentView.FindViewById(2131231835);
+                syncTimeText = (Android.Widget.TextView)contentView.FindViewById(Resource.Id.txtSyncTimer);
                 if (syncTimeText != null)
                 {
                     // GetNextRefreshTime is called twice, so the check and the displayed text can
                     // come from two different reads. An empty result clears the label.
-                    syncTimeText.Text = Utility.GetNextRefreshTime() != string.Empty ? string.Format(Resources.GetString(2131690262) + " {0}", Utility.GetNextRefreshTime()) : string.Empty;
-                    syncTimeText.SetTextColor(new Android.Graphics.Color(Activity.GetColor(2131034190)));
-                    syncTimeText.SetTextSize(Android.Util.ComplexUnitType.Sp, Resources.GetDimension(2131099934) / Resources.DisplayMetrics.Density);
+                    syncTimeText.Text = Utility.GetNextRefreshTime() != string.Empty ? string.Format(Resources.GetString(Resource.String.refresh_timer_prefix) + " {0}", Utility.GetNextRefreshTime()) : string.Empty;
+                    syncTimeText.SetTextColor(new Android.Graphics.Color(Activity.GetColor(Resource.Color.syncTimeColor)));
+                    syncTimeText.SetTextSize(Android.Util.ComplexUnitType.Sp, Resources.GetDimension(Resource.Dimension.txtLastSyncTime_text_size) / Resources.DisplayMetrics.Density);
                 }
             }
         }
@@ -457,14 +457,14 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments.Base
                 {
                     if (App.IsDemoRunning)
                     {
-                        Android.Widget.TextView syncTimeText = (DALSALOR.AccessPoint.RetailApp.Droid.CustomControl.CustomTextView)contentView.FindViewById(2131231835);
-                        syncTimeText.Text = GetString(2131690402);
+                        Android.Widget.TextView syncTimeText = (DALSALOR.AccessPoint.RetailApp.Droid.CustomControl.CustomTextView)contentView.FindViewById(Resource.Id.txtSyncTimer);
+                        syncTimeText.Text = GetString(Resource.String.training_mode_text);
                         syncTimeText.SetTextColor(Android.Graphics.Color.Red);
-                        syncTimeText.SetTextSize(Android.Util.ComplexUnitType.Sp, Resources.GetDimension(2131099932) / Resources.DisplayMetrics.Density);
+                        syncTimeText.SetTextSize(Android.Util.ComplexUnitType.Sp, Resources.GetDimension(Resource.Dimension.txtLastSyncTime_text_size_demo) / Resources.DisplayMetrics.Density);
                     }
                     else
                     {
-                        ((DALSALOR.AccessPoint.RetailApp.Droid.CustomControl.CustomTextView)contentView.FindViewById(2131231835)).Text = Utility.GetNextRefreshTime() != string.Empty ? string.Format(Resources.GetString(2131690262) + " {0}", Utility.GetNextRefreshTime()) : string.Empty;
+                        ((DALSALOR.AccessPoint.RetailApp.Droid.CustomControl.CustomTextView)contentView.FindViewById(Resource.Id.txtSyncTimer)).Text = Utility.GetNextRefreshTime() != string.Empty ? string.Format(Resources.GetString(Resource.String.refresh_timer_prefix) + " {0}", Utility.GetNextRefreshTime()) : string.Empty;
                     }
                 }
             }
