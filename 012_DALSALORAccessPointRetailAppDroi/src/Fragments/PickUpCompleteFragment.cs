@@ -209,9 +209,9 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments
 
                             // The help-desk number is put into the localized text by replacing the
                             // {PhoneNo_Token} placeholder.
-                            string P = App.Container.Resolve<IFileManager>().GetLocalizedMessage("MSG_ERROR_PACKAGE_PICKUP"); ;
-                            P = P.Replace("{PhoneNo_Token}", phoneNumber);
-                            mFailedMessageView.Text = P;
+                            string message = App.Container.Resolve<IFileManager>().GetLocalizedMessage("MSG_ERROR_PACKAGE_PICKUP"); ;
+                            message = message.Replace("{PhoneNo_Token}", phoneNumber);
+                            mFailedMessageView.Text = message;
 
                             if (refusePkgList != null && refusePkgList.Count == 0)
                             {
@@ -299,9 +299,9 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments
                         {
                             string phoneNumber = Utility.GetHelpDeskNumber();
 
-                            string P = App.Container.Resolve<IFileManager>().GetLocalizedMessage("MSG_ERROR_PACKAGE_PICKUP"); ;
-                            P = P.Replace("{PhoneNo_Token}", phoneNumber);
-                            mFailedMessageView.Text = P;
+                            string message = App.Container.Resolve<IFileManager>().GetLocalizedMessage("MSG_ERROR_PACKAGE_PICKUP"); ;
+                            message = message.Replace("{PhoneNo_Token}", phoneNumber);
+                            mFailedMessageView.Text = message;
 
                             if (refusePkgList != null && refusePkgList.Count == 0)
                             {
@@ -477,13 +477,13 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments
             {
                 string phoneNumber = Utility.GetHelpDeskNumber();
 
-                string P = App.Container.Resolve<IFileManager>().GetLocalizedMessage("MSG_INVALID_PACKAGE_POPUP_PICKUP"); ;
-                P = P.Replace("{PhoneNo_Token}", phoneNumber);
+                string message = App.Container.Resolve<IFileManager>().GetLocalizedMessage("MSG_INVALID_PACKAGE_POPUP_PICKUP"); ;
+                message = message.Replace("{PhoneNo_Token}", phoneNumber);
 
                 CustomInventorySelectedItemsAlert mInventoryAlert = new CustomInventorySelectedItemsAlert(Activity, CustomerPickupManager.InvalidStatusPackages, true);
                 
                 mInventoryAlert.Create();
-                mInventoryAlert.SetMessageText(P);
+                mInventoryAlert.SetMessageText(message);
                 mInventoryAlert.SetContinueButtonClick((object senderAlert, EventArgs args) =>
                 {
                     // Continue clears only the category that was just shown and then calls the
@@ -499,13 +499,13 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments
             {
                 string phoneNumber = Utility.GetHelpDeskNumber();
 
-                string P = App.Container.Resolve<IFileManager>().GetLocalizedMessage("MSG_ENTER_VALID_PKG_REF"); ;
-                P = P.Replace("{PhoneNo_Token}", phoneNumber);
+                string message = App.Container.Resolve<IFileManager>().GetLocalizedMessage("MSG_ENTER_VALID_PKG_REF"); ;
+                message = message.Replace("{PhoneNo_Token}", phoneNumber);
 
                 CustomInventorySelectedItemsAlert mInventoryAlert = new CustomInventorySelectedItemsAlert(Activity, CustomerPickupManager.InvalidTrackingNumberPackages, true);
                 
                 mInventoryAlert.Create();
-                mInventoryAlert.SetMessageText(P);
+                mInventoryAlert.SetMessageText(message);
                 mInventoryAlert.SetContinueButtonClick((object senderAlert, EventArgs args) =>
                 {
                     mInventoryAlert.Dismiss();

@@ -463,12 +463,12 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments.ConsolidatedReturns
                                 IConsolidationManager consolidationManager = App.Container.Resolve<IConsolidationManager>();
                                 if (consolidationManager != null)
                                 {
-                                    var hp = processData.ConsolidationEATNListInCurrentSession.LastOrDefault();
+                                    var lastEatnPackage = processData.ConsolidationEATNListInCurrentSession.LastOrDefault();
                                     // The tracking number is the first ppATN package of the latest
                                     // EATN entry, and it falls back to empty if any step is
                                     // missing.
-                                    string trackingNumberToCallSendScan = (hp != null ? (hp.ppATNPackages != null ? (hp.ppATNPackages.Count > 0 ?
-                                        hp.ppATNPackages[0].TrackingNo : string.Empty) : string.Empty) : string.Empty);
+                                    string trackingNumberToCallSendScan = (lastEatnPackage != null ? (lastEatnPackage.ppATNPackages != null ? (lastEatnPackage.ppATNPackages.Count > 0 ?
+                                        lastEatnPackage.ppATNPackages[0].TrackingNo : string.Empty) : string.Empty) : string.Empty);
                                     if (!string.IsNullOrEmpty(trackingNumberToCallSendScan))
                                     {
                                         Activity.RunOnUiThread(new Action(() =>
@@ -485,7 +485,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments.ConsolidatedReturns
                                         if (radioYes.Checked)
                                         {
                                                acceptResponse = consolidationManager.TriggerConsolidateReturnAPICall(ConsolidatedReturnsAPITypes.RMA_ACCEPTED, null, trackingNumberToCallSendScan, false,
-                                                                                                                                        hp.Barcode.Code,
+                                                                                                                                        lastEatnPackage.Barcode.Code,
                                                                                                                                         CartonSortType.Manual.ToString(), false,
                                                                                                                                         scanMethod: (int)ConsolidatedScanMethod.Manual,
                                                                                                                                         alternateTrackingNumber: PackageToLinkEatn);
@@ -540,7 +540,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments.ConsolidatedReturns
                                         else if (radioNo.Checked)
                                         {
                                             acceptResponse = consolidationManager.TriggerConsolidateReturnAPICall(ConsolidatedReturnsAPITypes.RMA_ACCEPTED, null, trackingNumberToCallSendScan, false,
-                                                                                                                                        hp.Barcode.Code,
+                                                                                                                                        lastEatnPackage.Barcode.Code,
                                                                                                                                         CartonSortType.SKUSort.ToString(), true,
                                                                                                                                         scanMethod: (int)ConsolidatedScanMethod.Manual,
                                                                                                                                         alternateTrackingNumber: PackageToLinkEatn);
