@@ -330,36 +330,36 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments
             string DeliveryDate = string.Empty;
             using (IInventoryManager inventoryManager = App.Container.Resolve<IInventoryManager>())
             {
-                Inventory dt;
+                Inventory inventory;
                 // All three dates and the shipper name come from the stored inventory record. If
                 // there is no record for this tracking number, they stay blank.
-                dt = inventoryManager.GetPackageByTrackNo(mScannedItem.Barcode.Code);
-                if (dt != null)
+                inventory = inventoryManager.GetPackageByTrackNo(mScannedItem.Barcode.Code);
+                if (inventory != null)
                 {
-                    if (dt.LastCollectionDate != null)
+                    if (inventory.LastCollectionDate != null)
                     {
-                        DateTime d2 = Convert.ToDateTime(dt.LastCollectionDate);
+                        DateTime date = Convert.ToDateTime(inventory.LastCollectionDate);
                         // A default DateTime counts as no date and is shown blank. Otherwise it is
                         // shown in a form like "05 Mar 2024".
-                        CollectionDate = d2 == default ? string.Empty : d2.ToString("dd MMM yyyy");
+                        CollectionDate = date == default ? string.Empty : date.ToString("dd MMM yyyy");
                     }
                 }
 
-                if (dt != null)
+                if (inventory != null)
                 {
-                    if (dt.PossessionScanDate != null)
+                    if (inventory.PossessionScanDate != null)
                     {
-                        DateTime d2 = Convert.ToDateTime(dt.PossessionScanDate);
-                        PossessionDate = d2 == default ? string.Empty : d2.ToString("dd MMM yyyy");
+                        DateTime date = Convert.ToDateTime(inventory.PossessionScanDate);
+                        PossessionDate = date == default ? string.Empty : date.ToString("dd MMM yyyy");
                     }
                 }
 
-                if (dt != null)
+                if (inventory != null)
                 {
-                    if (dt.ScheduledDeliveryDate != null)
+                    if (inventory.ScheduledDeliveryDate != null)
                     {
-                        DateTime d2 = Convert.ToDateTime(dt.ScheduledDeliveryDate);
-                        DeliveryDate = d2 == default ? string.Empty : d2.ToString("dd MMM yyyy");
+                        DateTime date = Convert.ToDateTime(inventory.ScheduledDeliveryDate);
+                        DeliveryDate = date == default ? string.Empty : date.ToString("dd MMM yyyy");
                     }
                 }
 
@@ -373,10 +373,10 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments
                     // When the carrier has no account name, it is looked up by account number.
                     strCarrierAccountName = inventoryManager.GetCarrierAccountName(mScannedItem.Carrier.AccountNumber);
                 }
-                if (dt != null && dt.ShipperName != null)
+                if (inventory != null && inventory.ShipperName != null)
                 {
                     companyTV.Visibility = ViewStates.Visible;
-                    companyTV.Text = dt.ShipperName.Trim();
+                    companyTV.Text = inventory.ShipperName.Trim();
                 }
             }
 
