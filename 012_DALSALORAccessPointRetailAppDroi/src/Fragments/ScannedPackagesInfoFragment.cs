@@ -17,6 +17,7 @@ using DALSALOR.AccessPoint.RetailApp.Droid.Models;
 using DALSALOR.AccessPoint.RetailApp.Droid.Activity;
 using DALSALOR.AccessPoint.RetailApp.Droid.Fragments.Base;
 using DALSALOR.AccessPoint.RetailApp.Droid.CustomControl;
+using DALSALOR.AccessPoint.RetailApp.Droid.Utils;
 using DALSALOR.AccessPoint.RetailApp.Utils;
 #if !BELRETIA
 using StatusResults = ZXing.Result;
@@ -97,7 +98,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments
                         bundle.PutBoolean("IS_SHELF_LOCATION", true);
                         bundle.PutString("TITLE", title.Text);
                         scanIntent.PutExtra("SCAN_BUNDLE", bundle);
-                        int requestCode = 15;
+                        int requestCode = (int)ActionId.ACTION_ADD_SHELF_LOCATION_FOR_PACAKGES;
                         Activity.StartActivityForResult(scanIntent, requestCode);
                     }
 #endif
@@ -342,7 +343,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments
                 case (int)Android.App.Result.FirstUser:
                     switch (requestCode)
                     {
-                        case 15:
+                        case (int)ActionId.ACTION_ADD_SHELF_LOCATION_FOR_PACAKGES:
                             string strVal = data.GetStringExtra("SHELF_LOCATION_RESULT")?.Trim() ?? string.Empty;
                             UpdateShelfLocation(strVal);
                             break;
