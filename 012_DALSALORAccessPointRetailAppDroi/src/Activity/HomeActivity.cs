@@ -476,7 +476,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Activity
             string currentTitle = this.toolbarTitle.Text.ToString().Trim();
             try
             {
-                //defect 19847 handling date time in scanning
+                //handling date time in scanning
                 if (IsDateTimeEnabled && mProcessData != null && (mProcessData.CurrentVisibleFragment == EFragmentIdentifier.Home))
                 {
                     IsDateTimeAlertShown = false;
@@ -562,7 +562,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Activity
                     }
                     else if (currentTitle == this.Resources.GetString(Resource.String.title_driver_delivery))
                     {
-                        // As the hardware scanner's driver delivery scan (HomeActivity.13).
+                        // As the hardware scanner's driver delivery scan (HomeActivity.HardwareScan.cs).
                         mRequestCode = (int)ActionId.ACTION_DRIVER_DELIVERY;
                     }
                     else if (currentTitle == this.Resources.GetString(Resource.String.close_bag))

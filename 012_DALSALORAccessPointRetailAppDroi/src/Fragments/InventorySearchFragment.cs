@@ -196,7 +196,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments
         void MSearchOption_Click(object sender, EventArgs e)
         {
             RadioButton radioButton = sender as RadioButton;
-            var radioId = ((View)radioButton).Id;
+            var radioId = radioButton.Id;
             if (radioId == Resource.Id.ship_customer_radioId)
             {
                 mSearchOptionType = PickUpSearchType.Shipper_Customer_Name;
@@ -454,8 +454,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments
                 var oSearchManager = App.Container.Resolve<ISearchManager>();
                 Task.Run(async () =>
                 {
-                    var packages = await oSearchManager.PerformSmartSearchAsync(scanDetails.Barcode.Code, scanDetails.Barcode.Type, scanDetails.Carrier);
-                    return packages;
+                    return await oSearchManager.PerformSmartSearchAsync(scanDetails.Barcode.Code, scanDetails.Barcode.Type, scanDetails.Carrier);
                 }).ContinueWith(x =>
                 {
                     if (!x.IsFaulted && !x.IsCanceled && x.Result != null)

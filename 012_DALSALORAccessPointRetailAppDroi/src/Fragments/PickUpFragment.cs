@@ -467,8 +467,8 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments
             bundle.PutString("TITLE", Resources.GetString(Resource.String.pickup));
             i.PutExtra("SCAN_BUNDLE", bundle);
 
-            // 11 ties this launch to the result check in OnActivityResult.
-            int requestCode = 11;
+            // The request code ties this launch to the result check in OnActivityResult.
+            int requestCode = (int)ActionId.ACTION_PICKUP_TRACKING_NUMBER_SEARCH;
             // On Zebra and Belretia devices, the camera scan screen is not launched. Their
             // hardware scanner fills the search box instead.
             if (!Utility.IsZebraDevice && !Utility.IsDeviceBelongsToBelretia())
@@ -627,8 +627,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments
                 // thread, so every UI change is marshalled through RunOnUiThread.
                 Task.Run(async () =>
                 {
-                    var result = await oSearchManager.PerformSmartSearchAsync(scanDetails.Barcode.Code, scanDetails.Barcode.Type, scanDetails.Carrier);
-                    return result;
+                    return await oSearchManager.PerformSmartSearchAsync(scanDetails.Barcode.Code, scanDetails.Barcode.Type, scanDetails.Carrier);
                 }).ContinueWith((x) =>
                 {
                     // x.Result is read only when the search task completed. A failed search or a
@@ -707,7 +706,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments
 
             // Only results from the scan screen (request 11) with the FirstUser result code are
             // handled. Setting the text does not run a search by itself.
-            if (resultCode == (int)Android.App.Result.FirstUser && requestCode == 11)
+            if (resultCode == (int)Android.App.Result.FirstUser && requestCode == (int)ActionId.ACTION_PICKUP_TRACKING_NUMBER_SEARCH)
             {
                 // A missing extra becomes an empty string before deserialising. Only the first
                 // scanned barcode is used.
@@ -881,8 +880,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments
             // The 1600x914 canvas is rotated 90 degrees. The returned bitmap is therefore 914 wide
             // by 1600 tall.
             matrix.PostRotate(90);
-            Bitmap rotatedBitmap = Bitmap.CreateBitmap(bitmap, 0, 0, bitmap.Width, bitmap.Height, matrix, true);
-            return rotatedBitmap;
+            return Bitmap.CreateBitmap(bitmap, 0, 0, bitmap.Width, bitmap.Height, matrix, true);
         }
         #endregion
     }

@@ -251,7 +251,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Activity
                                         NavigateToModule(smartScanScannedData, resultLit, resultType);
                                         if ((Utility.IsZebraDevice || Utility.IsDeviceBelongsToBelretia()) && mKeyInZebraFragment != null && mKeyInZebraFragment.IsVisible)
                                         {
-                                            // For Zebra added launch forcefully refer spint2 bug 27898
+                                            // For Zebra added launch forcefully
                                             mKeyInZebraFragment.Dismiss();
                                         }
                                     }
@@ -322,7 +322,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Activity
                                     if (requestCode == (int)ActionId.ACTION_DROP_OFF && (resultType == "SCAN_EATN" || resultType == "SCAN_SHIPPING_TICKET"))
                                         goto case (int)ActionId.ACTION_EATN;
                                     // HandleScanDetailsReturn numbers its flows its own way: 3 drop-off, 2 pickup, 4 inventory.
-                                    HandleScanDetailsReturn((List<ScanDetails>)scannedPackageList,
+                                    HandleScanDetailsReturn(scannedPackageList,
                                     requestCode == (int)ActionId.ACTION_DROP_OFF ? 3 : requestCode == (int)ActionId.ACTION_PICK_UP ? 2 : 4, resultLit);
                                     break;
 
@@ -346,18 +346,18 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Activity
                                             ShowCloseBagAlertOnSmartScanScreen(CloseBagAlertType.Manual, true);
                                         else
                                             NavigateToView(EFragmentIdentifier.EATNDetails);
-                                        //Fix 27885: refer to above
+                                        //Hides the Zebra soft keypad: see the shipping ticket case below
                                         if (Utility.IsZebraDevice || Utility.IsDeviceBelongsToBelretia())
                                             if (mKeyInZebraFragment != null && mKeyInZebraFragment.IsVisible)
                                             {
-                                                // For Zebra added launch forcefully refer spint2 bug 27898
+                                                // For Zebra added launch forcefully
                                                 mKeyInZebraFragment.Dismiss();
                                             }
 
                                     }
                                     else if (resultType == "SCAN_PPATN")
                                     {
-                                        HandleScanDetailsReturn((List<ScanDetails>)scannedPackageList,
+                                        HandleScanDetailsReturn(scannedPackageList,
                                         requestCode, resultLit);
                                     }
                                     else if (resultType == "SCAN_SHIPPING_TICKET")
@@ -369,17 +369,17 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Activity
                                         mProcessData.mShippingTicketScanObj = mProcessData.mReRateResp.ShippingTicketDetails;
                                         nlogger.Log(LogLevel.Debug, $"navigated to Shipping Ticket Details Screen");
                                         NavigateToView(EFragmentIdentifier.ShippingTicketDetails);
-                                        //Fix Bug 27885 While performing scan through Zebra input device , after scanning an EATN package , the soft keypad is visible . Need to disable it while navigating to EATN Scan Summary Screen
+                                        //While performing scan through Zebra input device , after scanning an EATN package , the soft keypad is visible . Need to disable it while navigating to EATN Scan Summary Screen
                                         if (Utility.IsZebraDevice || Utility.IsDeviceBelongsToBelretia())
                                             if (mKeyInZebraFragment != null && mKeyInZebraFragment.IsVisible)
                                             {
-                                                // For Zebra added launch forcefully refer spint2 bug 27898
+                                                // For Zebra added launch forcefully
                                                 mKeyInZebraFragment.Dismiss();
                                             }
                                     }
                                     else
                                     {
-                                        HandleScanDetailsReturn((List<ScanDetails>)scannedPackageList,
+                                        HandleScanDetailsReturn(scannedPackageList,
                                         requestCode, resultLit);
                                     }
 
@@ -463,7 +463,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Activity
                                                 {
                                                     fragment.UpdateData();
                                                 }
-                                                //For Zebra added launch forcefully refer spint2 bug 27898
+                                                //For Zebra added launch forcefully
                                                 if (mKeyInZebraFragment != null && mKeyInZebraFragment.IsVisible)
                                                 {
                                                     mKeyInZebraFragment.Dismiss();
@@ -473,7 +473,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Activity
                                             break;
 
                                         default:
-                                            HandleScanDetailsReturn((List<ScanDetails>)scannedPackageList,
+                                            HandleScanDetailsReturn(scannedPackageList,
                                         requestCode, resultLit);
                                             break;
 
@@ -522,7 +522,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Activity
                             // the UI thread because the code above may open dialogs from there.
                             RunOnUiThread(() =>
                             {
-                                //For Zebra added launch forcefully refer spint2 bug 27898
+                                //For Zebra added launch forcefully
                                 KeyInZebraFragment KeyInZebraFragment = SupportFragmentManager.FindFragmentByTag("KEY_IN_ZEBRA_FRAGMENT") as KeyInZebraFragment;
                                 if (KeyInZebraFragment != null)
                                     KeyInZebraFragment.UpdateViewonScanComplete();
@@ -541,7 +541,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Activity
                     // waiting after an error.
                     RunOnUiThread(() =>
                     {
-                        //For Zebra added launch forcefully refer spint2 bug 27898
+                        //For Zebra added launch forcefully
                         KeyInZebraFragment KeyInZebraFragment = SupportFragmentManager.FindFragmentByTag("KEY_IN_ZEBRA_FRAGMENT") as KeyInZebraFragment;
                         if (KeyInZebraFragment != null)
                             KeyInZebraFragment.UpdateViewonScanComplete();

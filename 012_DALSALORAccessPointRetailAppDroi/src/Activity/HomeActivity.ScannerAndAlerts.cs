@@ -251,8 +251,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Activity
                     {
                         // The check runs on the thread pool. Everything touching views or dialogs
                         // below is posted back with RunOnUiThread.
-                        var value = await App.Container.Resolve<ISyncManager>().IsDeviceDateTimeInSyncWithAP();
-                        return value;
+                        return await App.Container.Resolve<ISyncManager>().IsDeviceDateTimeInSyncWithAP();
                     }).ContinueWith(x =>
                     {
                         // If the check throws, the failure is logged, the progress dialog is
@@ -511,7 +510,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Activity
 
             if (mNavigationView != null)
             {
-                var bagIcon = (View)mNavigationView.Menu.FindItem(Resource.Id.nav_bag_managemnt).ActionView;
+                var bagIcon = mNavigationView.Menu.FindItem(Resource.Id.nav_bag_managemnt).ActionView;
                 // The icon is visible only in demo mode with a closable package. Invisible keeps
                 // the icon's space in the menu layout, whereas Gone would not.
                 bagIcon.Visibility = (App.IsDemoRunning & isClosePackageAvailable) ? ViewStates.Visible : ViewStates.Invisible;
