@@ -3,7 +3,7 @@ using Xamarin.Forms;
 namespace DALSALOR.TelleTra.Forms.Views.DCO
 {
     /// <summary>
-    /// The named views the code-built page (InitializeComponent in ConfirmedDeliveryWindowPage.2)
+    /// The named views the code-built page (InitializeComponent in ConfirmedDeliveryWindowPage.Layout.cs)
     /// assigns, as XAML would declare them.
     /// </summary>
     public partial class ConfirmedDeliveryWindowPage

@@ -4,9 +4,9 @@ using Xamarin.Forms;
 namespace DALSALOR.TelleTra.Forms.Views.DCO
 {
     /// <summary>
-    /// What the code-built page (InitializeComponent in LocationPickupSummaryPage.2) names and the
+    /// What the code-built page (InitializeComponent in LocationPickupSummaryPage.Layout.cs) names and the
     /// repo leaves out: its two named views and the loaders of the list-cell and map-pin templates,
-    /// which build them with CreateLocationCell (.4) and CreateLocationPinTemplate (.5).
+    /// which build them with CreateLocationCell and CreateLocationPinTemplate.
     /// </summary>
     public partial class LocationPickupSummaryPage
     {

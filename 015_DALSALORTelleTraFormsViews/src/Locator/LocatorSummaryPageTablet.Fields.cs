@@ -4,8 +4,8 @@ using Xamarin.Forms;
 namespace DALSALOR.TelleTra.Forms.Views.Locator
 {
     /// <summary>
-    /// The named views the code-built page (InitializeComponent in LocatorSummaryPageTablet.2)
-    /// assigns, as XAML would declare them, and the fields of its list-cell loader (.4).
+    /// The named views the code-built page (InitializeComponent in LocatorSummaryPageTablet.Layout.cs)
+    /// assigns, as XAML would declare them, and the fields of its list-cell loader (LocatorSummaryPageTablet.LocationCell.cs).
     /// </summary>
     public partial class LocatorSummaryPageTablet
     {

@@ -6,7 +6,7 @@ namespace DALSALOR.TelleTra.Forms.Views.MyChoice
     {
         /// <summary>
         /// The row of one MyChoice preference (a BindablePreference) in the code-built page
-        /// (MyChoiceHomePage.2): its name, a chevron and a separator; a tap runs its
+        /// (MyChoiceHomePage.Layout.cs): its name, a chevron and a separator; a tap runs its
         /// PreferenceCommand.
         /// </summary>
         private sealed class PreferenceItemTemplate

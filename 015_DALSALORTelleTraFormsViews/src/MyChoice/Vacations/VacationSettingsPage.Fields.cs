@@ -4,7 +4,7 @@ using Xamarin.Forms;
 namespace DALSALOR.TelleTra.Forms.Views.MyChoice.Vacations
 {
     /// <summary>
-    /// The named views the code-built page (InitializeComponent in VacationSettingsPage.2) assigns,
+    /// The named views the code-built page (InitializeComponent in VacationSettingsPage.Layout.cs) assigns,
     /// as XAML would declare them.
     /// </summary>
     public partial class VacationSettingsPage
