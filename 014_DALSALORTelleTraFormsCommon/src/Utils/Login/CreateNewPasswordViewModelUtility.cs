@@ -50,7 +50,7 @@ namespace DALSALOR.TelleTra.Forms.Common.Utils.Login
                 var dd = password.ToUpper();
                 var ddd = gray.ToUpper();
 
-                if (!string.IsNullOrEmpty(ddd) && dd.Contains((string)ddd))
+                if (!string.IsNullOrEmpty(ddd) && dd.Contains(ddd))
                     return true;
             }
 

@@ -286,7 +286,7 @@ namespace DALSALOR.TelleTra.Forms.Common.Utils.MyChoice
             // True only when subcategories exist, name-and-address enrollment is not already
             // offered, and the geo response lists this exact country code; a null anywhere in the
             // chain gives false.
-            return (bool)((_subCategoryList?.Count > 0) && (!IsNameAndAddressEnrollmentEligible(_subCategoryList)) && geoResponse != null && country != null) &&
+            return ((_subCategoryList?.Count > 0) && (!IsNameAndAddressEnrollmentEligible(_subCategoryList)) && geoResponse != null && country != null) &&
                                         (geoResponse?.DatDtl?.GeoAvlCnyDtl?.GeoAvlCny?.Any(x => x != null && x.CnyCd == country) == true);
         }
 
@@ -294,7 +294,7 @@ namespace DALSALOR.TelleTra.Forms.Common.Utils.MyChoice
         {
             // Same country check without the subcategory conditions; the match is exact and
             // case-sensitive, so "us" does not match "US".
-            return (bool)(geoResponse != null && country != null) &&
+            return (geoResponse != null && country != null) &&
                                         (geoResponse?.DatDtl?.GeoAvlCnyDtl?.GeoAvlCny?.Any(x => x != null && x.CnyCd == country) == true);
         }
 
