@@ -47,10 +47,10 @@ namespace DALSALOR.TelleTra.Forms.Common.Utils.Login
 
             foreach (string gray in getGreyListedStrings)
             {
-                var dd = password.ToUpper();
-                var ddd = gray.ToUpper();
+                var upperPassword = password.ToUpper();
+                var upperGray = gray.ToUpper();
 
-                if (!string.IsNullOrEmpty(ddd) && dd.Contains(ddd))
+                if (!string.IsNullOrEmpty(upperGray) && upperPassword.Contains(upperGray))
                     return true;
             }
 
