@@ -14,8 +14,7 @@ namespace DALSALOR.TelleTra.Forms.Common.Converters
             {
                 // A null value decodes to null. Only a non-string value reaches the catch and
                 // becomes an empty string.
-                var text = WebUtility.HtmlDecode((string) value);
-                return text;
+                return WebUtility.HtmlDecode((string) value);
             }
             catch (InvalidCastException e)
             {
@@ -29,8 +28,7 @@ namespace DALSALOR.TelleTra.Forms.Common.Converters
         /// </summary>
         public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
         {
-            var t = WebUtility.HtmlEncode((string) value);
-            return t;
+            return WebUtility.HtmlEncode((string) value);
         }
     }
 }

@@ -28,11 +28,10 @@ namespace DALSALOR.TelleTra.Forms.Views.Locator
             AccessibilityAdditions();
             // The view model holds a delegate to this page so it can move the map without
             // referencing the control.
-            var svm = new LocatorSummaryPageViewModel(ServiceContainer.Resolve<ILocatorService>(), ServiceContainer.Resolve<IDeviceOperations>())
+            this.ViewModel = new LocatorSummaryPageViewModel(ServiceContainer.Resolve<ILocatorService>(), ServiceContainer.Resolve<IDeviceOperations>())
             {
                 MoveMapsToView = MoveMapsToView
             };
-            this.ViewModel = svm;
         }
 
 

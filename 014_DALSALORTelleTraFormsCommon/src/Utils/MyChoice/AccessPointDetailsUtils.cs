@@ -196,8 +196,7 @@ namespace DALSALOR.TelleTra.Forms.Common.Utils.MyChoice
             //AccessPoint Type check
             if (data.ContainsKey("ACCESS_POINT_TYPE"))
             {
-                var val = (AccessPointType)data["ACCESS_POINT_TYPE"];
-                return val;
+                return (AccessPointType)data["ACCESS_POINT_TYPE"];
             }
             return AccessPointType.NotDefined;
         }

@@ -229,8 +229,7 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.DCO
         /// </summary>
         private MyChoiceCancelExistingResponse GetFailedResponseFromString(string errorResponse)
         {
-            var failedResponse = JsonUtilities.ConvertToJson<MyChoiceCancelExistingResponse>(errorResponse);
-            return failedResponse;
+            return JsonUtilities.ConvertToJson<MyChoiceCancelExistingResponse>(errorResponse);
         }
 
         /// <summary>

@@ -334,8 +334,7 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.DCO
         /// <param name="errorResponse">Error response.</param>
         private MyChoiceSubmitDeliveryInstructionsResponse GetFailedResponseFromString(string errorResponse)
         {
-            var response = errorResponse.ConvertToJson<MyChoiceSubmitDeliveryInstructionsResponse>();
-            return response;
+            return errorResponse.ConvertToJson<MyChoiceSubmitDeliveryInstructionsResponse>();
         }
 
         /// <summary>

@@ -15,8 +15,7 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.Mocks
             {
                  // The getter builds a new Command on every read, so each binding or caller gets a
                  // separate instance.
-                 var command = new Command(async () =>  await SubmitConfiguration(), CanExecute);
-                 return command;
+                 return new Command(async () =>  await SubmitConfiguration(), CanExecute);
             }
         }
 
