@@ -38,7 +38,7 @@ namespace DALSALOR.TelleTra.Forms.Views.DCO
             Resources = resources;
 
             var headerTemplate = new DataTemplate();
-            var headerLoader = new mo { parentValues = new object[] { headerTemplate, resources, this }, root = this };
+            var headerLoader = new LocationsHeaderLoader { parentValues = new object[] { headerTemplate, resources, this }, root = this };
             ((IDataTemplate)headerTemplate).LoadTemplate = headerLoader.LoadDataTemplate;
             resources.Add("LocationsHeaderTemplate", headerTemplate);
 
@@ -92,7 +92,7 @@ namespace DALSALOR.TelleTra.Forms.Views.DCO
             ListOfLocationsView.VerticalOptions = LayoutOptions.FillAndExpand;
 
             var locationItemTemplate = new DataTemplate();
-            var locationItemLoader = new mp
+            var locationItemLoader = new LocationItemLoader
             {
                 parentValues = new object[] { locationItemTemplate, ListOfLocationsView, listContainer, grid, this },
                 root = this
@@ -114,7 +114,7 @@ namespace DALSALOR.TelleTra.Forms.Views.DCO
             MyMap.VerticalOptions = LayoutOptions.FillAndExpand;
 
             var pinTemplate = new DataTemplate();
-            var pinLoader = new mq { parentValues = new object[] { pinTemplate, MyMap, grid, this }, root = this };
+            var pinLoader = new PinLoader { parentValues = new object[] { pinTemplate, MyMap, grid, this }, root = this };
             ((IDataTemplate)pinTemplate).LoadTemplate = pinLoader.LoadDataTemplate;
             MyMap.ItemTemplate = pinTemplate;
 

@@ -14,14 +14,14 @@ namespace DALSALOR.TelleTra.Forms.Views.DCO
 
         private MapViewExt MyMap;
 
-        private sealed partial class mo
+        private sealed partial class LocationsHeaderLoader
         {
             internal object[] parentValues;
 
             internal LocationPickupSummaryPage root;
         }
 
-        private sealed class mp
+        private sealed class LocationItemLoader
         {
             internal object[] parentValues;
 
@@ -30,7 +30,7 @@ namespace DALSALOR.TelleTra.Forms.Views.DCO
             internal object LoadDataTemplate() => root.CreateLocationCell();
         }
 
-        private sealed class mq
+        private sealed class PinLoader
         {
             internal object[] parentValues;
 

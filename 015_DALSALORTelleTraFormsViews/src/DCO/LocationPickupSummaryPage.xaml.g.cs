@@ -5,7 +5,7 @@ namespace DALSALOR.TelleTra.Forms.Views.DCO {
     using UserControls = DALSALOR.TelleTra.Forms.Common.UserControls;
 
     public partial class LocationPickupSummaryPage : DALSALOR.TelleTra.Forms.Views.BaseView {
-        private sealed partial class mo {
+        private sealed partial class LocationsHeaderLoader {
             internal object LoadDataTemplate() {
                 var root = new StackLayout();
                 var headerLayout = new StackLayout();

@@ -19,7 +19,7 @@ namespace DALSALOR.TelleTra.Forms.Views.Locator
         private ToolbarItem _itemFilter;
         private ToolbarItem _itemMapList;
 
-        private sealed partial class ln
+        private sealed partial class LocationCellLoader
         {
             internal object[] parentValues;
         }

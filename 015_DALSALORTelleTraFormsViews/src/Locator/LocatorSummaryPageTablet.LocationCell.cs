@@ -7,7 +7,7 @@ namespace DALSALOR.TelleTra.Forms.Views.Locator
 {
     public partial class LocatorSummaryPageTablet : BaseView
     {
-        private sealed partial class ln
+        private sealed partial class LocationCellLoader
         {
             /// <summary>
             /// Builds one list cell with a 2-column, 4-row grid. Row 0 holds the badges, row 1 the
