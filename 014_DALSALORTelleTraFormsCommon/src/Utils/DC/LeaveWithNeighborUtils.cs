@@ -32,8 +32,8 @@ namespace DALSALOR.TelleTra.Forms.Common.Utils.DC
             address.AutoRemoveAddressLine3 = false;
             address.AddressLine3FieldData.IsVisible = false;
 
-            address.AddressLine2FieldData.MaxLength = 8;
-            address.AddressLine3FieldData.MaxLength = 3;
+            address.AddressLine2FieldData.MaxLength = AddressType.ADDRESS_LINE2_DC_MAX_LENGTH;
+            address.AddressLine3FieldData.MaxLength = AddressType.ADDRESS_LINE3_DC_MAX_LENGTH;
 
             address.CountryCode = trackForm?.ShipToAddress?.CountryCode;
             address.Country = ResourceReader.GetFullCountryName(address.CountryCode, cultureInfo);

@@ -442,8 +442,8 @@ namespace DALSALOR.TelleTra
             // also hold when there was no ship-to address.
             if (SearchAddress.UserEntryFields.Count > 0)
             {
-                SearchAddress.AddressLine2FieldData.MaxLength = 8;
-                SearchAddress.AddressLine3FieldData.MaxLength = 3;
+                SearchAddress.AddressLine2FieldData.MaxLength = AddressType.ADDRESS_LINE2_DC_MAX_LENGTH;
+                SearchAddress.AddressLine3FieldData.MaxLength = AddressType.ADDRESS_LINE3_DC_MAX_LENGTH;
 
                 SearchAddress.PostalCodeFieldData.IsRequired = true;
                 SearchAddress.AddressLine1FieldData.IsRequired = false;

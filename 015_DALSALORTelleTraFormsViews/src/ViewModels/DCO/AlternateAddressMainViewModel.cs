@@ -329,8 +329,8 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.DCO
             SelectedAddress = new AddressType();
             SelectedAddress.AddressLine3FieldData.IsVisible = false;
             // Address line 2 is limited to 8 characters and line 3 to 3. Line 3 is hidden.
-            SelectedAddress.AddressLine2FieldData.MaxLength = 8;
-            SelectedAddress.AddressLine3FieldData.MaxLength = 3;
+            SelectedAddress.AddressLine2FieldData.MaxLength = AddressType.ADDRESS_LINE2_DC_MAX_LENGTH;
+            SelectedAddress.AddressLine3FieldData.MaxLength = AddressType.ADDRESS_LINE3_DC_MAX_LENGTH;
             SelectedAddress.CountryCode = Utils.GetPackageCountryCode(_trackForm);
             SelectedAddress.Country = ResourceReader.GetFullCountryName(SelectedAddress.CountryCode, _cultureInfo);
             FieldData.SetCapOptionsOnFields(AutoCapitalizationOption.Sentences, SelectedAddress.UserEntryFields.ToArray());
