@@ -38,24 +38,24 @@ namespace DALSALOR.TelleTra.Forms.Views.Locator
 				CountryCode);
 			if (dropOffDeadlines != null && dropOffDeadlines.Count > 0)
 			{
-				// Despite its name, this counts grid rows. Each list entry fills one row, starting
-				// at row 1, so this code never fills row 0.
-				int noOfColumns = 1;
+				// Each list entry fills one row, starting at row 1, so this code never fills
+				// row 0.
+				int row = 1;
 				foreach (string element in dropOffDeadlines)
 				{
 					// Each '|'-separated part of an entry becomes its own column. For example,
 					// "Mon-Fri|17:00" fills columns 0 and 1 of the same row.
-					string[] rows = element.Split('|');
-					for (int i = 0; i < rows.Length; i++)
+					string[] columns = element.Split('|');
+					for (int i = 0; i < columns.Length; i++)
 					{
 						grid.Children.Add(new Label
 						{
-							Text = rows[i],
+							Text = columns[i],
 							Style = new Styles.LabelStyles()["PrimaryTextBlack"] as Style,
 							FontSize = 16,
-						}, i, noOfColumns);
+						}, i, row);
 					}
-					noOfColumns ++;
+					row ++;
 				}
 			}
 			else
@@ -80,7 +80,7 @@ namespace DALSALOR.TelleTra.Forms.Views.Locator
 					AllDayHoursLabel.IsVisible = false;
 					HoursGrid.IsVisible = true;
 					// Here rows start at 0, with the day in column 0 and the hours in column 1.
-					var noOfColumns = 0;
+					var row = 0;
 					if (hoursList != null)
 					{
 						foreach (var workingHour in hoursList)
@@ -91,7 +91,7 @@ namespace DALSALOR.TelleTra.Forms.Views.Locator
 								Style = new Styles.LabelStyles()["PrimaryTextBlack"] as Style,
 								FontSize = 16,
 							};
-							store_hours_grid.Children.Add(day_label, 0, noOfColumns);
+							store_hours_grid.Children.Add(day_label, 0, row);
 							var hour_label = new Label()
 							{
 								Text = workingHour.HoursItem,
@@ -99,8 +99,8 @@ namespace DALSALOR.TelleTra.Forms.Views.Locator
 								FontSize = 16,
 								HorizontalTextAlignment = TextAlignment.Start
 							};
-							store_hours_grid.Children.Add(hour_label, 1, noOfColumns);
-							noOfColumns++;
+							store_hours_grid.Children.Add(hour_label, 1, row);
+							row++;
 						}
 					}
 				}
