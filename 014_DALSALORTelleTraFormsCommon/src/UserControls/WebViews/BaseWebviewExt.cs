@@ -79,7 +79,7 @@ namespace DALSALOR.TelleTra.Forms.Common.UserControls.WebViews
                 case WebviewType.FollowMyDelivery:
                     return FMDUtils.ShouldLoadUrlInView(url);
                 case WebviewType.Returns:
-                    return !ReturnsUtils.IsReturnsURLAllowed(url);
+                    return !ReturnsUtils.IsReturnsURLBlocked(url);
                 case WebviewType.DOAPP_MY_CHOICE_ADD_ENROLLMENT:
                 case WebviewType.DOAPP_MY_CHOICE_REGISTRATION:
                 case WebviewType.DOAPP_MY_CHOICE_SIGNUP:

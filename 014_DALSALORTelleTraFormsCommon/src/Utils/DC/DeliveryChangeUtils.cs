@@ -56,10 +56,9 @@ namespace DALSALOR.TelleTra.Forms.Common.Utils.DC
             }
         }
 
-        public static bool IsPaymentSelected(bool requirePayment, PaymentResponse paymentMethod)
+        public static bool IsRequiredPaymentMissing(bool requirePayment, PaymentResponse paymentMethod)
         {
-            // Despite the name, this is true when payment is required but none has been chosen,
-            // which is the blocking case.
+            // True when payment is required but none has been chosen, which is the blocking case.
             return requirePayment && paymentMethod == null;
         }
 

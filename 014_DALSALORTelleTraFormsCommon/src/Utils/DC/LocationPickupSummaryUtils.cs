@@ -713,9 +713,9 @@ namespace DALSALOR.TelleTra.Forms.Common.Utils.DC
             else if (locationResponse.Fault != null)
             {
                 // A fault without HasError counts as no locations only when the helper below
-                // returns true, that is, when the form is not retail-eligible despite its name.
-                // Otherwise the locations are passed through.
-                if (IsRetailEligibile(trackForm))
+                // returns true, that is, when the form is not retail-eligible. Otherwise the
+                // locations are passed through.
+                if (IsRetailIneligible(trackForm))
                 {
                     locationPickupResponse.Error = new ErrorCode
                     {
@@ -735,7 +735,7 @@ namespace DALSALOR.TelleTra.Forms.Common.Utils.DC
             return locationPickupResponse;
         }
 
-        public static bool IsRetailEligibile(TrackingDetailsForm trackForm)
+        public static bool IsRetailIneligible(TrackingDetailsForm trackForm)
         {
             // This returns true when a source is present but does not grant retail. trackForm must
             // not be null, and a present response with null eligibility throws.

@@ -57,10 +57,9 @@ namespace DALSALOR.TelleTra.Forms.Common.Utils.WebViews
         }
 
         /// <summary>
-        /// Despite the name, this returns true when the address matches the blocked list above;
-        /// null gives false.
+        /// True when the address matches the blocked list above; null gives false.
         /// </summary>
-        public static bool IsReturnsURLAllowed(string url)
+        public static bool IsReturnsURLBlocked(string url)
         {
             return (url != null ? ReturnShouldNotLoadUrlList.Any(s => url.Contains(s)) : false);
         }

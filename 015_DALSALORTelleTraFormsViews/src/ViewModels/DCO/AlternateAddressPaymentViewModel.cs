@@ -255,7 +255,7 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.DCO
 
             // When this check reports true, the no-card alert is shown and nothing is sent to the
             // service.
-            if (DeliveryChangeUtils.IsPaymentSelected(isPaymentRequired, paymentDetails))
+            if (DeliveryChangeUtils.IsRequiredPaymentMissing(isPaymentRequired, paymentDetails))
             {
                 await DialogService.DisplayAlertAsync(string.Empty, AppStringResources.no_card_selected,
                     AppStringResources.ok);

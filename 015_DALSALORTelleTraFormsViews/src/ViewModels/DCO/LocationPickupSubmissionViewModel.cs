@@ -139,9 +139,9 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.DCO
             var isPaymentRequired = Utils.IsNotZeroCheck(TotalCharge);
             var paymentMethod = PaymentUtils.GetSelectedPaymentData(
                 SelectedPaymentItem, PaymentOptions, oneTimePaymentCard, isPaymentRequired);
-            // Despite its name, a true result here means a payment is required but no usable
-            // method was selected; the user is alerted and nothing is sent.
-            if (DeliveryChangeUtils.IsPaymentSelected(isPaymentRequired, paymentMethod))
+            // A true result here means a payment is required but no usable method was selected;
+            // the user is alerted and nothing is sent.
+            if (DeliveryChangeUtils.IsRequiredPaymentMissing(isPaymentRequired, paymentMethod))
             {
                 await DialogService.DisplayAlertAsync(
                     string.Empty, AppStringResources.no_card_selected, AppStringResources.ok);

@@ -170,7 +170,7 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.DCO
                 var paymentData = PaymentUtils.GetSelectedPaymentData(SelectedPaymentItem, PaymentOptions, oneTimePaymentCard, Utils.IsNotZeroCheck(TotalCharge));
                 // When this check is true the user is told no card was selected and nothing is
                 // sent.
-                if (DeliveryChangeUtils.IsPaymentSelected(Utils.IsNotZeroCheck(TotalCharge), paymentData))
+                if (DeliveryChangeUtils.IsRequiredPaymentMissing(Utils.IsNotZeroCheck(TotalCharge), paymentData))
                 {
                     await DialogService.DisplayAlertAsync(string.Empty, PCL.Resources.Resx.AppStringResources.no_card_selected, PCL.Resources.Resx.AppStringResources.ok);
                     return;

@@ -364,7 +364,7 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.DCO
 
 				// When this returns true, the user is told no card is selected and no request is
 				// sent.
-				if (DeliveryChangeUtils.IsPaymentSelected(isZeroPaymentAmount, paymentData))
+				if (DeliveryChangeUtils.IsRequiredPaymentMissing(isZeroPaymentAmount, paymentData))
 				{
 					await DialogService.DisplayAlertAsync(string.Empty, AppStringResources.no_card_selected,
 						AppStringResources.ok);
