@@ -165,9 +165,9 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.DCO
         /// </summary>
         public ICommand MapListToggleToolBarSelectionCommand
         {
-            // This toggle runs synchronously despite its name. It flips the view, reports
+            // This toggle runs synchronously. It flips the view, reports
             // analytics for the new view, and then updates the toolbar and stored mode.
-            get { return new Command(page => ToggleBetweenListAndMapViewAsync(page), CanExecute); }
+            get { return new Command(page => ToggleBetweenListAndMapView(page), CanExecute); }
         }
 
         /// <summary>
@@ -262,7 +262,7 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.DCO
         /// <summary>
         /// Toggles the view between a map and list view.
         /// </summary>
-        public void ToggleBetweenListAndMapViewAsync(object arg)
+        public void ToggleBetweenListAndMapView(object arg)
         {
             ViewType = ViewType == PageViewType.MapView ? PageViewType.List : PageViewType.MapView;
             SetWebAnalyticsForView();

@@ -739,7 +739,7 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.DeliveryPlanner
         {
             get
             {
-                return new Command<HomePageCardData>((HomePageCardData homePageCardData) => MoreOptionsCommandAsync(homePageCardData));
+                return new Command<HomePageCardData>((HomePageCardData homePageCardData) => ToggleMoreOptions(homePageCardData));
             }
         }
 
@@ -747,7 +747,7 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.DeliveryPlanner
         {
             get
             {
-                return new Command<HomePageCardData>((HomePageCardData homePageCardData) => EditNickNameCommandAsync(homePageCardData));
+                return new Command<HomePageCardData>((HomePageCardData homePageCardData) => EditNickName(homePageCardData));
             }
         }
 
@@ -1022,7 +1022,7 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.DeliveryPlanner
             }
         }
 
-        public void EditNickNameCommandAsync(HomePageCardData homePageCardData)
+        public void EditNickName(HomePageCardData homePageCardData)
         {
             try
             {
@@ -1045,7 +1045,7 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.DeliveryPlanner
             }
         }
 
-        public void MoreOptionsCommandAsync(HomePageCardData homePageCardData)
+        public void ToggleMoreOptions(HomePageCardData homePageCardData)
         {
             // CellHasResized goes false and then true again around the toggle, so views bound to
             // it see a change even when it was already true.

@@ -42,13 +42,13 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.OnboardingCards
         /// Login Button Action
         /// </summary>
         public ICommand LoginButtonCommand =>
-            new Command(LoadLoginPageAsync, CanExecute);
+            new Command(LoadLoginPage, CanExecute);
 
         /// <summary>
         /// SignUp Button Action
         /// </summary>
         public ICommand SignUpButtonCommand =>
-            new Command(LoadSignUpPageAsync, CanExecute);
+            new Command(LoadSignUpPage, CanExecute);
 
         /// <summary>
         /// Position Change Action
@@ -111,7 +111,7 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.OnboardingCards
         /// <summary>
         /// Loads the Login Page
         /// </summary>
-        private void LoadLoginPageAsync()
+        private void LoadLoginPage()
         {
             IsBusy = true;
             Progress.Show(null);
@@ -134,7 +134,7 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.OnboardingCards
         /// <summary>
         /// Load Signup Page
         /// </summary>
-        private void LoadSignUpPageAsync()
+        private void LoadSignUpPage()
         {
             IsBusy = true;
             Progress.Show(null);

@@ -114,9 +114,9 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.MyChoice.MembershipInformatio
         public ICommand SaveCommand => new Command(async () => { await UpdateRenewalInformationAsync(); }, CanExecute);
 
         /// <summary>
-        /// Runs the toggle synchronously; the method has no await despite its name.
+        /// Runs the toggle synchronously.
         /// </summary>
-        public ICommand CheckboxTapped => new Command(() => { OnCheckboxTappedAsync(); }, CanExecute);
+        public ICommand CheckboxTapped => new Command(() => { OnCheckboxTapped(); }, CanExecute);
 
         public MembershipRenewalViewModel(IEnrollmentService enrollmentService,
                                           IProfileService profileService) : base(profileService)
@@ -174,7 +174,7 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.MyChoice.MembershipInformatio
         /// on without a default payment method, so the warning shows and Save is disabled. The flip
         /// comes last so this order holds.
         /// </summary>
-        private void OnCheckboxTappedAsync()
+        private void OnCheckboxTapped()
         {
             // With a default payment method the warning state is left untouched and only the flag
             // flips.

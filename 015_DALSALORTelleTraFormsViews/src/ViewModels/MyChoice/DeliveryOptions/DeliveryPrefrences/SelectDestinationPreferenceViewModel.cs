@@ -230,7 +230,7 @@ using Services = DALSALOR.TelleTra.PCL.Services.Services;
                 {
                     // The one-attempt option is always free, so this runs synchronously despite
                     // its name.
-                    SetOneAttemptChargeAsync();
+                    SetOneAttemptCharge();
                 }
 
                 if (_subCategoryList.Find(x => x?.SubCategoryCode == MyChoiceConstants.SUBCATEGORY_REATTEMPT_DELIVERY) !=
@@ -293,7 +293,7 @@ using Services = DALSALOR.TelleTra.PCL.Services.Services;
             }
         }
 
-        private void SetOneAttemptChargeAsync()
+        private void SetOneAttemptCharge()
         {
             OneAttemptText = AlternateDeliveryLocationUtils.GetOneAttemptText(AlternateDeliveryLocationUtils.IsUserCountryUSOrPR(AppValues.SelectedLocale.Country))
                              + "\n (" + AppStringResources.free + ")";
