@@ -7,11 +7,11 @@ namespace DALSALOR.TelleTra.Forms.Views.Styles
     public partial class LabelStyles : ResourceDictionary
     {
         /// <summary>
-        /// Partial class; the XAML-generated half supplies InitializeComponent.
+        /// Partial class; LabelStyles.Definitions.cs supplies InitializeComponent.
         /// </summary>
         public LabelStyles()
         {
-            // Loads the styles declared in LabelStyles.xaml into this dictionary.
+            // Loads Global.xaml and the label styles built in LabelStyles.Definitions.cs into this dictionary.
             InitializeComponent();
         }
     }
