@@ -228,8 +228,7 @@ using Services = DALSALOR.TelleTra.PCL.Services.Services;
                 if (_subCategoryList.Find(x => x?.SubCategoryCode == MyChoiceConstants.SUBCATEGORY_DELIVER_NT1_TO_UAP) !=
                     null)
                 {
-                    // The one-attempt option is always free, so this runs synchronously despite
-                    // its name.
+                    // The one-attempt option is always free, so this runs synchronously.
                     SetOneAttemptCharge();
                 }
 
