@@ -356,15 +356,15 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.DCO
 					return;
 				}
 
-				// The result is named as a zero check but comes from IsNotZeroCheck. It is passed
-				// on unchanged to both payment helpers below.
-				bool isZeroPaymentAmount = Utils.IsNotZeroCheck(TotalCharge);
+				// A non-zero charge means a payment is required. The flag is passed on unchanged
+				// to both payment helpers below.
+				bool isPaymentRequired = Utils.IsNotZeroCheck(TotalCharge);
 				PaymentResponse paymentData =
-					PaymentUtils.GetSelectedPaymentData(SelectedPaymentItem, PaymentOptions, oneTimePaymentCard, isZeroPaymentAmount);
+					PaymentUtils.GetSelectedPaymentData(SelectedPaymentItem, PaymentOptions, oneTimePaymentCard, isPaymentRequired);
 
 				// When this returns true, the user is told no card is selected and no request is
 				// sent.
-				if (DeliveryChangeUtils.IsRequiredPaymentMissing(isZeroPaymentAmount, paymentData))
+				if (DeliveryChangeUtils.IsRequiredPaymentMissing(isPaymentRequired, paymentData))
 				{
 					await DialogService.DisplayAlertAsync(string.Empty, AppStringResources.no_card_selected,
 						AppStringResources.ok);
