@@ -94,9 +94,9 @@ namespace DALSALOR.TelleTra.Forms.Common.Utils.HomePage
         {
             string deliveryDateDescription = string.Empty;
             string deliveryDate = string.Empty;
-            // This is a delivery date despite the variable's name. It is used for both the
-            // delivered and the scheduled branch.
-            string formattedPickupDate = DeliveryPlannerUtils.GetShipmentDeliveryDate(dpShipment);
+            // The shipment's delivery date is used for both the delivered and the scheduled
+            // branch.
+            string shipmentDeliveryDate = DeliveryPlannerUtils.GetShipmentDeliveryDate(dpShipment);
 
             try
             {
@@ -105,16 +105,16 @@ namespace DALSALOR.TelleTra.Forms.Common.Utils.HomePage
                 if (dpShipment?.DeliveryDate != null && dpShipment.DPStatusCode == AppConstants.DELIVERED_STATUS_CODE)
                 {
                     deliveryDateDescription = AppStringResources.delivered_on;
-                    deliveryDate = DateTimeFormatter.FormatDate(formattedPickupDate, DateTimeFormatter.YEAR_MONTH_DAY_FORMAT);
+                    deliveryDate = DateTimeFormatter.FormatDate(shipmentDeliveryDate, DateTimeFormatter.YEAR_MONTH_DAY_FORMAT);
                 }
-                else if (!string.IsNullOrEmpty(formattedPickupDate) &&
+                else if (!string.IsNullOrEmpty(shipmentDeliveryDate) &&
                          dpShipment?.DPStatusCode != AppConstants.DELIVERED_STATUS_CODE &&
                          dpShipment?.DPStatusCode != AppConstants.ORDER_PROCESS_READY_FOR_DALSALOR_CODE &&
                          dpShipment?.DPStatusCode != AppConstants.READY_FOR_PICKUP_STATUS_CODE &&
                          dpShipment?.DPStatusCode != AppConstants.BILLING_INFO_VOID_STATUS_CODE)
                 {
                     deliveryDateDescription = AppStringResources.scheduled_delivery_text_colon;
-                    deliveryDate = DateTimeFormatter.FormatDate(formattedPickupDate, DateTimeFormatter.YEAR_MONTH_DAY_FORMAT);
+                    deliveryDate = DateTimeFormatter.FormatDate(shipmentDeliveryDate, DateTimeFormatter.YEAR_MONTH_DAY_FORMAT);
                 }
             }
             catch (Exception ex)
