@@ -4,9 +4,9 @@ using Xamarin.Forms;
 namespace DALSALOR.TelleTra.Forms.Views.DCO
 {
     /// <summary>
-    /// What the code-built page (InitializeComponent in LocationPickupSummaryPage.2) names and the
+    /// What the code-built page (InitializeComponent in LocationPickupSummaryPage.Layout.cs) names and the
     /// repo leaves out: its two named views and the loaders of the list-cell and map-pin templates,
-    /// which build them with CreateLocationCell (.4) and CreateLocationPinTemplate (.5).
+    /// which build them with CreateLocationCell and CreateLocationPinTemplate.
     /// </summary>
     public partial class LocationPickupSummaryPage
     {
@@ -14,14 +14,14 @@ namespace DALSALOR.TelleTra.Forms.Views.DCO
 
         private MapViewExt MyMap;
 
-        private sealed partial class mo
+        private sealed partial class LocationsHeaderLoader
         {
             internal object[] parentValues;
 
             internal LocationPickupSummaryPage root;
         }
 
-        private sealed class mp
+        private sealed class LocationItemLoader
         {
             internal object[] parentValues;
 
@@ -30,7 +30,7 @@ namespace DALSALOR.TelleTra.Forms.Views.DCO
             internal object LoadDataTemplate() => root.CreateLocationCell();
         }
 
-        private sealed class mq
+        private sealed class PinLoader
         {
             internal object[] parentValues;
 

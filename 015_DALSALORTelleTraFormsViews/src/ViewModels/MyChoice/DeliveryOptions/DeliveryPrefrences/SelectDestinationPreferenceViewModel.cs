@@ -228,9 +228,8 @@ using Services = DALSALOR.TelleTra.PCL.Services.Services;
                 if (_subCategoryList.Find(x => x?.SubCategoryCode == MyChoiceConstants.SUBCATEGORY_DELIVER_NT1_TO_UAP) !=
                     null)
                 {
-                    // The one-attempt option is always free, so this runs synchronously despite
-                    // its name.
-                    SetOneAttemptChargeAsync();
+                    // The one-attempt option is always free, so this runs synchronously.
+                    SetOneAttemptCharge();
                 }
 
                 if (_subCategoryList.Find(x => x?.SubCategoryCode == MyChoiceConstants.SUBCATEGORY_REATTEMPT_DELIVERY) !=
@@ -293,7 +292,7 @@ using Services = DALSALOR.TelleTra.PCL.Services.Services;
             }
         }
 
-        private void SetOneAttemptChargeAsync()
+        private void SetOneAttemptCharge()
         {
             OneAttemptText = AlternateDeliveryLocationUtils.GetOneAttemptText(AlternateDeliveryLocationUtils.IsUserCountryUSOrPR(AppValues.SelectedLocale.Country))
                              + "\n (" + AppStringResources.free + ")";
