@@ -3,7 +3,7 @@ namespace DALSALOR.TelleTra.PCL.Resources.Resx {
 
 
     /// <summary>
-    ///   The keys that fell out between AppStringResources.2 and .3 (notif_dialog_positive_button_text
+    ///   The keys that fell out between the KeysDToN and KeysSToZAndAddressFields pieces (notif_dialog_positive_button_text
     ///   to surepost_upgrade_option_notify) and the few others the callers use. (deliveries_on_schedule is in the .resx
     ///   only: a property of that name would clash with the getter of get_deliveries_on_schedule.)
     /// </summary>
