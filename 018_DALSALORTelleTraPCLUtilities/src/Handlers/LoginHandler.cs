@@ -758,16 +758,15 @@ namespace DALSALOR.TelleTra.PCL.Utilities.Handlers
             loginAddress.CountryCode = commonTypeAddress.CountryCode;
             // State data is copied only when the state field is among the fields the user entered.
             // Otherwise the free-text Other value is put in StateProvince, and StateProvinceCode
-            // is left unset. UserEntryFields must not be null. The casts reach StateProvince
-            // through the common address type.
+            // is left unset. UserEntryFields must not be null.
             if (commonTypeAddress.UserEntryFields.Contains(commonTypeAddress.StateFieldData))
             {
                 loginAddress.StateProvinceCode = commonTypeAddress.StateProvinceCode;
-                ((Services.Models.Common.AddressType)loginAddress).StateProvince = commonTypeAddress.StateProvince;
+                loginAddress.StateProvince = commonTypeAddress.StateProvince;
             }
             else
             {
-                ((Services.Models.Common.AddressType)loginAddress).StateProvince = commonTypeAddress.Other;
+                loginAddress.StateProvince = commonTypeAddress.Other;
             }
 
             return loginAddress;

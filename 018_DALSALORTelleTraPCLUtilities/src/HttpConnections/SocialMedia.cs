@@ -68,7 +68,7 @@ namespace DALSALOR.TelleTra.PCL.Utilities.HttpConnections
                 string cacheKey = CacheKeyConstants.CACHE_KEY_SOCIAL_LOGIN_PROVIDERS + "_" + countryCode;
 
                 if (this._cache.Contains(cacheKey))
-                    return (MediaBlackList)this._cache.Get<MediaBlackList>(cacheKey);
+                    return this._cache.Get<MediaBlackList>(cacheKey);
 
                 // The local flag reads the embedded copy instead of the network. The result of
                 // that path is not cached.

@@ -40,9 +40,8 @@ namespace DALSALOR.TelleTra.PCL.Utilities.HttpConnections.AdobeTarget
             // The endpoint is a format string. The visitor id fills placeholder {0} and the client
             // fills {1}. string.Format throws if the endpoint names a placeholder beyond {1}.
             var uriBulder = new UriBuilder(string.Format(adobeTargetEndpoint, visitorID, adobeTargetClient)).ToString();
-            // The null is cast so the call binds to the overload taking a header dictionary; no
-            // extra headers are sent.
-            return await this._request.PostAsync<TResult>(uriBulder, data, (Dictionary<string, string>)null);
+            // No extra headers are sent.
+            return await this._request.PostAsync<TResult>(uriBulder, data, null);
         }
     }
 }
