@@ -22,8 +22,8 @@ namespace DALSALOR.TelleTra.PCL.Utilities.HttpConnections.MyChoice
         public async Task<TResult> AddNameAddressToSimplePostAsync<TResult>(object data, Locale locale, Dictionary<string, string> headers = null)
         {
             var commonEndPointURL = AppConstants.APP_DOMAIN + $"{WebServiceConstants.MYCWS_ADD_NAME_ADDRESS_URL}" + $"{locale.Language.ToLower()}_{locale.Country.ToUpper()}";
-            var postDeliveryInstructions = await PutAsync<TResult>(data, commonEndPointURL, SetupRequestHeaders(headers));
-            return postDeliveryInstructions;
+            var response = await PutAsync<TResult>(data, commonEndPointURL, SetupRequestHeaders(headers));
+            return response;
         }
         public async Task<TResult> CompleteAddNameAddressToSimplePostAsync<TResult>(object data, Locale locale, Dictionary<string, string> headers = null)
         {
@@ -31,38 +31,38 @@ namespace DALSALOR.TelleTra.PCL.Utilities.HttpConnections.MyChoice
             // The caller's header dictionary is changed in place, not copied.
             headers = SetupRequestHeaders(headers);
 
-            var postDeliveryInstructions = await PostAsync<TResult>(data, commonEndPointURL, headers);
-            return postDeliveryInstructions;
+            var response = await PostAsync<TResult>(data, commonEndPointURL, headers);
+            return response;
         }
         public async Task<TResult> VerificationEmailRequestPostAsync<TResult>(object data, Locale locale, Dictionary<string, string> headers = null)
         {
             var commonEndPointURL = AppConstants.APP_DOMAIN + $"{WebServiceConstants.MYCWS_REQUEST_VERIFICATION_EMAIL_URL}" + $"{locale.Language.ToLower()}_{locale.Country.ToUpper()}";
-            var postDeliveryInstructions = await PostAsync<TResult>(data, commonEndPointURL, SetupRequestHeaders(headers));
-            return postDeliveryInstructions;
+            var response = await PostAsync<TResult>(data, commonEndPointURL, SetupRequestHeaders(headers));
+            return response;
         }
 
         public async Task<TResult> GetEnrollmentInformationGetAsync<TResult>(string endpointURL, Dictionary<string, string> headers)
         {
-            var postDeliveryInstructions = await GetAsync<TResult>(endpointURL, headers);
-            return postDeliveryInstructions;
+            var response = await GetAsync<TResult>(endpointURL, headers);
+            return response;
         }
 
         public async Task<TResult> DeletePackageMatchingEntityDeleteAsync<TResult>(object data, string endpointURL, Dictionary<string, string> headers)
         {
-            var postDeliveryInstructions = await DeleteAsync<TResult>(data, endpointURL, headers);
-            return postDeliveryInstructions;
+            var response = await DeleteAsync<TResult>(data, endpointURL, headers);
+            return response;
         }
 
         public async Task<TResult> AddPackageMatchingEntityPostAsync<TResult>(object data, string endpointURL, Dictionary<string, string> headers)
         {
-            var postDeliveryInstructions = await _request.PostAsync<TResult>(endpointURL, data, headers);
-            return postDeliveryInstructions;
+            var response = await _request.PostAsync<TResult>(endpointURL, data, headers);
+            return response;
         }
 
         public Task<MYCEnrollmentResponse> AddressDeleteEnrollmentAsync(Dictionary<string, string> headers, string uri)
         {
-            var postDeliveryInstructions = _request.DeleteAsync<MYCEnrollmentResponse>(uri, null, headers);
-            return postDeliveryInstructions;
+            var response = _request.DeleteAsync<MYCEnrollmentResponse>(uri, null, headers);
+            return response;
         }
 
         /// <summary>
@@ -73,8 +73,8 @@ namespace DALSALOR.TelleTra.PCL.Utilities.HttpConnections.MyChoice
         {
             var serviceUri = new UriBuilder(URL);
 
-            var postDeliveryInstructions = await _request.PostAsync<TResult>(serviceUri.ToString(), data, headers);
-            return postDeliveryInstructions;
+            var response = await _request.PostAsync<TResult>(serviceUri.ToString(), data, headers);
+            return response;
         }
 
         /// <summary>
@@ -98,24 +98,24 @@ namespace DALSALOR.TelleTra.PCL.Utilities.HttpConnections.MyChoice
         {
             var serviceUri = new UriBuilder(URL);
 
-            var postDeliveryInstructions = await _request.PutAsync<TResult>(serviceUri.ToString(), data, headers);
-            return postDeliveryInstructions;
+            var response = await _request.PutAsync<TResult>(serviceUri.ToString(), data, headers);
+            return response;
         }
 
         private async Task<TResult> DeleteAsync<TResult>(object data, string URL, Dictionary<string, string> headers = null)
         {
             var serviceUri = new UriBuilder(URL);
 
-            var postDeliveryInstructions = await _request.DeleteAsync<TResult>(serviceUri.ToString(), data, headers);
-            return postDeliveryInstructions;
+            var response = await _request.DeleteAsync<TResult>(serviceUri.ToString(), data, headers);
+            return response;
         }
 
         private async Task<TResult> GetAsync<TResult>(string URL, Dictionary<string, string> headers = null)
         {
             var serviceUri = new UriBuilder(URL);
 
-            var postDeliveryInstructions = await _request.GetAsync<TResult>(serviceUri.ToString(), headers);
-            return postDeliveryInstructions;
+            var response = await _request.GetAsync<TResult>(serviceUri.ToString(), headers);
+            return response;
         }
     }
 }
