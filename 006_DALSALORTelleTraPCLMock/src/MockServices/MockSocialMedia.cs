@@ -23,9 +23,7 @@ namespace DALSALOR.TelleTra.PCL.Mock.MockServices
         /// </summary>
         private string GetMockFileName(string countryCode)
         {
-            string fileName;
-            fileName = "SocialMediaBlackList.json";
-            return fileName;
+            return "SocialMediaBlackList.json";
         }
     }
 }

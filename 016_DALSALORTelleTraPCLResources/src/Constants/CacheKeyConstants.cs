@@ -13,8 +13,7 @@ namespace DALSALOR.TelleTra.PCL.Resources.Constants
         {
             // Example: "1Z9" gives "TRACKING_DETAILS_FORM_1Z9". A null key leaves only the prefix,
             // so all null callers would share one entry.
-            string cacheKey = "TRACKING_DETAILS_FORM_" + trackingKey;
-            return cacheKey;
+            return "TRACKING_DETAILS_FORM_" + trackingKey;
         }
 
         public static string CACHE_KEY_SOCIAL_LOGIN_PROVIDERS = "SOCIAL_LOGIN_PROVIDERS";

@@ -391,8 +391,7 @@ namespace DALSALOR.TelleTra.PCL.Services.Utilities
         public static string[] SplitURL(string URL)
         {
             string urlString = URL.Substring(URL.LastIndexOf('?') + 1);
-            string[] parameters = urlString.Split('&');
-            return parameters;
+            return urlString.Split('&');
         }
 
         /// <summary>

@@ -318,9 +318,7 @@ namespace DALSALOR.TelleTra.PCL.Services.Models.Locator
                         {
                             // A single range is formatted, but no AM or PM spacing is applied
                             // here, unlike the multi-window branch.
-                            string temp = "";
-                            temp = DateTimeFormatter.getFormattedTimeFromString(hours.Trim());
-                            workingHours.HoursItem = temp;
+                            workingHours.HoursItem = DateTimeFormatter.getFormattedTimeFromString(hours.Trim());
                         }
                         else
                             workingHours.HoursItem = hours.Trim();

@@ -310,8 +310,7 @@ namespace DALSALOR.TelleTra.PCL.Utilities.Utils.LoginUtils
         {
             // Appends a locale tag such as "en_US", with language lower-cased and country
             // upper-cased. A null Language or Country throws.
-            var result = AppConstants.APP_DOMAIN + WebServiceConstants.RESEND_EMAIL_VERIFICATION_URL + locale.Language.ToLower() + "_" + locale.Country.ToUpper();
-            return result;
+            return AppConstants.APP_DOMAIN + WebServiceConstants.RESEND_EMAIL_VERIFICATION_URL + locale.Language.ToLower() + "_" + locale.Country.ToUpper();
         }
 
         public static Dictionary<string, string> SetupEmailRequestHeaders(Dictionary<string, string> headers)
