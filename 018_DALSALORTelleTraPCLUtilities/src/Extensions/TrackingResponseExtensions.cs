@@ -74,9 +74,9 @@ namespace DALSALOR.TelleTra.PCL.Utilities.Extensions
                         SetupMyChoiceData(ref tdForm, shipment, response.MychoiceResponse);
                         // Promotions are fetched only after the signed-in data is set, and this
                         // method waits for them before returning.
-                        var t2 = GetPromotionalData(tdForm);
+                        var promotionalDataTask = GetPromotionalData(tdForm);
 
-                        await Task.WhenAll(t2);
+                        await Task.WhenAll(promotionalDataTask);
                     }
                     else
                     {

@@ -39,9 +39,9 @@ namespace DALSALOR.TelleTra.PCL.Utilities.HttpConnections.AdobeTarget
         {
             // The endpoint is a format string. The visitor id fills placeholder {0} and the client
             // fills {1}. string.Format throws if the endpoint names a placeholder beyond {1}.
-            var uriBulder = new UriBuilder(string.Format(adobeTargetEndpoint, visitorID, adobeTargetClient)).ToString();
+            var uri = new UriBuilder(string.Format(adobeTargetEndpoint, visitorID, adobeTargetClient)).ToString();
             // No extra headers are sent.
-            return await this._request.PostAsync<TResult>(uriBulder, data, null);
+            return await this._request.PostAsync<TResult>(uri, data, null);
         }
     }
 }

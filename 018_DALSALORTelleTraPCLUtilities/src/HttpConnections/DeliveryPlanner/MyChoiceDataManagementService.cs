@@ -40,10 +40,10 @@ namespace DALSALOR.TelleTra.PCL.Utilities.HttpConnections.DeliveryPlanner
         {
             // The loc query value joins the lowercased language and uppercased country with an
             // underscore, so a locale of "EN"/"us" gives "en_US".
-            var uriBulder = new UriBuilder(AppConstants.APP_DOMAIN + "/mychoice/v1/shipments/details/" +
+            var uri = new UriBuilder(AppConstants.APP_DOMAIN + "/mychoice/v1/shipments/details/" +
                 "AddressToken?loc=" + locale.Language.ToLower() + "_" + locale.Country.ToUpper()).ToString();
             // Every call gets a fresh transaction id in its headers.
-            return await this._request.PostAsync<TResult>(uriBulder, data, SetupRequestHeaders(headers));
+            return await this._request.PostAsync<TResult>(uri, data, SetupRequestHeaders(headers));
         }
 
         #region Private Methods
