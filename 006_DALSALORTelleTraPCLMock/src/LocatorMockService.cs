@@ -3,6 +3,7 @@ namespace DALSALOR.TelleTra.PCL.Mock
     using System;
     using System.Threading.Tasks;
     using DALSALOR.TelleTra.Forms.Views.Mocks.MockResponseReader;
+    using DALSALOR.TelleTra.PCL.Resources.Constants;
     using DALSALOR.TelleTra.PCL.Services.Definitions.Locator;
     using DALSALOR.TelleTra.PCL.Services.Models.Common;
     using DALSALOR.TelleTra.PCL.Services.Models.Locator;
@@ -64,7 +65,7 @@ namespace DALSALOR.TelleTra.PCL.Mock
         }
 
         /// <inheritdoc/>
-        public Task<LocatorResponseExt> GetLocations(GlobalLocatorInput input, Action<LocatorResponseExt> action, double radius = 100)
+        public Task<LocatorResponseExt> GetLocations(GlobalLocatorInput input, Action<LocatorResponseExt> action, double radius = LocationsContants.DEFAULT_LOCATION_SEARCH_RADIUS)
         {
             // With an action, the filter file is read and passed to the action, which then runs
             // synchronously before the task is returned; without one, the scenario file is read

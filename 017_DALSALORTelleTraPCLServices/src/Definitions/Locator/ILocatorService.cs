@@ -1,4 +1,5 @@
 using System.Threading.Tasks;
+using DALSALOR.TelleTra.PCL.Resources.Constants;
 using DALSALOR.TelleTra.PCL.Services.Models.Common;
 using DALSALOR.TelleTra.PCL.Services.Models.Locator;
 
@@ -18,7 +19,7 @@ namespace DALSALOR.TelleTra.PCL.Services.Definitions.Locator
         /// <param name="action">delegate method that serves as the callback after processing API response</param>
         /// <param name="radius">search radius in appropriate unit of distance</param>
         /// <returns></returns>
-        Task<LocatorResponseExt> GetLocations(GlobalLocatorInput input, System.Action<LocatorResponseExt> action, double radius = 100);
+        Task<LocatorResponseExt> GetLocations(GlobalLocatorInput input, System.Action<LocatorResponseExt> action, double radius = LocationsContants.DEFAULT_LOCATION_SEARCH_RADIUS);
 
         /// <summary>
         /// Invokes the geolocation fetch method and fetches latlong based on location permission status

@@ -307,7 +307,7 @@ namespace DALSALOR.TelleTra.PCL.Services.Models.MCCL
                     IsMandatory = true,
                     ShowInputValidationError = false,
                     EnableUIHighlight = true,
-                    MaximumCharLimit = 10,
+                    MaximumCharLimit = Resources.Constants.AppConstants.US_PHONE_MAX_LENGTH,
                     KeyboardOption = Definitions.KeyboardType.Telephone,
                     AutoCapitalization = Common.AutoCapitalizationOption.None,
                     MandatoryFieldValidator = new Common.NullOrEmptyStringCheckerAndErrorNotifier { ErrorMessage = Resources.Resx.AppStringResources.contextualError_providePhoneNumber }.Handler,
@@ -336,7 +336,7 @@ namespace DALSALOR.TelleTra.PCL.Services.Models.MCCL
             // also 10, non-US numbers would get the exact-ten rule as well.
             phoneValidator.ValidationStart += (sender, e) =>
             {
-                phoneValidator.ValidPattern = e.Source.MaxLength == 10 ? "^\\d{10}$" : "^\\d{0,15}$";
+                phoneValidator.ValidPattern = e.Source.MaxLength == Resources.Constants.AppConstants.US_PHONE_MAX_LENGTH ? "^\\d{10}$" : "^\\d{0,15}$";
             };
 
             // This extension field replaces the constructor's version only when a locale is set.
