@@ -4,6 +4,7 @@ using DALSALOR.TelleTra.PCL.Services.Models.Request;
 using DALSALOR.TelleTra.PCL.Utilities.HttpConnections;
 using DALSALOR.TelleTra.PCL.Services.Manager;
 using DALSALOR.TelleTra.PCL.Utilities.Utils;
+using DALSALOR.TelleTra.PCL.Resources.Constants;
 
 namespace DALSALOR.TelleTra.PCL.Utilities.Handlers
 {
@@ -36,7 +37,7 @@ namespace DALSALOR.TelleTra.PCL.Utilities.Handlers
         {
             return new JsonRequestForLocator
             {
-                LocatorRequest = LocatorUtils.GetLocationRequest(input, "100")
+                LocatorRequest = LocatorUtils.GetLocationRequest(input, LocationsContants.LOCATION_SEARCH_RADIUS)
             };
         }
 
