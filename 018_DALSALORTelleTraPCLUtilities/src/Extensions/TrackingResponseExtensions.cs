@@ -17,7 +17,6 @@ using static DALSALOR.TelleTra.PCL.Resources.Resx.AppStringResources;
 using static DALSALOR.TelleTra.PCL.Resources.Constants.AppConstants;
 
 using packProgress = System.Collections.Generic.List<DALSALOR.TelleTra.PCL.Services.Models.Tracking.PackageProgressDetails>;
-using CC = DALSALOR.TelleTra.PCL.Resources.Resx.AppStringResources;
 using ResWords = DALSALOR.TelleTra.PCL.Resources.Readers.ResourceReader;
 using AddressType = DALSALOR.TelleTra.PCL.Services.Models.Common.AddressType;
 
@@ -428,7 +427,7 @@ namespace DALSALOR.TelleTra.PCL.Utilities.Extensions
 
                     if (!string.IsNullOrEmpty(ship.ServiceLevel.OriginalBrandedServiceDescription))
                     {
-                        upgradedServiceLevelLabelDisplay = CC.upgradedFromPart1 + " " + serviceLevelLabelDisplay + " " + CC.upgradedFromPart2;
+                        upgradedServiceLevelLabelDisplay = DALSALOR.TelleTra.PCL.Resources.Resx.AppStringResources.upgradedFromPart1 + " " + serviceLevelLabelDisplay + " " + DALSALOR.TelleTra.PCL.Resources.Resx.AppStringResources.upgradedFromPart2;
                     }
                 }
             }
@@ -1949,7 +1948,7 @@ namespace DALSALOR.TelleTra.PCL.Utilities.Extensions
 
         private static string getDeliveryDateLabelWording(DeliveryDetailType deliveryDetail, PackageType package)
         {
-            var deliveryWord = CC.scheduledDeliveryText;
+            var deliveryWord = DALSALOR.TelleTra.PCL.Resources.Resx.AppStringResources.scheduledDeliveryText;
 
             if (deliveryDetail != null)
             {
@@ -1962,17 +1961,17 @@ namespace DALSALOR.TelleTra.PCL.Utilities.Extensions
                         (package  != null && package.Activity?.Count > 0 
                           && package.Activity[0].DeliveryDateFromManifestIndicator != null))
                     {
-                        deliveryWord = CC.estimated_delivery;
+                        deliveryWord = DALSALOR.TelleTra.PCL.Resources.Resx.AppStringResources.estimated_delivery;
                     }
                     else
                     {
                         if (deliveryDetail.Type.Code.Equals("03"))
                         {
-                            deliveryWord = CC.scheduledDeliveryText;
+                            deliveryWord = DALSALOR.TelleTra.PCL.Resources.Resx.AppStringResources.scheduledDeliveryText;
                         }
                         else if (deliveryDetail.Type.Code.Equals("04"))
                         {
-                            deliveryWord = CC.rescheduledDelivery;
+                            deliveryWord = DALSALOR.TelleTra.PCL.Resources.Resx.AppStringResources.rescheduledDelivery;
                         }
                     }
                 }
