@@ -8,7 +8,7 @@ namespace DALSALOR.TelleTra.PCL.Mock.MockServices
     /// </summary>
     public class PropertyMockService : IPropertyService
     {
-        private object obj = new object();
+        private object _lock = new object();
         private Dictionary<string, object> _dictionary = new Dictionary<string, object>();
 
         /// <summary>
@@ -36,7 +36,7 @@ namespace DALSALOR.TelleTra.PCL.Mock.MockServices
         /// </summary>
         public void SetProperty(string key, object value)
         {
-            lock (obj)
+            lock (_lock)
             {
                 _dictionary[key] = value;
             }
@@ -44,7 +44,7 @@ namespace DALSALOR.TelleTra.PCL.Mock.MockServices
 
         public void RemoveProperty(string key)
         {
-            lock (obj)
+            lock (_lock)
             {
                 _dictionary.Remove(key);
             }

@@ -18,7 +18,7 @@ namespace DALSALOR.TelleTra.PCL.Utilities.Handlers
         private const string StringResourceId = "DALSALOR.TelleTra.PCL.Resources.Resx.AppStringResources";
         private const string ErrorStringResourceId = "DALSALOR.TelleTra.PCL.Resources.Resx.ErrorStringResources";
 
-        private static object obj = new object();
+        private static object managerLock = new object();
         private static ResourceManager strResManager = null;
         private static ResourceManager errResManager = null;
 
@@ -39,7 +39,7 @@ namespace DALSALOR.TelleTra.PCL.Utilities.Handlers
             {
                 // The null check sits outside the lock, so two threads may each build a manager;
                 // either one serves the same resources.
-                lock (obj)
+                lock (managerLock)
                 {
                     strResManager = new ResourceManager(StringResourceId,
                         typeof(AppStringResources).GetTypeInfo().Assembly);
@@ -68,7 +68,7 @@ namespace DALSALOR.TelleTra.PCL.Utilities.Handlers
         {
             if (errResManager == null)
             {
-                lock (obj)
+                lock (managerLock)
                 {
                     errResManager = new ResourceManager(ErrorStringResourceId,
                         typeof(ErrorStringResources).GetTypeInfo().Assembly);
