@@ -445,8 +445,7 @@ namespace DALSALOR.TelleTra.PCL.Services.Utilities
                     // becomes "12,50".
                     CultureInfo culture = new CultureInfo("en-US");
                     double.TryParse(distance, NumberStyles.Any, culture, out distances);
-                    CultureInfo formattingCulture1 = formattingCulture;
-                    distanceString = distances.ToString("N2", formattingCulture1);
+                    distanceString = distances.ToString("N2", formattingCulture);
                 }
                 catch (Exception ex)
                 {

@@ -92,9 +92,8 @@ namespace DALSALOR.TelleTra.PCL.Utilities.HttpConnections
                 if (result.IsSuccessStatusCode)
                 {
                     string results = await result.Content.ReadAsStringAsync();
-                    string data = results;
 
-                    return await Task.Run(() => JsonConvert.DeserializeObject<MediaBlackList>(data));
+                    return await Task.Run(() => JsonConvert.DeserializeObject<MediaBlackList>(results));
                 }
             }
             catch (Exception ex)
