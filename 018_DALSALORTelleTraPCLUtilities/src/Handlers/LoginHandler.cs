@@ -678,8 +678,8 @@ namespace DALSALOR.TelleTra.PCL.Utilities.Handlers
             validatePhoneNumberRequest.Country = phoneValidation.country.ToUpper();
 
             request.WebServiceRequest = validatePhoneNumberRequest;
-            ISignInService signInService1 = ServiceContainer.Resolve<ISignInService>();
-            ValidatePhoneNumberResponseExt response = await signInService1.PostAsync<ValidatePhoneNumberResponseExt>(request);
+            ISignInService signInService = ServiceContainer.Resolve<ISignInService>();
+            ValidatePhoneNumberResponseExt response = await signInService.PostAsync<ValidatePhoneNumberResponseExt>(request);
 
             return response;
         }
