@@ -1,7 +1,7 @@
 namespace DALSALOR.TelleTra.PCL.Resources.Enumerations
 {
     /// <summary>
-    /// New ID Verify & Pin By Email/Address Screen Login Usage - (MCX-3413 - Prod Defect - Pin By Email, Letter Get Enrolled Screen Issues)
+    /// New ID Verify & Pin By Email/Address Screen Login Usage (the Pin By Email and Letter Get Enrolled screens)
     /// </summary>
     public enum AuthenticationOptionFlowEnums
     {

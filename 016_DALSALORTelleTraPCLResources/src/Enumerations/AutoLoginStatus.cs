@@ -1,7 +1,7 @@
 namespace DALSALOR.TelleTra.PCL.Resources.Enumerations
 {
     /// <summary>
-    /// MCX-11244 | MCX - Stuck - Biometrics - Fix error while biometric is stuck
+    /// Result of an automatic (biometric) login attempt.
     /// </summary>
     public enum AutoLoginStatus
     {

@@ -1,7 +1,7 @@
 namespace DALSALOR.TelleTra.PCL.Resources.Enumerations
 {
     /// <summary>
-    /// MCX-230 : Biometric login
+    /// Kind of automatic login: biometric, user ID or social.
     /// </summary>
     public enum AutoLoginType
     {
