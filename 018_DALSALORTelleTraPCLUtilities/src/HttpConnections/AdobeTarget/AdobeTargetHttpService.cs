@@ -1,7 +1,6 @@
 namespace DALSALOR.TelleTra.PCL.Utilities.HttpConnections.AdobeTarget
 {
     using System;
-    using System.Collections.Generic;
     using System.Threading.Tasks;
 
     /// <summary>
