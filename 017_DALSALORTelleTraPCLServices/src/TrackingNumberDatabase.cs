@@ -11,6 +11,7 @@ using DALSALOR.TelleTra.PCL.Services.Services;
 using DALSALOR.TelleTra.PCL.Services.Utils;
 using DALSALOR.TelleTra.PCL.Services.Models.Common.LocalStore;
 using DALSALOR.TelleTra.PCL.Services.Models.Database;
+using DALSALOR.TelleTra.PCL.Resources.Constants;
 
 namespace DALSALOR.TelleTra.PCL.Services
 {
@@ -134,7 +135,7 @@ namespace DALSALOR.TelleTra.PCL.Services
             // Status "011" with a timestamp older than 30 days marks a row for deletion; with 31
             // days since the timestamp the row goes, with 29 it stays.
             var dataBaseEntries = await _database?.GetItemsAsync();
-            var itemsListDelivered = dataBaseEntries?.Where(item => item.CurrentStatus == "011" && item.TimeStamp < pastDate30)?.ToList();
+            var itemsListDelivered = dataBaseEntries?.Where(item => item.CurrentStatus == AppConstants.DELIVERED_STATUS_CODE && item.TimeStamp < pastDate30)?.ToList();
 
             if (itemsListDelivered != null && itemsListDelivered.Count() > 0)
             {

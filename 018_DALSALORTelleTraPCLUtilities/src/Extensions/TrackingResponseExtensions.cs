@@ -269,7 +269,7 @@ namespace DALSALOR.TelleTra.PCL.Utilities.Extensions
             // Delivery dates are filled only when the current status is not "003", or when
             // MyChoice eligibility is present. This relies on SetNonFlowSpecificInformation having
             // set CurrentStatus first.
-            if (tdForm.CurrentStatus != "003"
+            if (tdForm.CurrentStatus != ORDER_PROCESS_READY_FOR_DALSALOR_CODE
                 || mychoiceResponse?.MyChoiceEligibility != null)
             {
                 var iddf = GetDeliveryDate(shipment);
@@ -310,14 +310,14 @@ namespace DALSALOR.TelleTra.PCL.Utilities.Extensions
         public static bool CheckIfPackageIsNotDelivered(string status, Shipment shipment)
         {
             // Status 040 is not listed here because the access-point check already covers it.
-            return status != "011" && 
+            return status != DELIVERED_STATUS_CODE && 
                 status != "026" && 
                 !IsAtDALSALORAcessPoint(shipment);
         }
 
         public static bool CheckIfPackageIsDelivered(string status)
         {
-            return status == "011" || status == "026" || status == "040";
+            return status == DELIVERED_STATUS_CODE || status == "026" || status == "040";
         }
 
         public static void SetupDCRData(ref TrackingDetailsForm tdForm, Shipment shipment, DCRDataResponseType DCRDataResponse)
@@ -605,7 +605,7 @@ namespace DALSALOR.TelleTra.PCL.Utilities.Extensions
                 // Option "01" is checked before option "02", so when both are present the plain
                 // signature text wins over the adult one. statusCode is never null, since
                 // GetCurrentStatus always returns a value.
-                if (!statusCode.Equals("011"))
+                if (!statusCode.Equals(DELIVERED_STATUS_CODE))
                 {
                     if (shipment.ShipmentType?.Code != null && shipment.ShipmentType.Code.Equals("01"))
                     {
@@ -642,7 +642,7 @@ namespace DALSALOR.TelleTra.PCL.Utilities.Extensions
 
                 // Signer names are shown only for status 011. The shipment-level name comes first,
                 // then the delivery activity's location.
-                if (statusCode.Equals("011"))
+                if (statusCode.Equals(DELIVERED_STATUS_CODE))
                 {
                     var activity = GetDeliveryActivityInfo(shipment);
                     signedBy = shipment.SignedForByName;
@@ -1310,7 +1310,7 @@ namespace DALSALOR.TelleTra.PCL.Utilities.Extensions
             // With no package status, or no package list, the status reads as "003". That is the
             // same code SetBasicInfoThatIsInfluencedByMyChoice uses to skip delivery dates unless
             // MyChoice eligibility exists.
-            return "003";
+            return ORDER_PROCESS_READY_FOR_DALSALOR_CODE;
         }
 
         public static string GetUSPSTrackingNumber(Shipment shipment)
@@ -1827,7 +1827,7 @@ namespace DALSALOR.TelleTra.PCL.Utilities.Extensions
             // For type "02" shipments with status 011, only a type "01" detail is accepted. That
             // replaces the result of the first lookup, and the result is null when there is no
             // type "01" entry.
-            if (currentStatus != null && currentStatus.Equals("011"))
+            if (currentStatus != null && currentStatus.Equals(DELIVERED_STATUS_CODE))
             {
                 detail = GetDeliveryDetail(shipment.DeliveryDetail, "01");
             }
@@ -1864,7 +1864,7 @@ namespace DALSALOR.TelleTra.PCL.Utilities.Extensions
         {
             var isAtAccessPoint = IsAtDALSALORAcessPoint(shipment);
 
-            return (currentStatus != null && (currentStatus.Equals("011") || currentStatus.Equals("040") || currentStatus.Equals("026"))) || isAtAccessPoint;
+            return (currentStatus != null && (currentStatus.Equals(DELIVERED_STATUS_CODE) || currentStatus.Equals("040") || currentStatus.Equals("026"))) || isAtAccessPoint;
         }
 
         private static DeliveryDateForm setupDeliveryDateFormForDeliveredPackage(Shipment shipment, DeliveryDetailType deliveryDetail)
@@ -2026,9 +2026,9 @@ namespace DALSALOR.TelleTra.PCL.Utilities.Extensions
                 }
                 else if(IsFreight(shipment))
                 {
-                    activity = package?.Activity.Find(sa => sa?.Status?.StatusCode == "011");
+                    activity = package?.Activity.Find(sa => sa?.Status?.StatusCode == DELIVERED_STATUS_CODE);
                 }
-            }else if(shipment?.CurrentStatus?.Code == "011")
+            }else if(shipment?.CurrentStatus?.Code == DELIVERED_STATUS_CODE)
             {
                 if (shipment.Activity?.Count > 0)
                 {
@@ -2256,7 +2256,7 @@ namespace DALSALOR.TelleTra.PCL.Utilities.Extensions
             // For status 011 the package's leave-at text is returned trimmed, and whitespace alone
             // counts as none. Before delivery, the first activity of type "M" decides the text
             // from its transport facility type.
-            if (statusCode != null && statusCode.Equals("011"))
+            if (statusCode != null && statusCode.Equals(DELIVERED_STATUS_CODE))
             {
                 if (shipment.Package != null)
                 {
@@ -2439,7 +2439,7 @@ namespace DALSALOR.TelleTra.PCL.Utilities.Extensions
                     deliveryDetail = GetDeliveryDetail(shipment.DeliveryDetail);
                 }
 
-                if (statusCode.Equals("011"))
+                if (statusCode.Equals(DELIVERED_STATUS_CODE))
                 {
                     deliveryDetail = GetDeliveryDetail(shipment.DeliveryDetail, "01");
                 }
@@ -2474,7 +2474,7 @@ namespace DALSALOR.TelleTra.PCL.Utilities.Extensions
             // Delivered or access-point packages use the type "01" date and then the activity
             // date. Others use the expected date. Unlike IsPackageDelivered, status 026 is not
             // treated as delivered here.
-            if(statusCode.Equals("011") || statusCode.Equals("040") || isAtAccessPoint)
+            if(statusCode.Equals(DELIVERED_STATUS_CODE) || statusCode.Equals("040") || isAtAccessPoint)
             {
                 if (deliveryDetail != null && !string.IsNullOrEmpty(deliveryDetail.Date)
                     && deliveryDetail.Type.Code.Equals("01"))

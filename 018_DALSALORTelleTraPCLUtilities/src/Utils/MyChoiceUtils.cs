@@ -157,7 +157,7 @@ namespace DALSALOR.TelleTra.PCL.Utilities.Utils
                 {
                     if (AppValues.MyChoiceEnrollments != null && AppValues.MyChoiceEnrollments.Count > 0)
                     {
-                        var EnrollmentExists = AppValues.MyChoiceEnrollments.Any(x => x.EnrollmentStatusCode.Equals("01"));
+                        var EnrollmentExists = AppValues.MyChoiceEnrollments.Any(x => x.EnrollmentStatusCode.Equals(AppConstants.ENROLLMENT_STATUS_ACTIVE));
                         if (EnrollmentExists)
                         {
                             if (DeviceInformation.OSType == OSTypEnum.Android)
@@ -213,7 +213,7 @@ namespace DALSALOR.TelleTra.PCL.Utilities.Utils
                 var enrollmentCounter = 0;
                 foreach (var enrollment in AppValues.MyChoiceEnrollments)
                 {
-                    if (enrollment.EnrollmentStatusCode == "01")
+                    if (enrollment.EnrollmentStatusCode == AppConstants.ENROLLMENT_STATUS_ACTIVE)
                     {
                         MCEnrollmentResponseExt EnrollmentInformationResponse;
                         ++enrollmentCounter;

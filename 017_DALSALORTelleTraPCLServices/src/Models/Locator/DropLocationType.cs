@@ -956,7 +956,7 @@ namespace DALSALOR.TelleTra.PCL.Services.Models.Locator
             string time = "";
             // Only the first attribute with option type "03" is searched; its category "07" codes
             // hold the pickup schedules.
-            LocationAttributesType locationAttributesType = locationAttribute.Find(delegate (LocationAttributesType x) { return x.OptionType.Code == "03"; });
+            LocationAttributesType locationAttributesType = locationAttribute.Find(delegate (LocationAttributesType x) { return x.OptionType.Code == LocationsContants.ADDITIONAL_SERVICES_OPTION_CODE; });
 
             if (locationAttributesType != null)
 
@@ -1450,7 +1450,7 @@ namespace DALSALOR.TelleTra.PCL.Services.Models.Locator
                 // locationAttributeField must be non-null, or the foreach throws.
                 foreach (LocationAttributesType locationAttr in locationAttributeField)
                 {
-                    if (locationAttr.OptionType.Code == "03")
+                    if (locationAttr.OptionType.Code == LocationsContants.ADDITIONAL_SERVICES_OPTION_CODE)
                     {
                         shouldShowServices = true;
                         break;
@@ -1535,7 +1535,7 @@ namespace DALSALOR.TelleTra.PCL.Services.Models.Locator
                 // getPickupTime searches.
                 foreach (LocationAttributesType locationAttr in locationAttributeField)
                 {
-                    if (locationAttr.OptionType.Code == "03")
+                    if (locationAttr.OptionType.Code == LocationsContants.ADDITIONAL_SERVICES_OPTION_CODE)
                     {
                         return getAvailableServices(locationAttr.OptionCode);
                     }
