@@ -1358,7 +1358,7 @@ namespace DALSALOR.TelleTra.PCL.Services.Models.Locator
                             // Any classification with code "039" marks a locker, and each Code
                             // must be non-null. The field is reset on every read, so a set value
                             // lasts only until the next get.
-                            if (types.Code.Equals("039"))
+                            if (types.Code.Equals(LocationsContants.ACCESS_POINT_PARCEL_LOCATION_CODE))
                             {
                                 isLocker = true;
                                 break;
@@ -1395,7 +1395,7 @@ namespace DALSALOR.TelleTra.PCL.Services.Models.Locator
                         foreach (CommentType comm in AdditionalComments.CommentType)
                         {
                             // Reset on every read; true when any additional comment has code "01".
-                            if (comm.Code == "01")
+                            if (comm.Code == LocationsContants.ADDITIONAL_COMMENT_TYPE_CODE_LCO_PICKUP_TIME)
                             {
                                 isLCO = true;
                                 break;
@@ -1426,7 +1426,7 @@ namespace DALSALOR.TelleTra.PCL.Services.Models.Locator
                             // There is no break, so the last "01" comment wins and its text is
                             // HTML-decoded. The field is not cleared first, so without an "01"
                             // comment the getter returns whatever was set or read before.
-                            if (comm.Code == "01")
+                            if (comm.Code == LocationsContants.ADDITIONAL_COMMENT_TYPE_CODE_LCO_PICKUP_TIME)
                             {
                                 lcoDisplayableString = System.Net.WebUtility.HtmlDecode(comm.Text);
                             }
