@@ -68,7 +68,7 @@ namespace DALSALOR.TelleTra.PCL.Utilities.HttpConnections
                 string cacheKey = CacheKeyConstants.CACHE_KEY_SOCIAL_LOGIN_PROVIDERS + "_" + countryCode;
 
                 if (this._cache.Contains(cacheKey))
-                    return (MediaBlackList)this._cache.Get<MediaBlackList>(cacheKey);
+                    return this._cache.Get<MediaBlackList>(cacheKey);
 
                 // The local flag reads the embedded copy instead of the network. The result of
                 // that path is not cached.
@@ -92,9 +92,8 @@ namespace DALSALOR.TelleTra.PCL.Utilities.HttpConnections
                 if (result.IsSuccessStatusCode)
                 {
                     string results = await result.Content.ReadAsStringAsync();
-                    string data = results;
 
-                    return await Task.Run(() => JsonConvert.DeserializeObject<MediaBlackList>(data));
+                    return await Task.Run(() => JsonConvert.DeserializeObject<MediaBlackList>(results));
                 }
             }
             catch (Exception ex)

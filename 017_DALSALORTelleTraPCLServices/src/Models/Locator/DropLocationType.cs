@@ -318,9 +318,7 @@ namespace DALSALOR.TelleTra.PCL.Services.Models.Locator
                         {
                             // A single range is formatted, but no AM or PM spacing is applied
                             // here, unlike the multi-window branch.
-                            string temp = "";
-                            temp = DateTimeFormatter.getFormattedTimeFromString(hours.Trim());
-                            workingHours.HoursItem = temp;
+                            workingHours.HoursItem = DateTimeFormatter.getFormattedTimeFromString(hours.Trim());
                         }
                         else
                             workingHours.HoursItem = hours.Trim();
@@ -958,7 +956,7 @@ namespace DALSALOR.TelleTra.PCL.Services.Models.Locator
             string time = "";
             // Only the first attribute with option type "03" is searched; its category "07" codes
             // hold the pickup schedules.
-            LocationAttributesType locationAttributesType = locationAttribute.Find(delegate (LocationAttributesType x) { return x.OptionType.Code == "03"; });
+            LocationAttributesType locationAttributesType = locationAttribute.Find(delegate (LocationAttributesType x) { return x.OptionType.Code == LocationsContants.ADDITIONAL_SERVICES_OPTION_CODE; });
 
             if (locationAttributesType != null)
 
@@ -1360,7 +1358,7 @@ namespace DALSALOR.TelleTra.PCL.Services.Models.Locator
                             // Any classification with code "039" marks a locker, and each Code
                             // must be non-null. The field is reset on every read, so a set value
                             // lasts only until the next get.
-                            if (types.Code.Equals("039"))
+                            if (types.Code.Equals(LocationsContants.ACCESS_POINT_PARCEL_LOCATION_CODE))
                             {
                                 isLocker = true;
                                 break;
@@ -1397,7 +1395,7 @@ namespace DALSALOR.TelleTra.PCL.Services.Models.Locator
                         foreach (CommentType comm in AdditionalComments.CommentType)
                         {
                             // Reset on every read; true when any additional comment has code "01".
-                            if (comm.Code == "01")
+                            if (comm.Code == LocationsContants.ADDITIONAL_COMMENT_TYPE_CODE_LCO_PICKUP_TIME)
                             {
                                 isLCO = true;
                                 break;
@@ -1428,7 +1426,7 @@ namespace DALSALOR.TelleTra.PCL.Services.Models.Locator
                             // There is no break, so the last "01" comment wins and its text is
                             // HTML-decoded. The field is not cleared first, so without an "01"
                             // comment the getter returns whatever was set or read before.
-                            if (comm.Code == "01")
+                            if (comm.Code == LocationsContants.ADDITIONAL_COMMENT_TYPE_CODE_LCO_PICKUP_TIME)
                             {
                                 lcoDisplayableString = System.Net.WebUtility.HtmlDecode(comm.Text);
                             }
@@ -1452,7 +1450,7 @@ namespace DALSALOR.TelleTra.PCL.Services.Models.Locator
                 // locationAttributeField must be non-null, or the foreach throws.
                 foreach (LocationAttributesType locationAttr in locationAttributeField)
                 {
-                    if (locationAttr.OptionType.Code == "03")
+                    if (locationAttr.OptionType.Code == LocationsContants.ADDITIONAL_SERVICES_OPTION_CODE)
                     {
                         shouldShowServices = true;
                         break;
@@ -1537,7 +1535,7 @@ namespace DALSALOR.TelleTra.PCL.Services.Models.Locator
                 // getPickupTime searches.
                 foreach (LocationAttributesType locationAttr in locationAttributeField)
                 {
-                    if (locationAttr.OptionType.Code == "03")
+                    if (locationAttr.OptionType.Code == LocationsContants.ADDITIONAL_SERVICES_OPTION_CODE)
                     {
                         return getAvailableServices(locationAttr.OptionCode);
                     }

@@ -1,7 +1,6 @@
 namespace DALSALOR.TelleTra.PCL.Utilities.HttpConnections.AdobeTarget
 {
     using System;
-    using System.Collections.Generic;
     using System.Threading.Tasks;
 
     /// <summary>
@@ -39,10 +38,9 @@ namespace DALSALOR.TelleTra.PCL.Utilities.HttpConnections.AdobeTarget
         {
             // The endpoint is a format string. The visitor id fills placeholder {0} and the client
             // fills {1}. string.Format throws if the endpoint names a placeholder beyond {1}.
-            var uriBulder = new UriBuilder(string.Format(adobeTargetEndpoint, visitorID, adobeTargetClient)).ToString();
-            // The null is cast so the call binds to the overload taking a header dictionary; no
-            // extra headers are sent.
-            return await this._request.PostAsync<TResult>(uriBulder, data, (Dictionary<string, string>)null);
+            var uri = new UriBuilder(string.Format(adobeTargetEndpoint, visitorID, adobeTargetClient)).ToString();
+            // No extra headers are sent.
+            return await this._request.PostAsync<TResult>(uri, data, null);
         }
     }
 }
