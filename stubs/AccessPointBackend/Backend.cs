@@ -1,5 +1,5 @@
 // Stand-in for the Access Point backend, which can't be had here: an HTTP listener on loopback that
-// serves what 011/012 call (survey/accesspoint-backend-calls.md):
+// serves what 011/012 call:
 //  - the REST API: POST of JSON to /accesspoint/v1/... (the paths of 011's APIPath.xml), answered
 //    from the State with 011's response models; errors are non-2xx {"errors":[{"code","message"}]};
 //    a disabled device gets 70013 on every call. A HEAD of any address answers 200 (reachability);
