@@ -247,11 +247,10 @@ namespace DALSALOR.WIFI.ViewModels
         {
             if (deviceList.Count != Items.Count)
                 return true;
-            bool anyDifference = Items.Where((t, i) => deviceList[i].DeviceName != t.DeviceName ||
-                                                       deviceList[i].IP != t.IP ||
-                                                       deviceList[i].Status != t.Status)
-                                                       .Any();
-            return anyDifference;
+            return Items.Where((t, i) => deviceList[i].DeviceName != t.DeviceName ||
+                                         deviceList[i].IP != t.IP ||
+                                         deviceList[i].Status != t.Status)
+                                         .Any();
         }
 
         /// <summary>
@@ -346,8 +345,7 @@ namespace DALSALOR.WIFI.ViewModels
                 User = userName
             };
 
-            string jsonData = JsonConvert.SerializeObject(ipGetInfo);
-            return jsonData;
+            return JsonConvert.SerializeObject(ipGetInfo);
         }
 
         /// <summary>

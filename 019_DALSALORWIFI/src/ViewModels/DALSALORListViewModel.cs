@@ -240,11 +240,10 @@ namespace DALSALOR.WIFI.ViewModels
             if (MainService.ItemList.Count != Items.Count)
                 return true;
 
-            var result = Items.Where((t, i) => !(MainService.ItemList[i].DeviceName == t.DeviceName &&
-                                                 MainService.ItemList[i].MAC == t.MAC &&
-                                                 MainService.ItemList[i].Status == t.Status &&
-                                                 MainService.ItemList[i].AlarmStatus == t.AlarmStatus)).Any();
-            return result;
+            return Items.Where((t, i) => !(MainService.ItemList[i].DeviceName == t.DeviceName &&
+                                           MainService.ItemList[i].MAC == t.MAC &&
+                                           MainService.ItemList[i].Status == t.Status &&
+                                           MainService.ItemList[i].AlarmStatus == t.AlarmStatus)).Any();
         }
         public void StartUpdate()
         {

@@ -22,8 +22,7 @@ namespace DALSALOR.WIFI.Views
 
         async void OnItemSelected(object sender, SelectedItemChangedEventArgs args)
         {
-            var i = args.SelectedItem;
-            var item = i as Item;
+            var item = args.SelectedItem as Item;
             if (item == null)
                 return;
             // Clearing the selection lets a tapped row be tapped again.

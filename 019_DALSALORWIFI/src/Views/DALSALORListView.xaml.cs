@@ -39,9 +39,7 @@ namespace DALSALOR.WIFI.Views
 
         async void OnItemSelected(object sender, SelectedItemChangedEventArgs args)
         {
-            var i = args.SelectedItem;
-            
-            var item = i as Item;
+            var item = args.SelectedItem as Item;
 
             // Clearing SelectedItem raises ItemSelected again with null, which returns here.
             if (item == null)

@@ -30,8 +30,7 @@ namespace DALSALOR.TelleTra.Droid.Providers.Services
 			// No answer by the profile timeout set in DoProfile (40 s): the notifier falls back to the cached ID.
 			if (await Task.WhenAny(tcs.Task, Task.Delay(TimeSpan.FromSeconds(40))) != tcs.Task)
 				new CompletionNotifier(tcs).Complete(null);
-			String sessionID = await tcs.Task;
-			return sessionID;
+			return await tcs.Task;
 		}
 
 		void DoProfile(double lattitude, double longitude)

@@ -89,12 +89,10 @@ namespace DALSALOR.TelleTra.Droid.Renderers.WebViews.Navigation
                 if (request.Url.ToString().Contains("filexfer.carrier.example") || request.Url.ToString().Contains("https://www.carrier.example/us/en/error.page"))
                 {
                     Logger.Debug("Ignored Intercept Request:" + request.Url);
-                    var webResourceResponse = new WebResourceResponse("text/plain", "utf-8", 200, "Success", request.RequestHeaders, null);
-                    return webResourceResponse;
+                    return new WebResourceResponse("text/plain", "utf-8", 200, "Success", request.RequestHeaders, null);
                 }
             }
-            var resourceResponse = base.ShouldInterceptRequest(view, request);
-            return resourceResponse;
+            return base.ShouldInterceptRequest(view, request);
         }
 
         public override void OnReceivedError(Android.Webkit.WebView view, IWebResourceRequest request, WebResourceError error)
