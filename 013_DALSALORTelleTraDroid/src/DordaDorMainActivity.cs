@@ -250,7 +250,7 @@ namespace DALSALOR.TelleTra.Droid
                 // does not.
                 if (CurrentFocus != null && CurrentFocus.GetType() != null && CurrentFocus.GetType()
                     .BaseType != null && CurrentFocus.GetType().BaseType.Name != null &&
-                    CurrentFocus.GetType().BaseType.Name.ToString().Trim() == "EditText")
+                    CurrentFocus.GetType().BaseType.Name.Trim() == "EditText")
                 {
                     inputManager.ShowSoftInput(CurrentFocus, ShowFlags.Implicit);
                 }

@@ -118,7 +118,7 @@ namespace DALSALOR.TelleTra.Droid.Renderers
         /// </summary>
         void setBackgroundsBasedOnVersion(ref ButtonExt button, ButtonBackground background)
         {
-            if ((int)Build.VERSION.SdkInt >= (int)BuildVersionCodes.M)
+            if (Build.VERSION.SdkInt >= BuildVersionCodes.M)
             {
                 SetBackground(ref button, background);
             }

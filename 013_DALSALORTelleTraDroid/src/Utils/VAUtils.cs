@@ -68,7 +68,7 @@ namespace DALSALOR.TelleTra.Droid.Utils
 			// For example 60 dp at density 3.0 gives 180 px.
 			float pixels = CrossCurrentActivity.Current.Activity.Resources.DisplayMetrics.Density;
 
-			return (int)Java.Lang.Math.Round(dp * pixels);
+			return Java.Lang.Math.Round(dp * pixels);
 		}
     }
 }

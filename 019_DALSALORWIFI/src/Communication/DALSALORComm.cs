@@ -171,7 +171,7 @@ namespace DALSALOR.WIFI.Communication
                 // Substring offset below counts from the second byte received; an empty buffer
                 // makes Substring(1) throw and the method returns false.
                 string strReceiver = System.Text.Encoding.UTF8.GetString(receiverBuff).Substring(1);
-                Console.WriteLine(string.Format("{0} DALSALORComm ParseCommand strReceiver={1}", DateTime.Now, strReceiver.ToString()));
+                Console.WriteLine(string.Format("{0} DALSALORComm ParseCommand strReceiver={1}", DateTime.Now, strReceiver));
 
                 // Any parse failure (short reply, non-numeric field, missing dictionary key) lands
                 // in the catch and returns false, but fields already assigned before the failure
@@ -276,7 +276,7 @@ namespace DALSALOR.WIFI.Communication
 
 
                         // MAC地址 12
-                        Response.Q1.MACAddress = strReceiver.Substring(46, 12).ToString();
+                        Response.Q1.MACAddress = strReceiver.Substring(46, 12);
 
                         // UPS通訊是否有異常 4
                         Console.WriteLine(string.Format("{0} DALSALORComm ParseCommand strReceiver.length={1}", DateTime.Now, strReceiver.Length));
@@ -300,7 +300,7 @@ namespace DALSALOR.WIFI.Communication
                         Response.IF.Version = strReceiver.Substring(27, 10);
 
                         // MAC位置 12
-                        Response.IF.MACAddress = strReceiver.Substring(38, 12).ToString();
+                        Response.IF.MACAddress = strReceiver.Substring(38, 12);
                         break;
 
                     // F指令解析

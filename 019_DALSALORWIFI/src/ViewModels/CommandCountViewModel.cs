@@ -293,7 +293,7 @@ namespace DALSALOR.WIFI.ViewModels
                 request.ContentType = "application/json";
                 request.Method = "POST";
                 request.Timeout = 5000;
-                request.ReadWriteTimeout = Convert.ToInt32(5000);//5秒
+                request.ReadWriteTimeout = 5000;//5秒
                 // The request body must be fully written and closed before GetResponse sends the
                 // request.
                 using (var streamWriter = new StreamWriter(request.GetRequestStream()))

@@ -13,7 +13,7 @@ namespace DALSALOR.TelleTra.Droid.Providers.Services
         /// </summary>
         public void Commit()
         {
-            if ((int)Build.VERSION.SdkInt >= (int)BuildVersionCodes.O)
+            if (Build.VERSION.SdkInt >= BuildVersionCodes.O)
             {
                 AutofillManager afm = (AutofillManager)DordaDorMainActivity.Current.GetSystemService(Java.Lang.Class.FromType(typeof(AutofillManager)));
                 // Committing tells the autofill framework the form was submitted, so it can offer

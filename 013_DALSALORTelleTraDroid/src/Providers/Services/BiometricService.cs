@@ -29,7 +29,7 @@ namespace DALSALOR.TelleTra.Droid.Providers.Services
 			{
 				// Only API levels above LollipopMr1 (22) are checked; older devices always get
 				// None.
-				if ((int)Android.OS.Build.VERSION.SdkInt > (int)Android.OS.BuildVersionCodes.LollipopMr1)
+				if (Android.OS.Build.VERSION.SdkInt > Android.OS.BuildVersionCodes.LollipopMr1)
 				{
 					var context = Application.Context;
 					var biometricManager = BiometricManager.From(context);
