@@ -299,8 +299,8 @@ namespace DALSALOR.TelleTra.Droid
 
         private void CreateDynamicShortcuts()
         {
-            // 25 is API level 25, the first level that has dynamic app shortcuts.
-            if ((int)Build.VERSION.SdkInt < 25)
+            // NMr1 is API level 25, the first level that has dynamic app shortcuts.
+            if (Build.VERSION.SdkInt < BuildVersionCodes.NMr1)
             {
 	            return;
             }
@@ -422,7 +422,7 @@ namespace DALSALOR.TelleTra.Droid
 		private void SetupScreen()
 		{
             //This will make the app extend to where the notification bar is
-            if((int)Build.VERSION.SdkInt >= 21)
+            if(Build.VERSION.SdkInt >= BuildVersionCodes.Lollipop)
             {
                 //Set status bar's visibility value
                 var _statusBarHeight = typeof(FormsAppCompatActivity).GetField("_statusBarHeight", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);

@@ -75,7 +75,7 @@ namespace DALSALOR.WIFI.Droid
         private void CreateNotificationChannel()
         {
             //Notification Channels are not available prior to Android O(26)
-            if ((int)Build.VERSION.SdkInt < 26)
+            if (Build.VERSION.SdkInt < BuildVersionCodes.O)
             {
                 return;
             }

@@ -48,7 +48,7 @@ namespace DALSALOR.TelleTra.Droid.Renderers
 
         public global::Android.Views.View GetInfoContents(Marker marker)
         {
-            var view = LayoutInflater.From(Application.Context).Inflate(2131492986, null);
+            var view = LayoutInflater.From(Application.Context).Inflate(Resource.Layout.map_info_window, null);
 
             var infoTitle = (TextView)view.FindViewById(2131296742);
 

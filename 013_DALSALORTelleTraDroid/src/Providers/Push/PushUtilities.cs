@@ -393,7 +393,7 @@ namespace DALSALOR.TelleTra.Droid.Providers.Push
 		private static int GetColorTheme(Context context)
 		{
 			// In night mode the night push colour is used.
-			if ((int)Build.VERSION.SdkInt > 8 && context.ApplicationContext.Resources.Configuration.UiMode.HasFlag(Android.Content.Res.UiMode.NightYes))
+			if (Build.VERSION.SdkInt > BuildVersionCodes.Froyo && context.ApplicationContext.Resources.Configuration.UiMode.HasFlag(Android.Content.Res.UiMode.NightYes))
 			{
 				return ContextCompat.GetColor(context, Resource.Color.theme_color_push_night);
 			}
@@ -434,7 +434,7 @@ namespace DALSALOR.TelleTra.Droid.Providers.Push
 #pragma warning disable 0618
 			// The single-argument FromHtml is deprecated from API 24; the flag form is used where
 			// available.
-			if ((int)Build.VERSION.SdkInt >= 24)
+			if (Build.VERSION.SdkInt >= BuildVersionCodes.N)
 			{
 				return Html.FromHtml(mainMessageBody, FromHtmlOptions.ModeCompact);
 			}

@@ -90,7 +90,7 @@ namespace DALSALOR.TelleTra.Droid.Providers.Services
         {
             UserCredentialsType credentialObj = new UserCredentialsType();
             TaskCompletionSource<UserCredentialsType> tcs = new TaskCompletionSource<UserCredentialsType>();
-            if ((int)Android.OS.Build.VERSION.SdkInt < 26)
+            if (Android.OS.Build.VERSION.SdkInt < Android.OS.BuildVersionCodes.O)
             {
                 var credentialReq = new CredentialRequest.Builder()
                     .SetPasswordLoginSupported(true)

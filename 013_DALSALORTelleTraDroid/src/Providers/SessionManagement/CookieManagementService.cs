@@ -28,7 +28,7 @@ namespace DALSALOR.TelleTra.Droid.Providers.SessionManagement
             try
             {
                 // Before API 21, CookieSyncManager must exist before CookieManager is used.
-                if ((int)Build.VERSION.SdkInt < 21)
+                if (Build.VERSION.SdkInt < BuildVersionCodes.Lollipop)
                 {
                     CookieSyncManager.CreateInstance(DordaDorMainActivity.Instance);
                 }
@@ -63,7 +63,7 @@ namespace DALSALOR.TelleTra.Droid.Providers.SessionManagement
                 }
 
                 // Below API 21, changes are stored only after Sync.
-                if ((int)Build.VERSION.SdkInt < 21)
+                if (Build.VERSION.SdkInt < BuildVersionCodes.Lollipop)
                 {
                     CookieSyncManager.Instance.Sync();
                 }

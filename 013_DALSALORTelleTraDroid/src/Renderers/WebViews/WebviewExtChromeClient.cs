@@ -17,7 +17,7 @@ namespace DALSALOR.TelleTra.Droid.Renderers.WebViews
             {
                 // Below API 23 location is granted at install, so the origin is allowed at once
                 // and not remembered.
-                if ((int)Build.VERSION.SdkInt < 23)
+                if (Build.VERSION.SdkInt < BuildVersionCodes.M)
                 {
                     // Handle permissions
                     callback.Invoke(origin, true, false);
