@@ -587,9 +587,9 @@ namespace DALSALOR.TelleTra.Droid
 		{
 			// Density is the scale from dp to px; for example 48 dp at density 2.75 gives
 			// Round(132.0) = 132 px.
-			float pixels = Instance.Resources.DisplayMetrics.Density;
+			float density = Instance.Resources.DisplayMetrics.Density;
 
-			return Math.Round(dp * pixels);
+			return Math.Round(dp * density);
 		}
 
 		// Stores the action-bar height in dp. For example 154 px at density 2.75 gives 56.

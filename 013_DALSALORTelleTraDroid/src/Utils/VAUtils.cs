@@ -66,9 +66,9 @@ namespace DALSALOR.TelleTra.Droid.Utils
 		public static int DpToPx(int dp)
 		{
 			// For example 60 dp at density 3.0 gives 180 px.
-			float pixels = CrossCurrentActivity.Current.Activity.Resources.DisplayMetrics.Density;
+			float density = CrossCurrentActivity.Current.Activity.Resources.DisplayMetrics.Density;
 
-			return Java.Lang.Math.Round(dp * pixels);
+			return Java.Lang.Math.Round(dp * density);
 		}
     }
 }

@@ -227,7 +227,7 @@ namespace DALSALOR.WIFI.Communication
                         if (parseStatus[3] == '1') Response.Q1.ListMeter.Add(new Q1DalsalorMeter() { Meter = "Battery Abnormal" });
 
                         // 電池剩餘容量計算
-                        double BatteryLabel = Convert.ToDouble(strReceiver.Substring(27, 4), CultureInfo.InvariantCulture);
+                        double batteryVoltage = Convert.ToDouble(strReceiver.Substring(27, 4), CultureInfo.InvariantCulture);
                         BatteryCapacity battery = new BatteryCapacity();
                         if (parseStatus[4] == '1') // Off line
                         {
@@ -235,30 +235,30 @@ namespace DALSALOR.WIFI.Communication
                             // Off-line readings use the 10 to 13.5 range and on-line readings the
                             // 1.67 to 2.22 range; outside those ranges the capacity is pinned to
                             // 100 or 0 without a table lookup.
-                            if (BatteryLabel > 13.5)
+                            if (batteryVoltage > 13.5)
                             {
                                 Response.Q1.BatteryCapacity = "100";
                             }
-                            else if (BatteryLabel < 10)
+                            else if (batteryVoltage < 10)
                             {
                                 Response.Q1.BatteryCapacity = "0";
                             }
                             else
                             {
-                                // The lookup needs BatteryLabel to match a key exactly, so a
+                                // The lookup needs batteryVoltage to match a key exactly, so a
                                 // reading between 10 and 13.5 that is not a stored key throws and
                                 // the whole Q1 parse reports false.
-                                Response.Q1.BatteryCapacity = battery.OffDicCapaticty[BatteryLabel].ToString();
+                                Response.Q1.BatteryCapacity = battery.OffDicCapaticty[batteryVoltage].ToString();
                             }
                         }
                         else // On line
                         {
                             Response.Q1.ListMeter.Add(new Q1DalsalorMeter() { Meter = "On-Line" });
-                            if (BatteryLabel > 2.22)
+                            if (batteryVoltage > 2.22)
                             {
                                 Response.Q1.BatteryCapacity = "100";
                             }
-                            else if (BatteryLabel < 1.67)
+                            else if (batteryVoltage < 1.67)
                             {
                                 Response.Q1.BatteryCapacity = "0";
                             }
@@ -266,7 +266,7 @@ namespace DALSALOR.WIFI.Communication
                             {
                                 // Same exact-key rule as the off-line branch; values between 1.67
                                 // and 2.22 must appear as keys in OnDicCapaticty.
-                                Response.Q1.BatteryCapacity = battery.OnDicCapaticty[BatteryLabel].ToString();
+                                Response.Q1.BatteryCapacity = battery.OnDicCapaticty[batteryVoltage].ToString();
                             }
                         }
 
@@ -335,9 +335,9 @@ namespace DALSALOR.WIFI.Communication
             // 取得連線IP
             string localip = Preferences.Get("connect_ip", null);
             // URL
-            string SDN = string.Format(UrlFormat.GetDeviceName, localip);
+            string url = string.Format(UrlFormat.GetDeviceName, localip);
             // IP取得設備清單
-            string result = ServerConnection.SendAndReceive("", SDN);
+            string result = ServerConnection.SendAndReceive("", url);
 
             List<DeviceItem> deviceItems = null;
             // Returns null rather than an empty list when the gateway does not answer, so callers
@@ -662,9 +662,9 @@ namespace DALSALOR.WIFI.Communication
                 str = null;
             
             }
-            catch(Exception nre)
+            catch(Exception ex)
             {
-                Console.WriteLine(string.Format("{0}DALSALORComm showCountry error = {1}", DateTime.Now, nre.Message));
+                Console.WriteLine(string.Format("{0}DALSALORComm showCountry error = {1}", DateTime.Now, ex.Message));
                 // The fallback parses the same value again and can throw again, which would leave
                 // this method by exception.
                 result = double.Parse(value).ToString("G",

@@ -54,9 +54,9 @@ namespace DALSALOR.WIFI.Views
         {
             try
             {
-                int pp = Convert.ToInt32(entry1.Text);
-                if(pp < 1) entry1.Text = "1";
-                if(pp > entryMax) entry1.Text = entryMax.ToString();
+                int minutes = Convert.ToInt32(entry1.Text);
+                if(minutes < 1) entry1.Text = "1";
+                if(minutes > entryMax) entry1.Text = entryMax.ToString();
             }
             catch
             {
