@@ -32,8 +32,6 @@ namespace DALSALOR.WIFI.Droid
             // is dropped.
             CreateNotificationChannel();
 
-            var body = message.GetNotification()?.Body;
-
             SendNotification(message, message.Data);
         }
         //當有Firebase推播時
