@@ -45,14 +45,14 @@ namespace DALSALOR.TelleTra.Droid.Providers.Services
                             Credential credential = new Credential.Builder(credentialObj.userID)
                                 .SetPassword(credentialObj.password)
                                 .Build();
-                            Auth.CredentialsApi.Save(googleApiClient, credential).SetResultCallback(new ResultCallback<IResult>(new Action<IResult>((obj1) =>
+                            Auth.CredentialsApi.Save(googleApiClient, credential).SetResultCallback(new ResultCallback<IResult>(new Action<IResult>((saveResult) =>
                             {
                                 // When Play Services needs the user to confirm the save, the
                                 // resolution is started and its status code is used as the request
                                 // code.
-                                if (obj1.Status.HasResolution)
+                                if (saveResult.Status.HasResolution)
                                 {
-                                    obj1.Status.StartResolutionForResult(CrossCurrentActivity.Current.Activity, obj1.Status.StatusCode);
+                                    saveResult.Status.StartResolutionForResult(CrossCurrentActivity.Current.Activity, saveResult.Status.StatusCode);
                                 }
                             })));
 

@@ -99,8 +99,8 @@ namespace DALSALOR.TelleTra.Droid.Providers.SessionManagement
                 }
                 else
                 {
-                    var cookies2 = cookie?.Split(';');
-                    foreach (string c in cookies2)
+                    var cookiePairs = cookie?.Split(';');
+                    foreach (string c in cookiePairs)
                     {
                         int? location = c?.IndexOf("=", StringComparison.OrdinalIgnoreCase);
                         if (location == null ||
