@@ -93,8 +93,7 @@ namespace DALSALOR.TelleTra.Droid.Providers.SessionManagement
                 // With no cookies, the list holds a single "none"/"none" cookie.
                 if (string.IsNullOrWhiteSpace(cookie))
                 {
-                    var temp = new Cookie("none", "none");
-                    cookies?.Add(temp);
+                    cookies?.Add(new Cookie("none", "none"));
                     tcs?.TrySetResult(cookies);
                 }
                 else
@@ -113,8 +112,7 @@ namespace DALSALOR.TelleTra.Droid.Providers.SessionManagement
                         string value = c?.Substring((int)location + 1);
                         // Every cookie gets an empty path and APP_DOMAIN, whatever host the url
                         // names.
-                        Cookie toAdd = new Cookie(name, value, "", AppConstants.APP_DOMAIN);
-                        cookies?.Add(toAdd);
+                        cookies?.Add(new Cookie(name, value, "", AppConstants.APP_DOMAIN));
                     }
 
                     tcs?.TrySetResult(cookies);
