@@ -413,7 +413,7 @@ namespace WIFI.Tests
             Assert.Contains(host.Gateway.CommandLog, item => item.Key == host.Alarm.Mac && item.Value == "Q");
             Assert.Equal(0, MainService.errorNo);
             Tap("Count End");
-            Assert.False(MainService.testCOmmNoStatus);
+            Assert.False(MainService.commandCountRunning);
             Assert.True(Until(() => !CommandCountViewModel.dalsalorCommand.IsAlive, 10));
 
             Tap("Return Zero");

@@ -29,7 +29,7 @@ namespace DALSALOR.WIFI.Services
         public static bool isCommListView = false;
         public static Dictionary < string ,int > commandCount;
         public static Dictionary<string, int> errorCommCount;
-        public static bool testCOmmNoStatus = false;
+        public static bool commandCountRunning = false;
         public static int sendNo = 0;
         public static int receiveNo = 0;
         public static int errorNo = 0;

@@ -94,7 +94,7 @@ namespace DALSALOR.WIFI.ViewModels
         void OnStartCommand(object obj)
         {
             Console.WriteLine("CommandCountVM OnStartCommand 開始下命令~~~~~~~");
-            MainService.testCOmmNoStatus = true;
+            MainService.commandCountRunning = true;
             dalsalorCommand = new Thread(new ParameterizedThreadStart(commandDALSALOR));
             dalsalorCommand.Start();
         }
@@ -102,7 +102,7 @@ namespace DALSALOR.WIFI.ViewModels
         void OnStopCommand(object obj)
         {
             Console.WriteLine("CommandCountVM OnStopCommand 停止下命令~~~~~~~");
-            MainService.testCOmmNoStatus = false;
+            MainService.commandCountRunning = false;
         }
 
         /// <summary>
@@ -349,7 +349,7 @@ namespace DALSALOR.WIFI.ViewModels
         }
 
         /// <summary>
-        /// Worker thread body. It sweeps the device list repeatedly while testCOmmNoStatus is true,
+        /// Worker thread body. It sweeps the device list repeatedly while commandCountRunning is true,
         /// sending one query per online unit.
         /// </summary>
         void commandDALSALOR(object obj)
@@ -358,7 +358,7 @@ namespace DALSALOR.WIFI.ViewModels
             ip = Preferences.Get("connect_ip", null);
             string urlString = string.Format(UrlFormat.GetDeviceInfo, ip);
             string postString = "", responseJsonString = "";
-            while (MainService.testCOmmNoStatus)
+            while (MainService.commandCountRunning)
             {
                 var deviceList = DalsalorComm.GetDeviceList();
                 foreach (var item in deviceList)
@@ -367,7 +367,7 @@ namespace DALSALOR.WIFI.ViewModels
                     // The stop flag is checked again here and after each unit, so Stop takes
                     // effect within the current request and its sleep rather than at the end of a
                     // sweep.
-                    if (item.Status && MainService.testCOmmNoStatus)
+                    if (item.Status && MainService.commandCountRunning)
                     {
                         string strJson = commandTest( item.No, item.IP, item.MAC);
                         Console.WriteLine(string.Format("{0} CommandCountVm commandDALSALOR url={1}", DateTime.Now, ip));
@@ -404,7 +404,7 @@ namespace DALSALOR.WIFI.ViewModels
                         // 12 s plus request time.
                         Thread.Sleep(3000);
                     }
-                    if (!MainService.testCOmmNoStatus)
+                    if (!MainService.commandCountRunning)
                     {
                         break;
                     }
