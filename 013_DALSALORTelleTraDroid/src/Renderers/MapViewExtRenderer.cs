@@ -230,11 +230,11 @@ namespace DALSALOR.TelleTra.Droid.Renderers
                 var visibleRegion = _control.Projection.VisibleRegion;
                 var farLeft = visibleRegion.FarLeft;
                 var nearRight = visibleRegion.NearRight;
-                var lat1 = MapUtils.DegreesToRadians(nearRight.Latitude - farLeft.Latitude);
-                var lon1 = MapUtils.DegreesToRadians(nearRight.Longitude - farLeft.Longitude);
+                var latDelta = MapUtils.DegreesToRadians(nearRight.Latitude - farLeft.Latitude);
+                var lonDelta = MapUtils.DegreesToRadians(nearRight.Longitude - farLeft.Longitude);
                 var lat1Rad = MapUtils.DegreesToRadians(farLeft.Latitude);
                 var lat2Rad = MapUtils.DegreesToRadians(nearRight.Latitude);
-                var distanceMiles = LocatorUtils.GetVisibleRegionRadiusForLatLan(lat1, lon1, lat1Rad, lat2Rad);
+                var distanceMiles = LocatorUtils.GetVisibleRegionRadiusForLatLan(latDelta, lonDelta, lat1Rad, lat2Rad);
                 Logger.Debug($"Distance between Points: {distanceMiles} miles");
                 return distanceMiles / 2;
             }
