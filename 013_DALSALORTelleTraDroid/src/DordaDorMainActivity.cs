@@ -250,7 +250,7 @@ namespace DALSALOR.TelleTra.Droid
                 // does not.
                 if (CurrentFocus != null && CurrentFocus.GetType() != null && CurrentFocus.GetType()
                     .BaseType != null && CurrentFocus.GetType().BaseType.Name != null &&
-                    CurrentFocus.GetType().BaseType.Name.ToString().Trim() == "EditText")
+                    CurrentFocus.GetType().BaseType.Name.Trim() == "EditText")
                 {
                     inputManager.ShowSoftInput(CurrentFocus, ShowFlags.Implicit);
                 }
@@ -299,8 +299,8 @@ namespace DALSALOR.TelleTra.Droid
 
         private void CreateDynamicShortcuts()
         {
-            // 25 is API level 25, the first level that has dynamic app shortcuts.
-            if ((int)Build.VERSION.SdkInt < 25)
+            // NMr1 is API level 25, the first level that has dynamic app shortcuts.
+            if (Build.VERSION.SdkInt < BuildVersionCodes.NMr1)
             {
 	            return;
             }
@@ -422,7 +422,7 @@ namespace DALSALOR.TelleTra.Droid
 		private void SetupScreen()
 		{
             //This will make the app extend to where the notification bar is
-            if((int)Build.VERSION.SdkInt >= 21)
+            if(Build.VERSION.SdkInt >= BuildVersionCodes.Lollipop)
             {
                 //Set status bar's visibility value
                 var _statusBarHeight = typeof(FormsAppCompatActivity).GetField("_statusBarHeight", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
@@ -587,9 +587,9 @@ namespace DALSALOR.TelleTra.Droid
 		{
 			// Density is the scale from dp to px; for example 48 dp at density 2.75 gives
 			// Round(132.0) = 132 px.
-			float pixels = Instance.Resources.DisplayMetrics.Density;
+			float density = Instance.Resources.DisplayMetrics.Density;
 
-			return Math.Round(dp * pixels);
+			return Math.Round(dp * density);
 		}
 
 		// Stores the action-bar height in dp. For example 154 px at density 2.75 gives 56.

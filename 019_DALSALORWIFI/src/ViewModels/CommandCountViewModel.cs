@@ -94,7 +94,7 @@ namespace DALSALOR.WIFI.ViewModels
         void OnStartCommand(object obj)
         {
             Console.WriteLine("CommandCountVM OnStartCommand 開始下命令~~~~~~~");
-            MainService.testCOmmNoStatus = true;
+            MainService.commandCountRunning = true;
             dalsalorCommand = new Thread(new ParameterizedThreadStart(commandDALSALOR));
             dalsalorCommand.Start();
         }
@@ -102,7 +102,7 @@ namespace DALSALOR.WIFI.ViewModels
         void OnStopCommand(object obj)
         {
             Console.WriteLine("CommandCountVM OnStopCommand 停止下命令~~~~~~~");
-            MainService.testCOmmNoStatus = false;
+            MainService.commandCountRunning = false;
         }
 
         /// <summary>
@@ -247,11 +247,10 @@ namespace DALSALOR.WIFI.ViewModels
         {
             if (deviceList.Count != Items.Count)
                 return true;
-            bool anyDifference = Items.Where((t, i) => deviceList[i].DeviceName != t.DeviceName ||
-                                                       deviceList[i].IP != t.IP ||
-                                                       deviceList[i].Status != t.Status)
-                                                       .Any();
-            return anyDifference;
+            return Items.Where((t, i) => deviceList[i].DeviceName != t.DeviceName ||
+                                         deviceList[i].IP != t.IP ||
+                                         deviceList[i].Status != t.Status)
+                                         .Any();
         }
 
         /// <summary>
@@ -294,7 +293,7 @@ namespace DALSALOR.WIFI.ViewModels
                 request.ContentType = "application/json";
                 request.Method = "POST";
                 request.Timeout = 5000;
-                request.ReadWriteTimeout = Convert.ToInt32(5000);//5秒
+                request.ReadWriteTimeout = 5000;//5秒
                 // The request body must be fully written and closed before GetResponse sends the
                 // request.
                 using (var streamWriter = new StreamWriter(request.GetRequestStream()))
@@ -346,12 +345,11 @@ namespace DALSALOR.WIFI.ViewModels
                 User = userName
             };
 
-            string jsonData = JsonConvert.SerializeObject(ipGetInfo);
-            return jsonData;
+            return JsonConvert.SerializeObject(ipGetInfo);
         }
 
         /// <summary>
-        /// Worker thread body. It sweeps the device list repeatedly while testCOmmNoStatus is true,
+        /// Worker thread body. It sweeps the device list repeatedly while commandCountRunning is true,
         /// sending one query per online unit.
         /// </summary>
         void commandDALSALOR(object obj)
@@ -360,7 +358,7 @@ namespace DALSALOR.WIFI.ViewModels
             ip = Preferences.Get("connect_ip", null);
             string urlString = string.Format(UrlFormat.GetDeviceInfo, ip);
             string postString = "", responseJsonString = "";
-            while (MainService.testCOmmNoStatus)
+            while (MainService.commandCountRunning)
             {
                 var deviceList = DalsalorComm.GetDeviceList();
                 foreach (var item in deviceList)
@@ -369,7 +367,7 @@ namespace DALSALOR.WIFI.ViewModels
                     // The stop flag is checked again here and after each unit, so Stop takes
                     // effect within the current request and its sleep rather than at the end of a
                     // sweep.
-                    if (item.Status && MainService.testCOmmNoStatus)
+                    if (item.Status && MainService.commandCountRunning)
                     {
                         string strJson = commandTest( item.No, item.IP, item.MAC);
                         Console.WriteLine(string.Format("{0} CommandCountVm commandDALSALOR url={1}", DateTime.Now, ip));
@@ -406,7 +404,7 @@ namespace DALSALOR.WIFI.ViewModels
                         // 12 s plus request time.
                         Thread.Sleep(3000);
                     }
-                    if (!MainService.testCOmmNoStatus)
+                    if (!MainService.commandCountRunning)
                     {
                         break;
                     }

@@ -28,7 +28,7 @@ namespace DALSALOR.TelleTra.Droid.Providers.SessionManagement
             try
             {
                 // Before API 21, CookieSyncManager must exist before CookieManager is used.
-                if ((int)Build.VERSION.SdkInt < 21)
+                if (Build.VERSION.SdkInt < BuildVersionCodes.Lollipop)
                 {
                     CookieSyncManager.CreateInstance(DordaDorMainActivity.Instance);
                 }
@@ -63,7 +63,7 @@ namespace DALSALOR.TelleTra.Droid.Providers.SessionManagement
                 }
 
                 // Below API 21, changes are stored only after Sync.
-                if ((int)Build.VERSION.SdkInt < 21)
+                if (Build.VERSION.SdkInt < BuildVersionCodes.Lollipop)
                 {
                     CookieSyncManager.Instance.Sync();
                 }
@@ -93,14 +93,13 @@ namespace DALSALOR.TelleTra.Droid.Providers.SessionManagement
                 // With no cookies, the list holds a single "none"/"none" cookie.
                 if (string.IsNullOrWhiteSpace(cookie))
                 {
-                    var temp = new Cookie("none", "none");
-                    cookies?.Add(temp);
+                    cookies?.Add(new Cookie("none", "none"));
                     tcs?.TrySetResult(cookies);
                 }
                 else
                 {
-                    var cookies2 = cookie?.Split(';');
-                    foreach (string c in cookies2)
+                    var cookiePairs = cookie?.Split(';');
+                    foreach (string c in cookiePairs)
                     {
                         int? location = c?.IndexOf("=", StringComparison.OrdinalIgnoreCase);
                         if (location == null ||
@@ -113,8 +112,7 @@ namespace DALSALOR.TelleTra.Droid.Providers.SessionManagement
                         string value = c?.Substring((int)location + 1);
                         // Every cookie gets an empty path and APP_DOMAIN, whatever host the url
                         // names.
-                        Cookie toAdd = new Cookie(name, value, "", AppConstants.APP_DOMAIN);
-                        cookies?.Add(toAdd);
+                        cookies?.Add(new Cookie(name, value, "", AppConstants.APP_DOMAIN));
                     }
 
                     tcs?.TrySetResult(cookies);

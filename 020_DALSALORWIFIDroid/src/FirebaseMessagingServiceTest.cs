@@ -32,8 +32,6 @@ namespace DALSALOR.WIFI.Droid
             // is dropped.
             CreateNotificationChannel();
 
-            var body = message.GetNotification()?.Body;
-
             SendNotification(message, message.Data);
         }
         //當有Firebase推播時
@@ -75,7 +73,7 @@ namespace DALSALOR.WIFI.Droid
         private void CreateNotificationChannel()
         {
             //Notification Channels are not available prior to Android O(26)
-            if ((int)Build.VERSION.SdkInt < 26)
+            if (Build.VERSION.SdkInt < BuildVersionCodes.O)
             {
                 return;
             }
