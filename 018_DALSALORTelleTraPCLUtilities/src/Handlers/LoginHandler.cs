@@ -553,8 +553,7 @@ namespace DALSALOR.TelleTra.PCL.Utilities.Handlers
             restoreUserIDsRequest.EmailAddress = email;
             request.WebServiceRequest = restoreUserIDsRequest;
             ISignInService signInService = ServiceContainer.Resolve<ISignInService>();
-            RestoreUserIDsResponseExt userIdResponse = await signInService.PostAsync<RestoreUserIDsResponseExt>(request);
-            return userIdResponse;
+            return await signInService.PostAsync<RestoreUserIDsResponseExt>(request);
         }
 
         /// <summary>
@@ -659,8 +658,7 @@ namespace DALSALOR.TelleTra.PCL.Utilities.Handlers
 
             request.WebServiceRequest = suggestedIDRequest;
             ISignInService signInService = ServiceContainer.Resolve<ISignInService>();
-            GetSuggestedUserIDResponseExt response = await signInService.PostAsync<GetSuggestedUserIDResponseExt>(request);
-            return response;
+            return await signInService.PostAsync<GetSuggestedUserIDResponseExt>(request);
         }
 
         public static async Task<ValidatePhoneNumberResponseExt> ValidatePhoneNumber(PhoneNumberValidationStruct phoneValidation, List<string> requestOptions = null)

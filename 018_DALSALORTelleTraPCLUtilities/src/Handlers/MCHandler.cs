@@ -276,8 +276,7 @@ namespace DALSALOR.TelleTra.PCL.Utilities.Handlers
             }
             request.WebServiceRequest = getSuffixNamesRequest;
 
-            var response = await ServiceContainer.Resolve<IMyChoiceService>().PostAsync<GetSuffixNamesResponseExt>(request);
-            return response;
+            return await ServiceContainer.Resolve<IMyChoiceService>().PostAsync<GetSuffixNamesResponseExt>(request);
         }
 
         public static async Task<MCEnrollmentResponseExt> GetEnrollmentInformation(string enrollmentNumber, List<string> requestOptions = null)

@@ -19,8 +19,7 @@ namespace DALSALOR.TelleTra.PCL.Utilities.HttpConnections.ETWS
         /// </summary>
         public async Task<EncryptResponse> SubmitEncryptAsync(EncryptRequest request, Dictionary<string, string> headers, string endPointUrl)
         {
-            var response = await _request.PostAsync<EncryptResponse>(endPointUrl, request,headers);
-            return response;
+            return await _request.PostAsync<EncryptResponse>(endPointUrl, request,headers);
         }
     }
 }

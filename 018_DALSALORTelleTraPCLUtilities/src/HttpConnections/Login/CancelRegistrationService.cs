@@ -17,8 +17,7 @@ namespace DALSALOR.TelleTra.PCL.Utilities.HttpConnections.Login
         /// </summary>
         public async Task<CancelRegistrationResponseExt> DeleteAsync_Cancel_Registration_DALSALOR_ID(string uri, Dictionary<string, string> headers)
         {
-            var response = await _request.DeleteAsync<CancelRegistrationResponseExt>(uri, null, headers);
-            return response;
+            return await _request.DeleteAsync<CancelRegistrationResponseExt>(uri, null, headers);
         }
     }
 }

@@ -19,34 +19,29 @@ namespace DALSALOR.TelleTra.PCL.Utilities.HttpConnections.MCCL
 
         public async Task<MyChoiceWillCallResponse> SubmitWillCallAsync(MyChoiceWillCallRequest request, Dictionary<string, string> headers, string endPointUrl)
         {
-            var response = await _request.PostAsync<MyChoiceWillCallResponse>(endPointUrl, request,headers);
-            return response;
+            return await _request.PostAsync<MyChoiceWillCallResponse>(endPointUrl, request,headers);
         }
 
         
 
         public async Task<MyChoiceDeliverToAnotherAddressResponse> SubmitDeliverToAnotherAddressAsync(MyChoiceDeliverToAnotherAddressRequest request, Dictionary<string, string> headers, string endPointUrl)
         {
-            var response = await _request.PostAsync<MyChoiceDeliverToAnotherAddressResponse>(endPointUrl, request, headers);
-            return response;
+            return await _request.PostAsync<MyChoiceDeliverToAnotherAddressResponse>(endPointUrl, request, headers);
         }
 
         public async Task<MyChoiceLeaveWithNeigborResponse> SubmitLeaveWithNeighborAsync(MyChoiceLeaveWithNeigborRequest request, Dictionary<string, string> headers, string endPointUrl)
         {
-            var response = await  _request.PostAsync<MyChoiceLeaveWithNeigborResponse>(endPointUrl, request, headers);
-            return response;
+            return await _request.PostAsync<MyChoiceLeaveWithNeigborResponse>(endPointUrl, request, headers);
         }
 
         public async Task<MyChoiceReturnToSenderResponse> SubmitReturnToSenderAsync(MyChoiceReturnToSenderRequest request, Dictionary<string, string> headers, string endPointUrl)
         {
-            var response = await  _request.PostAsync<MyChoiceReturnToSenderResponse>(endPointUrl, request, headers);
-            return response;
+            return await _request.PostAsync<MyChoiceReturnToSenderResponse>(endPointUrl, request, headers);
         }
 
         public async Task<MyChoiceSubmitDeliveryInstructionsResponse> SubmitDeliveryInstructionsAsync(MyChoiceSubmitDeliveryInstructionsRequest requestParameters, Dictionary<string, string> headers, string domain)
         {
-            var response = await _request.PostAsync<MyChoiceSubmitDeliveryInstructionsResponse>(domain, requestParameters,headers);
-            return response;
+            return await _request.PostAsync<MyChoiceSubmitDeliveryInstructionsResponse>(domain, requestParameters,headers);
         }
 
          public async Task<MyChoiceChargesResponse> SubmitMyChoiceChargesAsync(MyChoiceChargesRequest mcChargesRequest, Dictionary<string, string> headers, string endPointUrl)
@@ -58,14 +53,12 @@ namespace DALSALOR.TelleTra.PCL.Utilities.HttpConnections.MCCL
 
         public async Task<MyChoiceDeliverToDalsalorRetailLocationResponse> SubmitDeliveryToDalsalorLocationAsync(MyChoiceDeliverToDalsalorRetailLocationRequest request, Dictionary<string, string> headers, string endPointUrl)
         {
-            var response = await _request.PostAsync<MyChoiceDeliverToDalsalorRetailLocationResponse>(endPointUrl, request, headers);
-            return response;
+            return await _request.PostAsync<MyChoiceDeliverToDalsalorRetailLocationResponse>(endPointUrl, request, headers);
         }
 
         public async Task<MyChoiceDalsalorLocationsResponse> GetDalsalorLocationsAsync(MyChoiceDalsalorLocationsRequest request, Dictionary<string, string> headers, string endPointUrl)
         {
-            var response = await _request.PostAsync<MyChoiceDalsalorLocationsResponse>(endPointUrl, request, headers);
-            return response;
+            return await _request.PostAsync<MyChoiceDalsalorLocationsResponse>(endPointUrl, request, headers);
         }
         
         /// <summary>
@@ -75,39 +68,33 @@ namespace DALSALOR.TelleTra.PCL.Utilities.HttpConnections.MCCL
         public async Task<MyChoiceRescheduleDeliveryResponse> SubmitTheRescheduleDeliveryResponseAsync(object rescheduleDeliveryRequest, string trackingNumber, Dictionary<string, string> headers)
         {
             string endPointUrl = AppConstants.APP_DOMAIN + "/deliveryintercept/v2/reschedule/" + trackingNumber;
-            var response = await  _request.PostAsync<MyChoiceRescheduleDeliveryResponse>(endPointUrl, rescheduleDeliveryRequest, headers);
-            return response;
+            return await _request.PostAsync<MyChoiceRescheduleDeliveryResponse>(endPointUrl, rescheduleDeliveryRequest, headers);
         }
 
 
         public async Task<MyChoiceDeliveryAlertsResponse> SubmitDeliveryAlertsResponseAsync(MyChoiceDeliveryAlertsRequest request, Dictionary<string, string> headers, string endPointUrl)
         {
-            var response = await _request.PostAsync<MyChoiceDeliveryAlertsResponse>(endPointUrl, request, headers);
-            return response;
+            return await _request.PostAsync<MyChoiceDeliveryAlertsResponse>(endPointUrl, request, headers);
         }
 
         public async Task<MyChoiceDeliveryAlertsResponse> GetDeliveryAlertsResponseAsync(Dictionary<string, string> headers, string endPointUrl)
         {
-            var response = await _request.GetAsync<MyChoiceDeliveryAlertsResponse>(endPointUrl, headers);
-            return response;
+            return await _request.GetAsync<MyChoiceDeliveryAlertsResponse>(endPointUrl, headers);
         }
 
         public async Task<MyChoiceCancelExistingResponse> SubmitCancelDeliveryChange(MyChoiceCancelExistingRequest request, Dictionary<string, string> headers, string endPointUrl)
         {
-            var response = await _request.PostAsync<MyChoiceCancelExistingResponse>(endPointUrl, request, headers);
-            return response;
+            return await _request.PostAsync<MyChoiceCancelExistingResponse>(endPointUrl, request, headers);
         }
 
         public async Task<MyChoiceReDeliverToMyAddressResponse> SubmitReDeliverToMyAddressAsync(MyChoiceReDeliverToMyAddressRequest request, string endPointUrl, Dictionary<string, string> headers)
         {
-            var response = await _request.PostAsync<MyChoiceReDeliverToMyAddressResponse>(endPointUrl, request, headers);
-            return response;
+            return await _request.PostAsync<MyChoiceReDeliverToMyAddressResponse>(endPointUrl, request, headers);
         }
 
         public async Task<MyChoiceServiceUpgradeResponse> SubmitUpradeSurePostPackageAsync(MyChoiceServiceUpgradeRequest request, Dictionary<string, string> headers, string endPointUrl)
         {
-            var response = await _request.PostAsync<MyChoiceServiceUpgradeResponse>(endPointUrl, request, headers);
-            return response;
+            return await _request.PostAsync<MyChoiceServiceUpgradeResponse>(endPointUrl, request, headers);
         }
 
         /// <summary>
@@ -115,8 +102,7 @@ namespace DALSALOR.TelleTra.PCL.Utilities.HttpConnections.MCCL
         /// </summary>
         public async Task<MyChoiceSubmitDeliveryWindowResponse> DeliveryWindowResponseSubmit(MyChoiceSubmitDeliveryWindowRequest request, string trackingNumber, Dictionary<string, string> headers, string endPointUrl)
         {
-            var response = await _request.PostAsync<MyChoiceSubmitDeliveryWindowResponse>(endPointUrl,request, headers);
-            return response;
+            return await _request.PostAsync<MyChoiceSubmitDeliveryWindowResponse>(endPointUrl,request, headers);
         }
 
         /// <summary>
@@ -125,8 +111,7 @@ namespace DALSALOR.TelleTra.PCL.Utilities.HttpConnections.MCCL
         public async Task<MyChoiceCancelDeliveryWindowResponse> CancelWindowResponse(string trackingNumber, Dictionary<string, string> headers, string endPointUrl,
             MyChoiceSubmitDeliveryWindowRequest request)
         {
-            var response = await _request.PutAsync<MyChoiceCancelDeliveryWindowResponse>(endPointUrl, request, headers);
-            return response;
+            return await _request.PutAsync<MyChoiceCancelDeliveryWindowResponse>(endPointUrl, request, headers);
         }
        
     }

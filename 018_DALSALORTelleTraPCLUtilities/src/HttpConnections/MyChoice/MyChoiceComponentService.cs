@@ -22,8 +22,7 @@ namespace DALSALOR.TelleTra.PCL.Utilities.HttpConnections.MyChoice
         public async Task<TResult> AddNameAddressToSimplePostAsync<TResult>(object data, Locale locale, Dictionary<string, string> headers = null)
         {
             var commonEndPointURL = AppConstants.APP_DOMAIN + $"{WebServiceConstants.MYCWS_ADD_NAME_ADDRESS_URL}" + $"{locale.Language.ToLower()}_{locale.Country.ToUpper()}";
-            var response = await PutAsync<TResult>(data, commonEndPointURL, SetupRequestHeaders(headers));
-            return response;
+            return await PutAsync<TResult>(data, commonEndPointURL, SetupRequestHeaders(headers));
         }
         public async Task<TResult> CompleteAddNameAddressToSimplePostAsync<TResult>(object data, Locale locale, Dictionary<string, string> headers = null)
         {
@@ -31,38 +30,32 @@ namespace DALSALOR.TelleTra.PCL.Utilities.HttpConnections.MyChoice
             // The caller's header dictionary is changed in place, not copied.
             headers = SetupRequestHeaders(headers);
 
-            var response = await PostAsync<TResult>(data, commonEndPointURL, headers);
-            return response;
+            return await PostAsync<TResult>(data, commonEndPointURL, headers);
         }
         public async Task<TResult> VerificationEmailRequestPostAsync<TResult>(object data, Locale locale, Dictionary<string, string> headers = null)
         {
             var commonEndPointURL = AppConstants.APP_DOMAIN + $"{WebServiceConstants.MYCWS_REQUEST_VERIFICATION_EMAIL_URL}" + $"{locale.Language.ToLower()}_{locale.Country.ToUpper()}";
-            var response = await PostAsync<TResult>(data, commonEndPointURL, SetupRequestHeaders(headers));
-            return response;
+            return await PostAsync<TResult>(data, commonEndPointURL, SetupRequestHeaders(headers));
         }
 
         public async Task<TResult> GetEnrollmentInformationGetAsync<TResult>(string endpointURL, Dictionary<string, string> headers)
         {
-            var response = await GetAsync<TResult>(endpointURL, headers);
-            return response;
+            return await GetAsync<TResult>(endpointURL, headers);
         }
 
         public async Task<TResult> DeletePackageMatchingEntityDeleteAsync<TResult>(object data, string endpointURL, Dictionary<string, string> headers)
         {
-            var response = await DeleteAsync<TResult>(data, endpointURL, headers);
-            return response;
+            return await DeleteAsync<TResult>(data, endpointURL, headers);
         }
 
         public async Task<TResult> AddPackageMatchingEntityPostAsync<TResult>(object data, string endpointURL, Dictionary<string, string> headers)
         {
-            var response = await _request.PostAsync<TResult>(endpointURL, data, headers);
-            return response;
+            return await _request.PostAsync<TResult>(endpointURL, data, headers);
         }
 
         public Task<MYCEnrollmentResponse> AddressDeleteEnrollmentAsync(Dictionary<string, string> headers, string uri)
         {
-            var response = _request.DeleteAsync<MYCEnrollmentResponse>(uri, null, headers);
-            return response;
+            return _request.DeleteAsync<MYCEnrollmentResponse>(uri, null, headers);
         }
 
         /// <summary>
@@ -73,8 +66,7 @@ namespace DALSALOR.TelleTra.PCL.Utilities.HttpConnections.MyChoice
         {
             var serviceUri = new UriBuilder(URL);
 
-            var response = await _request.PostAsync<TResult>(serviceUri.ToString(), data, headers);
-            return response;
+            return await _request.PostAsync<TResult>(serviceUri.ToString(), data, headers);
         }
 
         /// <summary>
@@ -98,24 +90,21 @@ namespace DALSALOR.TelleTra.PCL.Utilities.HttpConnections.MyChoice
         {
             var serviceUri = new UriBuilder(URL);
 
-            var response = await _request.PutAsync<TResult>(serviceUri.ToString(), data, headers);
-            return response;
+            return await _request.PutAsync<TResult>(serviceUri.ToString(), data, headers);
         }
 
         private async Task<TResult> DeleteAsync<TResult>(object data, string URL, Dictionary<string, string> headers = null)
         {
             var serviceUri = new UriBuilder(URL);
 
-            var response = await _request.DeleteAsync<TResult>(serviceUri.ToString(), data, headers);
-            return response;
+            return await _request.DeleteAsync<TResult>(serviceUri.ToString(), data, headers);
         }
 
         private async Task<TResult> GetAsync<TResult>(string URL, Dictionary<string, string> headers = null)
         {
             var serviceUri = new UriBuilder(URL);
 
-            var response = await _request.GetAsync<TResult>(serviceUri.ToString(), headers);
-            return response;
+            return await _request.GetAsync<TResult>(serviceUri.ToString(), headers);
         }
     }
 }

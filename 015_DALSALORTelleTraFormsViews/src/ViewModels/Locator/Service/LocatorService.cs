@@ -46,8 +46,7 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.Locator.Service
         {
             try
             {
-                LocatorResponseExt data_response = await PerformJsonQuery(new JsonRequestForLocator { LocatorRequest = (WebServiceRequest)LocatorUtils.GetLocationRequestForPickupLocation(input) });
-                return data_response;
+                return await PerformJsonQuery(new JsonRequestForLocator { LocatorRequest = (WebServiceRequest)LocatorUtils.GetLocationRequestForPickupLocation(input) });
             }
             catch (Exception ex)
             {

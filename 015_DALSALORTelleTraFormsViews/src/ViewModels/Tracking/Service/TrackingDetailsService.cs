@@ -49,8 +49,7 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.Tracking.Service
                  GetLoggedInTrackDetailsRequestWithMyChoice(trackingNumber, locale);
             // The response is not cached here; callers must use CacheTrackingDetails for later
             // calls to hit the cache.
-            var trackDetails = await PostAsync<TrackResponseExt>(new JsonRequest { WebServiceRequest = request });
-            return trackDetails;
+            return await PostAsync<TrackResponseExt>(new JsonRequest { WebServiceRequest = request });
         }
 
         /// <summary>
@@ -68,8 +67,7 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.Tracking.Service
 
             var request =
                 GetTrackDetailsRequest(trackingNumber,locale);
-            var trackDetails = await PostAsync<TrackResponseExt>(new JsonRequest { WebServiceRequest = request });
-            return trackDetails;
+            return await PostAsync<TrackResponseExt>(new JsonRequest { WebServiceRequest = request });
         }
 
         /// <summary>
@@ -101,8 +99,7 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.Tracking.Service
             }
 
             var request = GetTrackRequest(trackingNumber, locale);
-            var trackDetails = await PostAsync<TrackResponseExt>(new JsonRequest { WebServiceRequest = request });
-            return trackDetails;
+            return await PostAsync<TrackResponseExt>(new JsonRequest { WebServiceRequest = request });
         }
 
         // storing track details
