@@ -407,9 +407,9 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Activity
             string content = string.Empty;
 
             string filename = "UPSDB.sql";
-            if (System.IO.File.Exists(Environment.ExternalStorageDirectory + Java.IO.File.Separator + "DALSALOR" + Java.IO.File.Separator + filename))
+            if (System.IO.File.Exists(FilesDir + Java.IO.File.Separator + "DALSALOR" + Java.IO.File.Separator + filename))
             {
-                content = System.IO.File.ReadAllText(Environment.ExternalStorageDirectory + Java.IO.File.Separator + "DALSALOR" + Java.IO.File.Separator + filename, System.Text.Encoding.UTF8);
+                content = System.IO.File.ReadAllText(FilesDir + Java.IO.File.Separator + "DALSALOR" + Java.IO.File.Separator + filename, System.Text.Encoding.UTF8);
                 content = Regex.Unescape(content);
             }
             App.Container.Resolve<ILogger>().Log(LogLevel.Info, "Content READ From File" + content);
