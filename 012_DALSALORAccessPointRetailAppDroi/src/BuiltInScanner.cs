@@ -1801,9 +1801,9 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid
                     {
                         // A cancel drop-off is allowed only for a tracking number whose inventory
                         // record is in customer drop-off status.
+                        barcode.Type = resp.BarcodeType;
                         if (IsValidCancelDropOff(scanModule, barcode))
                         {
-                            barcode.Type = resp.BarcodeType;
                             try
                             {
                                 AddToScanList(barcode, resp.DetectedCarriers);

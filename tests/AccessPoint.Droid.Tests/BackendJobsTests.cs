@@ -202,6 +202,19 @@ namespace AccessPoint.Droid.Tests
             LeaveForHome();
         }
 
+        // Void by the hardware scanner (its scan intent to Home): a pre-label is taken for a
+        // cancel drop-off as the pre-label it was validated as, so the inventory check that only
+        // tracking numbers need does not refuse it.
+        [Fact]
+        public void Void_PreLabelByHardwareScan_IsTaken()
+        {
+            Drawer("nav_void_shipping");
+            ActivityHost.CurrentActivity.StartActivity(new Intent(Application.Context, typeof(HomeActivity)).SetAction("home.RECVR").PutExtra("com.motorolasolutions.emdk.datawedge.data_string", "ZA0000000008"));
+            var home = (HomeActivity)ActivityHost.CurrentActivity;
+            Assert.True(AccessPointHost.Until(() => home.GetScannedPackageList()?.Any(x => x.Barcode.Code == "ZA0000000008") == true, 20));
+            LeaveForHome();
+        }
+
         // Inventory on screen: the search screen finds a consignee's packages by name; a package
         // waiting for its consignee gets a new shelf location, which reaches the backend.
         [Fact]

@@ -311,14 +311,11 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Activity
                     var validationResp = barcodeValidator.ValidateBarcode(barCode, null, false);
                     if (validationResp.IsValidBarcode)
                     {
-                        // This check runs while the barcode still carries the Tracking type it was
-                        // built with, so the inventory lookup applies to every cancel drop-off
-                        // scan.
+                        // The type found by validation replaces the Tracking type set at
+                        // construction, so the inventory lookup applies to tracking numbers only.
+                        barCode.Type = validationResp.BarcodeType;
                         if (IsValidCancelDropOff(module, barCode))
                         {
-                            // The type found by validation replaces the Tracking type set at
-                            // construction before the package is added.
-                            barCode.Type = validationResp.BarcodeType;
                             try
                             {
                                 AddToScanList(barCode, validationResp.DetectedCarriers);
