@@ -218,8 +218,8 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments.ConsolidatedReturns
             // POUND.
             DALSALOR.AccessPoint.RetailApp.Webservice.Models.AccessPointRESTEntity.ConsolidateReturnResponse conResponse = consolidationManager.TriggerConsolidateReturnAPICall(requestType: ConsolidatedReturnsAPITypes.CARTON_CLOSE, trackingNumber: _trackingNumber, rmaIdList: rmaIdList, cartonWeight: _weight, uom: countryUOMDetails != null && countryUOMDetails.UOMWeight.ToLower().Equals("kg") ? "KILOGRAM" : "POUND", dimension: dimension, sortType: cartonSortType, printIndicator: string.IsNullOrEmpty(_trackingNumber));
 
-            // A null response skips this error branch. It then fails at the IsSuccessResponse
-            // check below, because CartonLabelImage stays empty.
+            // A null response skips this error branch. It only dismisses the progress dialog
+            // below and returns, so the screen stays open for another Submit.
             if (conResponse != null && conResponse.IsSuccessResponse == false)
             {
                 string errorMessage = UtilityHelper.GetCustomizedErrorMessageForReturnsMgmt(conResponse.ErrorCode, _activity.Resources);
@@ -271,6 +271,10 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments.ConsolidatedReturns
             {
                 mProgressDialog.Dismiss();
             });
+            if (conResponse == null)
+            {
+                return;
+            }
             CartonLabelImage = string.Empty;
             if (conResponse != null && conResponse.ResponseData != null)
             {
