@@ -274,10 +274,10 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments
                                         var alertData = alertType;
                                         ShowLatLongAlert(alertData);
                                     }
-                                    // Reset only inside this branch, so the flag set by SmartScan
-                                    // suppresses one app-permission alert and is then cleared.
-                                    isScanActivityLaunchedfromSmartScan = false;
                                 }
+                                // Reset after the check, so the flag set by SmartScan suppresses
+                                // one app-permission alert and is then cleared.
+                                isScanActivityLaunchedfromSmartScan = false;
                             }
                         }
                         else
