@@ -146,9 +146,9 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments
                     // the same as the compact form.
                     var barcodeWithoutAsciiChar = string.Concat(jscannedstring.Where(c => !char.IsWhiteSpace(c)));
                     // Auto-submit rules, checked in order. A "1Z" prefix needs 18 characters, an
-                    // "E" prefix needs 14, and any other text needs 12 or 11. For example, "E"
-                    // plus 13 more characters fires at 14, but a 12-character "1Z..." string also
-                    // fires, through the length-12 rule.
+                    // "E" prefix needs 14, and any other text needs 12. Eleven characters submit
+                    // only when they came in one piece (scanned or pasted), as a number typed one
+                    // character at a time passes 11 on its way to 12, 14 or 18.
                     if (barcodeWithoutAsciiChar.ToUpper().StartsWith("1Z") && barcodeWithoutAsciiChar.Trim().Length == 18)
                     {
                         // Submitting clears the text on completion, and that clear fires this
@@ -160,11 +160,11 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments
                     {
                         MAddItem_Click(null, null);
                     }
-                    else if (barcodeWithoutAsciiChar.Trim().Length == 12)
+                    else if (!barcodeWithoutAsciiChar.ToUpper().StartsWith("1Z") && !barcodeWithoutAsciiChar.ToUpper().StartsWith("E") && barcodeWithoutAsciiChar.Trim().Length == 12)
                     {
                         MAddItem_Click(null, null);
                     }
-                    else if (barcodeWithoutAsciiChar.Trim().Length == 11)
+                    else if (barcodeWithoutAsciiChar.Trim().Length == 11 && e.AfterCount - e.BeforeCount > 1)
                     {
                         MAddItem_Click(null, null);
                     }
