@@ -1,11 +1,14 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Threading.Tasks;
 using DALSALOR.AccessPoint.RetailApp.Entity;
 using DALSALOR.AccessPoint.RetailApp.Interface;
 using DALSALOR.AccessPoint.RetailApp.Models;
 using DALSALOR.AccessPoint.RetailApp.Utils;
+using DALSALOR.AccessPoint.RetailApp.Webservice.Models;
 using Xunit;
+using static DALSALOR.AccessPoint.RetailApp.Webservice.Models.AccessPointRESTEntity;
 
 namespace AccessPoint.Tests
 {
@@ -69,6 +72,37 @@ namespace AccessPoint.Tests
                 host.Rest.Answer("retrieve_message", request => "{\"response\":{\"requestUpdateID\":\"5\",\"messagesList\":[{\"msgId\":\"7\",\"subjectText\":\"Holiday hours\",\"msgContent\":\"Closed on Monday\",\"createdTimestamp\":\"2024-01-02 10:00:00\"}]}}");
                 Assert.True(await host.Resolve<IMessageManager>().DownloadAndSaveMessages(true));
                 Assert.Equal("Holiday hours", Assert.Single(host.Resolve<IMessageManager>().FillMessageDataFromDB()).Subject);
+            }
+        }
+
+        private static AppHost ActiveHost()
+        {
+            var host = new AppHost();
+            host.Resolve<IBaseRepository<DeviceInfo>>().SaveItem(new DeviceInfo { AccessPointID = "U99999999", DeviceId = "D1", ModelNo = "TC26", SerialNo = "S1" });
+            host.Resolve<IBaseRepository<APDetails>>().SaveItem(new APDetails { ApId = "U99999999", PrivateApId = "1", PrivateUserId = "0", CountryCode = "US", ProgramState = (int)ProgramState.ACTIVE_AVAILABLE });
+            // The profile was refreshed just now, so a sync asks only for the packages.
+            Utility.SaveSettings(DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture), "LastAPProfileRefreshTimestamp");
+            return host;
+        }
+
+        private static string Packages(params string[] trackingNumbers) =>
+            "{\"response\":{\"requestUpdateID\":\"1\",\"packageVisibility\":[" + string.Join(",", trackingNumbers.Select(x => "{\"trackingNumber\":\"" + x + "\"}")) + "]}}";
+
+        // A full sync in which the service refuses one query fails, and the packages the sync before
+        // stored stay.
+        [Fact]
+        public async Task FullSyncWithARefusedQueryFailsAndKeepsTheStoredPackages()
+        {
+            using (var host = ActiveHost())
+            {
+                host.Rest.Answer("inventory_packagevisibility", request => Packages(((PackageVisibilityRequest)request).QueryType == "INBOUND" ? new[] { "1Z9089E09015065904" } : new string[0]));
+                Assert.True((await host.Resolve<ISyncManager>().PerformManualSync(true)).IsSuccessResponse);
+
+                host.Rest.Answer("inventory_packagevisibility", request => ((PackageVisibilityRequest)request).QueryType == "INBOUND"
+                    ? new ApiErrorResponse { Errors = { new Error { Code = "70100", Message = "Query failed" } } }
+                    : (object)Packages(((PackageVisibilityRequest)request).QueryType == "READY_FOR_CONSIGNEE_PICKUP" ? new[] { "1Z9089E09015065913" } : new string[0]));
+                Assert.False((await host.Resolve<ISyncManager>().PerformManualSync(true)).IsSuccessResponse);
+                Assert.Equal("1Z9089E09015065904", Assert.Single(host.Resolve<IInventoryRepository>().GetItems()).TrackNo);
             }
         }
 

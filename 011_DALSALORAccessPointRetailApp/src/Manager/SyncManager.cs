@@ -267,6 +267,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Manager
                 catch (Exception ex)
                 {
                     App.Container.Resolve<ILogger>().Log(LogLevel.Error, "Exception in SyncManager.Task DownloadType : " + ex.Message);
+                    isSyncSuccess = false;
                 }
 
                 if (type == DownloadType.Full || (type == DownloadType.Incremental && !String.IsNullOrEmpty(PreviousRequestUpdateID)))
