@@ -2,11 +2,13 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
+using DALSALOR.AccessPoint.RetailApp;
 using DALSALOR.AccessPoint.RetailApp.Entity;
 using DALSALOR.AccessPoint.RetailApp.Interface;
 using DALSALOR.AccessPoint.RetailApp.Models;
 using DALSALOR.AccessPoint.RetailApp.Utils;
 using DALSALOR.AccessPoint.RetailApp.Webservice.Models;
+using SQLite;
 using Xunit;
 using static DALSALOR.AccessPoint.RetailApp.Webservice.Models.AccessPointRESTEntity;
 
@@ -103,6 +105,22 @@ namespace AccessPoint.Tests
                     : (object)Packages(((PackageVisibilityRequest)request).QueryType == "READY_FOR_CONSIGNEE_PICKUP" ? new[] { "1Z9089E09015065913" } : new string[0]));
                 Assert.False((await host.Resolve<ISyncManager>().PerformManualSync(true)).IsSuccessResponse);
                 Assert.Equal("1Z9089E09015065904", Assert.Single(host.Resolve<IInventoryRepository>().GetItems()).TrackNo);
+            }
+        }
+
+        // A sync that the database fails while it stores the download runs again once the database works.
+        [Fact]
+        public async Task SyncRunsAgainAfterADatabaseErrorWhileStoringTheDownload()
+        {
+            using (var host = ActiveHost())
+            {
+                host.Rest.Answer("inventory_packagevisibility", request => Packages(((PackageVisibilityRequest)request).QueryType == "INBOUND" ? new[] { "1Z9089E09015065904" } : new string[0]));
+                App.DatabaseConnection.Execute("CREATE TRIGGER fail_insert BEFORE INSERT ON Inventory BEGIN SELECT RAISE(ABORT, 'disk I/O error'); END");
+                await Assert.ThrowsAsync<SQLiteException>(() => host.Resolve<ISyncManager>().PerformManualSync(true));
+
+                App.DatabaseConnection.Execute("DROP TRIGGER fail_insert");
+                Assert.True((await host.Resolve<ISyncManager>().PerformManualSync(true)).IsSuccessResponse);
+                Assert.Single(host.Resolve<IInventoryRepository>().GetItems());
             }
         }
 

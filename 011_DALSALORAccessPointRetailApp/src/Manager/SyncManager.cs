@@ -68,64 +68,69 @@ namespace DALSALOR.AccessPoint.RetailApp.Manager
             if (!IsSyncPerforming)
             {
                 IsSyncPerforming = true;
-                if (App.IsDemoRunning)
+                try
                 {
-                    objReturn.IsSuccessResponse = true;
-                    using (var mDemoManager = App.Container.Resolve<IDemoManager>())
-                        mDemoManager.InventoryDataUpdationInTrainingMode(isManualRefresh);
-                }
-                else
-                {
-                    if (isManualRefresh)
-                        App.Container.Resolve<ISyncContext>().SetContext(SyncContext.Refresh);
-                    else
-                        App.Container.Resolve<ISyncContext>().SetContext(SyncContext.None);
-
-                    var networkHelper = App.Container.Resolve<INetworkHelper>();
-                    if (networkHelper != null && networkHelper.IsNetworkAvailable())
+                    if (App.IsDemoRunning)
                     {
-                        if (GetAccessPointState() == ProgramState.PENDING && isManualRefresh)
+                        objReturn.IsSuccessResponse = true;
+                        using (var mDemoManager = App.Container.Resolve<IDemoManager>())
+                            mDemoManager.InventoryDataUpdationInTrainingMode(isManualRefresh);
+                    }
+                    else
+                    {
+                        if (isManualRefresh)
+                            App.Container.Resolve<ISyncContext>().SetContext(SyncContext.Refresh);
+                        else
+                            App.Container.Resolve<ISyncContext>().SetContext(SyncContext.None);
+
+                        var networkHelper = App.Container.Resolve<INetworkHelper>();
+                        if (networkHelper != null && networkHelper.IsNetworkAvailable())
                         {
-                            // Access point is in pending state; Refresh until the state is Activated
-                            if (await DownloadAccessPointProfile())
+                            if (GetAccessPointState() == ProgramState.PENDING && isManualRefresh)
                             {
-                                if (GetAccessPointState() == ProgramState.ACTIVE_AVAILABLE)
-                                    objReturn.IsSuccessResponse = await Sync(isManualRefresh);
+                                // Access point is in pending state; Refresh until the state is Activated
+                                if (await DownloadAccessPointProfile())
+                                {
+                                    if (GetAccessPointState() == ProgramState.ACTIVE_AVAILABLE)
+                                        objReturn.IsSuccessResponse = await Sync(isManualRefresh);
+                                }
+                                else
+                                {
+                                    objReturn.IsSuccessResponse = false;
+                                    objReturn.ErrorMessage = "This DALSALOR Access Point location has not been activated. Please contact your DALSALOR Access Point Management Center for assistance";
+                                }
                             }
                             else
                             {
-                                objReturn.IsSuccessResponse = false;
-                                objReturn.ErrorMessage = "This DALSALOR Access Point location has not been activated. Please contact your DALSALOR Access Point Management Center for assistance";
+                                if (!isManualRefresh && !CheckIfDataExistsinInventory())
+                                    isManualRefresh = true;
+
+                                objReturn.IsSuccessResponse = await Sync(isManualRefresh);
                             }
+
+                            await RefreshAPProfile();
+
+                            if (objReturn.IsSuccessResponse)
+                            {
+                                UpdateInventory(isManualRefresh);
+                                UpdateSettings(isManualRefresh);
+                            }
+
+                            objTempInventoryList.Clear();
+                            objDispossessionPackages.Clear();
+                            objSettingsDict.Clear();
                         }
                         else
                         {
-                            if (!isManualRefresh && !CheckIfDataExistsinInventory())
-                                isManualRefresh = true;
-
-                            objReturn.IsSuccessResponse = await Sync(isManualRefresh);
+                            objReturn.IsSuccessResponse = false;
+                            objReturn.ErrorMessage = "NETWORK_ERR_MSG";
                         }
-
-                        await RefreshAPProfile();
-
-                        if (objReturn.IsSuccessResponse)
-                        {
-                            UpdateInventory(isManualRefresh);
-                            UpdateSettings(isManualRefresh);
-                        }
-
-                        objTempInventoryList.Clear();
-                        objDispossessionPackages.Clear();
-                        objSettingsDict.Clear();
-                    }
-                    else
-                    {
-                        objReturn.IsSuccessResponse = false;
-                        objReturn.ErrorMessage = "NETWORK_ERR_MSG";
                     }
                 }
-
-                IsSyncPerforming = false;
+                finally
+                {
+                    IsSyncPerforming = false;
+                }
             }
             else
             {
