@@ -77,6 +77,20 @@ namespace AccessPoint.Tests
             }
         }
 
+        // A page that says more messages follow is followed by the next page, asked for with its update id.
+        [Fact]
+        public async Task MessagesOnTheNextPageAreDownloadedToo()
+        {
+            using (var host = new AppHost())
+            {
+                host.Rest.Answer("retrieve_message", request => ((RetrieveMessagesRequest)request).RequestUpdateID == "5"
+                    ? "{\"response\":{\"requestUpdateID\":\"6\",\"messagesList\":[{\"msgId\":\"8\",\"subjectText\":\"New shelves\",\"msgContent\":\"Aisle 3\",\"createdTimestamp\":\"2024-01-03 10:00:00\"}]}}"
+                    : "{\"response\":{\"requestUpdateID\":\"5\",\"hasMoreMessages\":true,\"messagesList\":[{\"msgId\":\"7\",\"subjectText\":\"Holiday hours\",\"msgContent\":\"Closed on Monday\",\"createdTimestamp\":\"2024-01-02 10:00:00\"}]}}");
+                Assert.True(await host.Resolve<IMessageManager>().DownloadAndSaveMessages(true));
+                Assert.Equal(2, host.Resolve<IMessageManager>().FillMessageDataFromDB().Count());
+            }
+        }
+
         private static AppHost ActiveHost()
         {
             var host = new AppHost();

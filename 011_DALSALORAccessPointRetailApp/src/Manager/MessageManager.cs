@@ -347,6 +347,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Manager
                             // RequestUpdateId is set only when the page has messages, so an empty
                             // page leaves it null and latestRequestUpdateId becomes null too.
                             objResponse.RequestUpdateId = messagesList.Response.RequestUpdateID;
+                            objResponse.IsMorePackageAvailable = messagesList.Response.HasMoreMessages;
                         }
                         objResponse.IsSuccessResponse = true;
                         if (objResponse != null && objResponse.IsSuccessResponse)
