@@ -344,6 +344,26 @@ namespace TelleTra.Forms.Views.Tests
             }
         }
 
+        // The recipients page opened with an alert that has no destinations next to one by text
+        // message shows the text section.
+        [Fact]
+        public async Task StandingAlertsRecipients_AnAlertWithoutDestinations_TheTextSectionStillShows()
+        {
+            using (await SignedIn())
+            using (var dialogs = new Dialogs())
+            {
+                var sms = new DeliveryAlertsType
+                {
+                    Type = new MCECodeDescriptionType { Code = PreferencesConstants.DELIVERY_ALERT_CODE_DAY_OF_DELIVERY },
+                    AlertDestinations = new AlertDestinations { AlertDestination = new List<EachAlertDestinationType> { new EachAlertDestinationType { MediaType = new MCECodeDescriptionType { Code = PreferencesConstants.SEND_BY_CODE_SMS }, MediaSendTo = new List<string> { "4045550177" } } } }
+                };
+                var none = new DeliveryAlertsType { Type = new MCECodeDescriptionType { Code = PreferencesConstants.DELIVERY_ALERT_CODE_DAY_OF_DELIVERY } };
+                var page = await dialogs.Open(new DALSALOR.TelleTra.Forms.Views.MyChoice.Alerts.StandingOrderAlertsRecipientsView(),
+                    new Dictionary<string, object> { { "ENROLLMENT_NUMBER", Enrollment }, { "DELIVERY_ALERTS", new List<DeliveryAlertsType> { none, sms } } });
+                Assert.True(((StandingOrderAlertsRecipientsViewModel)page.BindingContext).SmsRecipientSectionVisibility);
+            }
+        }
+
         [Fact]
         public async Task Vacation_SaveChangeAndRemove_WithTheChargeForRescheduling()
         {

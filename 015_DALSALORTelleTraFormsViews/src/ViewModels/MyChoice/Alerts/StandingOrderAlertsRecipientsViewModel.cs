@@ -407,7 +407,7 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.MyChoice.Alerts
             // Stops scanning as soon as both an e-mail and a text destination have been seen.
             foreach (var alert in incomingAlerts)
             {
-                foreach (var destination in alert?.AlertDestinations?.AlertDestination)
+                foreach (var destination in alert?.AlertDestinations?.AlertDestination ?? new List<EachAlertDestinationType>())
                 {
                     if (AlertUtils.SetupEmailDeliveryAlerts(destination, PreferencesConstants.SEND_BY_CODE_EMAIL))
                     {
