@@ -122,6 +122,31 @@ namespace TelleTra.Forms.Views.Tests
             }
         }
 
+        // The upgrade button on the details of a member who has not yet accepted the MyChoice
+        // terms opens the terms, and leaves the details neither busy nor under the progress.
+        [Fact]
+        public async Task SurePostUpgrade_TermsNotYetAccepted_OpensTheTerms_TheDetailsStayUsable()
+        {
+            using (TrackingScreenTests.Start())
+            using (var dialogs = new Dialogs())
+            {
+                await SignIn();
+                // As the login's last step leaves a MyChoice member.
+                AppValues.LoggedInState = LoginStateEnum.LOGGED_IN_NATIVE_MC;
+                var page = await dialogs.Open(new DALSALOR.TelleTra.Forms.Views.Tracking.TrackDetailsPage(), new TrackRequestInfo { TrackingNumber = SurePost });
+                var details = (DALSALOR.TelleTra.Forms.Views.ViewModels.Tracking.TrackingDetailsViewModel)page.BindingContext;
+                await dialogs.Until(() => details.TrackForm?.MyChoiceResponse != null);
+                details.TrackForm.MyChoiceResponse.AcceptedTermsOfUseIndicator = null;
+
+                details.SPUpgradeClicked.Execute(null);
+                await dialogs.Until(() => page.Navigation.ModalStack.LastOrDefault() is DALSALOR.TelleTra.Forms.Views.MyChoice.MyChoiceTermsPage);
+                Assert.IsType<DALSALOR.TelleTra.Forms.Views.MyChoice.MyChoiceTermsPage>(page.Navigation.ModalStack.Last());
+                await dialogs.Until(() => !details.IsBusy);
+                Assert.False(details.IsBusy);
+                Assert.False(DALSALOR.TelleTra.PCL.Services.Services.Progress.IsVisible);
+            }
+        }
+
         // An address book entry (with the recipient phone the new-address page takes from it) goes,
         // as the review page sends it with a saved card, to the redirect call; the next tracking
         // shows the change and the new address.

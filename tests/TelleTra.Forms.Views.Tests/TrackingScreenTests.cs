@@ -22,7 +22,7 @@ namespace TelleTra.Forms.Views.Tests
     /// </summary>
     public class TrackingScreenTests
     {
-        private static BackendApp Start()
+        internal static BackendApp Start()
         {
             var app = new BackendApp();
             FormsTestPlatform.Preferences.SetBool("User_Accepted_Eula", true);

@@ -2154,9 +2154,9 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.Tracking
                 await App.NavigationService.PushAsync(new SurePostUpgrade(), new Dictionary<string, object> { 
                     { "TRACKING_REQUEST_INFO_KEY", TrackRequestInfo } 
                 });
-                IsBusy = false;
-                Progress.Dismiss();
             }
+            IsBusy = false;
+            Progress.Dismiss();
         }
 
         private async Task LoadAlternateTrackingAsync()
