@@ -364,6 +364,23 @@ namespace TelleTra.Forms.Views.Tests
             }
         }
 
+        // A new text alert number under a locale whose country has no text alerts: the page falls
+        // back to the United States, with its calling code and length.
+        [Fact]
+        public async Task AddSmsNumber_LocaleCountryWithoutTextAlerts_TakesTheUnitedStatesCode()
+        {
+            using (await SignedIn())
+            using (var dialogs = new Dialogs())
+            {
+                AppValues.SelectedLocale = new Locale("de", "DE");
+                var page = await dialogs.Open(new DALSALOR.TelleTra.Forms.Views.MyChoice.Alerts.AddSMSTextPage(), Enrollment);
+                var sms = (AddSMSTextViewModel)page.BindingContext;
+                Assert.Equal("US", sms.CountryPickerItem.Description);
+                Assert.Equal("+1", sms.CountryCode);
+                Assert.Equal(10, sms.MaxNumberLength);
+            }
+        }
+
         [Fact]
         public async Task Vacation_SaveChangeAndRemove_WithTheChargeForRescheduling()
         {

@@ -212,11 +212,10 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.MyChoice.Alerts
         {
             _country = LocalStore.AppValues.SelectedLocale.Country;
             _langauge = LocalStore.AppValues.SelectedLocale.Language;
+            SetupCountryList();
             CountryCode = AddSMSTextViewModelUtils.DisplayFormattedPhoneCountryCode(_country);
 
             MaxNumberLength = AddSMSTextViewModelUtils.GetPhoneNumberMaxLength(_country);
-
-            SetupCountryList();
 
             // Null when _country is not among the picker descriptions;
             // SetAccessibilityCountryPickerItem guards for that with ?., but OnCountrySelected
