@@ -277,6 +277,27 @@ namespace TelleTra.Forms.Views.Tests
             }
         }
 
+        // The payment page for delivering to an access point states the charge it takes: the
+        // total, tax included.
+        [Fact]
+        public async Task DeliveryPreferencePayment_AccessPointCharge_DescribesTheTotal()
+        {
+            using (await SignedIn())
+            using (var dialogs = new Dialogs())
+            {
+                var charge = new GetDeliverAllUAPChargeResponse { DeliverAllUAPCharge = new ChargeType { Amount = "3.24", InterceptCharge = "2.99", TotalTax = "0.25", CurrencyCode = "USD" } };
+                var page = await dialogs.Open(new DALSALOR.TelleTra.Forms.Views.MyChoice.DeliveryOptions.DeliveryPreferences.DeliveryPreferencePaymentPage(), new Dictionary<string, object>
+                {
+                    { "ENROLLMENT_NUMBER", Enrollment },
+                    { "LOCATION_INFO", new AccessPointLocationType { Location = new RetailLocationType { LocationID = "AP0001" } } },
+                    { "ADL_CHARGE_DATA", charge },
+                    { "ADL_CHARGE_TYPE", typeof(GetDeliverAllUAPChargeResponse) }
+                });
+                var payment = (DALSALOR.TelleTra.Forms.Views.ViewModels.MyChoice.DeliveryOptions.DeliveryPrefrences.DeliveryPreferencePaymentViewModel)page.BindingContext;
+                Assert.Contains("3.24 USD", payment.PaymentDescription);
+            }
+        }
+
         [Fact]
         public async Task SurePostPage_TappedAutoUpgradeIsSaved_ReopenedWithTheDefaultCard_NotifyMeWithoutANotifySectionIsSaved()
         {

@@ -181,9 +181,9 @@ namespace DALSALOR.TelleTra.Forms.Views.ViewModels.MyChoice.DeliveryOptions.Deli
             // them.
             if (chargeAllUAPResponse != null)
             {
-                // The description uses InterceptCharge, while totalCost, the amount given to the
-                // payment setup, comes from DeliverAllUAPCharge.Amount.
-                string description = String.Format(AppStringResources.del_pref_payment_desc, chargeAllUAPResponse.DeliverAllUAPCharge.InterceptCharge.FormatAmount(), chargeAllUAPResponse.DeliverAllUAPCharge.CurrencyCode);
+                // The description states DeliverAllUAPCharge.Amount, the same amount as totalCost
+                // given to the payment setup.
+                string description = String.Format(AppStringResources.del_pref_payment_desc, chargeAllUAPResponse.DeliverAllUAPCharge.Amount.FormatAmount(), chargeAllUAPResponse.DeliverAllUAPCharge.CurrencyCode);
                 PaymentDescription = description;
                 BtnEnabled = true;
             }
