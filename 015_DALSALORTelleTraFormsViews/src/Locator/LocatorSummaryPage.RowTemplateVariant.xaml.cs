@@ -29,8 +29,8 @@ namespace DALSALOR.TelleTra.Forms.Views.Locator
       InitializeComponent();
 
       // Each call to this template builds a new tree of controls with its own name scope, so every
-      // header gets separate labels bound to the BindingContext it is given.
-      var headerTemplate = new DataTemplate(() =>
+      // row gets separate labels bound to the location it is given.
+      ListOfLocationsView.ItemTemplate = new DataTemplate(() =>
       {
         var rowLayout = new StackLayout
         {
@@ -411,7 +411,7 @@ namespace DALSALOR.TelleTra.Forms.Views.Locator
         var viewCell = new ViewCell();
         viewCell.View = rowLayout;
 
-        // A name scope for each ViewCell lets every header register the same names without
+        // A name scope for each ViewCell lets every row register the same names without
         // clashing with other cells or the page.
         INameScope nameScope = new NameScope();
         NameScope.SetNameScope(viewCell, nameScope);
@@ -460,7 +460,7 @@ namespace DALSALOR.TelleTra.Forms.Views.Locator
         dropOffDeadLinesGround.StyleId = "dropOffDeadLinesGround";
 
         // The template returns the ViewCell that wraps the row layout, because the list builds
-        // header rows from cells and not from bare views.
+        // its rows from cells and not from bare views.
         return viewCell;
       });
     }
