@@ -277,6 +277,27 @@ namespace TelleTra.Forms.Views.Tests
             }
         }
 
+        // The payment page for delivering to an access point states the charge it takes: the
+        // total, tax included.
+        [Fact]
+        public async Task DeliveryPreferencePayment_AccessPointCharge_DescribesTheTotal()
+        {
+            using (await SignedIn())
+            using (var dialogs = new Dialogs())
+            {
+                var charge = new GetDeliverAllUAPChargeResponse { DeliverAllUAPCharge = new ChargeType { Amount = "3.24", InterceptCharge = "2.99", TotalTax = "0.25", CurrencyCode = "USD" } };
+                var page = await dialogs.Open(new DALSALOR.TelleTra.Forms.Views.MyChoice.DeliveryOptions.DeliveryPreferences.DeliveryPreferencePaymentPage(), new Dictionary<string, object>
+                {
+                    { "ENROLLMENT_NUMBER", Enrollment },
+                    { "LOCATION_INFO", new AccessPointLocationType { Location = new RetailLocationType { LocationID = "AP0001" } } },
+                    { "ADL_CHARGE_DATA", charge },
+                    { "ADL_CHARGE_TYPE", typeof(GetDeliverAllUAPChargeResponse) }
+                });
+                var payment = (DALSALOR.TelleTra.Forms.Views.ViewModels.MyChoice.DeliveryOptions.DeliveryPrefrences.DeliveryPreferencePaymentViewModel)page.BindingContext;
+                Assert.Contains("3.24 USD", payment.PaymentDescription);
+            }
+        }
+
         [Fact]
         public async Task SurePostPage_TappedAutoUpgradeIsSaved_ReopenedWithTheDefaultCard_NotifyMeWithoutANotifySectionIsSaved()
         {
@@ -341,6 +362,43 @@ namespace TelleTra.Forms.Views.Tests
 
                 alert.AlertDestinations.AlertDestination[0].MediaSendTo = new List<string> { " " };
                 Assert.True((await BackendApp.Resolve<IMyChoiceHomePageService>().UpdateDeliveryAlertsAsync(Enrollment, new List<DeliveryAlertsType> { alert }, AppValues.SelectedLocale, Os)).HasError);
+            }
+        }
+
+        // The recipients page opened with an alert that has no destinations next to one by text
+        // message shows the text section.
+        [Fact]
+        public async Task StandingAlertsRecipients_AnAlertWithoutDestinations_TheTextSectionStillShows()
+        {
+            using (await SignedIn())
+            using (var dialogs = new Dialogs())
+            {
+                var sms = new DeliveryAlertsType
+                {
+                    Type = new MCECodeDescriptionType { Code = PreferencesConstants.DELIVERY_ALERT_CODE_DAY_OF_DELIVERY },
+                    AlertDestinations = new AlertDestinations { AlertDestination = new List<EachAlertDestinationType> { new EachAlertDestinationType { MediaType = new MCECodeDescriptionType { Code = PreferencesConstants.SEND_BY_CODE_SMS }, MediaSendTo = new List<string> { "4045550177" } } } }
+                };
+                var none = new DeliveryAlertsType { Type = new MCECodeDescriptionType { Code = PreferencesConstants.DELIVERY_ALERT_CODE_DAY_OF_DELIVERY } };
+                var page = await dialogs.Open(new DALSALOR.TelleTra.Forms.Views.MyChoice.Alerts.StandingOrderAlertsRecipientsView(),
+                    new Dictionary<string, object> { { "ENROLLMENT_NUMBER", Enrollment }, { "DELIVERY_ALERTS", new List<DeliveryAlertsType> { none, sms } } });
+                Assert.True(((StandingOrderAlertsRecipientsViewModel)page.BindingContext).SmsRecipientSectionVisibility);
+            }
+        }
+
+        // A new text alert number under a locale whose country has no text alerts: the page falls
+        // back to the United States, with its calling code and length.
+        [Fact]
+        public async Task AddSmsNumber_LocaleCountryWithoutTextAlerts_TakesTheUnitedStatesCode()
+        {
+            using (await SignedIn())
+            using (var dialogs = new Dialogs())
+            {
+                AppValues.SelectedLocale = new Locale("de", "DE");
+                var page = await dialogs.Open(new DALSALOR.TelleTra.Forms.Views.MyChoice.Alerts.AddSMSTextPage(), Enrollment);
+                var sms = (AddSMSTextViewModel)page.BindingContext;
+                Assert.Equal("US", sms.CountryPickerItem.Description);
+                Assert.Equal("+1", sms.CountryCode);
+                Assert.Equal(10, sms.MaxNumberLength);
             }
         }
 
