@@ -213,9 +213,9 @@ namespace Java.Interop {
 		{
 			if (package_com_lanribex_android_sdk_containers_mappings == null) {
 				package_com_lanribex_android_sdk_containers_mappings = new string[] {
-					"com/lanribex/android/sdk/containers/LanribexContainer:IxdaZa.Android.Containers.LanribexContainer",
 					"com/lanribex/android/sdk/containers/IoCContainer:IxdaZa.Android.Containers.IoCContainer",
 					"com/lanribex/android/sdk/containers/IoCContainer$BindInfo:IxdaZa.Android.Containers.IoCContainer/BindInfo",
+					"com/lanribex/android/sdk/containers/LanribexContainer:IxdaZa.Android.Containers.LanribexContainer",
 				};
 			}
 			return Lookup (package_com_lanribex_android_sdk_containers_mappings, klass);
