@@ -109,8 +109,8 @@ namespace Java.Interop {
 		{
 			if (package_com_lanribex_android_sdk_account_mappings == null) {
 				package_com_lanribex_android_sdk_account_mappings = new string[] {
-					"com/lanribex/android/sdk/account/accountCacheService:IxdaZa.Android.Account.AccountCacheService",
 					"com/lanribex/android/sdk/account/LanribexAccountClass:IxdaZa.Android.Account.LanribexAccountClass",
+					"com/lanribex/android/sdk/account/accountCacheService:IxdaZa.Android.Account.AccountCacheService",
 				};
 			}
 			return Lookup (package_com_lanribex_android_sdk_account_mappings, klass);
@@ -192,9 +192,9 @@ namespace Java.Interop {
 					"com/lanribex/android/sdk/Lanribex:IxdaZa.Android.Lanribex",
 					"com/lanribex/android/sdk/LanribexCallback:IxdaZa.Android.LanribexCallback",
 					"com/lanribex/android/sdk/LanribexDefinitions:IxdaZa.Android.LanribexDefinitions",
+					"com/lanribex/android/sdk/LanribexDefinitions$API:IxdaZa.Android.LanribexDefinitions/API",
 					"com/lanribex/android/sdk/LanribexDefinitions$AccountIncludes:IxdaZa.Android.LanribexDefinitions/AccountIncludes",
 					"com/lanribex/android/sdk/LanribexDefinitions$AccountProfileExtraFields:IxdaZa.Android.LanribexDefinitions/AccountProfileExtraFields",
-					"com/lanribex/android/sdk/LanribexDefinitions$API:IxdaZa.Android.LanribexDefinitions/API",
 					"com/lanribex/android/sdk/LanribexDefinitions$Broadcasts:IxdaZa.Android.LanribexDefinitions/Broadcasts",
 					"com/lanribex/android/sdk/LanribexDefinitions$Plugin:IxdaZa.Android.LanribexDefinitions/Plugin",
 					"com/lanribex/android/sdk/LanribexDefinitions$Providers:IxdaZa.Android.LanribexDefinitions/Providers",
@@ -335,8 +335,8 @@ namespace Java.Interop {
 					"com/lanribex/android/sdk/providers/provider/GoogleProvider:IxdaZa.Android.Providers.Provider.GoogleProvider",
 					"com/lanribex/android/sdk/providers/provider/LineProvider:IxdaZa.Android.Providers.Provider.LineProvider",
 					"com/lanribex/android/sdk/providers/provider/Provider:IxdaZa.Android.Providers.Provider.Provider",
-					"com/lanribex/android/sdk/providers/provider/WebLoginProvider:IxdaZa.Android.Providers.Provider.WebLoginProvider",
 					"com/lanribex/android/sdk/providers/provider/WeChatProvider:IxdaZa.Android.Providers.Provider.WeChatProvider",
+					"com/lanribex/android/sdk/providers/provider/WebLoginProvider:IxdaZa.Android.Providers.Provider.WebLoginProvider",
 				};
 			}
 			return Lookup (package_com_lanribex_android_sdk_providers_provider_mappings, klass);
