@@ -55,5 +55,22 @@ namespace TelleTra.Droid.Tests
             navigation.PopAsync();
             Assert.True(TelleTraHost.Until(() => Platform.GetRenderer(web) == null && Platform.GetRenderer(entry) == null));
         }
+
+        // The login page's user ID field takes at most 50 characters: its native field's length
+        // filter holds that limit.
+        [Fact]
+        public void EntryRenderer_OfAFieldWithAMaximumLength_LimitsItsNativeField()
+        {
+            Assert.True(TelleTraHost.Until(() => TelleTraHost.Main != null && App.Instance?.MainPage is NavigationPage));
+            var navigation = (NavigationPage)App.Instance.MainPage;
+            var login = new DALSALOR.TelleTra.Forms.Views.Login.LoginSelectionPage();
+            navigation.PushAsync(login);
+            var userId = Tree(login).OfType<EditFieldExt>().Single(f => f.MaxLength == 50);
+            BorderlessEntryControl entry = null;
+            Assert.True(TelleTraHost.Until(() => Platform.GetRenderer(entry = Tree(userId).OfType<BorderlessEntryControl>().First()) != null));
+            var filter = Assert.IsType<InputFilterLengthFilter>(((BorderlessEntryControlRenderer)Platform.GetRenderer(entry)).Control.GetFilters()[0]);
+            Assert.Equal(50, filter.Max);
+            navigation.PopAsync();
+        }
     }
 }

@@ -54,8 +54,7 @@ namespace DALSALOR.TelleTra.Droid.Renderers
 
                     if (_entry.MaxLength >= 0)
                     {
-                        // The limit given to the filter is Int32.MaxValue, not MaxLength.
-                        filters[0] = new InputFilterLengthFilter(Int32.MaxValue);
+                        filters[0] = new InputFilterLengthFilter(_entry.MaxLength);
                     }
 
                     if (_entry.AutoCapitalization == ps.AutoCapitalizationOption.Words)
