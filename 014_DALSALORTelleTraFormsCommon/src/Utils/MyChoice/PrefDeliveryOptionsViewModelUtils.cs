@@ -80,20 +80,19 @@ namespace DALSALOR.TelleTra.Forms.Common.Utils.MyChoice
                             // "04" destination followed by a "12" one gives the SMS text.
                             foreach(var destination in response.EnrollmentInformation.SurePostOrBasicPackageSetting.SurePostOrBasicPackageNotify.AlertDestinations.AlertDestination)
                             {
-                                // MediaType must be non-null here; unlike the picker lookup, this
-                                // loop does not null-check it.
-                                if (destination.MediaType.Code == "04")
+                                // A destination without a media type leaves the result as it is.
+                                if (destination.MediaType?.Code == "04")
                                 {
                                     userPreference = AppStringResources.surepost_notify_text.Replace("{0}", AppStringResources.email);
                                 }
-                                else if (destination.MediaType.Code == "12")
+                                else if (destination.MediaType?.Code == "12")
                                 {
                                     userPreference = AppStringResources.surepost_notify_text.Replace("{0}", AppStringResources.sms);
                                 }
 
                                 // Checked separately from the email and SMS codes, so an "OO"
                                 // destination overrides them within the same item.
-                                if (destination.MediaType.Code == "OO")
+                                if (destination.MediaType?.Code == "OO")
                                 {
                                     userPreference = AppStringResources.surepostPanelDoNotNotify;
                                 }
