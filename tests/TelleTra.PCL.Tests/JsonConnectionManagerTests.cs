@@ -178,6 +178,19 @@ namespace TelleTra.PCL.Tests
             Assert.Empty(_server.Log);
         }
 
+        // A track reply whose response header carries an alert is read with its shipment.
+        [Fact]
+        public async Task ATrackReplyWithAnAlertIsRead()
+        {
+            var url = Serve((r, n) => Json("{\"TrackResponse\":{\"Response\":{\"ResponseStatus\":{\"Code\":\"1\"},\"Alert\":{\"Code\":\"TW0001\",\"Description\":\"Delayed\"}}," +
+                "\"Shipment\":[{\"InquiryNumber\":{\"Value\":\"1ZX1R1701390295764\"}}]}}")) + "/rest/Track";
+
+            var result = await new JsonConnectionManager().PostAsync<DALSALOR.TelleTra.PCL.Services.Models.Tracking.TrackResponseExt>(url, new JsonRequest { WebServiceRequest = new LoginSubmitUserIdRequest() }, "");
+
+            Assert.Equal("TW0001", result.TrackResponse.Response.Alert.Single().Code);
+            Assert.Single(result.TrackResponse.Shipment);
+        }
+
         [Fact]
         public async Task AJsonRequestAnsweredWithAnErrorStatusGivesNoResult()
         {

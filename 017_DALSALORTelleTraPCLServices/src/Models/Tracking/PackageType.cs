@@ -582,7 +582,7 @@ namespace DALSALOR.TelleTra.PCL.Services.Models.Tracking {
         
         private DALSALOR.TelleTra.PCL.Services.Models.Common.CodeDescriptionType responseStatusField;
 
-        private DALSALOR.TelleTra.PCL.Services.Models.Common.CodeDescriptionType alertField;
+        private System.Collections.Generic.List<DALSALOR.TelleTra.PCL.Services.Models.Common.CodeDescriptionType> alertField;
 
         private DALSALOR.TelleTra.PCL.Services.Models.Common.TransactionReferenceType transactionReferenceField;
         
@@ -599,7 +599,7 @@ namespace DALSALOR.TelleTra.PCL.Services.Models.Tracking {
         /// <remarks/>
         [JsonConverter(typeof(JsonWebServiceResponseConvert<DALSALOR.TelleTra.PCL.Services.Models.Common.CodeDescriptionType>))]
         [System.Xml.Serialization.XmlElementAttribute("Alert")]
-        public DALSALOR.TelleTra.PCL.Services.Models.Common.CodeDescriptionType Alert {
+        public System.Collections.Generic.List<DALSALOR.TelleTra.PCL.Services.Models.Common.CodeDescriptionType> Alert {
             get {
                 return this.alertField;
             }
