@@ -79,6 +79,18 @@ namespace TelleTra.PCL.Tests
         }
 
         [Fact]
+        public void ARegionValueFollowsTheLocaleEachTimeItIsRead()
+        {
+            var value = new DALSALOR.TelleTra.PCL.Utilities.Utils.Selectors.ForRegion<string> { US = "us", PR = "pr", Default = "other" };
+
+            Assert.Equal("us", (string)value);
+            AppValues.SelectedLocale = new Locale("es", "PR");
+            Assert.Equal("pr", (string)value);
+            AppValues.SelectedLocale = new Locale("en", "CA");
+            Assert.Equal("other", (string)value);
+        }
+
+        [Fact]
         public void DistancesUseTheLocaleSeparators()
         {
             var us = new CultureInfo("en-US");

@@ -78,19 +78,12 @@ namespace DALSALOR.TelleTra.PCL.Utilities.Utils.Selectors
         /// <returns>The appropiate value.</returns>
         private T GetAppropiateValue()
         {
-            // Getting a region value also clears the other region's value and Default. If the
-            // locale later changes, that region now yields default(T), although its flag still
-            // reads as set.
             if (AppValues.SelectedLocale.Country == "US" && USset)
             {
-                _PR = default(T);
-                Default = default(T);
                 return US;
             }
             if (AppValues.SelectedLocale.Country == "PR" && PRset)
             {
-                _US = default(T);
-                Default = default(T);
                 return PR;
             }
 
