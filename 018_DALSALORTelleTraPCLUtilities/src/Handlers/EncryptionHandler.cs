@@ -10,7 +10,7 @@ namespace DALSALOR.TelleTra.PCL.Utilities.Handlers
         private const int keysize = 256;
         public static string EncryptString(string plainText)
         {
-            // added try-catch as rethrowing the exception wasn't going well
+            // A failure is rethrown, so the plain text never passes for the encrypted one.
             try
             {
                 byte[] initVectorBytes = System.Text.Encoding.UTF8.GetBytes(AppConstants.INITVECTOR);
@@ -30,7 +30,7 @@ namespace DALSALOR.TelleTra.PCL.Utilities.Handlers
             }
             catch
             {
-                return plainText;
+                throw;
             }
         }
         public static string DecryptString(string cipherText)
