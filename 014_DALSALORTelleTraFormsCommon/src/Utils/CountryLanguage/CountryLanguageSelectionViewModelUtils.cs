@@ -132,11 +132,13 @@ namespace DALSALOR.TelleTra.Forms.Common.Utils.CountryLanguage
                 }
             }
 
+            // A null country list means no restriction, so all countries can be searched.
+            if (availableMyChoiceCountries is null)
+                return countrySelectionFlow;
+
             // Check user has sign in with dalsalor login or social login and selected country doesn't support my choice, show only non my choice country search of locale.
             if (loginstate is LoginStateEnum.LoggedInMyChoiceSocial || loginstate is LoginStateEnum.LoggedInMyChoice)
             {
-                // availableMyChoiceCountries is not null-checked in this method. For My Choice
-                // login states, a null list throws an ArgumentNullException from Contains.
                 if (!availableMyChoiceCountries.Contains(selectedCountry))
                 {
                     countrySelectionFlow = CountrySelectionFlowEnum.SearchCountryWithNonMyChoice;
