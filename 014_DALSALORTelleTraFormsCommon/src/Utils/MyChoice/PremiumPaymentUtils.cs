@@ -191,9 +191,8 @@ namespace DALSALOR.TelleTra.Forms.Common.Utils.MyChoice
                 promoObj.RequestType = EnrollConstants.PROMO_REQUEST_TYPE_PREMIUM;
             }
 
-            // This assignment runs after the branch above, so the country always comes from the
-            // delivery address and may be null.
-            promoObj.CountryCode = _enrollmentRespone?.EnrollmentInformation?.DeliveryAddress?.Country;
+            // Upgrade and renewal take the country from the delivery address, which may be null.
+            promoObj.CountryCode ??= _enrollmentRespone?.EnrollmentInformation?.DeliveryAddress?.Country;
             promoObj.PromoType = EnrollConstants.PREMIUM_TYPE_CODE;
             promoObj.PromoCode = PromoCode;
             promoObj.EnrollmentNumber = currentEnrollmentNumber;
