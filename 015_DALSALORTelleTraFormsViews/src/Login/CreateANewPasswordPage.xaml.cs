@@ -233,11 +233,11 @@ namespace DALSALOR.TelleTra.Forms.Views.Login
             // the user signed in.
             LoginHandler.Logout();
             // When the current page is the terms page, the pages below it are removed from the
-            // back stack instead of being popped. The count is re-read on each pass while entries
-            // are removed, so the loop runs fewer times than the starting count minus one.
+            // back stack instead of being popped. The count is read once, before entries are
+            // removed, so the loop runs the starting count minus one times.
             if (App.NavigationService.NavigationStackCount > 1 && App.NavigationService.CurrentPage.GetType() == typeof(UserTermsAgreementsPage))
             {
-                for (int i = 1; i < App.NavigationService.NavigationStackCount; i++)
+                for (int i = 1, count = App.NavigationService.NavigationStackCount; i < count; i++)
                 {
                     await App.NavigationService.RemoveLastFromBackStackAsync();
                 }
