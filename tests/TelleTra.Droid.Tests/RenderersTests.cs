@@ -8,6 +8,7 @@ using DALSALOR.TelleTra.Forms.Views;
 using DALSALOR.TelleTra.Forms.Views.Tracking;
 using DALSALOR.TelleTra.Forms.Views.Views.Homepage;
 using DALSALOR.TelleTra.PCL.Resources.Resx;
+using DALSALOR.TelleTra.PCL.Services.Models.Common;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 using Xunit;
@@ -71,6 +72,50 @@ namespace TelleTra.Droid.Tests
             var filter = Assert.IsType<InputFilterLengthFilter>(((BorderlessEntryControlRenderer)Platform.GetRenderer(entry)).Control.GetFilters()[0]);
             Assert.Equal(50, filter.Max);
             navigation.PopAsync();
+        }
+
+        // Words capitalises each word's first letter and keeps what is typed; all characters
+        // capitalises every letter and upper-cases what is typed.
+        [Fact]
+        public void EntryRenderer_OfACapitalisedField_SetsItsCapitalisation()
+        {
+            Assert.True(TelleTraHost.Until(() => TelleTraHost.Main != null && App.Instance?.MainPage is NavigationPage));
+            var navigation = (NavigationPage)App.Instance.MainPage;
+            var words = new EditFieldExt { AutoCapitalization = AutoCapitalizationOption.Words };
+            var characters = new EditFieldExt { AutoCapitalization = AutoCapitalizationOption.CapAllCharacters };
+            navigation.PushAsync(new ContentPage { Content = new StackLayout { Children = { words, characters } } });
+            FormsEditText Native(EditFieldExt field) => (Platform.GetRenderer(Tree(field).OfType<BorderlessEntryControl>().First()) as BorderlessEntryControlRenderer)?.Control;
+            Assert.True(TelleTraHost.Until(() => Native(words) != null && Native(characters) != null));
+            Assert.Equal(InputTypes.TextFlagCapWords, Native(words).InputType & (InputTypes.TextFlagCapWords | InputTypes.TextFlagCapCharacters));
+            Assert.DoesNotContain(Native(words).GetFilters(), f => f is InputFilterAllCaps);
+            Assert.Equal(InputTypes.TextFlagCapCharacters, Native(characters).InputType & (InputTypes.TextFlagCapWords | InputTypes.TextFlagCapCharacters));
+            Assert.Contains(Native(characters).GetFilters(), f => f is InputFilterAllCaps);
+            navigation.PopAsync();
+        }
+
+        // A field laid out away from the origin keeps its own right and bottom padding, not its
+        // edge coordinates.
+        [Fact]
+        public void EntryRenderer_OfAFieldLaidOutAwayFromTheOrigin_KeepsItsPadding()
+        {
+            Assert.True(TelleTraHost.Until(() => TelleTraHost.Main != null));
+            var renderer = new LaidOutEntryRenderer(TelleTraHost.Main);
+            renderer.SetElement(new BorderlessEntryControl());
+            var control = (LaidOutEditText)renderer.Control;
+            Assert.Equal(new[] { 0, control.PaddingTop, control.PaddingRight, control.PaddingBottom }, control.Padding);
+        }
+
+        class LaidOutEntryRenderer : BorderlessEntryControlRenderer
+        {
+            public LaidOutEntryRenderer(Android.Content.Context context) : base(context) { }
+            protected override FormsEditText CreateNativeControl() => new LaidOutEditText(Context) { Left = 40, Top = 200, Right = 1080, Bottom = 400 };
+        }
+
+        class LaidOutEditText : FormsEditText
+        {
+            public int[] Padding;
+            public LaidOutEditText(Android.Content.Context context) : base(context) { }
+            public override void SetPadding(int left, int top, int right, int bottom) => Padding = new[] { left, top, right, bottom };
         }
     }
 }

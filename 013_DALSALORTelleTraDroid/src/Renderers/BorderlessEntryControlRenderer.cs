@@ -33,23 +33,22 @@ namespace DALSALOR.TelleTra.Droid.Renderers
                 entryControl.SetBackground(this.Resources.GetDrawable(Resource.Drawable.transparent_background));
                 if (entryControl.TextDirection != Android.Views.TextDirection.Rtl)
                 {
-                    // In left-to-right text the start padding is cleared; the right and bottom
-                    // values passed are the view's edge coordinates, not padding.
-                    entryControl.SetPadding(0, entryControl.PaddingTop, entryControl.Right, entryControl.Bottom);
+                    // In left-to-right text the start padding is cleared; the others stay.
+                    entryControl.SetPadding(0, entryControl.PaddingTop, entryControl.PaddingRight, entryControl.PaddingBottom);
                 }
                 else
                 {
-                    entryControl.SetPadding(entryControl.PaddingLeft, entryControl.PaddingTop, 0, entryControl.Bottom);
+                    entryControl.SetPadding(entryControl.PaddingLeft, entryControl.PaddingTop, 0, entryControl.PaddingBottom);
                 }
                
                 // Builds a filter array just large enough for the active filters: one slot for the
                 // length filter, one for all caps.
-                if (_entry.MaxLength >= 0 || _entry.AutoCapitalization == ps.AutoCapitalizationOption.Words)
+                if (_entry.MaxLength >= 0 || _entry.AutoCapitalization == ps.AutoCapitalizationOption.CapAllCharacters)
                 {
-                    // Example: MaxLength 10 with Words gives filterLength 2, so the length filter
-                    // sits at 0 and caps at 1; Words alone gives 1, so caps takes slot 0.
+                    // Example: MaxLength 10 with CapAllCharacters gives filterLength 2, so the length
+                    // filter sits at 0 and caps at 1; CapAllCharacters alone gives 1, so caps takes slot 0.
                     int filterLength = _entry.MaxLength < 0 ? 0 : 1;
-                    filterLength = filterLength + (_entry.AutoCapitalization == ps.AutoCapitalizationOption.Words ? 1 : 0);
+                    filterLength = filterLength + (_entry.AutoCapitalization == ps.AutoCapitalizationOption.CapAllCharacters ? 1 : 0);
                     IInputFilter[] filters = new IInputFilter[filterLength];
 
                     if (_entry.MaxLength >= 0)
@@ -57,7 +56,7 @@ namespace DALSALOR.TelleTra.Droid.Renderers
                         filters[0] = new InputFilterLengthFilter(_entry.MaxLength);
                     }
 
-                    if (_entry.AutoCapitalization == ps.AutoCapitalizationOption.Words)
+                    if (_entry.AutoCapitalization == ps.AutoCapitalizationOption.CapAllCharacters)
                     {
                         if (filterLength == 2)
                         {
@@ -85,8 +84,7 @@ namespace DALSALOR.TelleTra.Droid.Renderers
         }
 
         /// <summary>
-        /// Clears the capitalisation flags it does not want and sets the one it does. Words maps to
-        /// the characters flag and CapAllCharacters maps to the words flag.
+        /// Clears the capitalisation flags it does not want and sets the one it does.
         /// </summary>
         private void UpdateAutoCapitalizationTypeOnNativeControl(DALSALOR.TelleTra.PCL.Services.Models.Common.AutoCapitalizationOption option)
         {
@@ -105,13 +103,13 @@ namespace DALSALOR.TelleTra.Droid.Renderers
                 
                 case DALSALOR.TelleTra.PCL.Services.Models.Common.AutoCapitalizationOption.Words:
                     Control.InputType = Control.InputType & ~InputTypes.TextFlagCapSentences; //~MODE_CAP_SENTENCES;
-                    Control.InputType = Control.InputType & ~InputTypes.TextFlagCapWords; //~MODE_CAP_WORDS;
-                    Control.InputType = Control.InputType | InputTypes.TextFlagCapCharacters; //MODE_CAP_CHARACTERS;
+                    Control.InputType = Control.InputType | InputTypes.TextFlagCapWords; //MODE_CAP_WORDS;
+                    Control.InputType = Control.InputType & ~InputTypes.TextFlagCapCharacters; //~MODE_CAP_CHARACTERS;
                     break;
                 case DALSALOR.TelleTra.PCL.Services.Models.Common.AutoCapitalizationOption.CapAllCharacters:
                     Control.InputType = Control.InputType & ~InputTypes.TextFlagCapSentences; //~MODE_CAP_SENTENCES;
-                    Control.InputType = Control.InputType | InputTypes.TextFlagCapWords; //MODE_CAP_WORDS;
-                    Control.InputType = Control.InputType & ~InputTypes.TextFlagCapCharacters; //~MODE_CAP_CHARACTERS;
+                    Control.InputType = Control.InputType & ~InputTypes.TextFlagCapWords; //~MODE_CAP_WORDS;
+                    Control.InputType = Control.InputType | InputTypes.TextFlagCapCharacters; //MODE_CAP_CHARACTERS;
                     break;
             }
         }
