@@ -5,7 +5,7 @@ namespace DALSALOR.TelleTra.Forms.Common.UserControls
 {
     /// <summary>
     /// Entry drawn without its underline by the platform renderer, with the app's capitalization
-    /// option. Words also upper-cases what the user types.
+    /// option. CapAllCharacters also upper-cases what the user types.
     /// </summary>
     public class BorderlessEntryControl : Entry
     {
