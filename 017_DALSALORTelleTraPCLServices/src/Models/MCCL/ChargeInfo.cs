@@ -535,7 +535,6 @@ namespace DALSALOR.TelleTra.PCL.Services.Models.MCCL
                     if (alert.AlertType.Equals(type))
                     {
                         retalert.Add(alert);
-                        break;
                     }
                 }
             }
@@ -597,8 +596,8 @@ namespace DALSALOR.TelleTra.PCL.Services.Models.MCCL
             List<global::DALSALOR.TelleTra.PCL.Services.Models.DCO.AlertDestinationObject> alertsList = new List<global::DALSALOR.TelleTra.PCL.Services.Models.DCO.AlertDestinationObject>();
             foreach (var alert in DeliveryAlertsType)
             {
-                // Once five phones are held, further "04" alerts skip this branch. However, the
-                // check below ends the loop at that point anyway.
+                // Once five phones are held, further "04" alerts skip this branch, and the scan
+                // goes on for the e-mail alerts.
                 if (alert?.MediaType != null && alert.MediaType.Equals("04")&& phones.Count < 5)
                 {
                     // Duplicates are judged after trimming, so " 5551234567" and "5551234567 "
@@ -615,14 +614,6 @@ namespace DALSALOR.TelleTra.PCL.Services.Models.MCCL
                     // own entry, so two identical addresses produce two destinations.
                     email = alert.DeliveryAddressValue.Trim();
                     alertsList.Add(new global::DALSALOR.TelleTra.PCL.Services.Models.DCO.AlertDestinationObject("12", email));
-                }
-                
-                // Stops the whole scan at the fifth distinct phone, so e-mail alerts that come
-                // later in the list are dropped. For example, given six distinct phones followed
-                // by one e-mail, the result is the first five phones only.
-                if (phones.Count == 5)
-                {
-                    break;
                 }
             }
             return alertsList;
