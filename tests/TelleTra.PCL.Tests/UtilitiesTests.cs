@@ -51,6 +51,12 @@ namespace TelleTra.PCL.Tests
         }
 
         [Fact]
+        public void ALocationHourOfZeroIsMidnight()
+        {
+            Assert.Equal("12:00 AM", new DALSALOR.TelleTra.PCL.Services.Models.Locator.DropLocationType().getFormattedHoursForDay("0").Replace('\u202F', ' '));
+        }
+
+        [Fact]
         public void InputMasksFormatAndRejectText()
         {
             var phone = new MaskExpression("(000) 000-0000");

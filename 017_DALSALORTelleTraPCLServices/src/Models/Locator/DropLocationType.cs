@@ -1696,15 +1696,15 @@ namespace DALSALOR.TelleTra.PCL.Services.Models.Locator
         /// <summary>
         /// Pads the service's hour value to four HHmm digits before formatting. For example, "9"
         /// becomes "0900", "17" becomes "1700", "930" becomes "0930", and "1730" is unchanged.
-        /// Longer values keep their first four digits, and "0" becomes "1200". A null strTime
-        /// throws at Length.
+        /// Longer values keep their first four digits, and "0" (midnight) becomes "0000". A null
+        /// strTime throws at Length.
         /// </summary>
         public string getFormattedHoursForDay(string strTime)
         {
             int length = strTime.Length;
             if (strTime.Equals("0"))
             {
-                strTime = "1200";
+                strTime = "0000";
             }
             else if (length == 1)
             {
