@@ -62,11 +62,11 @@ namespace TelleTra.PCL.Tests
         }
 
         /// <summary>A user signed in with a user ID whose session can be renewed.</summary>
-        private void SignedInUser()
+        private void SignedInUser(JsonConnectionManager manager = null)
         {
             _credentials.User = new UserCredentialsType { userID = "jdoe", password = "secret" };
             _preferences.SetBool(AppConstants.MYUPS_LOGIN, true);
-            ServiceContainer.Register<ILogin_DALSALOR_ID>(new SignInService(new JsonConnectionManager()));
+            ServiceContainer.Register<ILogin_DALSALOR_ID>(new SignInService(manager ?? new JsonConnectionManager()));
         }
 
         private static LoopbackHttpServer.Reply Json(string body, int status = 200) =>
@@ -139,6 +139,21 @@ namespace TelleTra.PCL.Tests
         }
 
         [Fact]
+        public async Task ASessionThatExpiresAgainLaterIsRenewedEachTime()
+        {
+            // As in the app, the new login goes through the same connection manager.
+            var manager = new JsonConnectionManager();
+            SignedInUser(manager);
+            int calls = 0;
+            var url = Serve((r, n) => r.Path == "/rest/Login" ? Json(LoginSuccess)
+                : ++calls % 2 == 1 ? Json(SessionExpiredBody, 401) : Json("{\"value\":\"ok\"}")) + "/data";
+
+            for (int i = 0; i < 4; i++)
+                Assert.Equal("ok", (await manager.GetAsync<Dictionary<string, string>>(url, new Dictionary<string, string>()))?["value"]);
+            Assert.Equal(8, _server.Log.Count(l => l == "GET /data"));
+        }
+
+        [Fact]
         public async Task ARefusalWithoutTheSessionFaultIsNotRepeated()
         {
             SignedInUser();
@@ -200,6 +215,16 @@ namespace TelleTra.PCL.Tests
 
             Assert.Null(result);
             Assert.Single(_server.Log);
+        }
+
+        [Fact]
+        public async Task AReplyWithUnicodeEscapesAndEscapedQuotesIsRead()
+        {
+            var url = Serve((r, n) => Json("{\"value\":\"Caf\\u00e9 \\\"Bar\\\" \\u0022Baz\\u0022\"}")) + "/data";
+
+            var result = await new JsonConnectionManager().PostAsync<Dictionary<string, string>>(url, new { a = 1 }, new Dictionary<string, string>());
+
+            Assert.Equal("Caf\u00e9 \"Bar\" \"Baz\"", result["value"]);
         }
 
         [Fact]

@@ -406,7 +406,8 @@ namespace DALSALOR.TelleTra.PCL.Utilities.HttpConnections
                     // A repeat happens only when the error response carried code 250002, re-login
                     // set _isReloginSuccess, and fewer than three repeats have been counted. The
                     // counter is shared by every method on this instance, so repeats from other
-                    // requests count toward the same limit of three.
+                    // requests count toward the same limit of three; it starts again from zero
+                    // once the repeated call has returned.
                     if (retryAttempts < 3 && _isReloginSuccess)
                     {
                         retryAttempts++;
@@ -414,7 +415,8 @@ namespace DALSALOR.TelleTra.PCL.Utilities.HttpConnections
                         // authentication token header already in the dictionary is replaced by the
                         // token from the fresh login.
                         headers = RefreshRequestHeaders(headers);
-                        return await GetAsync<TResult>(uri, headers);
+                        result = await GetAsync<TResult>(uri, headers);
+                        retryAttempts = 0;
                     }
                 }
             }
@@ -472,7 +474,8 @@ namespace DALSALOR.TelleTra.PCL.Utilities.HttpConnections
                     {
                         retryAttempts++;
                         headers = RefreshRequestHeaders(headers);
-                        return await PutAsync<TResult>(uri, data, headers);
+                        result = await PutAsync<TResult>(uri, data, headers);
+                        retryAttempts = 0;
                     }
                 }
             }
@@ -526,7 +529,8 @@ namespace DALSALOR.TelleTra.PCL.Utilities.HttpConnections
                                 retryAttempts++;
                                 // The repeated call passes no cookie, so a cookie given to the
                                 // first call is not sent again.
-                                return await PostAsync<TResult>(uri, data);
+                                result = await PostAsync<TResult>(uri, data);
+                                retryAttempts = 0;
                             }
                         }
 
@@ -597,7 +601,9 @@ namespace DALSALOR.TelleTra.PCL.Utilities.HttpConnections
                 var serialized = await response.Content.ReadAsStringAsync();
                 if (IsEncodedResponse(serialized))
                 {
-                    serialized = Regex.Unescape(serialized);
+                    // Only the \u00XX escapes are decoded (a doubly escaped one too). A quote, a
+                    // backslash or a control character stays escaped, so the body is still JSON.
+                    serialized = Regex.Replace(serialized, @"\\?\\u00(?!22|5[cC]|[01])[0-9a-fA-F]{2}", m => Regex.Unescape(m.Value.Substring(m.Value.Length - 6)));
                 }
 
                 #endregion
@@ -621,7 +627,8 @@ namespace DALSALOR.TelleTra.PCL.Utilities.HttpConnections
                     {
                         retryAttempts++;
                         headers = RefreshRequestHeaders(headers);
-                        return await PostAsync<TResult>(uri, data, headers);
+                        result = await PostAsync<TResult>(uri, data, headers);
+                        retryAttempts = 0;
                     }
                 }
             }
@@ -725,7 +732,8 @@ namespace DALSALOR.TelleTra.PCL.Utilities.HttpConnections
                     {
                         retryAttempts++;
                         headers = RefreshRequestHeaders(headers);
-                        return await DeleteAsync<TResult>(uri, data, headers);
+                        result = await DeleteAsync<TResult>(uri, data, headers);
+                        retryAttempts = 0;
                     }
                 }
                 return result;
