@@ -45,6 +45,20 @@ namespace WIFI.Tests
             ((IButtonController)button).SendClicked();
         }
 
+        /// <summary>Opens engineering (test) mode, then logs in to the unit list.</summary>
+        static void LogInInTestMode()
+        {
+            Type("Entry_ip", GatewayHost);
+            Tap("V 2.00.01");
+            Assert.True(Until(() => Top is EngineeringPage), Screen());
+            Type("Account", "engineer");
+            Type("Password", "5678");
+            Tap("Login to Connect");
+            Assert.True(Until(() => Top is LoginPage && Navigation.StackDepth == 3), Screen());
+            LogIn("user", "1234");
+            Assert.True(Until(() => Top is DALSALORListView), Screen());
+        }
+
         static DALSALORListViewModel ListModel => (DALSALORListViewModel)((DALSALORListView)Top).BindingContext;
 
         static string Label(Page page, string automationId) =>
@@ -149,6 +163,39 @@ namespace WIFI.Tests
             {
                 host.Gateway.Remove(unit.Mac);
                 unit.Dispose();
+            }
+        }
+
+        [Fact]
+        public void UnitLists_DropAUnitThatLeavesTheGateway()
+        {
+            LogInInTestMode();
+            Assert.True(Until(() => ListModel.Total == "03"), Screen());
+            // Two units join, online and normal as the first unit is; then the first of them leaves.
+            var units = new[] { new UpsUnit("UPS-04", "00A0C9140104"), new UpsUnit("UPS-05", "00A0C9140105") };
+            foreach (UpsUnit unit in units)
+                host.Gateway.Add(new Gateway.KnownUnit { DeviceName = unit.Name, Mac = unit.Mac, Address = "127.0.0.1:" + unit.Start(IPAddress.Loopback).EndPoint.Port });
+            try
+            {
+                Assert.True(Until(() => ListModel.Total == "05"), Screen());
+                Tap("Comm Count Test");
+                Assert.True(Until(() => Top is CommandCountPage && ((CommandCountViewModel)Top.BindingContext).Items.Count == 5), Screen());
+                var model = (CommandCountViewModel)Top.BindingContext;
+                host.Gateway.Remove(units[0].Mac);
+                var names = new[] { "UPS-01", "UPS-02", "UPS-03", "UPS-05" };
+                Assert.True(Until(() => model.Items.Select(item => item.DeviceName).SequenceEqual(names)), Screen());
+
+                ActivityHost.Back();
+                Assert.True(Until(() => Top is DALSALORListView && ListModel.Total == "04" && ListModel.TotalOnline == "02"), Screen());
+                Assert.Equal(names, ListModel.Items.Select(item => item.DeviceName));
+            }
+            finally
+            {
+                foreach (UpsUnit unit in units)
+                {
+                    host.Gateway.Remove(unit.Mac);
+                    unit.Dispose();
+                }
             }
         }
 
@@ -392,22 +439,20 @@ namespace WIFI.Tests
         [Fact]
         public void CommandCountTest_StartsStopsAndZeroes_ThenCountsAgainFromZero()
         {
-            Type("Entry_ip", GatewayHost);
-            Tap("V 2.00.01");
-            Assert.True(Until(() => Top is EngineeringPage), Screen());
-            Type("Account", "engineer");
-            Type("Password", "5678");
-            Tap("Login to Connect");
-            Assert.True(Until(() => Top is LoginPage && Navigation.StackDepth == 3), Screen());
-            LogIn("user", "1234");
-            Assert.True(Until(() => Top is DALSALORListView), Screen());
+            LogInInTestMode();
 
             Tap("Comm Count Test");
             Assert.True(Until(() => Top is CommandCountPage), Screen());
             var model = (CommandCountViewModel)Top.BindingContext;
 
-            // Started before the page has listed the units.
+            // Started before the page has listed the units, and pressed twice: one worker queries a
+            // unit, then waits 3 s before the next.
+            int sent = MainService.sendNo;
             Tap("Count Start");
+            Tap("Count Start");
+            Assert.True(Until(() => MainService.sendNo > sent), Screen());
+            ActivityHost.Loop.RunFor(TimeSpan.FromSeconds(1));
+            Assert.Equal(sent + 1, MainService.sendNo);
             Assert.True(Until(() => MainService.sendNo >= 2 && MainService.receiveNo >= 2, 30), Screen());
             Assert.True(Until(() => model.Items.Count == 3 && model.Items[0].CommandCount > 0), Screen());
             Assert.Contains(host.Gateway.CommandLog, item => item.Key == host.Alarm.Mac && item.Value == "Q");

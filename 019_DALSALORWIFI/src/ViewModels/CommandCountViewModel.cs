@@ -95,6 +95,9 @@ namespace DALSALOR.WIFI.ViewModels
         {
             Console.WriteLine("CommandCountVM OnStartCommand 開始下命令~~~~~~~");
             MainService.commandCountRunning = true;
+            // A worker still running (Start pressed again, or Stop then Start within a sweep) goes on.
+            if (dalsalorCommand != null && dalsalorCommand.IsAlive)
+                return;
             dalsalorCommand = new Thread(new ParameterizedThreadStart(commandDALSALOR));
             dalsalorCommand.Start();
         }
@@ -169,7 +172,10 @@ namespace DALSALOR.WIFI.ViewModels
                     ReceiveCount = MainService.receiveNo.ToString();
 
                     // Items is matched to deviceList by position, not by MAC. This relies on the
-                    // server returning units in the same order on every call.
+                    // server returning units in the same order on every call. Rows past the end of
+                    // a shorter list are units that left.
+                    while (Items.Count > deviceList.Count)
+                        Items.RemoveAt(Items.Count - 1);
                     deviceList.ForEach(item =>
                     {
                         // Adds the element at the next position of Items; a MAC the worker thread
@@ -195,7 +201,7 @@ namespace DALSALOR.WIFI.ViewModels
                         // and the list view redraws the row.
                         for (int i = 0; i < Items.Count; i++)
                         {
-                            if (Items[i].Status != deviceList[i].Status)
+                            if (Items[i].Status != deviceList[i].Status || Items[i].MAC != deviceList[i].MAC)
                             {
                                 Console.WriteLine("Items.Count=" + Items.Count.ToString());
                                 Items.RemoveAt(i);

@@ -131,7 +131,7 @@ namespace DALSALOR.WIFI.ViewModels
                     }
                     else
                     {
-                        if (Items[item.No].Status != item.Status || Items[item.No].AlarmStatus != item.AlarmStatus)
+                        if (Items[item.No].Status != item.Status || Items[item.No].AlarmStatus != item.AlarmStatus || Items[item.No].MAC != item.MAC)
                         {
                             if (item.Status)
                             {
@@ -187,6 +187,15 @@ namespace DALSALOR.WIFI.ViewModels
                             dalsalorAlarmStatus = false;
                         }
                     }
+                }
+                // Rows past the end of a shorter list are units that left; their counts go with them.
+                while (Items.Count > MainService.ItemList.Count)
+                {
+                    if (Items[Items.Count - 1].AlarmTitle == "Alarm")
+                        alarmNum--;
+                    else if (Items[Items.Count - 1].AlarmTitle == "Normal")
+                        normalNum--;
+                    Items.RemoveAt(Items.Count - 1);
                 }
                 Total = Items.Count.ToString().PadLeft(2, '0');
                 TotalOffline = Items.Count(item => item.Status == false).ToString().PadLeft(2, '0');
