@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
+using System.Threading;
 using Android.App;
 using Android.Views;
 using Android.Widget;
@@ -8,6 +10,7 @@ using DALSALOR.AccessPoint.RetailApp.Droid.Activity;
 using DALSALOR.AccessPoint.RetailApp.Droid.CustomControl;
 using DALSALOR.AccessPoint.RetailApp.Droid.Utils;
 using DALSALOR.AccessPoint.RetailApp.Interface;
+using DALSALOR.AccessPoint.RetailApp.Models;
 using Xunit;
 using R = DALSALOR.AccessPoint.RetailApp.Droid.Resource;
 
@@ -248,6 +251,77 @@ namespace AccessPoint.Droid.Tests
             var carton = device.Backend.State.Cartons.First(x => x.CartonID == device.Backend.State.Rmas.First(r => r.RmaID == "RMA0002").CartonID);
             Assert.True(carton.Closed);
             Assert.Equal(7, carton.Weight);
+        }
+
+        // Close bag asks the backend for the cartons' returns off the UI thread, so the screen
+        // keeps working while the backend answers.
+        [Fact]
+        public void CloseBag_CartonStatusFetchedOffTheUiThread()
+        {
+            var manager = CommissionedDevice.Resolve<IConsolidationManager>();
+            var recorder = DispatchProxy.Create<IConsolidationManager, CallThreads>();
+            ((CallThreads)(object)recorder).Target = manager;
+            DALSALOR.AccessPoint.RetailApp.App.Container.RegisterInstance(recorder);
+            try
+            {
+                Tap("android:home", "nav_closepolybag", "rdbBag", "BtnNext");
+                Assert.True(AccessPointHost.Until(() => Text(R.Id.lblBagCountTitle)?.StartsWith(String(R.String.lbl_Packages) + " 0/") == true));
+                var threads = ((CallThreads)(object)recorder).Threads;
+                Assert.NotEmpty(threads);
+                Assert.DoesNotContain(ActivityHost.Loop.Thread, threads);
+            }
+            finally
+            {
+                DALSALOR.AccessPoint.RetailApp.App.Container.RegisterInstance(manager);
+            }
+        }
+
+        // Records the threads that ask for the carton status, and hands each call on.
+        public class CallThreads : DispatchProxy
+        {
+            public IConsolidationManager Target;
+            public readonly List<Thread> Threads = new List<Thread>();
+
+            protected override object Invoke(MethodInfo method, object[] args)
+            {
+                if (method.Name == nameof(IConsolidationManager.TriggerCartonStatusAPICall))
+                    lock (Threads)
+                        Threads.Add(Thread.CurrentThread);
+                return method.Invoke(Target, args);
+            }
+        }
+
+        // A carton close that the backend refuses (no open TTS carton) shows its error and keeps
+        // the bag details with the weight typed in, for another Print.
+        [Fact]
+        public void ReturnBagDetails_CartonCloseRefused_StaysOnTheScreen()
+        {
+            Home.NavigateToReturnManagementBagDetails("TTS (1/1)", new List<string> { "RMA0001" }, "TTS");
+            Assert.True(Shown(R.Id.editTextBoxWeight));
+            Assert.True(ActivityHost.Type("editTextBoxWeight", "7"));
+            Tap("btnPrint");
+            Assert.Contains("70810", AlertMessage());
+            AccessPointHost.DismissAlerts();
+            Run(500);
+            Assert.Equal("7", Text(R.Id.editTextBoxWeight));
+        }
+
+        // With two languages on offer, Continue without a pick shows the language error and stays;
+        // the picked one becomes the enrollment's locale.
+        [Fact]
+        public void MyChoiceEnrollment_TwoLanguages_NeedsAPick()
+        {
+            var data = Home.GetProcessData();
+            data.MyChoiceEnrollmentDetails = new MyChoiceEnrollmentDtls { ConsigneeFirstName = "Dan", MyChoiceLanguages = new CountryLanguageMapping { PrimaryLanguageCode = "en_US", SecondaryLanguageCode = "fr_CA" } };
+            Home.SetProcessData(data);
+            Home.NavigateToView(EFragmentIdentifier.MyChoiceEnrollment);
+            Assert.True(Shown(R.Id.rdbtn_languageOption_2));
+            Tap("ContinueButton1");
+            Assert.True(Shown(R.Id.languageTypeError));
+            Assert.Null(data.MyChoiceEnrollmentDetails.Locale);
+            Tap("rdbtn_languageOption_2", "ContinueButton1");
+            Assert.Equal("Dan", Text(R.Id.firstNameEdtText));
+            Assert.Equal("fr_CA", data.MyChoiceEnrollmentDetails.Locale);
         }
 
         // The consignee collects a package and takes the MyChoice offer: a mistyped e-mail

@@ -101,8 +101,8 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments
         }
 
         /// <summary>
-        /// If neither option is checked, Locale keeps its previous value and navigation still
-        /// proceeds.
+        /// A language on offer must be picked: with none checked, the error shows and the screen
+        /// stays. With no option shown, Locale keeps its previous value and navigation proceeds.
         /// </summary>
         private void MContinueButton_Click(object sender, EventArgs e)
         {
@@ -113,6 +113,11 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments
             else if (mLanguageOption2 != null && mLanguageOption2.Checked)
             {
                 mProcessData.MyChoiceEnrollmentDetails.Locale = mProcessData.MyChoiceEnrollmentDetails.MyChoiceLanguages.SecondaryLanguageCode;
+            }
+            else if (mLanguageOption1.Visibility == ViewStates.Visible || mLanguageOption2.Visibility == ViewStates.Visible)
+            {
+                mLanguageError.Visibility = ViewStates.Visible;
+                return;
             }
 
             TakeAction.SetProcessData(mProcessData);

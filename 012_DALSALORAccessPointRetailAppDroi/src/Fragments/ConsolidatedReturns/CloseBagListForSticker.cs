@@ -519,7 +519,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments.ConsolidatedReturns{
                 // built, because the code below touches Activity and the widgets.
                 if (this != null && Activity != null && rootView != null && IsVisible && this.IsAdded)
                 {
-                    this.Activity.RunOnUiThread(() =>
+                    this.Activity.RunOnUiThread(async () =>
                     {
                         // The list is fetched on each resume until it holds packages. Later resumes
                         // keep the existing list and its selections.
@@ -547,8 +547,13 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments.ConsolidatedReturns{
                             else
                             {
                                 IConsolidationManager _consolidationManager = App.Container.Resolve<IConsolidationManager>();
-                                // This server call runs inside the UI-thread action.
-                                CartonStatusResponse response = _consolidationManager.TriggerCartonStatusAPICall();
+                                // The server call runs on a worker thread, and this action goes on
+                                // on the UI thread when it returns. If the fragment has left the
+                                // screen meanwhile, or another resume's call has filled the list,
+                                // nothing more is done.
+                                CartonStatusResponse response = await System.Threading.Tasks.Task.Run(() => _consolidationManager.TriggerCartonStatusAPICall());
+                                if (Activity == null || !IsAdded || closeBagList.Count > 0)
+                                    return;
 
                                 if (response != null)
                                 {

@@ -193,10 +193,17 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments.ConsolidatedReturns
                         AlertDialog.Create();
                         AlertDialog.Show();
                     });
+                    return;
                 }
             }
+            // A failed or missing response leaves the user on this screen with the entered values,
+            // for another Print.
+            if (result == null)
+            {
+                return;
+            }
 
-            // The label is cleared before reading the response, so a failed or empty call leaves
+            // The label is cleared before reading the response, so a response without one leaves
             // an empty string. The print, store and navigate steps below still run in that case.
             CartonLabelImage = string.Empty;
             if (result != null && result.ResponseData != null)
