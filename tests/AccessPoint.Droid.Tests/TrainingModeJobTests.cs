@@ -6,6 +6,7 @@ using Android.Webkit;
 using Android.Widget;
 using DALSALOR.AccessPoint.RetailApp.Droid.Activity;
 using DALSALOR.AccessPoint.RetailApp.Droid.CustomControl;
+using DALSALOR.AccessPoint.RetailApp.Droid.Helpers;
 using DALSALOR.AccessPoint.RetailApp.Utils;
 using Xunit;
 using R = DALSALOR.AccessPoint.RetailApp.Droid.Resource;
@@ -138,6 +139,17 @@ namespace AccessPoint.Droid.Tests
             {
                 SignOut();
             }
+        }
+
+        [Fact]
+        public void DropOff_SubmitTappedAgainSecondsLater_IsNoRepeat()
+        {
+            // The submit buttons stamp an accepted tap with SystemClock.ElapsedRealtime(): a tap
+            // at once is a repeat, one two seconds later (the UI loop idle between) is not.
+            long lastClickTime = Android.OS.SystemClock.ElapsedRealtime();
+            Assert.True(lastClickTime.IsReprocessingClick());
+            Run(2000);
+            Assert.False(lastClickTime.IsReprocessingClick());
         }
 
         [Fact]

@@ -96,7 +96,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments
 
                 // The time is recorded only for accepted clicks, so a rejected tap does not extend
                 // the blocking window.
-                lastClickTime = SystemClock.CurrentThreadTimeMillis();
+                lastClickTime = SystemClock.ElapsedRealtime();
 
                 // Invoking Submit request serivce
                 await SubmitScans();

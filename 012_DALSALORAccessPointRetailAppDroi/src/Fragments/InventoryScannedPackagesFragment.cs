@@ -149,7 +149,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments
             // tap during submission is caught.
             if (lastClickTime.IsReprocessingClick())
                 return;
-            lastClickTime = global::Android.OS.SystemClock.CurrentThreadTimeMillis();
+            lastClickTime = global::Android.OS.SystemClock.ElapsedRealtime();
             App.Container.Resolve<ILogger>().Log(LogLevel.Trace, new string[] { "InventoryScannedPackagesFragment --> Submit Button Clicked" });
             // The sync context is set to Inventory before anything else. It is set even when the
             // list is empty and nothing is submitted.

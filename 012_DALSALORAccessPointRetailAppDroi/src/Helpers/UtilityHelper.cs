@@ -563,13 +563,13 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Helpers
 
         /// <summary>
         /// A tap counts as a repeat when it comes within 1000 ms of lastTapTime. The current time
-        /// is CPU time of the calling thread, not wall time, so lastTapTime must come from the same
-        /// clock on the same thread. currentTime is not used in the comparison.
+        /// is the elapsed time since boot, so lastTapTime must come from
+        /// SystemClock.ElapsedRealtime() too. currentTime is not used in the comparison.
         /// </summary>
         public static bool IsReprocessingClick(this long lastTapTime)
         {
-            long currentTime = Android.OS.SystemClock.CurrentThreadTimeMillis();
-            return (Android.OS.SystemClock.CurrentThreadTimeMillis() - lastTapTime < 1000);
+            long currentTime = Android.OS.SystemClock.ElapsedRealtime();
+            return (Android.OS.SystemClock.ElapsedRealtime() - lastTapTime < 1000);
         }
                 
         /// <summary>
