@@ -138,6 +138,25 @@ namespace AccessPoint.Tests
             }
         }
 
+        // An enrollment whose upload the service refuses stays on the device; the next sync's accepted
+        // upload clears it.
+        [Fact]
+        public async Task MyChoiceEnrollmentStaysStoredUntilItsUploadIsAccepted()
+        {
+            using (var host = ActiveHost())
+            {
+                host.Resolve<IBaseRepository<MyChoiceEnrollment>>().SaveItem(new MyChoiceEnrollment { TrackingNumber = "1ZAP00103000000037", FirstName = "Ann", LastName = "Lee", Email = "ann@example.com", AddressLine1 = "1 Main St", City = "Atlanta", CountryCode = "US", PrimaryPostalCode = "30301", Locale = "en_US" });
+                host.Rest.Answer("my_choice_enrollment", request => new ApiErrorResponse { Errors = { new Error { Code = "70500", Message = "Service unavailable" } } });
+                await host.Resolve<ISyncManager>().Upload();
+                Assert.Single(host.Resolve<IBaseRepository<MyChoiceEnrollment>>().GetItems());
+
+                host.Rest.Answer("my_choice_enrollment", request => "{\"response\":{}}");
+                await host.Resolve<ISyncManager>().Upload();
+                Assert.Equal("1ZAP00103000000037", ((MyChoiceEnrollmentRequestRoot)host.Rest.Calls.Last().Request).TrackingNumber);
+                Assert.Empty(host.Resolve<IBaseRepository<MyChoiceEnrollment>>().GetItems());
+            }
+        }
+
         [Fact]
         public async Task SyncNeedsTheNetwork()
         {

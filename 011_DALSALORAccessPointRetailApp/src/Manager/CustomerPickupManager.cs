@@ -1193,9 +1193,9 @@ namespace DALSALOR.AccessPoint.RetailApp.Manager
         }
 
         /// <summary>
-        /// Uploads every stored enrollment. Each row is deleted after its attempt whether the
-        /// upload succeeded or not, so a failed enrollment is never retried. Returns false only
-        /// when an exception escapes, for example from the enumeration.
+        /// Uploads every stored enrollment. A row is deleted only after its upload is accepted;
+        /// a failed one stays for the next sync's upload. Returns false only when an exception
+        /// escapes, for example from the enumeration.
         /// </summary>
         public bool UploadMyChoiceData()
         {
@@ -1211,10 +1211,13 @@ namespace DALSALOR.AccessPoint.RetailApp.Manager
                 IEnumerable<MyChoiceEnrollmentDtls> MyChoiceEnrollmentsList = GetMyChoiceEnrollmentsTosync();
                 foreach (MyChoiceEnrollmentDtls myChoiceInfo in MyChoiceEnrollmentsList)
                 {
-                    // Blocks on the async call with .Result. Calling this from a thread with a
-                    // single-threaded synchronization context can deadlock.
-                    serviceResponse = MyChoiceEnrollment(myChoiceInfo).Result;
-                    _ = DeleteMyChoiceInfo(myChoiceInfo);
+                    // Blocks on the async call with .Result. The call runs on the thread pool, so
+                    // a caller on the UI thread (a refresh's full sync) does not deadlock.
+                    serviceResponse = Task.Run(() => MyChoiceEnrollment(myChoiceInfo)).Result;
+                    if (serviceResponse != null && serviceResponse.IsSuccessResponse)
+                    {
+                        _ = DeleteMyChoiceInfo(myChoiceInfo);
+                    }
                     if(serviceResponse != null && !serviceResponse.IsSuccessResponse && !string.IsNullOrEmpty(serviceResponse.ErrorCode))
                     {
                         if(Utility.WhiteListErrors.AuthErrors.Any(x => x.Code.Equals(serviceResponse.ErrorCode)))
