@@ -517,6 +517,12 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments
                         mSearchView.SetText(scannedPackages[0].Barcode.Code);
                     }
                 }
+                else if (requestCode == (int)ScanRequestType.InventoryCarrier)
+                {
+                    // The carrier dialog sends the scan back with the carrier picked, and the
+                    // search runs with it.
+                    SearchPackagesByPackageRefNum(UtilityHelper.Deserialize<ScanDetails>(data.GetStringExtra("SCAN_ITEM") ?? string.Empty));
+                }
             }
         }
 
