@@ -704,8 +704,8 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments
         {
             base.OnActivityResult(requestCode, resultCode, data);
 
-            // Only results from the scan screen (request 11) with the FirstUser result code are
-            // handled. Setting the text does not run a search by itself.
+            // Results from the scan screen (request 11) and the carrier dialog (request 14) with
+            // the FirstUser result code are handled. Setting the text does not run a search by itself.
             if (resultCode == (int)Android.App.Result.FirstUser && requestCode == (int)ActionId.ACTION_PICKUP_TRACKING_NUMBER_SEARCH)
             {
                 // A missing extra becomes an empty string before deserialising. Only the first
@@ -720,6 +720,12 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments
                     HideKeyboard(mPickUpSearchView);
                 }
 
+            }
+            else if (resultCode == (int)Android.App.Result.FirstUser && requestCode == 14)
+            {
+                // The carrier dialog sends the scan back with the carrier picked, and the search
+                // runs with it.
+                SearchPackagesByPackageRefNum(Helpers.UtilityHelper.Deserialize<ScanDetails>(data.GetStringExtra("SCAN_ITEM") ?? string.Empty));
             }
         }
         #endregion
