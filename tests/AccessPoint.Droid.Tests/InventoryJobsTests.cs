@@ -1,8 +1,13 @@
+using System.Linq;
 using Android.App;
 using Android.Views;
 using Android.Widget;
 using DALSALOR.AccessPoint.RetailApp.Droid.Activity;
 using DALSALOR.AccessPoint.RetailApp.Droid.CustomControl;
+using DALSALOR.AccessPoint.RetailApp.Droid.Fragments;
+using DALSALOR.AccessPoint.RetailApp.Entity;
+using DALSALOR.AccessPoint.RetailApp.Models;
+using DALSALOR.AccessPoint.RetailApp.Utils;
 using Xunit;
 using R = DALSALOR.AccessPoint.RetailApp.Droid.Resource;
 
@@ -24,6 +29,28 @@ namespace AccessPoint.Droid.Tests
             var rows = (ViewGroup)Shown(list);
             Assert.True(AccessPointHost.Until(() => rows.ChildCount == 1));
             Assert.Equal(code, ((TextView)rows.GetChildAt(0).FindViewById(rowNumber)).Text);
+        }
+
+        [Fact]
+        public void InventoryCarrierDialog_TwoMadeOneAfterTheOther_EachShowsItsOwnPackage()
+        {
+            StartTraining();
+            try
+            {
+                // The search screens make the dialog this way; a code they accept always comes
+                // with its carrier, so no search opens it here. Both are made before either shows.
+                var codes = new[] { "1ZTRN0010300401003", "1ZTRN0010300103004" };
+                var dialogs = codes.Select(c => InventoryCarrierDialogFragment.newInstance(new ScanDetails { Barcode = new BarcodeBase(c, ScanModule.Search, BarcodeType.Eatn) })).ToList();
+                dialogs.ForEach(d => d.Show(Home.SupportFragmentManager, "INVENTORY_CARRIER_DIALOG_FRAGMENT"));
+                Run(300);
+                Assert.Equal(codes, dialogs.Select(d => ((TextView)d.View.FindViewById(R.Id.barcodeNumber)).Text));
+                dialogs.ForEach(d => d.Dismiss());
+                Run(300);
+            }
+            finally
+            {
+                SignOut();
+            }
         }
 
         [Fact]

@@ -20,11 +20,10 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments
     {
         View mContentView;
         /// <summary>
-        /// Static, so it is shared across instances and is set only by newInstance. The serialized
-        /// copy in Arguments is never read back, so a dialog rebuilt after process death sees
-        /// whatever this field last held.
+        /// This dialog's own scan, read back in OnCreate from the serialized copy in Arguments, so
+        /// a dialog rebuilt after process death still has it.
         /// </summary>
-        static ScanDetails mScanDetails;
+        ScanDetails mScanDetails;
         LinearLayout mShelfLocationLayout;
         Spinner carrierSpinner;
         TextView consigneeTV;
@@ -36,9 +35,8 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments
         ArrayAdapter<string> adapter;
 
         /// <summary>
-        /// Stores the scan both as a serialized argument and in the static field. Later reads use
-        /// the static field, which is the same object the caller passed in, so changes made in
-        /// MDoneButton_Click affect the caller's ScanDetails.
+        /// Stores the scan as a serialized argument. The dialog works on its own copy, so changes
+        /// made in MDoneButton_Click reach the caller only through the result's "SCAN_ITEM" extra.
         /// </summary>
         public static InventoryCarrierDialogFragment newInstance(ScanDetails scanDetails)
         {
@@ -46,7 +44,6 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments
 
             Bundle args = new Bundle();
             args.PutString("SCAN_ITEM", UtilityHelper.Serialize(scanDetails));
-            mScanDetails = scanDetails;
             f.Arguments = args;
             return f;
         }
@@ -54,6 +51,7 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments
         public override void OnCreate(Bundle savedInstanceState)
         {
             base.OnCreate(savedInstanceState);
+            mScanDetails = UtilityHelper.Deserialize<ScanDetails>(Arguments.GetString("SCAN_ITEM"));
             this.SetStyle(0, Resource.Style.DialogTheme);
         }
 
