@@ -705,7 +705,8 @@ namespace DALSALOR.AccessPoint.RetailApp.Droid.Fragments
             base.OnActivityResult(requestCode, resultCode, data);
 
             // Results from the scan screen (request 11) and the carrier dialog (request 14) with
-            // the FirstUser result code are handled. Setting the text does not run a search by itself.
+            // the FirstUser result code are handled. Setting the text does not run a search by
+            // itself.
             if (resultCode == (int)Android.App.Result.FirstUser && requestCode == (int)ActionId.ACTION_PICKUP_TRACKING_NUMBER_SEARCH)
             {
                 // A missing extra becomes an empty string before deserialising. Only the first
